@@ -1,0 +1,948 @@
+namespace PlayerIOClient.Internal {
+	public abstract partial class identifier105 {
+		public partial class identifier669 : identifier984 {
+			public int identifier677 {
+				get {
+					return rv;
+				}
+				set {
+					rv = value;
+				}
+			}
+			public System.Collections.Generic.List<identifier105.identifier687> identifier678 {
+				get {
+					return rw;
+				}
+				set {
+					rw = value;
+				}
+			}
+			public System.Collections.Generic.List<identifier105.identifier693> identifier679 {
+				get {
+					return rx;
+				}
+				set {
+					rx = value;
+				}
+			}
+			public uint identifier680 {
+				get {
+					return ry;
+				}
+				set {
+					ry = value;
+				}
+			}
+			public uint identifier681 {
+				get {
+					return rz;
+				}
+				set {
+					rz = value;
+				}
+			}
+			public uint identifier682 {
+				get {
+					return sa;
+				}
+				set {
+					sa = value;
+				}
+			}
+			public uint identifier683 {
+				get {
+					return sc;
+				}
+				set {
+					sc = value;
+				}
+			}
+			public uint identifier684 {
+				get {
+					return sd;
+				}
+				set {
+					sd = value;
+				}
+			}
+			public uint identifier685 {
+				get {
+					return se;
+				}
+				set {
+					se = value;
+				}
+			}
+			public long identifier686 {
+				get {
+					return sf;
+				}
+				set {
+					sf = value;
+				}
+			}
+			/// <summary>
+			/// Writes only fields that differ from their defaults. A zero number or a null string
+			/// or list produces no bytes, and reading such a report back leaves the property at its
+			/// default. An empty string is not null, so it is still written.
+			/// </summary>
+			public void Serialize(identifier1010 writer, object sizeCacheId) {
+				if (identifier670 != null) {
+					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteString(identifier670);
+				}
+				if (identifier671 != 0) {
+					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteInt32(identifier671);
+				}
+				if (identifier672 != 0) {
+					writer.WriteTag(4, identifier988.Varint);
+					writer.WriteInt32(identifier672);
+				}
+				if (identifier673 != 0) {
+					writer.WriteTag(5, identifier988.Varint);
+					writer.WriteInt32(identifier673);
+				}
+				if (identifier674 != 0) {
+					writer.WriteTag(6, identifier988.Varint);
+					writer.WriteInt32(identifier674);
+				}
+				if (identifier675 != 0) {
+					writer.WriteTag(7, identifier988.Varint);
+					writer.WriteInt32(identifier675);
+				}
+				if (identifier676 != 0) {
+					writer.WriteTag(8, identifier988.Varint);
+					writer.WriteInt32(identifier676);
+				}
+				if (identifier677 != 0) {
+					writer.WriteTag(9, identifier988.Varint);
+					writer.WriteInt32(identifier677);
+				}
+				// Null entries are skipped here and in CalculateSize alike. Both loops must apply
+				// the same filter, or the computed size will not match the bytes written.
+				if (identifier678 != null && identifier678.Count > 0) {
+					foreach (identifier105.identifier687  i in identifier678) {
+						if (i != null) {
+							writer.WriteTag(11, identifier988.LengthDelimited);
+							// The same sizeCacheId is passed to nested messages so that the length
+							// prefix written here matches the sizes CalculateSize cached for them.
+							// Passing a different id between sizing and writing would make them
+							// disagree.
+							writer.WriteMessage(i, sizeCacheId);
+						}
+					}
+				}
+				if (identifier679 != null && identifier679.Count > 0) {
+					foreach (identifier105.identifier693  l in identifier679) {
+						if (l != null) {
+							writer.WriteTag(12, identifier988.LengthDelimited);
+							writer.WriteMessage(l, sizeCacheId);
+						}
+					}
+				}
+				if (identifier680 != 0) {
+					writer.WriteTag(13, identifier988.Varint);
+					writer.WriteUInt32(identifier680);
+				}
+				if (identifier681 != 0) {
+					writer.WriteTag(14, identifier988.Varint);
+					writer.WriteUInt32(identifier681);
+				}
+				if (identifier682 != 0) {
+					writer.WriteTag(15, identifier988.Varint);
+					writer.WriteUInt32(identifier682);
+				}
+				if (identifier683 != 0) {
+					writer.WriteTag(16, identifier988.Varint);
+					writer.WriteUInt32(identifier683);
+				}
+				if (identifier684 != 0) {
+					writer.WriteTag(17, identifier988.Varint);
+					writer.WriteUInt32(identifier684);
+				}
+				if (identifier685 != 0) {
+					writer.WriteTag(18, identifier988.Varint);
+					writer.WriteUInt32(identifier685);
+				}
+				// Field 19 is a signed 64-bit varint. Zero is treated as unset and omitted like
+				// every other numeric field.
+				if (identifier686 != 0) {
+					writer.WriteTag(19, identifier988.Varint);
+					writer.WriteInt64(identifier686);
+				}
+			}
+			/// <summary>
+			/// Reads fields until the header read fails. Fields may arrive in any order, and a
+			/// repeated scalar tag overwrites the earlier value, so the last one wins. Unknown
+			/// field numbers, including the unused 10, are skipped rather than rejected. A known
+			/// field number with the wrong wire type throws, carrying the field number and its
+			/// name.
+			/// </summary>
+			public void Deserialize(identifier1008 reader) {
+				int num;
+				identifier988 type;
+				while (reader.ReadHeader(out num, out type)) {
+					int num2 = num;
+					switch (num2) {
+					case 2:
+						if (type == identifier988.LengthDelimited) {
+							identifier670 = reader.ReadString();
+						} else {
+							throw new identifier1003.identifier1004(2, "ServerId");
+						}
+						break;
+					case 3:
+						if (type == identifier988.Varint) {
+							identifier671 = reader.ReadInt32();
+						} else {
+							throw new identifier1003.identifier1004(3, "AppDomains");
+						}
+						break;
+					case 4:
+						if (type == identifier988.Varint) {
+							identifier672 = reader.ReadInt32();
+						} else {
+							throw new identifier1003.identifier1004(4, "ServerTypes");
+						}
+						break;
+					case 5:
+						if (type == identifier988.Varint) {
+							identifier673 = reader.ReadInt32();
+						} else {
+							throw new identifier1003.identifier1004(5, "MachineCPU");
+						}
+						break;
+					case 6:
+						if (type == identifier988.Varint) {
+							identifier674 = reader.ReadInt32();
+						} else {
+							throw new identifier1003.identifier1004(6, "ProcessCPU");
+						}
+						break;
+					case 7:
+						if (type == identifier988.Varint) {
+							identifier675 = reader.ReadInt32();
+						} else {
+							throw new identifier1003.identifier1004(7, "MemoryUsage");
+						}
+						break;
+					case 8:
+						if (type == identifier988.Varint) {
+							identifier676 = reader.ReadInt32();
+						} else {
+							throw new identifier1003.identifier1004(8, "AvaliableMemory");
+						}
+						break;
+					case 9:
+						if (type == identifier988.Varint) {
+							identifier677 = reader.ReadInt32();
+						} else {
+							throw new identifier1003.identifier1004(9, "FreeMemory");
+						}
+						break;
+					case 11:
+						if (type == identifier988.LengthDelimited) {
+							// Repeated entries are appended to whatever list is already present.
+							// Deserializing into an instance that already holds data therefore
+							// accumulates entries instead of replacing them.
+							if (identifier678 == null) {
+								identifier678 = new System.Collections.Generic.List<identifier105.identifier687>();
+							}
+							// Each occurrence of tag 11 carries one length-delimited room message.
+							// A report with three rooms holds three separate tag 11 entries.
+							identifier678.Add(reader.ReadMessage(new identifier105.identifier687()));
+						} else {
+							throw new identifier1003.identifier1004(11, "RunningRooms");
+						}
+						break;
+					case 12:
+						if (type == identifier988.LengthDelimited) {
+							if (identifier679 == null) {
+								identifier679 = new System.Collections.Generic.List<identifier105.identifier693>();
+							}
+							identifier679.Add(reader.ReadMessage(new identifier105.identifier693()));
+						} else {
+							throw new identifier1003.identifier1004(12, "UsedResources");
+						}
+						break;
+					case 13:
+						if (type == identifier988.Varint) {
+							identifier680 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(13, "APIRequests");
+						}
+						break;
+					case 14:
+						if (type == identifier988.Varint) {
+							identifier681 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(14, "APIRequestsError");
+						}
+						break;
+					case 15:
+						if (type == identifier988.Varint) {
+							identifier682 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(15, "APIRequestsFailed");
+						}
+						break;
+					case 16:
+						if (type == identifier988.Varint) {
+							identifier683 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(16, "APIRequestsExecuting");
+						}
+						break;
+					case 17:
+						if (type == identifier988.Varint) {
+							identifier684 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(17, "APIRequestsQueued");
+						}
+						break;
+					case 18:
+						if (type == identifier988.Varint) {
+							identifier685 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(18, "APIRequestsTime");
+						}
+						break;
+					case 19:
+						if (type == identifier988.Varint) {
+							identifier686 = reader.ReadInt64();
+						} else {
+							throw new identifier1003.identifier1004(19, "ServerUnixTimeUtc");
+						}
+						break;
+					default:
+						reader.Skip(num, type);
+						break;
+					}
+				}
+			}
+			/// <summary>
+			/// Returns the cached size when called again with the same sizeCacheId object. The
+			/// comparison is by reference, so any field changed after the first call with that id
+			/// is not reflected until a different id is passed.
+			/// </summary>
+			public int CalculateSize(object sizeCacheId) {
+				if (cachedSizeId == sizeCacheId) {
+					return cachedSize;
+				}
+				int num = 0;
+				if (identifier670 != null) {
+					num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier670);
+				}
+				if (identifier671 != 0) {
+					num += identifier1009.GetTagSize(3) + identifier1009.GetInt32Size(identifier671);
+				}
+				if (identifier672 != 0) {
+					num += identifier1009.GetTagSize(4) + identifier1009.GetInt32Size(identifier672);
+				}
+				if (identifier673 != 0) {
+					num += identifier1009.GetTagSize(5) + identifier1009.GetInt32Size(identifier673);
+				}
+				if (identifier674 != 0) {
+					num += identifier1009.GetTagSize(6) + identifier1009.GetInt32Size(identifier674);
+				}
+				if (identifier675 != 0) {
+					num += identifier1009.GetTagSize(7) + identifier1009.GetInt32Size(identifier675);
+				}
+				if (identifier676 != 0) {
+					num += identifier1009.GetTagSize(8) + identifier1009.GetInt32Size(identifier676);
+				}
+				if (identifier677 != 0) {
+					num += identifier1009.GetTagSize(9) + identifier1009.GetInt32Size(identifier677);
+				}
+				if (identifier678 != null && identifier678.Count > 0) {
+					foreach (identifier105.identifier687  i in identifier678) {
+						if (i != null) {
+							num += identifier1009.GetTagSize(11) + identifier1009.GetMessageSize(i, sizeCacheId);
+						}
+					}
+				}
+				if (identifier679 != null && identifier679.Count > 0) {
+					foreach (identifier105.identifier693  l in identifier679) {
+						if (l != null) {
+							num += identifier1009.GetTagSize(12) + identifier1009.GetMessageSize(l, sizeCacheId);
+						}
+					}
+				}
+				if (identifier680 != 0) {
+					num += identifier1009.GetTagSize(13) + identifier1009.GetUInt32Size(identifier680);
+				}
+				if (identifier681 != 0) {
+					num += identifier1009.GetTagSize(14) + identifier1009.GetUInt32Size(identifier681);
+				}
+				if (identifier682 != 0) {
+					num += identifier1009.GetTagSize(15) + identifier1009.GetUInt32Size(identifier682);
+				}
+				if (identifier683 != 0) {
+					num += identifier1009.GetTagSize(16) + identifier1009.GetUInt32Size(identifier683);
+				}
+				if (identifier684 != 0) {
+					num += identifier1009.GetTagSize(17) + identifier1009.GetUInt32Size(identifier684);
+				}
+				if (identifier685 != 0) {
+					num += identifier1009.GetTagSize(18) + identifier1009.GetUInt32Size(identifier685);
+				}
+				if (identifier686 != 0) {
+					num += identifier1009.GetTagSize(19) + identifier1009.GetInt64Size(identifier686);
+				}
+				// The id is stored only after the full sum is computed. An exception thrown
+				// partway through therefore leaves the previous cache intact.
+				cachedSizeId = sizeCacheId;
+				cachedSize = num;
+				return num;
+			}
+		}
+
+		/// <summary>
+		/// One running room inside a status report: its id, online count, room data entries, and
+		/// the user ids and player tokens of those online.
+		/// </summary>
+		public class identifier687 : identifier984 {
+			private object cachedSizeId;
+			private int cachedSize;
+			private string extendedRoomId;
+			public string identifier688 {
+				get {
+					return extendedRoomId;
+				}
+				set {
+					extendedRoomId = value;
+				}
+			}
+			private int onlineCount;
+			public int identifier689 {
+				get {
+					return onlineCount;
+				}
+				set {
+					onlineCount = value;
+				}
+			}
+			private System.Collections.Generic.List<identifier105.identifier116> roomData;
+			public System.Collections.Generic.List<identifier105.identifier116> identifier690 {
+				get {
+					return roomData;
+				}
+				set {
+					roomData = value;
+				}
+			}
+			private System.Collections.Generic.List<uint> onlineUserIds;
+			public System.Collections.Generic.List<uint> identifier691 {
+				get {
+					return onlineUserIds;
+				}
+				set {
+					onlineUserIds = value;
+				}
+			}
+			private System.Collections.Generic.List<string> onlinePlayerTokens;
+			public System.Collections.Generic.List<string> identifier692 {
+				get {
+					return onlinePlayerTokens;
+				}
+				set {
+					onlinePlayerTokens = value;
+				}
+			}
+			/// <summary>
+			/// As in the enclosing report, only non-default fields are written, and null entries in
+			/// the list fields are left out.
+			/// </summary>
+			public void Serialize(identifier1010 writer, object sizeCacheId) {
+				if (identifier688 != null) {
+					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteString(identifier688);
+				}
+				if (identifier689 != 0) {
+					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteInt32(identifier689);
+				}
+				if (identifier690 != null && identifier690.Count > 0) {
+					foreach (identifier105.identifier116  i in identifier690) {
+						if (i != null) {
+							writer.WriteTag(3, identifier988.LengthDelimited);
+							writer.WriteMessage(i, sizeCacheId);
+						}
+					}
+				}
+				// The user ids are written unpacked, with one tag 4 varint per id. Five ids cost
+				// five tags, and the reader's case 4 appends one id per tag to match. Elements are
+				// uint values and cannot be null, so no null check is needed here.
+				if (identifier691 != null && identifier691.Count > 0) {
+					foreach (uint  l in identifier691) {
+						writer.WriteTag(4, identifier988.Varint);
+						writer.WriteUInt32(l);
+					}
+				}
+				// Null tokens are dropped. A list of [a, null, b] reads back as [a, b], so
+				// positions are not preserved across a round trip.
+				if (identifier692 != null && identifier692.Count > 0) {
+					foreach (string  o in identifier692) {
+						if (o != null) {
+							writer.WriteTag(5, identifier988.LengthDelimited);
+							writer.WriteString(o);
+						}
+					}
+				}
+			}
+			public void Deserialize(identifier1008 reader) {
+				int num;
+				identifier988 type;
+				while (reader.ReadHeader(out num, out type)) {
+					int num2 = num;
+					switch (num2) {
+					case 1:
+						if (type == identifier988.LengthDelimited) {
+							identifier688 = reader.ReadString();
+						} else {
+							throw new identifier1003.identifier1004(1, "ExtendedRoomId");
+						}
+						break;
+					case 2:
+						if (type == identifier988.Varint) {
+							identifier689 = reader.ReadInt32();
+						} else {
+							throw new identifier1003.identifier1004(2, "OnlineCount");
+						}
+						break;
+					case 3:
+						if (type == identifier988.LengthDelimited) {
+							if (identifier690 == null) {
+								identifier690 = new System.Collections.Generic.List<identifier105.identifier116>();
+							}
+							identifier690.Add(reader.ReadMessage(new identifier105.identifier116()));
+						} else {
+							throw new identifier1003.identifier1004(3, "RoomData");
+						}
+						break;
+					case 4:
+						if (type == identifier988.Varint) {
+							// The list is created lazily on the first tag 4. A room whose data
+							// contains no ids leaves this property null rather than empty.
+							if (identifier691 == null) {
+								identifier691 = new System.Collections.Generic.List<uint>();
+							}
+							identifier691.Add(reader.ReadUInt32());
+						} else {
+							throw new identifier1003.identifier1004(4, "OnlineUserIds");
+						}
+						break;
+					case 5:
+						if (type == identifier988.LengthDelimited) {
+							if (identifier692 == null) {
+								identifier692 = new System.Collections.Generic.List<string>();
+							}
+							identifier692.Add(reader.ReadString());
+						} else {
+							throw new identifier1003.identifier1004(5, "OnlinePlayerTokens");
+						}
+						break;
+					default:
+						reader.Skip(num, type);
+						break;
+					}
+				}
+			}
+			/// <summary>
+			/// Caching works as in the report class: the result is reused for the same sizeCacheId
+			/// reference, even if fields changed since it was computed.
+			/// </summary>
+			public int CalculateSize(object sizeCacheId) {
+				if (cachedSizeId == sizeCacheId) {
+					return cachedSize;
+				}
+				int num = 0;
+				if (identifier688 != null) {
+					num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier688);
+				}
+				if (identifier689 != 0) {
+					num += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(identifier689);
+				}
+				if (identifier690 != null && identifier690.Count > 0) {
+					foreach (identifier105.identifier116  i in identifier690) {
+						if (i != null) {
+							num += identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(i, sizeCacheId);
+						}
+					}
+				}
+				// The size must count one tag per element, matching the unpacked form Serialize
+				// writes. For example, two ids below 128 cost 2 × (1 tag byte + 1 value byte) = 4
+				// bytes.
+				if (identifier691 != null && identifier691.Count > 0) {
+					foreach (uint  i2 in identifier691) {
+						num += identifier1009.GetTagSize(4) + identifier1009.GetUInt32Size(i2);
+					}
+				}
+				// Null tokens are skipped here just as in Serialize, which keeps the size and the
+				// written bytes in agreement.
+				if (identifier692 != null && identifier692.Count > 0) {
+					foreach (string  j in identifier692) {
+						if (j != null) {
+							num += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(j);
+						}
+					}
+				}
+				cachedSizeId = sizeCacheId;
+				cachedSize = num;
+				return num;
+			}
+		}
+
+		public partial class identifier693 : identifier984 {
+			private object cachedSizeId;
+			private int cachedSize;
+			private uint sl;
+			public uint identifier694 {
+				get {
+					return sl;
+				}
+				set {
+					sl = value;
+				}
+			}
+			private long sm;
+			public long identifier695 {
+				get {
+					return sm;
+				}
+				set {
+					sm = value;
+				}
+			}
+			private uint sn;
+			public uint identifier696 {
+				get {
+					return sn;
+				}
+				set {
+					sn = value;
+				}
+			}
+			private uint so;
+			public uint identifier697 {
+				get {
+					return so;
+				}
+				set {
+					so = value;
+				}
+			}
+			private uint sp;
+			public uint identifier698 {
+				get {
+					return sp;
+				}
+				set {
+					sp = value;
+				}
+			}
+			private uint sq;
+			public uint identifier699 {
+				get {
+					return sq;
+				}
+				set {
+					sq = value;
+				}
+			}
+			private uint sr;
+			public uint identifier700 {
+				get {
+					return sr;
+				}
+				set {
+					sr = value;
+				}
+			}
+			private uint ss;
+			public uint identifier701 {
+				get {
+					return ss;
+				}
+				set {
+					ss = value;
+				}
+			}
+			private uint st;
+			public uint identifier702 {
+				get {
+					return st;
+				}
+				set {
+					st = value;
+				}
+			}
+			private uint su;
+			public uint identifier703 {
+				get {
+					return su;
+				}
+				set {
+					su = value;
+				}
+			}
+			private uint sv;
+			public uint identifier704 {
+				get {
+					return sv;
+				}
+				set {
+					sv = value;
+				}
+			}
+			private uint sw;
+			public uint identifier705 {
+				get {
+					return sw;
+				}
+				set {
+					sw = value;
+				}
+			}
+			private uint sy;
+			public uint identifier706 {
+				get {
+					return sy;
+				}
+				set {
+					sy = value;
+				}
+			}
+			private uint sz;
+			public uint identifier707 {
+				get {
+					return sz;
+				}
+				set {
+					sz = value;
+				}
+			}
+			private uint ta;
+			public uint identifier708 {
+				get {
+					return ta;
+				}
+				set {
+					ta = value;
+				}
+			}
+			private uint tb;
+			public uint identifier709 {
+				get {
+					return tb;
+				}
+				set {
+					tb = value;
+				}
+			}
+			/// <summary>
+			/// Fields are written in property order, not ascending tag order: 1, 2, 3, 4, 10, 11,
+			/// 5, 6, 14, 15, 16, 17, 7, 8, 12, 9. Readers match on field number, so the order is
+			/// not significant on the wire. The tag-to-property mapping, however, must stay
+			/// identical to Deserialize.
+			/// </summary>
+			public void Serialize(identifier1010 writer, object sizeCacheId) {
+				if (identifier694 != 0) {
+					writer.WriteTag(1, identifier988.Varint);
+					writer.WriteUInt32(identifier694);
+				}
+				// This is the only 64-bit field in this message. It is written as a signed varint,
+				// so it must be read back with ReadInt64 rather than a 32-bit read.
+				if (identifier695 != 0) {
+					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteInt64(identifier695);
+				}
+				if (identifier696 != 0) {
+					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteUInt32(identifier696);
+				}
+				if (identifier697 != 0) {
+					writer.WriteTag(4, identifier988.Varint);
+					writer.WriteUInt32(identifier697);
+				}
+				if (identifier698 != 0) {
+					writer.WriteTag(10, identifier988.Varint);
+					writer.WriteUInt32(identifier698);
+				}
+				if (identifier699 != 0) {
+					writer.WriteTag(11, identifier988.Varint);
+					writer.WriteUInt32(identifier699);
+				}
+				if (identifier700 != 0) {
+					writer.WriteTag(5, identifier988.Varint);
+					writer.WriteUInt32(identifier700);
+				}
+				if (identifier701 != 0) {
+					writer.WriteTag(6, identifier988.Varint);
+					writer.WriteUInt32(identifier701);
+				}
+				if (identifier702 != 0) {
+					writer.WriteTag(14, identifier988.Varint);
+					writer.WriteUInt32(identifier702);
+				}
+				if (identifier703 != 0) {
+					writer.WriteTag(15, identifier988.Varint);
+					writer.WriteUInt32(identifier703);
+				}
+				if (identifier704 != 0) {
+					writer.WriteTag(16, identifier988.Varint);
+					writer.WriteUInt32(identifier704);
+				}
+				if (identifier705 != 0) {
+					writer.WriteTag(17, identifier988.Varint);
+					writer.WriteUInt32(identifier705);
+				}
+				if (identifier706 != 0) {
+					writer.WriteTag(7, identifier988.Varint);
+					writer.WriteUInt32(identifier706);
+				}
+				if (identifier707 != 0) {
+					writer.WriteTag(8, identifier988.Varint);
+					writer.WriteUInt32(identifier707);
+				}
+				if (identifier708 != 0) {
+					writer.WriteTag(12, identifier988.Varint);
+					writer.WriteUInt32(identifier708);
+				}
+				if (identifier709 != 0) {
+					writer.WriteTag(9, identifier988.Varint);
+					writer.WriteUInt32(identifier709);
+				}
+			}
+			/// <summary>
+			/// The cases follow the same order as Serialize rather than numeric order. The switch
+			/// matches any arrival order, and unknown tags such as 13 fall through to Skip.
+			/// </summary>
+			public void Deserialize(identifier1008 reader) {
+				int num;
+				identifier988 type;
+				while (reader.ReadHeader(out num, out type)) {
+					int num2 = num;
+					switch (num2) {
+					case 1:
+						if (type == identifier988.Varint) {
+							identifier694 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(1, "GameId");
+						}
+						break;
+					case 2:
+						if (type == identifier988.Varint) {
+							identifier695 = reader.ReadInt64();
+						} else {
+							throw new identifier1003.identifier1004(2, "CodeTicks");
+						}
+						break;
+					case 3:
+						if (type == identifier988.Varint) {
+							identifier696 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(3, "ServerToClientBytesSent");
+						}
+						break;
+					case 4:
+						if (type == identifier988.Varint) {
+							identifier697 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(4, "ServerToClientBytesReceived");
+						}
+						break;
+					case 10:
+						if (type == identifier988.Varint) {
+							identifier698 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(10, "ServerToClientMessagesSent");
+						}
+						break;
+					case 11:
+						if (type == identifier988.Varint) {
+							identifier699 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(11, "ServerToClientMessagesReceived");
+						}
+						break;
+					case 5:
+						if (type == identifier988.Varint) {
+							identifier700 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(5, "ServerToWebserviceBytesSent");
+						}
+						break;
+					case 6:
+						if (type == identifier988.Varint) {
+							identifier701 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(6, "ServerToWebserviceBytesReceived");
+						}
+						break;
+					case 14:
+						if (type == identifier988.Varint) {
+							identifier702 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(14, "ServerToWebserviceRequests");
+						}
+						break;
+					case 15:
+						if (type == identifier988.Varint) {
+							identifier703 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(15, "ServerToWebserviceRequestsError");
+						}
+						break;
+					case 16:
+						if (type == identifier988.Varint) {
+							identifier704 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(16, "ServerToWebserviceRequestsFailed");
+						}
+						break;
+					case 17:
+						if (type == identifier988.Varint) {
+							identifier705 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(17, "ServerToWebserviceRequestsTime");
+						}
+						break;
+					case 7:
+						if (type == identifier988.Varint) {
+							identifier706 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(7, "ServerToExternalSiteBytesSent");
+						}
+						break;
+					case 8:
+						if (type == identifier988.Varint) {
+							identifier707 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(8, "ServerToExternalSiteBytesReceived");
+						}
+						break;
+					case 12:
+						if (type == identifier988.Varint) {
+							identifier708 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(12, "ServerToExternalSiteRequests");
+						}
+						break;
+					case 9:
+						if (type == identifier988.Varint) {
+							identifier709 = reader.ReadUInt32();
+						} else {
+							throw new identifier1003.identifier1004(9, "ServerCPUAborts");
+						}
+						break;
+					default:
+						reader.Skip(num, type);
+						break;
+					}
+				}
+			}
+		}
+	}
+}

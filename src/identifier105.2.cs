@@ -1,0 +1,1251 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Threading;
+using PlayerIOClient.Internal;
+using UnityEngine;
+using ThreadPriority = System.Threading.ThreadPriority;
+
+namespace PlayerIOClient.Internal
+{
+    public abstract partial class identifier105
+    {
+        public partial class identifier133 : identifier984
+        {
+            /// <summary>
+            /// Writes fields 1 to 7 in ascending order. Null strings and null or empty lists are
+            /// left out entirely, so the reader sees them as absent rather than empty. Field
+            /// numbers and wire types here must match Deserialize and CalculateSize exactly.
+            /// </summary>
+            public void Serialize(identifier1010 writer, object sizeCacheId)
+            {
+                if (identifier134 != null) {
+                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteString(identifier134);
+                }
+
+                if (identifier135 != null) {
+                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteString(identifier135);
+                }
+
+                // Each list item becomes its own tagged field 3 entry, so a list of n non-null
+                // items writes n tags. Null items are dropped, and the receiver's list will be
+                // shorter by that many.
+                if (identifier136 != null && identifier136.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier136) {
+                        if (item != null) {
+                            writer.WriteTag(3, identifier988.LengthDelimited);
+                            // The same sizeCacheId is passed down so that the nested message's
+                            // length prefix uses the size cached in this pass. Passing a different
+                            // id would make it compute the size again.
+                            writer.WriteMessage(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier137 != null && identifier137.Count > 0) {
+                    foreach (string item in identifier137) {
+                        if (item != null) {
+                            writer.WriteTag(4, identifier988.LengthDelimited);
+                            writer.WriteString(item);
+                        }
+                    }
+                }
+
+                if (identifier138 != null) {
+                    writer.WriteTag(5, identifier988.LengthDelimited);
+                    writer.WriteString(identifier138);
+                }
+
+                if (identifier139 != null && identifier139.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier139) {
+                        if (item != null) {
+                            writer.WriteTag(6, identifier988.LengthDelimited);
+                            writer.WriteMessage(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier140 != null && identifier140.Count > 0) {
+                    foreach (string item in identifier140) {
+                        if (item != null) {
+                            writer.WriteTag(7, identifier988.LengthDelimited);
+                            writer.WriteString(item);
+                        }
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Reads tagged fields until the input ends. Fields may arrive in any order. A repeated
+            /// scalar field overwrites the earlier value, so the last one wins. List fields append
+            /// on each occurrence.
+            /// </summary>
+            public void Deserialize(identifier1008 reader)
+            {
+                int num;
+                identifier988 wt;
+                while (reader.ReadHeader(out num, out wt)) {
+                    switch (num) {
+                        case 1:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier134 = reader.ReadString();
+                            } else {
+                                // A known field number with the wrong wire type aborts the whole
+                                // decode rather than being skipped.
+                                throw new identifier1003.identifier1004(1, "GameId");
+                            }
+                            break;
+                        case 2:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier135 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(2, "ConnectionId");
+                            }
+                            break;
+                        case 3:
+                            if (wt == identifier988.LengthDelimited) {
+                                // The list is created only when its first element arrives. A
+                                // message with no field 3 entries leaves this property null, not
+                                // empty, and callers must allow for that.
+                                if (identifier136 == null) {
+                                    identifier136 = new List<identifier105.identifier116>();
+                                }
+                                // This adds to any list already present, so decoding into a reused
+                                // instance accumulates elements from both inputs.
+                                identifier136.Add(reader.ReadMessage(new identifier105.identifier116()));
+                            } else {
+                                throw new identifier1003.identifier1004(3, "AuthenticationArguments");
+                            }
+                            break;
+                        case 4:
+                            if (wt == identifier988.LengthDelimited) {
+                                if (identifier137 == null) {
+                                    identifier137 = new List<string>();
+                                }
+                                identifier137.Add(reader.ReadString());
+                            } else {
+                                throw new identifier1003.identifier1004(4, "PlayerInsightSegments");
+                            }
+                            break;
+                        case 5:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier138 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(5, "ClientAPI");
+                            }
+                            break;
+                        case 6:
+                            if (wt == identifier988.LengthDelimited) {
+                                if (identifier139 == null) {
+                                    identifier139 = new List<identifier105.identifier116>();
+                                }
+                                identifier139.Add(reader.ReadMessage(new identifier105.identifier116()));
+                            } else {
+                                throw new identifier1003.identifier1004(6, "ClientInfo");
+                            }
+                            break;
+                        case 7:
+                            if (wt == identifier988.LengthDelimited) {
+                                if (identifier140 == null) {
+                                    identifier140 = new List<string>();
+                                }
+                                identifier140.Add(reader.ReadString());
+                            } else {
+                                throw new identifier1003.identifier1004(7, "PlayCodes");
+                            }
+                            break;
+                        default:
+                            // Unknown field numbers are skipped, so a newer sender that adds
+                            // fields can still be read here.
+                            reader.Skip(num, wt);
+                            break;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The result is memoized against the identity of sizeCacheId, compared by reference.
+            /// Within one encode pass the same id returns the cached total without walking the
+            /// fields again. If a field changes after sizing, a new id object is needed, or the
+            /// stale size will be reused and the length prefix will no longer match the bytes
+            /// written.
+            /// </summary>
+            public int CalculateSize(object sizeCacheId)
+            {
+                if (cachedSizeId == sizeCacheId) {
+                    return cachedSize;
+                }
+                var num = 0;
+                if (identifier134 != null) {
+                    // Each field costs a tag plus a length-prefixed body. For example, with field
+                    // 1 and the string "abc": 1 tag byte, 1 length byte and 3 UTF-8 bytes give 5.
+                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier134);
+                }
+
+                if (identifier135 != null) {
+                    num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier135);
+                }
+
+                if (identifier136 != null && identifier136.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier136) {
+                        if (item != null) {
+                            // Nested messages are sized with the same id, so their own caches fill
+                            // in this pass and are reused when they are written.
+                            num += identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier137 != null && identifier137.Count > 0) {
+                    foreach (string item in identifier137) {
+                        if (item != null) {
+                            num += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(item);
+                        }
+                    }
+                }
+
+                if (identifier138 != null) {
+                    num += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(identifier138);
+                }
+
+                if (identifier139 != null && identifier139.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier139) {
+                        if (item != null) {
+                            num += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier140 != null && identifier140.Count > 0) {
+                    foreach (string item in identifier140) {
+                        if (item != null) {
+                            num += identifier1009.GetTagSize(7) + identifier1009.GetStringSize(item);
+                        }
+                    }
+                }
+
+                // The id and the size are stored together. The next call with this same id object
+                // returns num directly.
+                cachedSizeId = sizeCacheId;
+                cachedSize = num;
+                return num;
+            }
+        }
+
+        /// <summary>
+        /// Sign-in reply. It carries the token, the user id, flags, the redirect map, the insight
+        /// state, start dialogs and new play codes, as fields 1 to 8.
+        /// </summary>
+        public class identifier141 : identifier984
+        {
+            /// <summary>
+            /// The authentication token.
+            /// </summary>
+            private string token;
+            public string identifier142
+            {
+                get
+                {
+                    return this.token;
+                }
+                set
+                {
+                    this.token = value;
+                }
+            }
+
+            private string userId;
+            public string identifier143
+            {
+                get
+                {
+                    return this.userId;
+                }
+                set
+                {
+                    this.userId = value;
+                }
+            }
+
+            /// <summary>
+            /// Whether the game should show PlayerIO branding for this player.
+            /// </summary>
+            private bool showBranding;
+            public bool identifier144
+            {
+                get
+                {
+                    return this.showBranding;
+                }
+                set
+                {
+                    this.showBranding = value;
+                }
+            }
+
+            private string gameFSRedirectMap;
+            public string identifier145
+            {
+                get
+                {
+                    return this.gameFSRedirectMap;
+                }
+                set
+                {
+                    this.gameFSRedirectMap = value;
+                }
+            }
+
+            /// <summary>
+            /// The PlayerInsight state for this user.
+            /// </summary>
+            private identifier105.identifier126 playerInsightState;
+            public identifier105.identifier126 identifier146
+            {
+                get
+                {
+                    return this.playerInsightState;
+                }
+                set
+                {
+                    this.playerInsightState = value;
+                }
+            }
+
+            private List<identifier105.identifier150> startDialogs;
+            public List<identifier105.identifier150> identifier147
+            {
+                get
+                {
+                    return this.startDialogs;
+                }
+                set
+                {
+                    this.startDialogs = value;
+                }
+            }
+
+            private bool isSocialNetworkUser;
+            public bool identifier148
+            {
+                get
+                {
+                    return this.isSocialNetworkUser;
+                }
+                set
+                {
+                    this.isSocialNetworkUser = value;
+                }
+            }
+
+            private List<string> newPlayCodes;
+            public List<string> identifier149
+            {
+                get
+                {
+                    return this.newPlayCodes;
+                }
+                set
+                {
+                    this.newPlayCodes = value;
+                }
+            }
+
+            /// <summary>
+            /// False booleans and null or empty values are not written, so a receiver cannot tell a
+            /// false flag from an absent one. Both read back as false.
+            /// </summary>
+            public void Serialize(identifier1010 writer, object sizeCacheId)
+            {
+                if (identifier142 != null) {
+                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteString(identifier142);
+                }
+
+                if (identifier143 != null) {
+                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteString(identifier143);
+                }
+
+                // Booleans use the varint wire type. Fields 3 and 7 are read back only when the
+                // wire type is Varint.
+                if (identifier144 != false) {
+                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteBool(identifier144);
+                }
+
+                if (identifier145 != null) {
+                    writer.WriteTag(4, identifier988.LengthDelimited);
+                    writer.WriteString(identifier145);
+                }
+
+                if (identifier146 != null) {
+                    writer.WriteTag(5, identifier988.LengthDelimited);
+                    writer.WriteMessage(identifier146, sizeCacheId);
+                }
+
+                if (identifier147 != null && identifier147.Count > 0) {
+                    foreach (identifier105.identifier150 item in identifier147) {
+                        if (item != null) {
+                            writer.WriteTag(6, identifier988.LengthDelimited);
+                            writer.WriteMessage(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier148 != false) {
+                    writer.WriteTag(7, identifier988.Varint);
+                    writer.WriteBool(identifier148);
+                }
+
+                if (identifier149 != null && identifier149.Count > 0) {
+                    foreach (string item in identifier149) {
+                        if (item != null) {
+                            writer.WriteTag(8, identifier988.LengthDelimited);
+                            writer.WriteString(item);
+                        }
+                    }
+                }
+            }
+
+            public void Deserialize(identifier1008 reader)
+            {
+                int num;
+                identifier988 wt;
+                while (reader.ReadHeader(out num, out wt)) {
+                    switch (num) {
+                        case 1:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier142 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(1, "Token");
+                            }
+                            break;
+                        case 2:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier143 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(2, "UserId");
+                            }
+                            break;
+                        case 3:
+                            if (wt == identifier988.Varint) {
+                                identifier144 = reader.ReadBool();
+                            } else {
+                                throw new identifier1003.identifier1004(3, "ShowBranding");
+                            }
+                            break;
+                        case 4:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier145 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+                            }
+                            break;
+                        case 5:
+                            if (wt == identifier988.LengthDelimited) {
+                                // A second field 5 entry replaces the earlier message instead of
+                                // merging with it.
+                                identifier146 = reader.ReadMessage(new identifier105.identifier126());
+                            } else {
+                                throw new identifier1003.identifier1004(5, "PlayerInsightState");
+                            }
+                            break;
+                        case 6:
+                            if (wt == identifier988.LengthDelimited) {
+                                // The start dialog list stays null when the reply has none.
+                                if (identifier147 == null) {
+                                    identifier147 = new List<identifier105.identifier150>();
+                                }
+                                identifier147.Add(reader.ReadMessage(new identifier105.identifier150()));
+                            } else {
+                                throw new identifier1003.identifier1004(6, "StartDialogs");
+                            }
+                            break;
+                        case 7:
+                            if (wt == identifier988.Varint) {
+                                identifier148 = reader.ReadBool();
+                            } else {
+                                throw new identifier1003.identifier1004(7, "IsSocialNetworkUser");
+                            }
+                            break;
+                        case 8:
+                            if (wt == identifier988.LengthDelimited) {
+                                // The new play codes list stays null when the reply has none.
+                                if (identifier149 == null) {
+                                    identifier149 = new List<string>();
+                                }
+                                identifier149.Add(reader.ReadString());
+                            } else {
+                                throw new identifier1003.identifier1004(8, "NewPlayCodes");
+                            }
+                            break;
+                        default:
+                            reader.Skip(num, wt);
+                            break;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// These fields back the per-pass size memo used by CalculateSize.
+            /// </summary>
+            private object cachedSizeId;
+            private int cachedSize;
+            public int CalculateSize(object sizeCacheId)
+            {
+                if (cachedSizeId == sizeCacheId) {
+                    return cachedSize;
+                }
+                var num = 0;
+                if (identifier142 != null) {
+                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier142);
+                }
+
+                if (identifier143 != null) {
+                    num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier143);
+                }
+
+                if (identifier144 != false) {
+                    // A true bool costs 2 bytes: 1 tag byte and 1 varint byte. A false bool costs
+                    // nothing because it is not written.
+                    num += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(identifier144);
+                }
+
+                if (identifier145 != null) {
+                    num += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(identifier145);
+                }
+
+                if (identifier146 != null) {
+                    num += identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(identifier146, sizeCacheId);
+                }
+
+                if (identifier147 != null && identifier147.Count > 0) {
+                    foreach (identifier105.identifier150 item in identifier147) {
+                        if (item != null) {
+                            num += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier148 != false) {
+                    num += identifier1009.GetTagSize(7) + identifier1009.GetBoolSize(identifier148);
+                }
+
+                if (identifier149 != null && identifier149.Count > 0) {
+                    foreach (string item in identifier149) {
+                        if (item != null) {
+                            num += identifier1009.GetTagSize(8) + identifier1009.GetStringSize(item);
+                        }
+                    }
+                }
+
+                cachedSizeId = sizeCacheId;
+                cachedSize = num;
+                return num;
+            }
+        }
+
+        /// <summary>
+        /// A start dialog, made of a name and a repeated list of argument entries.
+        /// </summary>
+        public class identifier150 : identifier984
+        {
+            private string name;
+            public string identifier151
+            {
+                get
+                {
+                    return this.name;
+                }
+                set
+                {
+                    this.name = value;
+                }
+            }
+
+            private List<identifier105.identifier116> arguments;
+            public List<identifier105.identifier116> identifier152
+            {
+                get
+                {
+                    return this.arguments;
+                }
+                set
+                {
+                    this.arguments = value;
+                }
+            }
+
+            public void Serialize(identifier1010 writer, object sizeCacheId)
+            {
+                if (identifier151 != null) {
+                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteString(identifier151);
+                }
+
+                // Each argument is written as a separate field 2 entry. Null entries are skipped.
+                if (identifier152 != null && identifier152.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier152) {
+                        if (item != null) {
+                            writer.WriteTag(2, identifier988.LengthDelimited);
+                            writer.WriteMessage(item, sizeCacheId);
+                        }
+                    }
+                }
+            }
+
+            public void Deserialize(identifier1008 reader)
+            {
+                int num;
+                identifier988 wt;
+                while (reader.ReadHeader(out num, out wt)) {
+                    switch (num) {
+                        case 1:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier151 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(1, "Name");
+                            }
+                            break;
+                        case 2:
+                            if (wt == identifier988.LengthDelimited) {
+                                // A dialog without arguments decodes with a null argument list.
+                                if (identifier152 == null) {
+                                    identifier152 = new List<identifier105.identifier116>();
+                                }
+                                identifier152.Add(reader.ReadMessage(new identifier105.identifier116()));
+                            } else {
+                                throw new identifier1003.identifier1004(2, "Arguments");
+                            }
+                            break;
+                        default:
+                            reader.Skip(num, wt);
+                            break;
+                    }
+                }
+            }
+
+            private object cachedSizeId;
+            private int cachedSize;
+            public int CalculateSize(object sizeCacheId)
+            {
+                if (cachedSizeId == sizeCacheId) {
+                    return cachedSize;
+                }
+                var num = 0;
+                if (identifier151 != null) {
+                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier151);
+                }
+
+                if (identifier152 != null && identifier152.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier152) {
+                        if (item != null) {
+                            num += identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                cachedSizeId = sizeCacheId;
+                cachedSize = num;
+                return num;
+            }
+        }
+
+        /// <summary>
+        /// Builds and sends the sign-in request, message 13, from public fields. Subclasses decide
+        /// the result type through Convert.
+        /// </summary>
+        public abstract class identifier153<T>
+        {
+            public identifier105 Channel;
+            private bool inUse;
+            private Callback<T> onSuccess;
+            public string GameId;
+
+            public string ConnectionId;
+
+            public Dictionary<string, string> AuthenticationArguments;
+
+            public List<string> PlayerInsightSegments;
+
+            public string ClientAPI;
+
+            public Dictionary<string, string> ClientInfo;
+
+            public List<string> PlayCodes;
+            /// <summary>
+            /// Maps the sign-in reply to the caller's result type. It is used by both the blocking
+            /// and the callback path.
+            /// </summary>
+            public abstract T Convert(identifier105.identifier141 output);
+            /// <summary>
+            /// Blocking path. It does not check or set inUse, so it can run while an async call on
+            /// the same instance is pending.
+            /// </summary>
+            public T Call()
+            {
+                // The dictionaries are converted into lists of key/value entries just before
+                // sending. Changes made to the fields after this point do not affect this request.
+                return Convert(Channel.Call<identifier105.identifier133, identifier105.identifier141, PlayerIOError>(13, new identifier105.identifier133() {
+                    identifier134 = this.GameId, 
+                    identifier135 = this.ConnectionId, 
+                    identifier136 = identifier29.Convert(AuthenticationArguments), 
+                    identifier137 = this.PlayerInsightSegments, 
+                    identifier138 = this.ClientAPI, 
+                    identifier139 = identifier29.Convert(ClientInfo), 
+                    identifier140 = this.PlayCodes
+                }));
+            }
+
+            /// <summary>
+            /// Only one async call is allowed per instance. Once inUse is set, nothing shown here
+            /// clears it, so a second CallAsync on the same object throws even after the first one
+            /// finishes.
+            /// </summary>
+            public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError)
+            {
+                if (inUse) {
+                    throw new Exception("Caller already in use");
+                }
+                inUse = true;
+                // The callback is stored before sending so that success can find it if the reply
+                // arrives.
+                this.onSuccess = onSuccess;
+                // onError is passed straight to the channel, while success goes through Convert
+                // first.
+                Channel.Call<identifier105.identifier133, identifier105.identifier141, PlayerIOError>(13, new identifier105.identifier133() {
+                    identifier134 = this.GameId, 
+                    identifier135 = this.ConnectionId, 
+                    identifier136 = identifier29.Convert(AuthenticationArguments), 
+                    identifier137 = this.PlayerInsightSegments, 
+                    identifier138 = this.ClientAPI, 
+                    identifier139 = identifier29.Convert(ClientInfo), 
+                    identifier140 = this.PlayCodes
+                }, success, onError);
+            }
+
+            /// <summary>
+            /// Convert runs even when no success callback was given. The result is then discarded.
+            /// </summary>
+            private void success(identifier105.identifier141 output)
+            {
+                var ret = Convert(output);
+                if (onSuccess != null) {
+                    onSuccess(ret);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Create room request: room id, room type, visibility, room data entries and the dev room
+        /// flag, as fields 1 to 5.
+        /// </summary>
+        public class identifier154 : identifier984
+        {
+            /// <summary>
+            /// The unique ID of the room.
+            /// </summary>
+            private string roomId;
+            public string identifier155
+            {
+                get
+                {
+                    return this.roomId;
+                }
+                set
+                {
+                    this.roomId = value;
+                }
+            }
+
+            /// <summary>
+            /// The type of the room.
+            /// </summary>
+            private string roomType;
+            public string identifier156
+            {
+                get
+                {
+                    return this.roomType;
+                }
+                set
+                {
+                    this.roomType = value;
+                }
+            }
+
+            /// <summary>
+            /// Whether the room is a visible room.
+            /// </summary>
+            private bool visible;
+            public bool identifier157
+            {
+                get
+                {
+                    return this.visible;
+                }
+                set
+                {
+                    this.visible = value;
+                }
+            }
+
+            /// <summary>
+            /// Custom data for the room.
+            /// </summary>
+            private List<identifier105.identifier116> roomData;
+            public List<identifier105.identifier116> identifier158
+            {
+                get
+                {
+                    return this.roomData;
+                }
+                set
+                {
+                    this.roomData = value;
+                }
+            }
+
+            /// <summary>
+            /// Whether the room is a development room.
+            /// </summary>
+            private bool isDevRoom;
+            public bool identifier159
+            {
+                get
+                {
+                    return this.isDevRoom;
+                }
+                set
+                {
+                    this.isDevRoom = value;
+                }
+            }
+
+            public void Serialize(identifier1010 writer, object sizeCacheId)
+            {
+                if (identifier155 != null) {
+                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteString(identifier155);
+                }
+
+                if (identifier156 != null) {
+                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteString(identifier156);
+                }
+
+                // Visible set to false is not sent, so the receiver gets false by default.
+                if (identifier157 != false) {
+                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteBool(identifier157);
+                }
+
+                if (identifier158 != null && identifier158.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier158) {
+                        if (item != null) {
+                            writer.WriteTag(4, identifier988.LengthDelimited);
+                            writer.WriteMessage(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier159 != false) {
+                    writer.WriteTag(5, identifier988.Varint);
+                    writer.WriteBool(identifier159);
+                }
+            }
+
+            public void Deserialize(identifier1008 reader)
+            {
+                int num;
+                identifier988 wt;
+                while (reader.ReadHeader(out num, out wt)) {
+                    switch (num) {
+                        case 1:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier155 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(1, "RoomId");
+                            }
+                            break;
+                        case 2:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier156 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(2, "RoomType");
+                            }
+                            break;
+                        case 3:
+                            if (wt == identifier988.Varint) {
+                                identifier157 = reader.ReadBool();
+                            } else {
+                                throw new identifier1003.identifier1004(3, "Visible");
+                            }
+                            break;
+                        case 4:
+                            if (wt == identifier988.LengthDelimited) {
+                                // Room data arrives as separate field 4 entries and is collected
+                                // into a list that is created on first use.
+                                if (identifier158 == null) {
+                                    identifier158 = new List<identifier105.identifier116>();
+                                }
+                                identifier158.Add(reader.ReadMessage(new identifier105.identifier116()));
+                            } else {
+                                throw new identifier1003.identifier1004(4, "RoomData");
+                            }
+                            break;
+                        case 5:
+                            if (wt == identifier988.Varint) {
+                                identifier159 = reader.ReadBool();
+                            } else {
+                                throw new identifier1003.identifier1004(5, "IsDevRoom");
+                            }
+                            break;
+                        default:
+                            reader.Skip(num, wt);
+                            break;
+                    }
+                }
+            }
+
+            private object cachedSizeId;
+            private int cachedSize;
+            public int CalculateSize(object sizeCacheId)
+            {
+                if (cachedSizeId == sizeCacheId) {
+                    return cachedSize;
+                }
+                var num = 0;
+                if (identifier155 != null) {
+                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier155);
+                }
+
+                if (identifier156 != null) {
+                    num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier156);
+                }
+
+                if (identifier157 != false) {
+                    num += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(identifier157);
+                }
+
+                if (identifier158 != null && identifier158.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier158) {
+                        if (item != null) {
+                            num += identifier1009.GetTagSize(4) + identifier1009.GetMessageSize(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier159 != false) {
+                    num += identifier1009.GetTagSize(5) + identifier1009.GetBoolSize(identifier159);
+                }
+
+                cachedSizeId = sizeCacheId;
+                cachedSize = num;
+                return num;
+            }
+        }
+
+        /// <summary>
+        /// Create room reply. It carries only the id of the new room.
+        /// </summary>
+        public class identifier160 : identifier984
+        {
+            /// <summary>
+            /// The id of the room just created.
+            /// </summary>
+            private string roomId;
+            public string identifier161
+            {
+                get
+                {
+                    return this.roomId;
+                }
+                set
+                {
+                    this.roomId = value;
+                }
+            }
+
+            public void Serialize(identifier1010 writer, object sizeCacheId)
+            {
+                if (identifier161 != null) {
+                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteString(identifier161);
+                }
+            }
+
+            /// <summary>
+            /// With no field 1 present, the room id stays null.
+            /// </summary>
+            public void Deserialize(identifier1008 reader)
+            {
+                int num;
+                identifier988 wt;
+                while (reader.ReadHeader(out num, out wt)) {
+                    switch (num) {
+                        case 1:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier161 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(1, "RoomId");
+                            }
+                            break;
+                        default:
+                            reader.Skip(num, wt);
+                            break;
+                    }
+                }
+            }
+
+            private object cachedSizeId;
+            private int cachedSize;
+            public int CalculateSize(object sizeCacheId)
+            {
+                if (cachedSizeId == sizeCacheId) {
+                    return cachedSize;
+                }
+                var num = 0;
+                if (identifier161 != null) {
+                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier161);
+                }
+
+                cachedSizeId = sizeCacheId;
+                cachedSize = num;
+                return num;
+            }
+        }
+
+        /// <summary>
+        /// Builds and sends the create room request, message 21. It follows the same single-use
+        /// async rule as the sign-in helper.
+        /// </summary>
+        public abstract class identifier162<T>
+        {
+            public identifier105 Channel;
+            private bool inUse;
+            private Callback<T> onSuccess;
+            /// <summary>
+            /// The unique room Id
+            /// </summary>
+            public string RoomId;
+
+            /// <summary>
+            /// The roomType
+            /// </summary>
+            public string RoomType;
+
+            /// <summary>
+            /// Specifies whether the room should be visible
+            /// </summary>
+            public bool Visible;
+
+            public Dictionary<string, string> RoomData;
+
+            /// <summary>
+            /// true to create a devroom
+            /// </summary>
+            public bool IsDevRoom;
+            /// <summary>
+            /// Maps the create room reply to the caller's result type.
+            /// </summary>
+            public abstract T Convert(identifier105.identifier160 output);
+            public T Call()
+            {
+                // RoomData is converted into entry messages when the call is made. Visible and
+                // IsDevRoom are copied as they are.
+                return Convert(Channel.Call<identifier105.identifier154, identifier105.identifier160, PlayerIOError>(21, new identifier105.identifier154() {
+                    identifier155 = this.RoomId, 
+                    identifier156 = this.RoomType, 
+                    identifier157 = this.Visible, 
+                    identifier158 = identifier29.Convert(RoomData), 
+                    identifier159 = this.IsDevRoom
+                }));
+            }
+
+            public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError)
+            {
+                // A second CallAsync on the same instance throws, because inUse is set here and
+                // never cleared.
+                if (inUse) {
+                    throw new Exception("Caller already in use");
+                }
+                inUse = true;
+                this.onSuccess = onSuccess;
+                Channel.Call<identifier105.identifier154, identifier105.identifier160, PlayerIOError>(21, new identifier105.identifier154() {
+                    identifier155 = this.RoomId, 
+                    identifier156 = this.RoomType, 
+                    identifier157 = this.Visible, 
+                    identifier158 = identifier29.Convert(RoomData), 
+                    identifier159 = this.IsDevRoom
+                }, success, onError);
+            }
+
+            /// <summary>
+            /// Converts the reply and then hands it to the stored callback, if there is one.
+            /// </summary>
+            private void success(identifier105.identifier160 output)
+            {
+                var ret = Convert(output);
+                if (onSuccess != null) {
+                    onSuccess(ret);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Join room request: room id, join data entries and the dev room flag, as fields 1 to 3.
+        /// </summary>
+        public class identifier163 : identifier984
+        {
+            private string roomId;
+            public string identifier164
+            {
+                get
+                {
+                    return this.roomId;
+                }
+                set
+                {
+                    this.roomId = value;
+                }
+            }
+
+
+            private List<identifier105.identifier116> joinData;
+            public List<identifier105.identifier116> identifier165
+            {
+                get
+                {
+                    return this.joinData;
+                }
+                set
+                {
+                    this.joinData = value;
+                }
+            }
+
+            private bool isDevRoom;
+            public bool identifier166
+            {
+                get
+                {
+                    return this.isDevRoom;
+                }
+                set
+                {
+                    this.isDevRoom = value;
+                }
+            }
+
+            public void Serialize(identifier1010 writer, object sizeCacheId)
+            {
+                if (identifier164 != null) {
+                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteString(identifier164);
+                }
+
+                if (identifier165 != null && identifier165.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier165) {
+                        if (item != null) {
+                            writer.WriteTag(2, identifier988.LengthDelimited);
+                            writer.WriteMessage(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                // The dev room flag is written only when it is true.
+                if (identifier166 != false) {
+                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteBool(identifier166);
+                }
+            }
+
+            public void Deserialize(identifier1008 reader)
+            {
+                int num;
+                identifier988 wt;
+                while (reader.ReadHeader(out num, out wt)) {
+                    switch (num) {
+                        case 1:
+                            if (wt == identifier988.LengthDelimited) {
+                                identifier164 = reader.ReadString();
+                            } else {
+                                throw new identifier1003.identifier1004(1, "RoomId");
+                            }
+                            break;
+                        case 2:
+                            if (wt == identifier988.LengthDelimited) {
+                                // Join data with no entries decodes as a null list.
+                                if (identifier165 == null) {
+                                    identifier165 = new List<identifier105.identifier116>();
+                                }
+                                identifier165.Add(reader.ReadMessage(new identifier105.identifier116()));
+                            } else {
+                                throw new identifier1003.identifier1004(2, "JoinData");
+                            }
+                            break;
+                        case 3:
+                            if (wt == identifier988.Varint) {
+                                identifier166 = reader.ReadBool();
+                            } else {
+                                throw new identifier1003.identifier1004(3, "IsDevRoom");
+                            }
+                            break;
+                        default:
+                            reader.Skip(num, wt);
+                            break;
+                    }
+                }
+            }
+
+            private object cachedSizeId;
+            private int cachedSize;
+            /// <summary>
+            /// Same rule as the other messages: the size is memoized by the reference of
+            /// sizeCacheId. A new id is needed after any field change.
+            /// </summary>
+            public int CalculateSize(object sizeCacheId)
+            {
+                if (cachedSizeId == sizeCacheId) {
+                    return cachedSize;
+                }
+                var num = 0;
+                if (identifier164 != null) {
+                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier164);
+                }
+
+                if (identifier165 != null && identifier165.Count > 0) {
+                    foreach (identifier105.identifier116 item in identifier165) {
+                        if (item != null) {
+                            num += identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId);
+                        }
+                    }
+                }
+
+                if (identifier166 != false) {
+                    num += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(identifier166);
+                }
+
+                cachedSizeId = sizeCacheId;
+                cachedSize = num;
+                return num;
+            }
+        }
+
+        public partial class identifier167 : identifier984
+        {
+            /// <summary>
+            /// These back the size memo in the rest of this partial class.
+            /// </summary>
+            private object cachedSizeId;
+            private int cachedSize;
+            private string ev;
+
+            private List<identifier105.identifier170> ew;
+        }
+    }
+}

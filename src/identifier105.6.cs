@@ -1,0 +1,925 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using PlayerIOClient.Internal;
+namespace PlayerIOClient.Internal {
+	public abstract partial class identifier105 {
+		public partial class identifier535 : identifier984 {
+			public List<string> identifier539 {
+				get { return nj; }
+				set { nj = value; }
+			}
+			public string identifier540 {
+				get { return nk; }
+				set { nk = value; }
+			}
+			public List<identifier105.identifier116> identifier541 {
+				get { return nl; }
+				set { nl = value; }
+			}
+	
+			// ---- Serialization methods ----
+			public void Serialize(identifier1010 writer, object sizeCacheId) {
+				// Serialize and CalculateSize below must test the same conditions and use the same
+				// tags in the same order, because a nested message's length prefix comes from
+				// CalculateSize. If the two disagree, the bytes written will not match the
+				// declared length.
+				if (identifier536 != null) {
+					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteString(identifier536);
+				}
+				if (identifier537 != null) {
+					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteString(identifier537);
+				}
+				if (identifier538 != null) {
+					writer.WriteTag(3, identifier988.LengthDelimited);
+					writer.WriteString(identifier538);
+				}
+				// Each non-null entry goes out as its own field 4 record. Null entries are
+				// dropped, so a list of three with one null reads back as two. An empty list
+				// writes nothing and reads back as null.
+				if (identifier539 != null) {
+					foreach ( string i in identifier539 ) {
+						if (i != null) {
+							writer.WriteTag(4, identifier988.LengthDelimited);
+							writer.WriteString(i);
+						}
+					}
+				}
+				if (identifier540 != null) {
+					writer.WriteTag(5, identifier988.LengthDelimited);
+					writer.WriteString(identifier540);
+				}
+				// Nested entries are written with the same sizeCacheId the caller passed. Each
+				// entry's cached size is then reused from the CalculateSize pass with that id
+				// rather than computed again.
+				if (identifier541 != null) {
+					foreach ( identifier105.identifier116 i in identifier541 ) {
+						if (i != null) {
+							writer.WriteTag(6, identifier988.LengthDelimited);
+							writer.WriteMessage(i, sizeCacheId);
+						}
+					}
+				}
+			}
+	
+			/// <summary>
+			/// Reads records until ReadHeader reports no more. Fields may arrive in any order. A
+			/// repeated string or message field such as 1 keeps only its last value, while fields 4
+			/// and 6 append.
+			/// </summary>
+			public void Deserialize(identifier1008 reader) {
+				// A known field number with an unexpected wire type throws
+				// identifier1003.identifier1004 with that number and name, and fields read before
+				// it stay set. Unknown numbers are skipped, so a newer sender's extra fields do
+				// not break this reader.
+				while (reader.ReadHeader(out int fragment, out identifier988 _wiretype)) {
+					switch (fragment) {
+	                    case 1: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        identifier536 = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(1, "GameId");
+		                    }
+		                    break;
+	                    }
+	                    case 2: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        identifier537 = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(2, "UsernameOrEmail");
+		                    }
+		                    break;
+	                    }
+	                    case 3: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        identifier538 = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(3, "Password");
+		                    }
+		                    break;
+	                    }
+	                    case 4: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        // The list is created only on the first field 4 record. A message
+		                        // with no such record leaves identifier539 null, or keeps whatever
+		                        // list was there before. It is never replaced by an empty list.
+		                        if (identifier539 == null) {
+			                        identifier539 = new List<string>();
+		                        }
+		                        identifier539.Add(reader.ReadString());
+		                    } else {
+		                        throw new identifier1003.identifier1004(4, "PlayerInsightSegments");
+		                    }
+		                    break;
+	                    }
+	                    case 5: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        identifier540 = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(5, "ClientAPI");
+		                    }
+		                    break;
+	                    }
+	                    case 6: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        // Created lazily for the same reason as field 4. Repeated
+		                        // Deserialize calls on one instance keep appending to an existing
+		                        // list.
+		                        if (identifier541 == null) {
+			                        identifier541 = new List<identifier105.identifier116>();
+		                        }
+		                        identifier541.Add(reader.ReadMessage( new identifier105.identifier116() ));
+		                    } else {
+		                        throw new identifier1003.identifier1004(6, "ClientInfo");
+		                    }
+		                    break;
+	                    }
+	                    default:
+	                        reader.Skip(fragment, _wiretype);
+	                        break;
+					}
+				}
+			}
+	
+			/// <summary>
+			/// The cache is keyed by reference identity of sizeCacheId, not by the contents of the
+			/// message. Changing a field and then asking again with the same id object returns the
+			/// old size. Pass a new object for each encoding pass.
+			/// </summary>
+			public int CalculateSize(object sizeCacheId) {
+				if (cachedSizeId == sizeCacheId) {
+					return cachedSize;
+				}
+				// The sum is a plain int with no overflow check. It is only as large as the tag
+				// and string sizes returned by identifier1009.
+				int _size = 0;
+				if (identifier536 != null) {
+					_size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier536);
+				}
+				if (identifier537 != null) {
+					_size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier537);
+				}
+				if (identifier538 != null) {
+					_size += identifier1009.GetTagSize(3) + identifier1009.GetStringSize(identifier538);
+				}
+				// Counts exactly the entries Serialize writes. Null entries are skipped here too,
+				// so the size stays equal to the bytes written.
+				if (identifier539 != null) {
+					foreach ( string i in identifier539 ) {
+						if (i != null) {
+							_size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(i);
+						}
+					}
+				}
+				if (identifier540 != null) {
+					_size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(identifier540);
+				}
+				if (identifier541 != null) {
+					foreach ( identifier105.identifier116 i in identifier541 ) {
+						if (i != null) {
+							_size += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(i, sizeCacheId);
+						}
+					}
+				}
+				// The id and size are stored only after a full recount. An exception thrown midway
+				// leaves the previous cache in place.
+				cachedSizeId = sizeCacheId;
+				cachedSize = _size;
+				return _size;
+			}
+		}
+		/// <summary>
+		/// Same six-field layout and field numbers as identifier562. Both are read and written by
+		/// identical code, so any change to one format has to be made in both to keep them alike.
+		/// </summary>
+		public class identifier542 : identifier984 {
+			private object cachedSizeId;
+			private int cachedSize;
+			private string token;
+			private string userId;
+			private bool showBranding;
+			private string gameFSRedirectMap;
+			private string partnerId;
+			private identifier105.identifier126 playerInsightState;
+	
+			public string identifier543 {
+				get { return token; }
+				set { token = value; }
+			}
+			public string identifier544 {
+				get { return userId; }
+				set { userId = value; }
+			}
+			public bool identifier545 {
+				get { return showBranding; }
+				set { showBranding = value; }
+			}
+			public string identifier546 {
+				get { return gameFSRedirectMap; }
+				set { gameFSRedirectMap = value; }
+			}
+			public string identifier547 {
+				get { return partnerId; }
+				set { partnerId = value; }
+			}
+			public identifier105.identifier126 identifier548 {
+				get { return playerInsightState; }
+				set { playerInsightState = value; }
+			}
+	
+			// ---- Serialization methods ----
+			public void Serialize(identifier1010 writer, object sizeCacheId) {
+				if (token != null) {
+					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteString(token);
+				}
+				if (userId != null) {
+					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteString(userId);
+				}
+				// A false value is not written at all. The reader then leaves the default false,
+				// so true and false both survive a round trip. Keep CalculateSize using the same
+				// test.
+				if (showBranding != false) {
+					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteBool(showBranding);
+				}
+				if (gameFSRedirectMap != null) {
+					writer.WriteTag(4, identifier988.LengthDelimited);
+					writer.WriteString(gameFSRedirectMap);
+				}
+				if (partnerId != null) {
+					writer.WriteTag(5, identifier988.LengthDelimited);
+					writer.WriteString(partnerId);
+				}
+				// Written with the caller's sizeCacheId so the nested message's cached size
+				// matches the length prefix. CalculateSize must have been run with the same id for
+				// that cache to hold.
+				if (playerInsightState != null) {
+					writer.WriteTag(6, identifier988.LengthDelimited);
+					writer.WriteMessage(playerInsightState, sizeCacheId);
+				}
+			}
+	
+			public void Deserialize(identifier1008 reader) {
+				// Field 6 is a single message, not a list. A second field 6 record replaces the
+				// first instead of merging with it.
+				while (reader.ReadHeader(out int fragment, out identifier988 _wiretype)) {
+					switch (fragment) {
+	                    case 1: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        token = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(1, "Token");
+		                    }
+		                    break;
+	                    }
+	                    case 2: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        userId = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(2, "UserId");
+		                    }
+		                    break;
+	                    }
+	                    case 3: {
+		                    // Field 3 is accepted only as a varint. A length-delimited field 3
+		                    // throws instead of being skipped.
+		                    if (_wiretype == identifier988.Varint) {
+		                        showBranding = reader.ReadBool();
+		                    } else {
+		                        throw new identifier1003.identifier1004(3, "ShowBranding");
+		                    }
+		                    break;
+	                    }
+	                    case 4: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        gameFSRedirectMap = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+		                    }
+		                    break;
+	                    }
+	                    case 5: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        partnerId = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(5, "PartnerId");
+		                    }
+		                    break;
+	                    }
+	                    case 6: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        playerInsightState = reader.ReadMessage( new identifier105.identifier126() );
+		                    } else {
+		                        throw new identifier1003.identifier1004(6, "PlayerInsightState");
+		                    }
+		                    break;
+	                    }
+	                    default:
+	                        reader.Skip(fragment, _wiretype);
+	                        break;
+					}
+				}
+			}
+	
+			public int CalculateSize(object sizeCacheId) {
+				// Same reference-identity cache as identifier535. Setting a property does not
+				// clear it.
+				if (cachedSizeId == sizeCacheId) {
+					return cachedSize;
+				}
+				int _size = 0;
+				if (token != null) {
+					_size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(token);
+				}
+				if (userId != null) {
+					_size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(userId);
+				}
+				if (showBranding != false) {
+					_size += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(showBranding);
+				}
+				if (gameFSRedirectMap != null) {
+					_size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(gameFSRedirectMap);
+				}
+				if (partnerId != null) {
+					_size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(partnerId);
+				}
+				if (playerInsightState != null) {
+					_size += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(playerInsightState, sizeCacheId);
+				}
+				cachedSizeId = sizeCacheId;
+				cachedSize = _size;
+				return _size;
+			}
+		}
+		/// <summary>
+		/// Holds the inputs for one sign-in request, and subclasses turn the reply into T through
+		/// Convert. The public fields are read at call time, so changing them between calls changes
+		/// the next request.
+		/// </summary>
+		public abstract class identifier549<T> {
+			public identifier105 Channel;
+			private bool inUse;
+			private Callback<T> onSuccess;
+			public string GameId;
+			public string UsernameOrEmail;
+			public string Password;
+			public List<string> PlayerInsightSegments;
+			public string ClientAPI;
+			public Dictionary<string, string> ClientInfo;
+
+			/// <summary>
+			/// Called once per successful reply, on both the synchronous and the callback path. An
+			/// exception thrown here reaches the caller of Call, or whoever delivers the success
+			/// callback.
+			/// </summary>
+			public abstract T Convert(identifier105.identifier542 output);
+
+			/// <summary>
+			/// Does not check or set inUse. A synchronous call can therefore run even while a
+			/// CallAsync on the same instance is pending. Errors come from Channel.Call itself and
+			/// are not caught here.
+			/// </summary>
+			public T Call() {
+				// Both paths send the same request number and build the request the same way. Keep
+				// the two in step when adding a field. The PlayerInsightSegments list is passed by
+				// reference, not copied.
+				return Convert(Channel.Call<identifier105.identifier535, identifier105.identifier542, PlayerIOError>(400, new identifier105.identifier535() {
+							identifier536 = GameId,
+							identifier537 = UsernameOrEmail,
+							identifier538 = Password,
+							identifier539 = PlayerInsightSegments,
+							identifier540 = ClientAPI,
+							identifier541 = identifier29.Convert(ClientInfo)
+				}));
+			}
+
+			/// <summary>
+			/// An instance allows only one CallAsync. inUse is set here and never cleared in this
+			/// class, so a second call throws even after the first has finished or failed.
+			/// </summary>
+			public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
+				if (inUse) {
+					throw new Exception("Caller already in use");
+				} else {
+					// Set before Channel.Call starts, so a reply that arrives at once already
+					// finds onSuccess stored.
+					inUse = true;
+					this.onSuccess = onSuccess;
+					Channel.Call<identifier105.identifier535, identifier105.identifier542, PlayerIOError>(400, new identifier105.identifier535() {
+							identifier536 = GameId,
+							identifier537 = UsernameOrEmail,
+							identifier538 = Password,
+							identifier539 = PlayerInsightSegments,
+							identifier540 = ClientAPI,
+							identifier541 = identifier29.Convert(ClientInfo)
+					}, new Callback<identifier105.identifier542>(success), onError);
+				}
+			}
+
+			/// <summary>
+			/// Convert always runs, even with no success callback. A null onSuccess just drops the
+			/// result.
+			/// </summary>
+			private void success(identifier105.identifier542 output) {
+				T result = Convert(output);
+				if (onSuccess != null) onSuccess(result);
+			}
+		}
+		/// <summary>
+		/// Field numbers do not follow declaration order. Field 5 holds the list of identifier116
+		/// entries, and 6 and 7 hold the two captcha strings, so the wire order is 1, 2, 3, 4, 6,
+		/// 7, 5, 8, 9, 10, 11.
+		/// </summary>
+		public class identifier550 : identifier984 {
+			private object cachedSizeId;
+			private int cachedSize;
+			private string gameId;
+			private string username;
+			private string password;
+			private string email;
+			private string captchaKey;
+			private string captchaValue;
+			private List<identifier105.identifier116> extraData;
+			private string partnerId;
+			private List<string> playerInsightSegments;
+			private string clientAPI;
+			private List<identifier105.identifier116> clientInfo;
+	
+			public string identifier551 {
+				get { return gameId; }
+				set { gameId = value; }
+			}
+			public string identifier552 {
+				get { return username; }
+				set { username = value; }
+			}
+			public string identifier553 {
+				get { return password; }
+				set { password = value; }
+			}
+			public string identifier554 {
+				get { return email; }
+				set { email = value; }
+			}
+			public string identifier555 {
+				get { return captchaKey; }
+				set { captchaKey = value; }
+			}
+			public string identifier556 {
+				get { return captchaValue; }
+				set { captchaValue = value; }
+			}
+			public List<identifier105.identifier116> identifier557 {
+				get { return extraData; }
+				set { extraData = value; }
+			}
+			public string identifier558 {
+				get { return partnerId; }
+				set { partnerId = value; }
+			}
+			public List<string> identifier559 {
+				get { return playerInsightSegments; }
+				set { playerInsightSegments = value; }
+			}
+			public string identifier560 {
+				get { return clientAPI; }
+				set { clientAPI = value; }
+			}
+			public List<identifier105.identifier116> identifier561 {
+				get { return clientInfo; }
+				set { clientInfo = value; }
+			}
+	
+			// ---- Serialization methods ----
+			public void Serialize(identifier1010 writer, object sizeCacheId) {
+				if (gameId != null) {
+					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteString(gameId);
+				}
+				if (username != null) {
+					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteString(username);
+				}
+				if (password != null) {
+					writer.WriteTag(3, identifier988.LengthDelimited);
+					writer.WriteString(password);
+				}
+				if (email != null) {
+					writer.WriteTag(4, identifier988.LengthDelimited);
+					writer.WriteString(email);
+				}
+				// Fields 6 and 7 are written before 5. The reader accepts any order, but
+				// CalculateSize sums the same set, so size and bytes still agree.
+				if (captchaKey != null) {
+					writer.WriteTag(6, identifier988.LengthDelimited);
+					writer.WriteString(captchaKey);
+				}
+				if (captchaValue != null) {
+					writer.WriteTag(7, identifier988.LengthDelimited);
+					writer.WriteString(captchaValue);
+				}
+				// Each non-null entry becomes its own field 5 record. Null entries are dropped
+				// here and in CalculateSize alike.
+				if (extraData != null) {
+					foreach ( identifier105.identifier116 i in extraData ) {
+						if (i != null) {
+							writer.WriteTag(5, identifier988.LengthDelimited);
+							writer.WriteMessage(i, sizeCacheId);
+						}
+					}
+				}
+				if (partnerId != null) {
+					writer.WriteTag(8, identifier988.LengthDelimited);
+					writer.WriteString(partnerId);
+				}
+				// An empty or all-null list writes nothing, and the reader then leaves
+				// playerInsightSegments null.
+				if (playerInsightSegments != null) {
+					foreach ( string i in playerInsightSegments ) {
+						if (i != null) {
+							writer.WriteTag(9, identifier988.LengthDelimited);
+							writer.WriteString(i);
+						}
+					}
+				}
+				if (clientAPI != null) {
+					writer.WriteTag(10, identifier988.LengthDelimited);
+					writer.WriteString(clientAPI);
+				}
+				if (clientInfo != null) {
+					foreach ( identifier105.identifier116 i in clientInfo ) {
+						if (i != null) {
+							writer.WriteTag(11, identifier988.LengthDelimited);
+							writer.WriteMessage(i, sizeCacheId);
+						}
+					}
+				}
+			}
+	
+			/// <summary>
+			/// The case order mirrors the writer, with 5 after 7, but the switch matches by number,
+			/// so order on the wire does not matter. Repeated fields 5, 9 and 11 append to any
+			/// existing list.
+			/// </summary>
+			public void Deserialize(identifier1008 reader) {
+				while (reader.ReadHeader(out int fragment, out identifier988 _wiretype)) {
+					switch (fragment) {
+	                    case 1: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        gameId = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(1, "GameId");
+		                    }
+		                    break;
+	                    }
+	                    case 2: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        username = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(2, "Username");
+		                    }
+		                    break;
+	                    }
+	                    case 3: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        password = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(3, "Password");
+		                    }
+		                    break;
+	                    }
+	                    case 4: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        email = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(4, "Email");
+		                    }
+		                    break;
+	                    }
+	                    // A second field 6 or 7 record overwrites the first value. Only the lists
+	                    // accumulate.
+	                    case 6: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        captchaKey = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(6, "CaptchaKey");
+		                    }
+		                    break;
+	                    }
+	                    case 7: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        captchaValue = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(7, "CaptchaValue");
+		                    }
+		                    break;
+	                    }
+	                    case 5: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        if (extraData == null) {
+			                        extraData = new List<identifier105.identifier116>();
+		                        }
+		                        extraData.Add(reader.ReadMessage( new identifier105.identifier116() ));
+		                    } else {
+		                        throw new identifier1003.identifier1004(5, "ExtraData");
+		                    }
+		                    break;
+	                    }
+	                    case 8: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        partnerId = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(8, "PartnerId");
+		                    }
+		                    break;
+	                    }
+	                    case 9: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        if (playerInsightSegments == null) {
+			                        playerInsightSegments = new List<string>();
+		                        }
+		                        playerInsightSegments.Add(reader.ReadString());
+		                    } else {
+		                        throw new identifier1003.identifier1004(9, "PlayerInsightSegments");
+		                    }
+		                    break;
+	                    }
+	                    case 10: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        clientAPI = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(10, "ClientAPI");
+		                    }
+		                    break;
+	                    }
+	                    case 11: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        if (clientInfo == null) {
+			                        clientInfo = new List<identifier105.identifier116>();
+		                        }
+		                        clientInfo.Add(reader.ReadMessage( new identifier105.identifier116() ));
+		                    } else {
+		                        throw new identifier1003.identifier1004(11, "ClientInfo");
+		                    }
+		                    break;
+	                    }
+	                    default:
+	                        reader.Skip(fragment, _wiretype);
+	                        break;
+					}
+				}
+			}
+	
+			/// <summary>
+			/// Same identity-keyed cache as the other messages. Nested identifier116 sizes are
+			/// requested with the same id, so they are cached for that pass as well.
+			/// </summary>
+			public int CalculateSize(object sizeCacheId) {
+				if (cachedSizeId == sizeCacheId) {
+					return cachedSize;
+				}
+				// The tag sizes for 10 and 11 are asked for separately. Field numbers here are all
+				// small, but GetTagSize still receives the real number rather than a fixed width.
+				int _size = 0;
+				if (gameId != null) {
+					_size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(gameId);
+				}
+				if (username != null) {
+					_size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(username);
+				}
+				if (password != null) {
+					_size += identifier1009.GetTagSize(3) + identifier1009.GetStringSize(password);
+				}
+				if (email != null) {
+					_size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(email);
+				}
+				if (captchaKey != null) {
+					_size += identifier1009.GetTagSize(6) + identifier1009.GetStringSize(captchaKey);
+				}
+				if (captchaValue != null) {
+					_size += identifier1009.GetTagSize(7) + identifier1009.GetStringSize(captchaValue);
+				}
+				if (extraData != null) {
+					foreach ( identifier105.identifier116 i in extraData ) {
+						if (i != null) {
+							_size += identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(i, sizeCacheId);
+						}
+					}
+				}
+				if (partnerId != null) {
+					_size += identifier1009.GetTagSize(8) + identifier1009.GetStringSize(partnerId);
+				}
+				if (playerInsightSegments != null) {
+					foreach ( string i in playerInsightSegments ) {
+						if (i != null) {
+							_size += identifier1009.GetTagSize(9) + identifier1009.GetStringSize(i);
+						}
+					}
+				}
+				if (clientAPI != null) {
+					_size += identifier1009.GetTagSize(10) + identifier1009.GetStringSize(clientAPI);
+				}
+				if (clientInfo != null) {
+					foreach ( identifier105.identifier116 i in clientInfo ) {
+						if (i != null) {
+							_size += identifier1009.GetTagSize(11) + identifier1009.GetMessageSize(i, sizeCacheId);
+						}
+					}
+				}
+				cachedSizeId = sizeCacheId;
+				cachedSize = _size;
+				return _size;
+			}
+		}
+		/// <summary>
+		/// Same layout, field numbers and rules as identifier542, including omitting a false field
+		/// 3 and reading field 6 as one replaceable message.
+		/// </summary>
+		public class identifier562 : identifier984 {
+			private object cachedSizeId;
+			private int cachedSize;
+			private string token;
+			private string userId;
+			private bool showBranding;
+			private string gameFSRedirectMap;
+			private string partnerId;
+			private identifier105.identifier126 playerInsightState;
+	
+			public string identifier563 {
+				get { return token; }
+				set { token = value; }
+			}
+			public string identifier564 {
+				get { return userId; }
+				set { userId = value; }
+			}
+			public bool identifier565 {
+				get { return showBranding; }
+				set { showBranding = value; }
+			}
+			public string identifier566 {
+				get { return gameFSRedirectMap; }
+				set { gameFSRedirectMap = value; }
+			}
+			public string identifier567 {
+				get { return partnerId; }
+				set { partnerId = value; }
+			}
+			public identifier105.identifier126 identifier568 {
+				get { return playerInsightState; }
+				set { playerInsightState = value; }
+			}
+	
+			// ---- Serialization methods ----
+			public void Serialize(identifier1010 writer, object sizeCacheId) {
+				if (token != null) {
+					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteString(token);
+				}
+				if (userId != null) {
+					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteString(userId);
+				}
+				// Omitted when false, as in identifier542. A reader's default of false makes the
+				// absence mean false.
+				if (showBranding != false) {
+					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteBool(showBranding);
+				}
+				if (gameFSRedirectMap != null) {
+					writer.WriteTag(4, identifier988.LengthDelimited);
+					writer.WriteString(gameFSRedirectMap);
+				}
+				if (partnerId != null) {
+					writer.WriteTag(5, identifier988.LengthDelimited);
+					writer.WriteString(partnerId);
+				}
+				if (playerInsightState != null) {
+					writer.WriteTag(6, identifier988.LengthDelimited);
+					writer.WriteMessage(playerInsightState, sizeCacheId);
+				}
+			}
+	
+			public void Deserialize(identifier1008 reader) {
+				// Unknown field numbers are skipped, and a known number with the wrong wire type
+				// throws identifier1003.identifier1004 carrying that number and name.
+				while (reader.ReadHeader(out int fragment, out identifier988 _wiretype)) {
+					switch (fragment) {
+	                    case 1: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        token = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(1, "Token");
+		                    }
+		                    break;
+	                    }
+	                    case 2: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        userId = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(2, "UserId");
+		                    }
+		                    break;
+	                    }
+	                    case 3: {
+		                    if (_wiretype == identifier988.Varint) {
+		                        showBranding = reader.ReadBool();
+		                    } else {
+		                        throw new identifier1003.identifier1004(3, "ShowBranding");
+		                    }
+		                    break;
+	                    }
+	                    case 4: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        gameFSRedirectMap = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+		                    }
+		                    break;
+	                    }
+	                    case 5: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        partnerId = reader.ReadString();
+		                    } else {
+		                        throw new identifier1003.identifier1004(5, "PartnerId");
+		                    }
+		                    break;
+	                    }
+	                    case 6: {
+		                    if (_wiretype == identifier988.LengthDelimited) {
+		                        playerInsightState = reader.ReadMessage( new identifier105.identifier126() );
+		                    } else {
+		                        throw new identifier1003.identifier1004(6, "PlayerInsightState");
+		                    }
+		                    break;
+	                    }
+	                    default:
+	                        reader.Skip(fragment, _wiretype);
+	                        break;
+					}
+				}
+			}
+	
+			public int CalculateSize(object sizeCacheId) {
+				// The cached size is returned while the same sizeCacheId object is passed, even if
+				// token or the other fields changed since.
+				if (cachedSizeId == sizeCacheId) {
+					return cachedSize;
+				}
+				int _size = 0;
+				if (token != null) {
+					_size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(token);
+				}
+				if (userId != null) {
+					_size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(userId);
+				}
+				if (showBranding != false) {
+					_size += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(showBranding);
+				}
+				if (gameFSRedirectMap != null) {
+					_size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(gameFSRedirectMap);
+				}
+				if (partnerId != null) {
+					_size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(partnerId);
+				}
+				if (playerInsightState != null) {
+					_size += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(playerInsightState, sizeCacheId);
+				}
+				cachedSizeId = sizeCacheId;
+				cachedSize = _size;
+				return _size;
+			}
+		}
+		public partial class identifier569 : identifier984 {
+			private object cachedSizeId;
+			private int cachedSize;
+			private int number;
+			private string firstText;
+			private string secondText;
+			private string thirdText;
+			private string oo;
+			private string op;
+	
+			public int identifier570 {
+				get { return number; }
+				set { number = value; }
+			}
+			public string identifier571 {
+				get { return firstText; }
+				set { firstText = value; }
+			}
+			public string identifier572 {
+				get { return secondText; }
+				set { secondText = value; }
+			}
+			public string identifier573 {
+				get { return thirdText; }
+				set { thirdText = value; }
+			}
+		}
+	}
+}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using PlayerIOClient.Internal;
 
 namespace PlayerIOClient.Internal {
-    public abstract partial class ChannelSerializer {
+    public abstract partial class identifier105 {
     
         public partial class AdminGetServerStatusInputUsedResource : IProtoMessage { 
             

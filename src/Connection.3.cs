@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class Connection
+    public abstract partial class identifier105
     {
         /// <summary>
         /// Blocking refresh. lastVersion is passed through as given, and the full reply message is

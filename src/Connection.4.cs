@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class Connection
+    public abstract partial class identifier105
     {
         /// <summary>
         /// The request message has no fields. The blocking form returns only playerInsightState

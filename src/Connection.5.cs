@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class Connection
+    public abstract partial class identifier105
     {
         /// <summary>
         /// Blocking username-or-email sign-in. Only clientInfo goes through

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class Connection
+    public abstract partial class identifier105
     {
         /// <summary>
         /// Joins a cluster under method id 504. The ports list and machine details are assigned

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class Connection
+    public abstract partial class identifier105
     {
         /// <summary>
         /// Callback form of endpoint registration. lastVersion and the endpoint list go into the

@@ -4,7 +4,7 @@ using PlayerIOClient;
 
 namespace PlayerIOClient.Internal {
 
-public abstract partial class CrapSerializer {
+public abstract partial class identifier105 {
 
 	/// <summary>
 	/// Sends a load request (message type 82) for Objects over Channel and maps the reply with

@@ -4,7 +4,7 @@ using PlayerIOClient;
 
 namespace PlayerIOClient.Internal {
 
-public abstract partial class CrapSerializer {
+public abstract partial class identifier105 {
 
 	/// <summary>RawOutputObject</summary>
 	public partial class RawOutputObject : SerializerBase {

@@ -1,11 +1,10 @@
 namespace PlayerIOClient.Internal {
   using System;
-  using PlayerIOClient.ProtocolBufferImpl;
   using System.Collections.Generic;
   
   using Tag = System.Int32;
   
-  public abstract partial class PlayerIOChannel
+  public abstract partial class identifier105
   {
     
     public partial class AchieveAchievementOutput : GeneratedMessage {

@@ -4,7 +4,7 @@ using System.IO;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class ServerEndpoint
+    public abstract partial class identifier105
     {
         public DevServerLoginOutput DevServerLogin(string username, string password)
         {
@@ -221,7 +221,7 @@ namespace PlayerIOClient.Internal
 			private string partnerId;
 			private List<string> playerInsightSegments;
 			private string clientAPI;
-			private List<ServerEndpoint.PlayerIOClient_Pair> clientInfo;
+			private List<ServerEndpoint.identifier116> clientInfo;
 
 			public string GameId
 			{
@@ -307,7 +307,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.PlayerIOClient_Pair> ClientInfo
+			public List<ServerEndpoint.identifier116> ClientInfo
 			{
 				get
 				{
@@ -375,7 +375,7 @@ namespace PlayerIOClient.Internal
 					// Each pair is written as a nested length-delimited message. The sizeCacheId
 					// is passed down so the nested size comes from the same sizing pass that
 					// CalculateSize used.
-					foreach (ServerEndpoint.PlayerIOClient_Pair element in ClientInfo)
+					foreach (ServerEndpoint.identifier116 element in ClientInfo)
 					{
 						if (element != null)
 						{
@@ -477,8 +477,8 @@ namespace PlayerIOClient.Internal
 						case 8:
 							if (wire == WireFormat.WireType.LengthDelimited)
 							{
-								if (this.ClientInfo == null) this.ClientInfo = new List<ServerEndpoint.PlayerIOClient_Pair>();
-								this.ClientInfo.Add(reader.ReadMessage<ServerEndpoint.PlayerIOClient_Pair>(new ServerEndpoint.PlayerIOClient_Pair()));
+								if (this.ClientInfo == null) this.ClientInfo = new List<ServerEndpoint.identifier116>();
+								this.ClientInfo.Add(reader.ReadMessage<ServerEndpoint.identifier116>(new ServerEndpoint.identifier116()));
 							}
 							else
 							{
@@ -544,7 +544,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.ClientInfo != null && this.ClientInfo.Count > 0)
 				{
-					foreach (ServerEndpoint.PlayerIOClient_Pair element in ClientInfo)
+					foreach (ServerEndpoint.identifier116 element in ClientInfo)
 					{
 						if (element != null)
 						{
@@ -562,7 +562,7 @@ namespace PlayerIOClient.Internal
         /// A key/value pair used for client info, authentication arguments and segments. A null key
         /// or null value is simply left out on the wire.
         /// </summary>
-        public class PlayerIOClient_Pair : IMessage
+        public class identifier116 : IMessage
         {
             private object cachedSizeId;
             private int cachedSize;
@@ -677,7 +677,7 @@ namespace PlayerIOClient.Internal
 			private bool showBranding;
 			private string gameFSRedirectMap;
 			private string partnerId;
-			private ServerEndpoint.PlayerIOClient_PlayerInsightState playerInsightState;
+			private ServerEndpoint.identifier126 playerInsightState;
 
 			public string Token
 			{
@@ -739,7 +739,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public ServerEndpoint.PlayerIOClient_PlayerInsightState PlayerInsightState
+			public ServerEndpoint.identifier126 PlayerInsightState
 			{
 				get
 				{
@@ -852,7 +852,7 @@ namespace PlayerIOClient.Internal
 							{
 								// A second field-6 entry replaces the earlier state rather than
 								// merging with it.
-								this.PlayerInsightState = reader.ReadMessage<ServerEndpoint.PlayerIOClient_PlayerInsightState>(new ServerEndpoint.PlayerIOClient_PlayerInsightState());
+								this.PlayerInsightState = reader.ReadMessage<ServerEndpoint.identifier126>(new ServerEndpoint.identifier126());
 							}
 							else
 							{
@@ -906,13 +906,13 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Insight data returned at login: an online player count and a list of key/value segments.
         /// </summary>
-        public class PlayerIOClient_PlayerInsightState : IMessage
+        public class identifier126 : IMessage
         {
             private object cachedSizeId;
             private int cachedSize;
 
 			private int playersOnline;
-			private List<ServerEndpoint.PlayerIOClient_Pair> segments;
+			private List<ServerEndpoint.identifier116> segments;
 
 			public int PlayersOnline
 			{
@@ -926,7 +926,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.PlayerIOClient_Pair> Segments
+			public List<ServerEndpoint.identifier116> Segments
 			{
 				get
 				{
@@ -950,7 +950,7 @@ namespace PlayerIOClient.Internal
                 }
                 if (this.Segments != null && this.Segments.Count > 0)
                 {
-                    foreach (ServerEndpoint.PlayerIOClient_Pair element in Segments)
+                    foreach (ServerEndpoint.identifier116 element in Segments)
                     {
                         if (element != null)
                         {
@@ -984,8 +984,8 @@ namespace PlayerIOClient.Internal
 							{
 								// Segments stay null when none are sent, so callers must check for
 								// null before iterating.
-								if (this.Segments == null) this.Segments = new List<ServerEndpoint.PlayerIOClient_Pair>();
-								this.Segments.Add(reader.ReadMessage<ServerEndpoint.PlayerIOClient_Pair>(new ServerEndpoint.PlayerIOClient_Pair()));
+								if (this.Segments == null) this.Segments = new List<ServerEndpoint.identifier116>();
+								this.Segments.Add(reader.ReadMessage<ServerEndpoint.identifier116>(new ServerEndpoint.identifier116()));
 							}
 							else
 							{
@@ -1012,7 +1012,7 @@ namespace PlayerIOClient.Internal
                 }
                 if (this.Segments != null && this.Segments.Count > 0)
                 {
-                    foreach (ServerEndpoint.PlayerIOClient_Pair element in Segments)
+                    foreach (ServerEndpoint.identifier116 element in Segments)
                     {
                         if (element != null)
                         {
@@ -1139,10 +1139,10 @@ namespace PlayerIOClient.Internal
 
 			private string gameId;
 			private string connectionId;
-			private List<ServerEndpoint.PlayerIOClient_Pair> authenticationArguments;
+			private List<ServerEndpoint.identifier116> authenticationArguments;
 			private List<string> playerInsightSegments;
 			private string clientAPI;
-			private List<ServerEndpoint.PlayerIOClient_Pair> clientInfo;
+			private List<ServerEndpoint.identifier116> clientInfo;
 			private List<string> playCodes;
 
 			public string GameId
@@ -1169,7 +1169,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.PlayerIOClient_Pair> AuthenticationArguments
+			public List<ServerEndpoint.identifier116> AuthenticationArguments
 			{
 				get
 				{
@@ -1205,7 +1205,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.PlayerIOClient_Pair> ClientInfo
+			public List<ServerEndpoint.identifier116> ClientInfo
 			{
 				get
 				{

@@ -6,7 +6,6 @@ using identifier1003=global::msIProtobuf.identifier1003;
 using identifier1008=global::msIProtobuf.identifier1008;
 using identifier1009=global::msIProtobuf.identifier1009;
 using identifier1010=global::msIProtobuf.identifier1010;
-using identifier988=global::msIProtobuf.identifier988;
 namespace PlayerIOClient.Internal
 {
 	/// <summary>

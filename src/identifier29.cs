@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+namespace PlayerIOClient.Internal
+{
+    /// <summary>
+    /// Converts between the public API's values and the channel's messages.
+    /// </summary>
+    internal static class identifier29
+    {
+        /// <summary>
+        /// A dictionary as key/value pairs; a null dictionary gives null.
+        /// </summary>
+        public static List<identifier105.identifier116> Convert(Dictionary<string, string> dictionary)
+        {
+            if (dictionary == null)
+            {
+                return null;
+            }
+            var result = new List<identifier105.identifier116>();
+            foreach (var entry in dictionary)
+            {
+                result.Add(new identifier105.identifier116 { Key = entry.Key, Value = entry.Value });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Key/value pairs as a dictionary; null gives null.
+        /// </summary>
+        public static Dictionary<string, string> Convert(List<identifier105.identifier116> pairs)
+        {
+            if (pairs == null)
+            {
+                return null;
+            }
+            var result = new Dictionary<string, string>();
+            foreach (var pair in pairs)
+            {
+                result[pair.Key] = pair.Value;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The rooms of a listing; a reply with no rooms gives an empty array.
+        /// </summary>
+        public static RoomInfo[] Convert(List<identifier105.identifier194> rooms)
+        {
+            if (rooms == null)
+            {
+                return new RoomInfo[0];
+            }
+            var result = new RoomInfo[rooms.Count];
+            for (int i = 0; i < rooms.Count; i++)
+            {
+                var room = rooms[i];
+                result[i] = new RoomInfo(room.identifier195, room.identifier196, room.identifier197, Convert(room.identifier198));
+            }
+            return result;
+        }
+    }
+}

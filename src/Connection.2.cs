@@ -5,20 +5,20 @@ namespace PlayerIOClient.Internal
     public abstract partial class identifier105
     {
         /// <summary>
-        /// Blocking send that discards the reply. requestData goes through PlayerIOConvert.Convert
+        /// Blocking send that discards the reply. requestData goes through identifier29.Convert
         /// before it is assigned, so the message field is not the caller's Dictionary itself.
         /// requestRecipients is assigned unchanged.
         /// </summary>
         public void GameRequestsSend(
             string requestType, Dictionary<string, string> requestData, List<string> requestRecipients)
         {
-            Call<Internal.PlayerIOGameRequests.RequestsSendOutMessage, Internal.PlayerIOGameRequests.RequestsSendInMessage, PlayerIOError>(
+            Call<identifier105.identifier435, identifier105.identifier439, PlayerIOError>(
                 241,
-                new Internal.PlayerIOGameRequests.RequestsSendOutMessage()
+                new identifier105.identifier435()
                 {
-                    requestType = requestType, 
-                    requestData = Internal.PlayerIOConvert.Convert(requestData),
-                    requestRecipients = requestRecipients,
+                    identifier436 = requestType, 
+                    identifier437 = Internal.identifier29.Convert(requestData),
+                    identifier438 = requestRecipients,
                 }
             );
         }
@@ -28,15 +28,15 @@ namespace PlayerIOClient.Internal
         {
             // A null onSuccess stays null so that no wrapper is built to call it. Otherwise the
             // reply is dropped and the parameterless callback runs.
-            Call<Internal.PlayerIOGameRequests.RequestsSendOutMessage, Internal.PlayerIOGameRequests.RequestsSendInMessage, PlayerIOError>(
+            Call<identifier105.identifier435, identifier105.identifier439, PlayerIOError>(
                 241,
-                new Internal.PlayerIOGameRequests.RequestsSendOutMessage()
+                new identifier105.identifier435()
                 {
-                    requestType = requestType, 
-                    requestData = Internal.PlayerIOConvert.Convert(requestData),
-                    requestRecipients = requestRecipients,
+                    identifier436 = requestType, 
+                    identifier437 = Internal.identifier29.Convert(requestData),
+                    identifier438 = requestRecipients,
                 },
-                onSuccess == null ? null : new Callback<Internal.PlayerIOGameRequests.RequestsSendInMessage>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<identifier105.identifier439>((success) => onSuccess()), onError
             );
         }
 
@@ -44,14 +44,14 @@ namespace PlayerIOClient.Internal
         /// Both refresh overloads send method id 244 with only the playCodes list. The blocking
         /// form returns the whole reply message.
         /// </summary>
-        public Internal.PlayerIOGameRequests.RefreshRequestsOutMessage GameRequestsRefresh(
+        public identifier105.identifier443 GameRequestsRefresh(
             List<string> playCodes)
         {
-            var refreshRequestsOutMessage = Call<Internal.PlayerIOGameRequests.RefreshRequestsInMessage, Internal.PlayerIOGameRequests.RefreshRequestsOutMessage, PlayerIOError>(
+            var refreshRequestsOutMessage = Call<identifier105.identifier441, identifier105.identifier443, PlayerIOError>(
                 244,
-                new Internal.PlayerIOGameRequests.RefreshRequestsInMessage()
+                new identifier105.identifier441()
                 {
-                    playCodes = playCodes
+                    identifier442 = playCodes
                 }
             );
             return refreshRequestsOutMessage;
@@ -59,13 +59,13 @@ namespace PlayerIOClient.Internal
 
         public void GameRequestsRefresh(
             List<string> playCodes,
-            Callback<Internal.PlayerIOGameRequests.RefreshRequestsOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier443> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOGameRequests.RefreshRequestsInMessage, Internal.PlayerIOGameRequests.RefreshRequestsOutMessage, PlayerIOError>(
+            Call<identifier105.identifier441, identifier105.identifier443, PlayerIOError>(
                 244,
-                new Internal.PlayerIOGameRequests.RefreshRequestsInMessage()
+                new identifier105.identifier441()
                 {
-                    playCodes = playCodes
+                    identifier442 = playCodes
                 },
                 onSuccess, onError
             );
@@ -75,14 +75,14 @@ namespace PlayerIOClient.Internal
         /// Takes request ids and sends them unchanged under method id 247. The blocking form
         /// returns the whole delete reply.
         /// </summary>
-        public Internal.PlayerIOGameRequests.DeleteRequestsOutMessage GameRequestsDelete(
+        public identifier105.identifier456 GameRequestsDelete(
             List<string> requestIds)
         {
-            var refreshRequestsOutMessage = Call<Internal.PlayerIOGameRequests.DeleteRequestsInMessage, Internal.PlayerIOGameRequests.DeleteRequestsOutMessage, PlayerIOError>(
+            var refreshRequestsOutMessage = Call<identifier105.identifier454, identifier105.identifier456, PlayerIOError>(
                 247,
-                new Internal.PlayerIOGameRequests.DeleteRequestsInMessage()
+                new identifier105.identifier454()
                 {
-                    requestIds = requestIds
+                    identifier455 = requestIds
                 }
             );
             return refreshRequestsOutMessage;
@@ -90,13 +90,13 @@ namespace PlayerIOClient.Internal
 
         public void GameRequestsDelete(
             List<string> requestIds,
-            Callback<Internal.PlayerIOGameRequests.DeleteRequestsOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier456> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOGameRequests.DeleteRequestsInMessage, Internal.PlayerIOGameRequests.DeleteRequestsOutMessage, PlayerIOError>(
+            Call<identifier105.identifier454, identifier105.identifier456, PlayerIOError>(
                 247,
-                new Internal.PlayerIOGameRequests.DeleteRequestsInMessage()
+                new identifier105.identifier454()
                 {
-                    requestIds = requestIds
+                    identifier455 = requestIds
                 },
                 onSuccess, onError
             );

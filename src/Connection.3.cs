@@ -8,14 +8,14 @@ namespace PlayerIOClient.Internal
         /// Blocking refresh. lastVersion is passed through as given, and the full reply message is
         /// returned.
         /// </summary>
-        public Internal.PlayerIOAchievements.RefreshOutMessage AchievementsRefresh(
+        public identifier105.identifier462 AchievementsRefresh(
             string lastVersion)
         {
-            var refreshOutMessage = Call<Internal.PlayerIOAchievements.InRefreshMessage, Internal.PlayerIOAchievements.RefreshOutMessage, PlayerIOError>(
+            var refreshOutMessage = Call<identifier105.identifier460, identifier105.identifier462, PlayerIOError>(
                 271,
-                new Internal.PlayerIOAchievements.InRefreshMessage()
+                new identifier105.identifier460()
                 {
-                    lastVersion = lastVersion
+                    identifier461 = lastVersion
                 }
             );
             return refreshOutMessage;
@@ -23,49 +23,49 @@ namespace PlayerIOClient.Internal
 
         public void AchievementsRefresh(
             string lastVersion,
-            Callback<Internal.PlayerIOAchievements.RefreshOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier462> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOAchievements.InRefreshMessage, Internal.PlayerIOAchievements.RefreshOutMessage, PlayerIOError>(
+            Call<identifier105.identifier460, identifier105.identifier462, PlayerIOError>(
                 271,
-                new Internal.PlayerIOAchievements.InRefreshMessage()
+                new identifier105.identifier460()
                 {
-                    lastVersion = lastVersion
+                    identifier461 = lastVersion
                 },
                 onSuccess, onError
             );
         }
 
         /// <summary>
-        /// Unlike most blocking calls in this class, this returns only the achievements list from
-        /// the reply and not the message. The callback overload unwraps the same field, so both
-        /// overloads give callers the same shape.
+        /// Unlike most blocking calls in this class, this returns only the identifier477 list (the
+        /// achievements of each user) from the reply and not the message. The callback overload
+        /// unwraps the same field, so both overloads give callers the same shape.
         /// </summary>
-        public List<Internal.PlayerIOAchievements.Achievement> AchievementsLoad(
+        public List<identifier105.identifier478> AchievementsLoad(
             List<string> userIds)
         {
-            var achievementsLoadMessage = Call<Internal.PlayerIOAchievements.LoadInMessage, Internal.PlayerIOAchievements.LoadOutMessage, PlayerIOError>(
+            var achievementsLoadMessage = Call<identifier105.identifier474, identifier105.identifier476, PlayerIOError>(
                 274,
-                new Internal.PlayerIOAchievements.LoadInMessage()
+                new identifier105.identifier474()
                 {
-                    userIds = userIds
+                    identifier475 = userIds
                 }
             );
-            return achievementsLoadMessage.achievements;
+            return achievementsLoadMessage.identifier477;
         }
 
         public void AchievementsLoad(
             List<string> userIds,
-            Callback<List<Internal.PlayerIOAchievements.Achievement>> onSuccess, Callback<PlayerIOError> onError)
+            Callback<List<identifier105.identifier478>> onSuccess, Callback<PlayerIOError> onError)
         {
-            // A null onSuccess stays null. success.achievements is read only inside the wrapper,
+            // A null onSuccess stays null. success.identifier477 is read only inside the wrapper,
             // once the reply has arrived.
-            Call<Internal.PlayerIOAchievements.LoadInMessage, Internal.PlayerIOAchievements.LoadOutMessage, PlayerIOError>(
+            Call<identifier105.identifier474, identifier105.identifier476, PlayerIOError>(
                 274,
-                new Internal.PlayerIOAchievements.LoadInMessage()
+                new identifier105.identifier474()
                 {
-                    userIds = userIds
+                    identifier475 = userIds
                 },
-                onSuccess == null ? null : new Callback<Internal.PlayerIOAchievements.LoadOutMessage>((success) => onSuccess(success.achievements)), onError
+                onSuccess == null ? null : new Callback<identifier105.identifier476>((success) => onSuccess(success.identifier477)), onError
             );
         }
 
@@ -74,15 +74,15 @@ namespace PlayerIOClient.Internal
         /// method id: set 277, add 280, max 283, complete 286. Both overloads of one operation must
         /// send the same id.
         /// </summary>
-        public Internal.PlayerIOAchievements.ProgressSetOutMessage AchievementsProgressSet(
+        public identifier105.identifier485 AchievementsProgressSet(
             string achievementId, int progress)
         {
-            var achievementsProgressSetMessage = Call<Internal.PlayerIOAchievements.ProgressSetInMessage, Internal.PlayerIOAchievements.ProgressSetOutMessage, PlayerIOError>(
+            var achievementsProgressSetMessage = Call<identifier105.identifier482, identifier105.identifier485, PlayerIOError>(
                 277,
-                new Internal.PlayerIOAchievements.ProgressSetInMessage()
+                new identifier105.identifier482()
                 {
-                    achievementId = achievementId, 
-                    progress = progress
+                    identifier483 = achievementId, 
+                    identifier484 = progress
                 }
             );
             return achievementsProgressSetMessage;
@@ -90,14 +90,14 @@ namespace PlayerIOClient.Internal
 
         public void AchievementsProgressSet(
             string achievementId, int progress,
-            Callback<Internal.PlayerIOAchievements.ProgressSetOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier485> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOAchievements.ProgressSetInMessage, Internal.PlayerIOAchievements.ProgressSetOutMessage, PlayerIOError>(
+            Call<identifier105.identifier482, identifier105.identifier485, PlayerIOError>(
                 277,
-                new Internal.PlayerIOAchievements.ProgressSetInMessage()
+                new identifier105.identifier482()
                 {
-                    achievementId = achievementId,
-                    progress = progress
+                    identifier483 = achievementId,
+                    identifier484 = progress
                 },
                 onSuccess, onError
             );
@@ -107,15 +107,15 @@ namespace PlayerIOClient.Internal
         /// progressDelta is a plain int. Nothing here limits its sign or size, so a negative delta
         /// is sent as given.
         /// </summary>
-        public Internal.PlayerIOAchievements.ProgressAddOutMessage AchievementsProgressAdd(
+        public identifier105.identifier492 AchievementsProgressAdd(
             string achievementId, int progressDelta)
         {
-            var achievementsProgressAddMessage = Call<Internal.PlayerIOAchievements.ProgressAddInMessage, Internal.PlayerIOAchievements.ProgressAddOutMessage, PlayerIOError>(
+            var achievementsProgressAddMessage = Call<identifier105.identifier489, identifier105.identifier492, PlayerIOError>(
                 280,
-                new Internal.PlayerIOAchievements.ProgressAddInMessage()
+                new identifier105.identifier489()
                 {
-                    achievementId = achievementId,
-                    progressDelta = progressDelta
+                    identifier490 = achievementId,
+                    identifier491 = progressDelta
                 }
             );
             return achievementsProgressAddMessage;
@@ -123,14 +123,14 @@ namespace PlayerIOClient.Internal
 
         public void AchievementsProgressAdd(
             string achievementId, int progressDelta,
-            Callback<Internal.PlayerIOAchievements.ProgressAddOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier492> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOAchievements.ProgressAddInMessage, Internal.PlayerIOAchievements.ProgressAddOutMessage, PlayerIOError>(
+            Call<identifier105.identifier489, identifier105.identifier492, PlayerIOError>(
                 280,
-                new Internal.PlayerIOAchievements.ProgressAddInMessage()
+                new identifier105.identifier489()
                 {
-                    achievementId = achievementId,
-                    progressDelta = progressDelta
+                    identifier490 = achievementId,
+                    identifier491 = progressDelta
                 },
                 onSuccess, onError
             );
@@ -140,15 +140,15 @@ namespace PlayerIOClient.Internal
         /// Sends a progress value like the set call does, but under method id 283, so the two
         /// cannot be swapped by changing only the message type.
         /// </summary>
-        public Internal.PlayerIOAchievements.ProgressMaxOutMessage AchievementsProgressMax(
+        public identifier105.AchieveAchievementOutput AchievementsProgressMax(
             string achievementId, int progress)
         {
-            var achievementsProgressMaxMessage = Call<Internal.PlayerIOAchievements.ProgressMaxInMessage, Internal.PlayerIOAchievements.ProgressMaxOutMessage, PlayerIOError>(
+            var achievementsProgressMaxMessage = Call<identifier105.identifier496, identifier105.AchieveAchievementOutput, PlayerIOError>(
                 283,
-                new Internal.PlayerIOAchievements.ProgressMaxInMessage()
+                new identifier105.identifier496()
                 {
-                    achievementId = achievementId, 
-                    progress = progress
+                    identifier497 = achievementId, 
+                    identifier498 = progress
                 }
             );
             return achievementsProgressMaxMessage;
@@ -156,14 +156,14 @@ namespace PlayerIOClient.Internal
 
         public void AchievementsProgressMax(
             string achievementId, int progress,
-            Callback<Internal.PlayerIOAchievements.ProgressMaxOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.AchieveAchievementOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOAchievements.ProgressMaxInMessage, Internal.PlayerIOAchievements.ProgressMaxOutMessage, PlayerIOError>(
+            Call<identifier105.identifier496, identifier105.AchieveAchievementOutput, PlayerIOError>(
                 283,
-                new Internal.PlayerIOAchievements.ProgressMaxInMessage()
+                new identifier105.identifier496()
                 {
-                    achievementId = achievementId,
-                    progress = progress
+                    identifier497 = achievementId,
+                    identifier498 = progress
                 },
                 onSuccess, onError
             );
@@ -172,14 +172,14 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Completion carries only the achievement id and no progress value.
         /// </summary>
-        public Internal.PlayerIOAchievements.ProgressCompleteOutMessage AchievementsProgressComplete(
+        public identifier105.DeclareAchievementOutput AchievementsProgressComplete(
             string achievementId)
         {
-            var achievementsProgressCompleteMessage = Call<Internal.PlayerIOAchievements.ProgressCompleteInMessage, Internal.PlayerIOAchievements.ProgressCompleteOutMessage, PlayerIOError>(
+            var achievementsProgressCompleteMessage = Call<identifier105.DeclareAchievementInput, identifier105.DeclareAchievementOutput, PlayerIOError>(
                 286,
-                new Internal.PlayerIOAchievements.ProgressCompleteInMessage()
+                new identifier105.DeclareAchievementInput()
                 {
-                    achievementId = achievementId
+                    AchievementId = achievementId
                 }
             );
             return achievementsProgressCompleteMessage;
@@ -187,13 +187,13 @@ namespace PlayerIOClient.Internal
 
         public void AchievementsProgressComplete(
             string achievementId,
-            Callback<Internal.PlayerIOAchievements.ProgressCompleteOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.DeclareAchievementOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOAchievements.ProgressCompleteInMessage, Internal.PlayerIOAchievements.ProgressCompleteOutMessage, PlayerIOError>(
+            Call<identifier105.DeclareAchievementInput, identifier105.DeclareAchievementOutput, PlayerIOError>(
                 286,
-                new Internal.PlayerIOAchievements.ProgressCompleteInMessage()
+                new identifier105.DeclareAchievementInput()
                 {
-                    achievementId = achievementId
+                    AchievementId = achievementId
                 },
                 onSuccess, onError
             );

@@ -5,29 +5,29 @@ namespace PlayerIOClient.Internal
     public abstract partial class identifier105
     {
         /// <summary>
-        /// The request message has no fields. The blocking form returns only playerInsightState
+        /// The request message has no fields. The blocking form returns only State
         /// from the reply, not the reply message.
         /// </summary>
-        public Internal.PlayerIOPlayerInsight.PlayerInsightState PlayerInsightRefresh()
+        public identifier105.identifier126 PlayerInsightRefresh()
         {
-            var playerInsightRefreshResponse = Call<Internal.PlayerIOPlayerInsight.PlayerInsightRefreshInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightRefreshResponse, PlayerIOError>(
+            var playerInsightRefreshResponse = Call<identifier105.GetAchievementStatesInput, identifier105.GetAchievementStatesOutput, PlayerIOError>(
                 301,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightRefreshInMessage()
+                new identifier105.GetAchievementStatesInput()
             );
-            return playerInsightRefreshResponse.playerInsightState;
+            return playerInsightRefreshResponse.State;
         }
 
         public void PlayerInsightRefresh(
-            Callback<Internal.PlayerIOPlayerInsight.PlayerInsightState> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier126> onSuccess, Callback<PlayerIOError> onError)
         {
-            // The callback form unwraps the same playerInsightState field. A null onSuccess stays
+            // The callback form unwraps the same State field. A null onSuccess stays
             // null so no wrapper tries to call it.
-            Call<Internal.PlayerIOPlayerInsight.PlayerInsightRefreshInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightRefreshResponse, PlayerIOError>(
+            Call<identifier105.GetAchievementStatesInput, identifier105.GetAchievementStatesOutput, PlayerIOError>(
                 301,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightRefreshInMessage()
-            , onSuccess == null ? null : new Callback<Internal.PlayerIOPlayerInsight.PlayerInsightRefreshResponse>((success) =>
+                new identifier105.GetAchievementStatesInput()
+            , onSuccess == null ? null : new Callback<identifier105.GetAchievementStatesOutput>((success) =>
             {
-                onSuccess(success.playerInsightState);
+                onSuccess(success.State);
             }), onError);
         }
 
@@ -35,32 +35,32 @@ namespace PlayerIOClient.Internal
         /// The segments list is sent as given. The caller gets back the state carried by the reply,
         /// not the list it sent.
         /// </summary>
-        public Internal.PlayerIOPlayerInsight.PlayerInsightState PlayerInsightSetSegments(
+        public identifier105.identifier126 PlayerInsightSetSegments(
             List<string> segments)
         {
-            var playerInsightSetSegmentsResponse = Call<Internal.PlayerIOPlayerInsight.PlayerInsightSetSegmentsInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightSetSegmentsResponse, PlayerIOError>(
+            var playerInsightSetSegmentsResponse = Call<identifier105.GetCustomNotificationSettingsInput, identifier105.GetCustomNotificationSettingsOutput, PlayerIOError>(
                 304,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightSetSegmentsInMessage()
+                new identifier105.GetCustomNotificationSettingsInput()
                 {
-                    segments = segments
+                    Segments = segments
                 }
             );
-            return playerInsightSetSegmentsResponse.playerInsightState;
+            return playerInsightSetSegmentsResponse.State;
         }
 
         public void PlayerInsightSetSegments(
             List<string> segments,
-            Callback<Internal.PlayerIOPlayerInsight.PlayerInsightState> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier126> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOPlayerInsight.PlayerInsightSetSegmentsInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightSetSegmentsResponse, PlayerIOError>(
+            Call<identifier105.GetCustomNotificationSettingsInput, identifier105.GetCustomNotificationSettingsOutput, PlayerIOError>(
                 304,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightSetSegmentsInMessage()
+                new identifier105.GetCustomNotificationSettingsInput()
                 {
-                    segments = segments
+                    Segments = segments
                 }
-            , onSuccess == null ? null : new Callback<Internal.PlayerIOPlayerInsight.PlayerInsightSetSegmentsResponse>((success) =>
+            , onSuccess == null ? null : new Callback<identifier105.GetCustomNotificationSettingsOutput>((success) =>
             {
-                onSuccess(success.playerInsightState);
+                onSuccess(success.State);
             }), onError);
         }
 
@@ -70,12 +70,12 @@ namespace PlayerIOClient.Internal
         public void PlayerInsightTrackInvitedBy(
             string invitingUserId, string invitationChannel)
         {
-            Call<Internal.PlayerIOPlayerInsight.PlayerInsightTrackInvitedByInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightTrackInvitedByOutMessage, PlayerIOError>(
+            Call<identifier105.InviteToFriendsListInput, identifier105.InviteToFriendsListOutput, PlayerIOError>(
                 307,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightTrackInvitedByInMessage()
+                new identifier105.InviteToFriendsListInput()
                 {
-                    invitingUserId = invitingUserId, 
-                    invitationChannel = invitationChannel
+                    InvitingUserId = invitingUserId, 
+                    InvitationChannel = invitationChannel
                 }
             );
         }
@@ -84,14 +84,14 @@ namespace PlayerIOClient.Internal
             string invitingUserId, string invitationChannel,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOPlayerInsight.PlayerInsightTrackInvitedByInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightTrackInvitedByOutMessage, PlayerIOError>(
+            Call<identifier105.InviteToFriendsListInput, identifier105.InviteToFriendsListOutput, PlayerIOError>(
                 307,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightTrackInvitedByInMessage()
+                new identifier105.InviteToFriendsListInput()
                 {
-                    invitingUserId = invitingUserId, 
-                    invitationChannel = invitationChannel
+                    InvitingUserId = invitingUserId, 
+                    InvitationChannel = invitationChannel
                 },
-                onSuccess == null ? null : new Callback<Internal.PlayerIOPlayerInsight.PlayerInsightTrackInvitedByOutMessage>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<identifier105.InviteToFriendsListOutput>((success) => onSuccess()), onError
             );
         }
 
@@ -99,13 +99,13 @@ namespace PlayerIOClient.Internal
         /// The whole events list goes out in one request, and the blocking form drops the reply.
         /// </summary>
         public void PlayerInsightTrackEvents(
-            List<Internal.PlayerIOPlayerInsight.PlayerInsightEvent> events)
+            List<identifier105.ProgressEvent> events)
         {
-            Call<Internal.PlayerIOPlayerInsight.PlayerInsightTrackEventsInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightTrackEventsOutMessage, PlayerIOError>(
+            Call<identifier105.UpdateAchievementProgressInput, identifier105.UpdateAchievementProgressOutput, PlayerIOError>(
                 311,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightTrackEventsInMessage()
+                new identifier105.UpdateAchievementProgressInput()
                 {
-                    events = events
+                    Events = events
                 }
             );
         }
@@ -115,16 +115,16 @@ namespace PlayerIOClient.Internal
         /// onSuccess is passed on as null.
         /// </summary>
         public void PlayerInsightTrackEvents(
-            List<Internal.PlayerIOPlayerInsight.PlayerInsightEvent> events,
+            List<identifier105.ProgressEvent> events,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOPlayerInsight.PlayerInsightTrackEventsInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightTrackEventsOutMessage, PlayerIOError>(
+            Call<identifier105.UpdateAchievementProgressInput, identifier105.UpdateAchievementProgressOutput, PlayerIOError>(
                 311,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightTrackEventsInMessage()
+                new identifier105.UpdateAchievementProgressInput()
                 {
-                    events = events
+                    Events = events
                 },
-                onSuccess == null ? null : new Callback<Internal.PlayerIOPlayerInsight.PlayerInsightTrackEventsOutMessage>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<identifier105.UpdateAchievementProgressOutput>((success) => onSuccess()), onError
             );
         }
 
@@ -135,12 +135,12 @@ namespace PlayerIOClient.Internal
         public void PlayerInsightTrackExternalPayment(
             string currency, int amount)
         {
-            Call<Internal.PlayerIOPlayerInsight.PlayerInsightTrackExternalPaymentInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightTrackExternalPaymentOutMessage, PlayerIOError>(
+            Call<identifier105.AdjustCurrencyInput, identifier105.AdjustCurrencyOutput, PlayerIOError>(
                 314,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightTrackExternalPaymentInMessage()
+                new identifier105.AdjustCurrencyInput()
                 {
-                    currency = currency, 
-                    amount = amount
+                    Currency = currency, 
+                    Amount = amount
                 }
             );
         }
@@ -149,14 +149,14 @@ namespace PlayerIOClient.Internal
             string currency, int amount,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOPlayerInsight.PlayerInsightTrackExternalPaymentInMessage, Internal.PlayerIOPlayerInsight.PlayerInsightTrackExternalPaymentOutMessage, PlayerIOError>(
+            Call<identifier105.AdjustCurrencyInput, identifier105.AdjustCurrencyOutput, PlayerIOError>(
                 314,
-                new Internal.PlayerIOPlayerInsight.PlayerInsightTrackExternalPaymentInMessage()
+                new identifier105.AdjustCurrencyInput()
                 {
-                    currency = currency, 
-                    amount = amount
+                    Currency = currency, 
+                    Amount = amount
                 },
-                onSuccess == null ? null : new Callback<Internal.PlayerIOPlayerInsight.PlayerInsightTrackExternalPaymentOutMessage>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<identifier105.AdjustCurrencyOutput>((success) => onSuccess()), onError
             );
         }
     }

@@ -6,25 +6,25 @@ namespace PlayerIOClient.Internal
     {
         /// <summary>
         /// Blocking username-or-email sign-in. Only clientInfo goes through
-        /// PlayerIOConvert.Convert. The password and all other fields are assigned to the request
+        /// identifier29.Convert. The password and all other fields are assigned to the request
         /// unchanged, and the full result message is returned.
         /// </summary>
-        public Internal.PlayerIOClient.SimpleConnectResult SimpleConnect(
+        public identifier105.identifier542 SimpleConnect(
             string gameId, string usernameOrEmail, string password,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<Internal.PlayerIOClient.SimpleConnectInMessage, Internal.PlayerIOClient.SimpleConnectResult, PlayerIOError>(
+            var simpleConnectResult = Call<identifier105.identifier535, identifier105.identifier542, PlayerIOError>(
                 400,
-                new Internal.PlayerIOClient.SimpleConnectInMessage()
+                new identifier105.identifier535()
                 {
-                    gameId = gameId, 
-                    usernameOrEmail = usernameOrEmail, 
-                    password = password, 
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier536 = gameId, 
+                    identifier537 = usernameOrEmail, 
+                    identifier538 = password, 
+                    identifier539 = playerInsightSegments,
+                    identifier540 = clientAPI,
+                    identifier541 = Internal.identifier29.Convert(clientInfo),
                 }
             );
             return simpleConnectResult;
@@ -39,18 +39,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<Internal.PlayerIOClient.SimpleConnectResult> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier542> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOClient.SimpleConnectInMessage, Internal.PlayerIOClient.SimpleConnectResult, PlayerIOError>(
+            Call<identifier105.identifier535, identifier105.identifier542, PlayerIOError>(
                 400,
-                new Internal.PlayerIOClient.SimpleConnectInMessage()
+                new identifier105.identifier535()
                 {
-                    gameId = gameId, 
-                    usernameOrEmail = usernameOrEmail, 
-                    password = password, 
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier536 = gameId, 
+                    identifier537 = usernameOrEmail, 
+                    identifier538 = password, 
+                    identifier539 = playerInsightSegments,
+                    identifier540 = clientAPI,
+                    identifier541 = Internal.identifier29.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -59,10 +59,10 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Registration uses PlayerIORegistrationError as its error type, not PlayerIOError, and it
         /// does so in both overloads. Code that handles only PlayerIOError will not match this
-        /// call's errors. extraData and clientInfo both go through PlayerIOConvert.Convert, and
+        /// call's errors. extraData and clientInfo both go through identifier29.Convert, and
         /// partnerId and the captcha fields are sent unchanged.
         /// </summary>
-        public Internal.PlayerIOClient.SimpleRegisterResult SimpleRegister(
+        public identifier105.identifier562 SimpleRegister(
             string gameId, string username, string password, string email,
             string captchaKey, string captchaValue,
             Dictionary<string, string> extraData, string partnerId,
@@ -70,21 +70,21 @@ namespace PlayerIOClient.Internal
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<Internal.PlayerIOClient.SimpleRegisterInMessage, Internal.PlayerIOClient.SimpleRegisterResult, PlayerIORegistrationError>(
+            var simpleConnectResult = Call<identifier105.identifier550, identifier105.identifier562, PlayerIORegistrationError>(
                 403,
-                new Internal.PlayerIOClient.SimpleRegisterInMessage()
+                new identifier105.identifier550()
                 {
-                    gameId = gameId,
-                    username = username,
-                    password = password,
-                    email = email,
-                    captchaKey = captchaKey,
-                    captchaValue = captchaValue,
-                    extraData = Internal.PlayerIOConvert.Convert(extraData),
-                    partnerId = partnerId,
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier551 = gameId,
+                    identifier552 = username,
+                    identifier553 = password,
+                    identifier554 = email,
+                    identifier555 = captchaKey,
+                    identifier556 = captchaValue,
+                    identifier557 = Internal.identifier29.Convert(extraData),
+                    identifier558 = partnerId,
+                    identifier559 = playerInsightSegments,
+                    identifier560 = clientAPI,
+                    identifier561 = Internal.identifier29.Convert(clientInfo),
                 }
             );
             return simpleConnectResult;
@@ -101,40 +101,40 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<Internal.PlayerIOClient.SimpleRegisterResult> onSuccess, Callback<PlayerIORegistrationError> onError)
+            Callback<identifier105.identifier562> onSuccess, Callback<PlayerIORegistrationError> onError)
         {
-            Call<Internal.PlayerIOClient.SimpleRegisterInMessage, Internal.PlayerIOClient.SimpleRegisterResult, PlayerIORegistrationError>(
+            Call<identifier105.identifier550, identifier105.identifier562, PlayerIORegistrationError>(
                 403,
-                new Internal.PlayerIOClient.SimpleRegisterInMessage()
+                new identifier105.identifier550()
                 {
-                    gameId = gameId,
-                    username = username,
-                    password = password,
-                    email = email,
-                    captchaKey = captchaKey,
-                    captchaValue = captchaValue,
-                    extraData = Internal.PlayerIOConvert.Convert(extraData),
-                    partnerId = partnerId,
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier551 = gameId,
+                    identifier552 = username,
+                    identifier553 = password,
+                    identifier554 = email,
+                    identifier555 = captchaKey,
+                    identifier556 = captchaValue,
+                    identifier557 = Internal.identifier29.Convert(extraData),
+                    identifier558 = partnerId,
+                    identifier559 = playerInsightSegments,
+                    identifier560 = clientAPI,
+                    identifier561 = Internal.identifier29.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
         }
 
         /// <summary>
-        /// The reply type is Empty, so the blocking form has nothing to return.
+        /// The reply type is identifier580, so the blocking form has nothing to return.
         /// </summary>
         public void SimpleRecoverPassword(
             string gameId, string usernameOrEmail)
         {
-            Call<Internal.PlayerIOClient.SimpleRecoverPasswordInMessage, Internal.PlayerIOClient.Empty, PlayerIOError>(
+            Call<identifier105.identifier577, identifier105.identifier580, PlayerIOError>(
                 406,
-                new Internal.PlayerIOClient.SimpleRecoverPasswordInMessage()
+                new identifier105.identifier577()
                 {
-                    gameId = gameId, 
-                    usernameOrEmail = usernameOrEmail
+                    identifier578 = gameId, 
+                    identifier579 = usernameOrEmail
                 }
             );
         }
@@ -143,40 +143,40 @@ namespace PlayerIOClient.Internal
             string gameId, string usernameOrEmail,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            // The Empty reply is dropped, and success is reported with the parameterless callback.
-            // A null onSuccess stays null.
-            Call<Internal.PlayerIOClient.SimpleRecoverPasswordInMessage, Internal.PlayerIOClient.Empty, PlayerIOError>(
+            // The identifier580 reply is dropped, and success is reported with the parameterless
+            // callback. A null onSuccess stays null.
+            Call<identifier105.identifier577, identifier105.identifier580, PlayerIOError>(
                 406,
-                new Internal.PlayerIOClient.SimpleRecoverPasswordInMessage()
+                new identifier105.identifier577()
                 {
-                    gameId = gameId, 
-                    usernameOrEmail = usernameOrEmail
+                    identifier578 = gameId, 
+                    identifier579 = usernameOrEmail
                 },
-                onSuccess == null ? null : new Callback<Internal.PlayerIOClient.Empty>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<identifier105.identifier580>((success) => onSuccess()), onError
             );
         }
 
         /// <summary>
         /// Sign-in with a Kongregate userId and gameAuthToken, sent unchanged. The variable is
-        /// named simpleConnectResult but holds a KongregateConnectResult, and that object is what
+        /// named simpleConnectResult but holds an identifier589, and that object is what
         /// gets returned.
         /// </summary>
-        public Internal.PlayerIOClient.KongregateConnectResult KongregateConnect(
+        public identifier105.identifier589 KongregateConnect(
             string gameId, string userId, string gameAuthToken,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<Internal.PlayerIOClient.KongregateConnectInMessage, Internal.PlayerIOClient.KongregateConnectResult, PlayerIOError>(
+            var simpleConnectResult = Call<identifier105.identifier582, identifier105.identifier589, PlayerIOError>(
                 412,
-                new Internal.PlayerIOClient.KongregateConnectInMessage()
+                new identifier105.identifier582()
                 {
-                    gameId = gameId, 
-                    userId = userId, 
-                    gameAuthToken = gameAuthToken, 
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier583 = gameId, 
+                    identifier584 = userId, 
+                    identifier585 = gameAuthToken, 
+                    identifier586 = playerInsightSegments,
+                    identifier587 = clientAPI,
+                    identifier588 = Internal.identifier29.Convert(clientInfo),
                 }
             );
             return simpleConnectResult;
@@ -187,18 +187,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<Internal.PlayerIOClient.KongregateConnectResult> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier589> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOClient.KongregateConnectInMessage, Internal.PlayerIOClient.KongregateConnectResult, PlayerIOError>(
+            Call<identifier105.identifier582, identifier105.identifier589, PlayerIOError>(
                 412,
-                new Internal.PlayerIOClient.KongregateConnectInMessage()
+                new identifier105.identifier582()
                 {
-                    gameId = gameId, 
-                    userId = userId, 
-                    gameAuthToken = gameAuthToken, 
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier583 = gameId, 
+                    identifier584 = userId, 
+                    identifier585 = gameAuthToken, 
+                    identifier586 = playerInsightSegments,
+                    identifier587 = clientAPI,
+                    identifier588 = Internal.identifier29.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -208,16 +208,16 @@ namespace PlayerIOClient.Internal
         /// width and height are sent as given, with no range check in this method. The full captcha
         /// result is returned.
         /// </summary>
-        public Internal.PlayerIOClient.SimpleCaptchaResult SimpleGetCaptcha(
+        public identifier105.identifier600 SimpleGetCaptcha(
             string gameId, int width, int height)
         {
-            var simpleCaptchaResult = Call<Internal.PlayerIOClient.SimpleGetCaptchaInMessage, Internal.PlayerIOClient.SimpleCaptchaResult, PlayerIOError>(
+            var simpleCaptchaResult = Call<identifier105.identifier596, identifier105.identifier600, PlayerIOError>(
                 415,
-                new Internal.PlayerIOClient.SimpleGetCaptchaInMessage()
+                new identifier105.identifier596()
                 {
-                    gameId = gameId, 
-                    width = width, 
-                    height = height
+                    identifier597 = gameId, 
+                    identifier598 = width, 
+                    identifier599 = height
                 }
             );
             return simpleCaptchaResult;
@@ -225,15 +225,15 @@ namespace PlayerIOClient.Internal
 
         public void SimpleGetCaptcha(
             string gameId, int width, int height,
-            Callback<Internal.PlayerIOClient.SimpleCaptchaResult> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier600> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOClient.SimpleGetCaptchaInMessage, Internal.PlayerIOClient.SimpleCaptchaResult, PlayerIOError>(
+            Call<identifier105.identifier596, identifier105.identifier600, PlayerIOError>(
                 415,
-                new Internal.PlayerIOClient.SimpleGetCaptchaInMessage()
+                new identifier105.identifier596()
                 {
-                    gameId = gameId, 
-                    width = width, 
-                    height = height
+                    identifier597 = gameId, 
+                    identifier598 = width, 
+                    identifier599 = height
                 },
                 onSuccess, onError
             );
@@ -241,24 +241,24 @@ namespace PlayerIOClient.Internal
 
         /// <summary>
         /// The accessToken and partnerId are sent unchanged, and only clientInfo is converted. The
-        /// variable named simpleConnectResult holds a FacebookOAuthConnectResult.
+        /// variable named simpleConnectResult holds an identifier611.
         /// </summary>
-        public Internal.PlayerIOClient.FacebookOAuthConnectResult FacebookOAuthConnect(
+        public identifier105.identifier611 FacebookOAuthConnect(
             string gameId, string accessToken, string partnerId,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<Internal.PlayerIOClient.FacebookOAuthConnectInMessage, Internal.PlayerIOClient.FacebookOAuthConnectResult, PlayerIOError>(
+            var simpleConnectResult = Call<identifier105.identifier604, identifier105.identifier611, PlayerIOError>(
                 418,
-                new Internal.PlayerIOClient.FacebookOAuthConnectInMessage()
+                new identifier105.identifier604()
                 {
-                    gameId = gameId, 
-                    accessToken = accessToken, 
-                    partnerId = partnerId,
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier605 = gameId, 
+                    identifier606 = accessToken, 
+                    identifier607 = partnerId,
+                    identifier608 = playerInsightSegments,
+                    identifier609 = clientAPI,
+                    identifier610 = Internal.identifier29.Convert(clientInfo),
                 }
             );
             return simpleConnectResult;
@@ -269,18 +269,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<Internal.PlayerIOClient.FacebookOAuthConnectResult> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier611> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOClient.FacebookOAuthConnectInMessage, Internal.PlayerIOClient.FacebookOAuthConnectResult, PlayerIOError>(
+            Call<identifier105.identifier604, identifier105.identifier611, PlayerIOError>(
                 418,
-                new Internal.PlayerIOClient.FacebookOAuthConnectInMessage()
+                new identifier105.identifier604()
                 {
-                    gameId = gameId, 
-                    accessToken = accessToken, 
-                    partnerId = partnerId,
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier605 = gameId, 
+                    identifier606 = accessToken, 
+                    identifier607 = partnerId,
+                    identifier608 = playerInsightSegments,
+                    identifier609 = clientAPI,
+                    identifier610 = Internal.identifier29.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -290,22 +290,22 @@ namespace PlayerIOClient.Internal
         /// steamAppId is a string here, not a number, and it is sent with the session ticket
         /// unchanged under method id 421.
         /// </summary>
-        public Internal.PlayerIOClient.SteamConnectResult SteamConnect(
+        public identifier105.identifier627 SteamConnect(
             string gameId, string steamAppId, string steamSessionTicket,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<Internal.PlayerIOClient.SteamConnectInMessage, Internal.PlayerIOClient.SteamConnectResult, PlayerIOError>(
+            var simpleConnectResult = Call<identifier105.identifier620, identifier105.identifier627, PlayerIOError>(
                 421,
-                new Internal.PlayerIOClient.SteamConnectInMessage()
+                new identifier105.identifier620()
                 {
-                    gameId = gameId, 
-                    steamAppId = steamAppId, 
-                    steamSessionTicket = steamSessionTicket,
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier621 = gameId, 
+                    identifier622 = steamAppId, 
+                    identifier623 = steamSessionTicket,
+                    identifier624 = playerInsightSegments,
+                    identifier625 = clientAPI,
+                    identifier626 = Internal.identifier29.Convert(clientInfo),
                 }
             );
             return simpleConnectResult;
@@ -316,18 +316,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<Internal.PlayerIOClient.SteamConnectResult> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier627> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOClient.SteamConnectInMessage, Internal.PlayerIOClient.SteamConnectResult, PlayerIOError>(
+            Call<identifier105.identifier620, identifier105.identifier627, PlayerIOError>(
                 421,
-                new Internal.PlayerIOClient.SteamConnectInMessage()
+                new identifier105.identifier620()
                 {
-                    gameId = gameId, 
-                    steamAppId = steamAppId, 
-                    steamSessionTicket = steamSessionTicket,
-                    playerInsightSegments = playerInsightSegments,
-                    clientAPI = clientAPI,
-                    clientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
+                    identifier621 = gameId, 
+                    identifier622 = steamAppId, 
+                    identifier623 = steamSessionTicket,
+                    identifier624 = playerInsightSegments,
+                    identifier625 = clientAPI,
+                    identifier626 = Internal.identifier29.Convert(clientInfo),
                 },
                 onSuccess, onError
             );

@@ -9,30 +9,30 @@ namespace PlayerIOClient.Internal
         /// unchanged. The hardware figures are uint, so a caller holding them as int has to cast
         /// them.
         /// </summary>
-        public Internal.PlayerIOServerEndpoint.ServerEndpointJoinClusterResponse JoinCluster(
+        public identifier105.identifier650 JoinCluster(
             string clusterAccessKey, bool isDevelopmentServer, List<int> ports,
             string machineName, string version, string machineId,
             string os, string cpu, uint cpuCores, uint cpuLogicalCores, uint cpuAddressWidth, uint cpuMaxClockSpeed, uint ramMegabytes, uint ramSpeed)
         {
-            var serverEndpointJoinClusterResponse = Call<Internal.PlayerIOServerEndpoint.ServerEndpointJoinClusterRequest, Internal.PlayerIOServerEndpoint.ServerEndpointJoinClusterResponse, PlayerIOError>(
+            var serverEndpointJoinClusterResponse = Call<identifier105.identifier635, identifier105.identifier650, PlayerIOError>(
                 504,
-                new Internal.PlayerIOServerEndpoint.ServerEndpointJoinClusterRequest()
+                new identifier105.identifier635()
                 {
-                    clusterAccessKey = clusterAccessKey,
-                    isDevelopmentServer = isDevelopmentServer,
-                    ports = ports,
-                    machineName = machineName, 
-                    version = version, 
-                    machineId = machineId,
+                    identifier636 = clusterAccessKey,
+                    identifier637 = isDevelopmentServer,
+                    identifier638 = ports,
+                    identifier639 = machineName, 
+                    identifier640 = version, 
+                    identifier641 = machineId,
 
-                    os = os,
-                    cpu = cpu,
-                    cpuCores = cpuCores,
-                    cpuLogicalCores = cpuLogicalCores,
-                    cpuAddressWidth = cpuAddressWidth,
-                    cpuMaxClockSpeed = cpuMaxClockSpeed,
-                    ramMegabytes = ramMegabytes,
-                    ramSpeed = ramSpeed
+                    identifier642 = os,
+                    identifier643 = cpu,
+                    identifier644 = cpuCores,
+                    identifier645 = cpuLogicalCores,
+                    identifier646 = cpuAddressWidth,
+                    identifier647 = cpuMaxClockSpeed,
+                    identifier648 = ramMegabytes,
+                    identifier649 = ramSpeed
                 }
             );
             return serverEndpointJoinClusterResponse;
@@ -46,27 +46,27 @@ namespace PlayerIOClient.Internal
             string clusterAccessKey, bool isDevelopmentServer, List<int> ports,
             string machineName, string version, string machineId,
             string os, string cpu, uint cpuCores, uint cpuLogicalCores, uint cpuAddressWidth, uint cpuMaxClockSpeed, uint ramMegabytes, uint ramSpeed,
-            Callback<Internal.PlayerIOServerEndpoint.ServerEndpointJoinClusterResponse> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier650> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIOServerEndpoint.ServerEndpointJoinClusterRequest, Internal.PlayerIOServerEndpoint.ServerEndpointJoinClusterResponse, PlayerIOError>(
+            Call<identifier105.identifier635, identifier105.identifier650, PlayerIOError>(
                 504,
-                new Internal.PlayerIOServerEndpoint.ServerEndpointJoinClusterRequest()
+                new identifier105.identifier635()
                 {
-                    clusterAccessKey = clusterAccessKey,
-                    isDevelopmentServer = isDevelopmentServer,
-                    ports = ports,
-                    machineName = machineName, 
-                    version = version, 
-                    machineId = machineId,
+                    identifier636 = clusterAccessKey,
+                    identifier637 = isDevelopmentServer,
+                    identifier638 = ports,
+                    identifier639 = machineName, 
+                    identifier640 = version, 
+                    identifier641 = machineId,
 
-                    os = os,
-                    cpu = cpu,
-                    cpuCores = cpuCores,
-                    cpuLogicalCores = cpuLogicalCores,
-                    cpuAddressWidth = cpuAddressWidth,
-                    cpuMaxClockSpeed = cpuMaxClockSpeed,
-                    ramMegabytes = ramMegabytes,
-                    ramSpeed = ramSpeed
+                    identifier642 = os,
+                    identifier643 = cpu,
+                    identifier644 = cpuCores,
+                    identifier645 = cpuLogicalCores,
+                    identifier646 = cpuAddressWidth,
+                    identifier647 = cpuMaxClockSpeed,
+                    identifier648 = ramMegabytes,
+                    identifier649 = ramSpeed
                 },
                 onSuccess, onError
             );
@@ -77,94 +77,92 @@ namespace PlayerIOClient.Internal
         /// API request counters are uint, and serverUnixTimeUtc is a long. Casting a negative int
         /// counter to uint wraps it: for example, (uint)-1 is 4294967295.
         /// </summary>
-        public Internal.PlayerIOServerEndpoint.ServerEndpointHeartbeatResponse ServerHeartbeat(
-            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<Internal.PlayerIOServerEndpoint.ServerEndpointRunningRoom> runningRooms, List<Internal.PlayerIOServerEndpoint.ServerEndpointUsedResource> usedResources,
+        public identifier105.AdminGetServerStatusOutput ServerHeartbeat(
+            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<identifier105.identifier687> runningRooms, List<identifier105.identifier693> usedResources,
             uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime,
             long serverUnixTimeUtc)
         {
-            // The field avaliableMemory has to match the request class's spelling, so renaming
-            // only one side breaks compilation.
-            var serverEndpointHeartbeatResponse = Call<Internal.PlayerIOServerEndpoint.ServerEndpointHeartbeatRequest, Internal.PlayerIOServerEndpoint.ServerEndpointHeartbeatResponse, PlayerIOError>(
+            var serverEndpointHeartbeatResponse = Call<identifier105.identifier669, identifier105.AdminGetServerStatusOutput, PlayerIOError>(
                 510,
-                new Internal.PlayerIOServerEndpoint.ServerEndpointHeartbeatRequest()
+                new identifier105.identifier669()
                 {
-                    serverId = serverId,
-                    appDomains = appDomains,
-                    serverTypes = serverTypes,
-                    machineCPU = machineCPU,
-                    processCPU = processCPU,
-                    memoryUsage = memoryUsage, 
-                    avaliableMemory = avaliableMemory,
-                    freeMemory = freeMemory,
+                    identifier670 = serverId,
+                    identifier671 = appDomains,
+                    identifier672 = serverTypes,
+                    identifier673 = machineCPU,
+                    identifier674 = processCPU,
+                    identifier675 = memoryUsage, 
+                    identifier676 = avaliableMemory,
+                    identifier677 = freeMemory,
 
-                    runningRooms = runningRooms,
-                    usedResources = usedResources,
+                    identifier678 = runningRooms,
+                    identifier679 = usedResources,
 
-                    aPIRequests = aPIRequests,
-                    aPIRequestsError = aPIRequestsError,
-                    aPIRequestsFailed = aPIRequestsFailed,
-                    aPIRequestsExecuting = aPIRequestsExecuting,
-                    aPIRequestsQueued = aPIRequestsQueued,
-                    aPIRequestsTime = aPIRequestsTime,
-                    serverUnixTimeUtc = serverUnixTimeUtc,
+                    identifier680 = aPIRequests,
+                    identifier681 = aPIRequestsError,
+                    identifier682 = aPIRequestsFailed,
+                    identifier683 = aPIRequestsExecuting,
+                    identifier684 = aPIRequestsQueued,
+                    identifier685 = aPIRequestsTime,
+                    identifier686 = serverUnixTimeUtc,
                 }
             );
             return serverEndpointHeartbeatResponse;
         }
 
         public void ServerHeartbeat(
-            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<Internal.PlayerIOServerEndpoint.ServerEndpointRunningRoom> runningRooms, List<Internal.PlayerIOServerEndpoint.ServerEndpointUsedResource> usedResources,
+            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<identifier105.identifier687> runningRooms, List<identifier105.identifier693> usedResources,
             uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime,
             long serverUnixTimeUtc,
-            Callback<Internal.PlayerIOServerEndpoint.ServerEndpointHeartbeatResponse> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.AdminGetServerStatusOutput> onSuccess, Callback<PlayerIOError> onError)
         {
             // The heartbeat uses the same id, 510, and the same fields as the blocking overload.
             // The full response is passed to onSuccess.
-            Call<Internal.PlayerIOServerEndpoint.ServerEndpointHeartbeatRequest, Internal.PlayerIOServerEndpoint.ServerEndpointHeartbeatResponse, PlayerIOError>(
+            Call<identifier105.identifier669, identifier105.AdminGetServerStatusOutput, PlayerIOError>(
                 510,
-                new Internal.PlayerIOServerEndpoint.ServerEndpointHeartbeatRequest()
+                new identifier105.identifier669()
                 {
-                    serverId = serverId,
-                    appDomains = appDomains,
-                    serverTypes = serverTypes,
-                    machineCPU = machineCPU,
-                    processCPU = processCPU,
-                    memoryUsage = memoryUsage, 
-                    avaliableMemory = avaliableMemory,
-                    freeMemory = freeMemory,
+                    identifier670 = serverId,
+                    identifier671 = appDomains,
+                    identifier672 = serverTypes,
+                    identifier673 = machineCPU,
+                    identifier674 = processCPU,
+                    identifier675 = memoryUsage, 
+                    identifier676 = avaliableMemory,
+                    identifier677 = freeMemory,
 
-                    runningRooms = runningRooms,
-                    usedResources = usedResources,
+                    identifier678 = runningRooms,
+                    identifier679 = usedResources,
 
-                    aPIRequests = aPIRequests,
-                    aPIRequestsError = aPIRequestsError,
-                    aPIRequestsFailed = aPIRequestsFailed,
-                    aPIRequestsExecuting = aPIRequestsExecuting,
-                    aPIRequestsQueued = aPIRequestsQueued,
-                    aPIRequestsTime = aPIRequestsTime,
-                    serverUnixTimeUtc = serverUnixTimeUtc,
+                    identifier680 = aPIRequests,
+                    identifier681 = aPIRequestsError,
+                    identifier682 = aPIRequestsFailed,
+                    identifier683 = aPIRequestsExecuting,
+                    identifier684 = aPIRequestsQueued,
+                    identifier685 = aPIRequestsTime,
+                    identifier686 = serverUnixTimeUtc,
                 },
                 onSuccess, onError
             );
         }
 
         /// <summary>
-        /// Returns only the urls list from the reply, not the response message.
+        /// Returns only the FileUrls list from the reply, not the response message.
         /// </summary>
         public List<string> GetGameAssemblyUrl(
             string clusterAccessKey,
             string gameCodeId, string machineId)
         {
-            var getGameAssemblyUrlResponse = Call<Internal.PlayerIOServerEndpoint.GetGameAssemblyUrlRequest, Internal.PlayerIOServerEndpoint.GetGameAssemblyUrlResponse, PlayerIOError>(
+            var getGameAssemblyUrlResponse = Call<identifier105.AdminGetServerDeploymentInput, identifier105.AdminGetServerDeploymentOutput, PlayerIOError>(
                 513,
-                new Internal.PlayerIOServerEndpoint.GetGameAssemblyUrlRequest()
+                new identifier105.AdminGetServerDeploymentInput()
                 {
-                    clusterAccessKey = clusterAccessKey, 
-                    gameCodeId = gameCodeId, 
-                    machineId = machineId
+                    ClusterAccessKey = clusterAccessKey, 
+                    GameCodeId = gameCodeId, 
+                    MachineId = machineId
                 }
             );
-            return getGameAssemblyUrlResponse.urls;
+            return getGameAssemblyUrlResponse.FileUrls;
         }
 
         public void GetGameAssemblyUrl(
@@ -172,19 +170,19 @@ namespace PlayerIOClient.Internal
             string gameCodeId, string machineId,
             Callback<List<string>> onSuccess, Callback<PlayerIOError> onError)
         {
-            // The callback form unwraps the same urls field. A null onSuccess is passed on as
+            // The callback form unwraps the same FileUrls field. A null onSuccess is passed on as
             // null, so no wrapper calls it.
-            Call<Internal.PlayerIOServerEndpoint.GetGameAssemblyUrlRequest, Internal.PlayerIOServerEndpoint.GetGameAssemblyUrlResponse, PlayerIOError>(
+            Call<identifier105.AdminGetServerDeploymentInput, identifier105.AdminGetServerDeploymentOutput, PlayerIOError>(
                 513,
-                new Internal.PlayerIOServerEndpoint.GetGameAssemblyUrlRequest()
+                new identifier105.AdminGetServerDeploymentInput()
                 {
-                    clusterAccessKey = clusterAccessKey, 
-                    gameCodeId = gameCodeId, 
-                    machineId = machineId
+                    ClusterAccessKey = clusterAccessKey, 
+                    GameCodeId = gameCodeId, 
+                    MachineId = machineId
                 }
-            , onSuccess == null ? null : new Callback<Internal.PlayerIOServerEndpoint.GetGameAssemblyUrlResponse>((success) =>
+            , onSuccess == null ? null : new Callback<identifier105.AdminGetServerDeploymentOutput>((success) =>
             {
-                onSuccess(success.urls);
+                onSuccess(success.FileUrls);
             }), onError);
         }
     }

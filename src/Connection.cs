@@ -9,15 +9,15 @@ namespace PlayerIOClient.Internal
         /// request unchanged, and the whole reply message is passed to onSuccess.
         /// </summary>
         public void NotificationsRegisterEndpoints(
-            string lastVersion, List<Internal.PlayerIONotifications.Endpoint> endpoints,
-            Callback<Internal.PlayerIONotifications.RegisterEndpointsOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            string lastVersion, List<identifier105.identifier396> endpoints,
+            Callback<identifier105.identifier405> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIONotifications.RegisterEndpointsInMessage, Internal.PlayerIONotifications.RegisterEndpointsOutMessage, PlayerIOError>(
+            Call<identifier105.identifier402, identifier105.identifier405, PlayerIOError>(
                 216,
-                new Internal.PlayerIONotifications.RegisterEndpointsInMessage()
+                new identifier105.identifier402()
                 {
-                    lastVersion = lastVersion,
-                    endpoints = endpoints,
+                    identifier403 = lastVersion,
+                    identifier404 = endpoints,
                 },
                 onSuccess, onError
             );
@@ -28,34 +28,34 @@ namespace PlayerIOClient.Internal
         /// to use the callback overload below.
         /// </summary>
         public void NotificationsSend(
-            List<Internal.PlayerIONotifications.Notification> notifications)
+            List<identifier105.identifier411> notifications)
         {
             // The first type argument is always the type of the message built as the second
             // argument, and the second type argument is the reply. Here the message sent is
-            // SendOutMessage and the reply is SendInMessage, so both overloads must keep this
+            // identifier409 and the reply is identifier415, so both overloads must keep this
             // exact pair in this order.
-            Call<Internal.PlayerIONotifications.SendOutMessage, Internal.PlayerIONotifications.SendInMessage, PlayerIOError>(
+            Call<identifier105.identifier409, identifier105.identifier415, PlayerIOError>(
                 219,
-                new Internal.PlayerIONotifications.SendOutMessage()
+                new identifier105.identifier409()
                 {
-                    notifications = notifications,
+                    identifier410 = notifications,
                 }
             );
         }
         public void NotificationsSend(
-            List<Internal.PlayerIONotifications.Notification> notifications,
+            List<identifier105.identifier411> notifications,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
             // A null onSuccess is passed on as null instead of being wrapped. A wrapper around a
             // null delegate would throw NullReferenceException when the reply arrived. When
             // onSuccess is set, the reply is dropped and the parameterless callback runs.
-            Call<Internal.PlayerIONotifications.SendOutMessage, Internal.PlayerIONotifications.SendInMessage, PlayerIOError>(
+            Call<identifier105.identifier409, identifier105.identifier415, PlayerIOError>(
                 219,
-                new Internal.PlayerIONotifications.SendOutMessage()
+                new identifier105.identifier409()
                 {
-                    notifications = notifications,
+                    identifier410 = notifications,
                 },
-                onSuccess == null ? null : new Callback<Internal.PlayerIONotifications.SendInMessage>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<identifier105.identifier415>((success) => onSuccess()), onError
             );
         }
 
@@ -63,52 +63,52 @@ namespace PlayerIOClient.Internal
         /// Blocking toggle. One enabled flag is sent for the whole endpoint list, and the full
         /// reply message is returned.
         /// </summary>
-        public Internal.PlayerIONotifications.ToggleEndpointsOutMessage NotificationsToggleEndpoints(
-            string lastVersion, List<Internal.PlayerIONotifications.NotificationsToggleEndpoint> endpoints,
+        public identifier105.identifier424 NotificationsToggleEndpoints(
+            string lastVersion, List<identifier105.identifier421> endpoints,
             bool enabled)
         {
-            var refreshEndpointsOutMessage = Call<Internal.PlayerIONotifications.ToggleEndpointsInMessage, Internal.PlayerIONotifications.ToggleEndpointsOutMessage, PlayerIOError>(
+            var refreshEndpointsOutMessage = Call<identifier105.identifier417, identifier105.identifier424, PlayerIOError>(
                 222,
-                new Internal.PlayerIONotifications.ToggleEndpointsInMessage()
+                new identifier105.identifier417()
                 {
-                    lastVersion = lastVersion, 
-                    endpoints = endpoints,
-                    enabled = enabled,
+                    identifier418 = lastVersion, 
+                    identifier419 = endpoints,
+                    identifier420 = enabled,
                 }
             );
             return refreshEndpointsOutMessage;
         }
 
         public void NotificationsToggleEndpoints(
-            string lastVersion, List<Internal.PlayerIONotifications.NotificationsToggleEndpoint> endpoints,
+            string lastVersion, List<identifier105.identifier421> endpoints,
             bool enabled,
-            Callback<Internal.PlayerIONotifications.ToggleEndpointsOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            Callback<identifier105.identifier424> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIONotifications.ToggleEndpointsInMessage, Internal.PlayerIONotifications.ToggleEndpointsOutMessage, PlayerIOError>(
+            Call<identifier105.identifier417, identifier105.identifier424, PlayerIOError>(
                 222,
-                new Internal.PlayerIONotifications.ToggleEndpointsInMessage()
+                new identifier105.identifier417()
                 {
-                    lastVersion = lastVersion, 
-                    endpoints = endpoints,
-                    enabled = enabled,
+                    identifier418 = lastVersion, 
+                    identifier419 = endpoints,
+                    identifier420 = enabled,
                 },
                 onSuccess, onError
             );
         }
 
         /// <summary>
-        /// Deletion uses the same NotificationsToggleEndpoint type for its list as the toggle call,
+        /// Deletion uses the same identifier421 type for its list as the toggle call,
         /// so a list built for a toggle can be passed here as it is.
         /// </summary>
-        public Internal.PlayerIONotifications.DeleteEndpointsOutMessage NotificationsDeleteEndpoints(
-            string lastVersion, List<Internal.PlayerIONotifications.NotificationsToggleEndpoint> endpoints)
+        public identifier105.identifier431 NotificationsDeleteEndpoints(
+            string lastVersion, List<identifier105.identifier421> endpoints)
         {
-            var refreshEndpointsOutMessage = Call<Internal.PlayerIONotifications.DeleteEndpointsInMessage, Internal.PlayerIONotifications.DeleteEndpointsOutMessage, PlayerIOError>(
+            var refreshEndpointsOutMessage = Call<identifier105.identifier428, identifier105.identifier431, PlayerIOError>(
                 225,
-                new Internal.PlayerIONotifications.DeleteEndpointsInMessage()
+                new identifier105.identifier428()
                 {
-                    lastVersion = lastVersion, 
-                    endpoints = endpoints
+                    identifier429 = lastVersion, 
+                    identifier430 = endpoints
                 }
             );
             return refreshEndpointsOutMessage;
@@ -119,15 +119,15 @@ namespace PlayerIOClient.Internal
         /// only in how the reply reaches the caller.
         /// </summary>
         public void NotificationsDeleteEndpoints(
-            string lastVersion, List<Internal.PlayerIONotifications.NotificationsToggleEndpoint> endpoints,
-            Callback<Internal.PlayerIONotifications.DeleteEndpointsOutMessage> onSuccess, Callback<PlayerIOError> onError)
+            string lastVersion, List<identifier105.identifier421> endpoints,
+            Callback<identifier105.identifier431> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<Internal.PlayerIONotifications.DeleteEndpointsInMessage, Internal.PlayerIONotifications.DeleteEndpointsOutMessage, PlayerIOError>(
+            Call<identifier105.identifier428, identifier105.identifier431, PlayerIOError>(
                 225,
-                new Internal.PlayerIONotifications.DeleteEndpointsInMessage()
+                new identifier105.identifier428()
                 {
-                    lastVersion = lastVersion, 
-                    endpoints = endpoints
+                    identifier429 = lastVersion, 
+                    identifier430 = endpoints
                 },
                 onSuccess, onError
             );

@@ -6,10 +6,10 @@ namespace PlayerIOClient.Internal
 {
     public abstract partial class identifier105
     {
-        public DevServerLoginOutput DevServerLogin(string username, string password)
+        public AdminDirectGetPublishKeyOutput DevServerLogin(string username, string password)
         {
             // Method id 524 must be the same in the blocking overload and the callback overload.
-            return Call<DevServerLoginArgs, DevServerLoginOutput, PlayerIOError>(524, new DevServerLoginArgs
+            return Call<AdminDirectGetPublishKeyInput, AdminDirectGetPublishKeyOutput, PlayerIOError>(524, new AdminDirectGetPublishKeyInput
             {
                 Username = username, Password = password
             });
@@ -19,17 +19,17 @@ namespace PlayerIOClient.Internal
         /// A null onSuccess is passed on as null rather than wrapped, so the channel can tell that
         /// no success callback was given. The same pattern holds for every callback overload here.
         /// </summary>
-        public void DevServerLogin(string username, string password, Callback<DevServerLoginOutput> onSuccess, Callback<PlayerIOError> onError)
+        public void DevServerLogin(string username, string password, Callback<AdminDirectGetPublishKeyOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<DevServerLoginArgs, DevServerLoginOutput, PlayerIOError>(524, new DevServerLoginArgs
+            Call<AdminDirectGetPublishKeyInput, AdminDirectGetPublishKeyOutput, PlayerIOError>(524, new AdminDirectGetPublishKeyInput
             {
                 Username = username, Password = password
-            }, onSuccess == null ? null : new Callback<DevServerLoginOutput>(output => onSuccess.Invoke(output)), onError);
+            }, onSuccess == null ? null : new Callback<AdminDirectGetPublishKeyOutput>(output => onSuccess.Invoke(output)), onError);
         }
 
         public string WebserviceOnlineTest()
         {
-            WebserviceOnlineTestOutput output = Call<WebserviceOnlineTestArgs, WebserviceOnlineTestOutput, PlayerIOError>(533, new WebserviceOnlineTestArgs());
+            ClusterGetMessageOutput output = Call<ClusterGetMessageInput, ClusterGetMessageOutput, PlayerIOError>(533, new ClusterGetMessageInput());
             return output.Message;
         }
 
@@ -37,27 +37,27 @@ namespace PlayerIOClient.Internal
         {
             // Only the Message string of the reply is passed to onSuccess; the rest of the output
             // is dropped.
-            Call<WebserviceOnlineTestArgs, WebserviceOnlineTestOutput, PlayerIOError>(533, new WebserviceOnlineTestArgs(),
-                onSuccess == null ? null : new Callback<WebserviceOnlineTestOutput>(output => onSuccess.Invoke(output.Message)), onError);
+            Call<ClusterGetMessageInput, ClusterGetMessageOutput, PlayerIOError>(533, new ClusterGetMessageInput(),
+                onSuccess == null ? null : new Callback<ClusterGetMessageOutput>(output => onSuccess.Invoke(output.Message)), onError);
         }
 
         public List<int> GetServerInfo(string machineId)
         {
-            GetServerInfoOutput output = Call<GetServerInfoArgs, GetServerInfoOutput, PlayerIOError>(540, new GetServerInfoArgs
+            ClusterGetServerStatusOutput output = Call<ClusterGetServerStatusInput, ClusterGetServerStatusOutput, PlayerIOError>(540, new ClusterGetServerStatusInput
             {
                 MachineId = machineId
             });
-            return output.Info;
+            return output.ListenPorts;
         }
 
         public void GetServerInfo(string machineId, Callback<List<int>> onSuccess, Callback<PlayerIOError> onError)
         {
-            // The callback receives output.Info directly. This list may be null if the reply
-            // carried no info entries, because empty repeated fields are never written.
-            Call<GetServerInfoArgs, GetServerInfoOutput, PlayerIOError>(540, new GetServerInfoArgs
+            // The callback receives output.ListenPorts directly. This list may be null if the reply
+            // carried no ports, because empty repeated fields are never written.
+            Call<ClusterGetServerStatusInput, ClusterGetServerStatusOutput, PlayerIOError>(540, new ClusterGetServerStatusInput
             {
                 MachineId = machineId
-            }, onSuccess == null ? null : new Callback<GetServerInfoOutput>(output => onSuccess.Invoke(output.Info)), onError);
+            }, onSuccess == null ? null : new Callback<ClusterGetServerStatusOutput>(output => onSuccess.Invoke(output.ListenPorts)), onError);
         }
 
         public SocialRefreshOutput SocialRefresh()
@@ -108,10 +108,10 @@ namespace PlayerIOClient.Internal
             }
             if (typeof(E) == typeof(PlayerIORegistrationError))
             {
-                RegistrationErrorOutput error = ProtocolSerializer.Deserialize<RegistrationErrorOutput>(errorStream);
+                identifier569 error = ProtocolSerializer.Deserialize<identifier569>(errorStream);
                 // Registration errors carry per-field messages for username, password, email and
                 // captcha on top of the code and message.
-                result = new PlayerIORegistrationError((ErrorCode)error.ErrorCode, error.Message, error.UsernameError, error.PasswordError, error.EmailError, error.CaptchaError);
+                result = new PlayerIORegistrationError((ErrorCode)error.identifier570, error.identifier571, error.identifier572, error.identifier573, error.identifier574, error.identifier575);
                 return result as E;
             }
             result = new Exception("Unexpected error type: " + typeof(E));
@@ -1132,7 +1132,7 @@ namespace PlayerIOClient.Internal
             }
         }
 
-        public partial class AuthenticateArgs : IMessage
+        public partial class identifier133 : IMessage
         {
             private object cachedSizeId;
             private int cachedSize;
@@ -1145,7 +1145,7 @@ namespace PlayerIOClient.Internal
 			private List<ServerEndpoint.identifier116> clientInfo;
 			private List<string> playCodes;
 
-			public string GameId
+			public string identifier134
 			{
 			  get
 			  {
@@ -1157,7 +1157,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public string ConnectionId
+			public string identifier135
 			{
 			  get
 			  {
@@ -1169,7 +1169,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.identifier116> AuthenticationArguments
+			public List<ServerEndpoint.identifier116> identifier136
 			{
 				get
 				{
@@ -1181,7 +1181,7 @@ namespace PlayerIOClient.Internal
 				}
 			}
 
-			public List<string> PlayerInsightSegments
+			public List<string> identifier137
 			{
 				get
 				{
@@ -1193,7 +1193,7 @@ namespace PlayerIOClient.Internal
 				}
 			}
 
-			public string ClientAPI
+			public string identifier138
 			{
 			  get
 			  {
@@ -1205,7 +1205,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.identifier116> ClientInfo
+			public List<ServerEndpoint.identifier116> identifier139
 			{
 				get
 				{
@@ -1217,7 +1217,7 @@ namespace PlayerIOClient.Internal
 				}
 			}
 
-			public List<string> PlayCodes
+			public List<string> identifier140
 			{
 				get
 				{

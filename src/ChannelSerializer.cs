@@ -5,7 +5,7 @@ using PlayerIOClient.Internal;
 namespace PlayerIOClient.Internal {
     public abstract partial class identifier105 {
     
-        public partial class AdminGetServerStatusInputUsedResource : IProtoMessage { 
+        public partial class identifier693 : IProtoMessage { 
             
             /// <summary>
             /// The cache returns the stored count for a repeated sizeCacheId, compared by
@@ -20,59 +20,59 @@ namespace PlayerIOClient.Internal {
                 }
                 
                 // Only non-zero counters are counted, so a resource with every counter at zero
-                // sizes to 0 bytes. With protobuf varints, GameId 7, RoomCount 3 and APIRequests 1
-                // give (1+1) + (1+1) + (2+1) = 7 bytes.
+                // sizes to 0 bytes. With protobuf varints, identifier694 7, identifier698 3 and
+                // identifier704 1 give (1+1) + (1+1) + (2+1) = 7 bytes.
                 int numBytes = 0;
-                if (GameId != 0u) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetUInt32Size(GameId);
+                if (identifier694 != 0u) {
+                    numBytes += Writer.GetTagSize(1) + Writer.GetUInt32Size(identifier694);
                 }
-                if (UsageTime != 0L) {
-                    numBytes += Writer.GetTagSize(2) + Writer.GetInt64Size(UsageTime);
+                if (identifier695 != 0L) {
+                    numBytes += Writer.GetTagSize(2) + Writer.GetInt64Size(identifier695);
                 }
-                if (CPUTime != 0u) {
-                    numBytes += Writer.GetTagSize(3) + Writer.GetUInt32Size(CPUTime);
+                if (identifier696 != 0u) {
+                    numBytes += Writer.GetTagSize(3) + Writer.GetUInt32Size(identifier696);
                 }
-                if (Memory != 0u) {
-                    numBytes += Writer.GetTagSize(4) + Writer.GetUInt32Size(Memory);
+                if (identifier697 != 0u) {
+                    numBytes += Writer.GetTagSize(4) + Writer.GetUInt32Size(identifier697);
                 }
-                if (RoomCount != 0u) {
-                    numBytes += Writer.GetTagSize(10) + Writer.GetUInt32Size(RoomCount);
+                if (identifier698 != 0u) {
+                    numBytes += Writer.GetTagSize(10) + Writer.GetUInt32Size(identifier698);
                 }
-                if (UserCount != 0u) {
-                    numBytes += Writer.GetTagSize(11) + Writer.GetUInt32Size(UserCount);
+                if (identifier699 != 0u) {
+                    numBytes += Writer.GetTagSize(11) + Writer.GetUInt32Size(identifier699);
                 }
-                if (MessagesSent != 0u) {
-                    numBytes += Writer.GetTagSize(5) + Writer.GetUInt32Size(MessagesSent);
+                if (identifier700 != 0u) {
+                    numBytes += Writer.GetTagSize(5) + Writer.GetUInt32Size(identifier700);
                 }
-                if (MessagesReceived != 0u) {
-                    numBytes += Writer.GetTagSize(6) + Writer.GetUInt32Size(MessagesReceived);
+                if (identifier701 != 0u) {
+                    numBytes += Writer.GetTagSize(6) + Writer.GetUInt32Size(identifier701);
                 }
-                if (BytesSent != 0u) {
-                    numBytes += Writer.GetTagSize(14) + Writer.GetUInt32Size(BytesSent);
+                if (identifier702 != 0u) {
+                    numBytes += Writer.GetTagSize(14) + Writer.GetUInt32Size(identifier702);
                 }
-                if (BytesReceived != 0u) {
-                    numBytes += Writer.GetTagSize(15) + Writer.GetUInt32Size(BytesReceived);
+                if (identifier703 != 0u) {
+                    numBytes += Writer.GetTagSize(15) + Writer.GetUInt32Size(identifier703);
                 }
-                if (APIRequests != 0u) {
+                if (identifier704 != 0u) {
                     // Under the usual protobuf tag layout, tags 1 to 15 take one byte and 16
-                    // upward take two. So APIRequests and APIRequestsError cost one byte more per
-                    // field than BytesSent or BytesReceived.
-                    numBytes += Writer.GetTagSize(16) + Writer.GetUInt32Size(APIRequests);
+                    // upward take two. So identifier704 and identifier705 cost one byte more per
+                    // field than identifier702 or identifier703.
+                    numBytes += Writer.GetTagSize(16) + Writer.GetUInt32Size(identifier704);
                 }
-                if (APIRequestsError != 0u) {
-                    numBytes += Writer.GetTagSize(17) + Writer.GetUInt32Size(APIRequestsError);
+                if (identifier705 != 0u) {
+                    numBytes += Writer.GetTagSize(17) + Writer.GetUInt32Size(identifier705);
                 }
-                if (APIRequestsFailed != 0u) {
-                    numBytes += Writer.GetTagSize(7) + Writer.GetUInt32Size(APIRequestsFailed);
+                if (identifier706 != 0u) {
+                    numBytes += Writer.GetTagSize(7) + Writer.GetUInt32Size(identifier706);
                 }
-                if (APIRequestsExecuting != 0u) {
-                    numBytes += Writer.GetTagSize(8) + Writer.GetUInt32Size(APIRequestsExecuting);
+                if (identifier707 != 0u) {
+                    numBytes += Writer.GetTagSize(8) + Writer.GetUInt32Size(identifier707);
                 }
-                if (APIRequestsQueued != 0u) {
-                    numBytes += Writer.GetTagSize(12) + Writer.GetUInt32Size(APIRequestsQueued);
+                if (identifier708 != 0u) {
+                    numBytes += Writer.GetTagSize(12) + Writer.GetUInt32Size(identifier708);
                 }
-                if (APIRequestsTime != 0u) {
-                    numBytes += Writer.GetTagSize(9) + Writer.GetUInt32Size(APIRequestsTime);
+                if (identifier709 != 0u) {
+                    numBytes += Writer.GetTagSize(9) + Writer.GetUInt32Size(identifier709);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -191,7 +191,7 @@ namespace PlayerIOClient.Internal {
         }
        
         /// <summary>
-        /// Each call builds a new AdminGetServerStatusInput from the public fields at that moment,
+        /// Each call builds a new identifier669 from the public fields at that moment,
         /// so fields set after the request is built do not reach it. The reply is turned into T by
         /// Convert.
         /// </summary>
@@ -212,8 +212,8 @@ namespace PlayerIOClient.Internal {
             public int MemoryUsage;
             public int AvaliableMemory;
             public int FreeMemory;
-            public List<AdminGetServerStatusInputRoom> RunningRooms;
-            public List<AdminGetServerStatusInputUsedResource> UsedResources;
+            public List<identifier687> RunningRooms;
+            public List<identifier693> UsedResources;
             public uint APIRequests;
             public uint APIRequestsError;
             public uint APIRequestsFailed;
@@ -230,25 +230,25 @@ namespace PlayerIOClient.Internal {
             /// method returns. The method number 510 must stay the same as in CallAsync.
             /// </summary>
             public T Call() {
-                return Convert(Channel.Call<AdminGetServerStatusInput, AdminGetServerStatusOutput, PlayerIOError>(510,
-                    new AdminGetServerStatusInput() {
-                        ServerId = ServerId,
-                        AppDomains = AppDomains,
-                        ServerTypes = ServerTypes,
-                        MachineCPU = MachineCPU,
-                        ProcessCPU = ProcessCPU,
-                        MemoryUsage = MemoryUsage,
-                        AvaliableMemory = AvaliableMemory,
-                        FreeMemory = FreeMemory,
-                        RunningRooms = RunningRooms,
-                        UsedResources = UsedResources,
-                        APIRequests = APIRequests,
-                        APIRequestsError = APIRequestsError,
-                        APIRequestsFailed = APIRequestsFailed,
-                        APIRequestsExecuting = APIRequestsExecuting,
-                        APIRequestsQueued = APIRequestsQueued,
-                        APIRequestsTime = APIRequestsTime,
-                        ServerUnixTimeUtc = ServerUnixTimeUtc
+                return Convert(Channel.Call<identifier669, AdminGetServerStatusOutput, PlayerIOError>(510,
+                    new identifier669() {
+                        identifier670 = ServerId,
+                        identifier671 = AppDomains,
+                        identifier672 = ServerTypes,
+                        identifier673 = MachineCPU,
+                        identifier674 = ProcessCPU,
+                        identifier675 = MemoryUsage,
+                        identifier676 = AvaliableMemory,
+                        identifier677 = FreeMemory,
+                        identifier678 = RunningRooms,
+                        identifier679 = UsedResources,
+                        identifier680 = APIRequests,
+                        identifier681 = APIRequestsError,
+                        identifier682 = APIRequestsFailed,
+                        identifier683 = APIRequestsExecuting,
+                        identifier684 = APIRequestsQueued,
+                        identifier685 = APIRequestsTime,
+                        identifier686 = ServerUnixTimeUtc
                     }));
             }
 
@@ -258,25 +258,25 @@ namespace PlayerIOClient.Internal {
                     // The callback is stored before Channel.Call starts. A success that arrives
                     // before Channel.Call returns still finds it.
                     this.onSuccess = onSuccess;
-                    Channel.Call<AdminGetServerStatusInput, AdminGetServerStatusOutput, PlayerIOError>(510,
-                        new AdminGetServerStatusInput() {
-                            ServerId = ServerId,
-                            AppDomains = AppDomains,
-                            ServerTypes = ServerTypes,
-                            MachineCPU = MachineCPU,
-                            ProcessCPU = ProcessCPU,
-                            MemoryUsage = MemoryUsage,
-                            AvaliableMemory = AvaliableMemory,
-                            FreeMemory = FreeMemory,
-                            RunningRooms = RunningRooms,
-                            UsedResources = UsedResources,
-                            APIRequests = APIRequests,
-                            APIRequestsError = APIRequestsError,
-                            APIRequestsFailed = APIRequestsFailed,
-                            APIRequestsExecuting = APIRequestsExecuting,
-                            APIRequestsQueued = APIRequestsQueued,
-                            APIRequestsTime = APIRequestsTime,
-                            ServerUnixTimeUtc = ServerUnixTimeUtc
+                    Channel.Call<identifier669, AdminGetServerStatusOutput, PlayerIOError>(510,
+                        new identifier669() {
+                            identifier670 = ServerId,
+                            identifier671 = AppDomains,
+                            identifier672 = ServerTypes,
+                            identifier673 = MachineCPU,
+                            identifier674 = ProcessCPU,
+                            identifier675 = MemoryUsage,
+                            identifier676 = AvaliableMemory,
+                            identifier677 = FreeMemory,
+                            identifier678 = RunningRooms,
+                            identifier679 = UsedResources,
+                            identifier680 = APIRequests,
+                            identifier681 = APIRequestsError,
+                            identifier682 = APIRequestsFailed,
+                            identifier683 = APIRequestsExecuting,
+                            identifier684 = APIRequestsQueued,
+                            identifier685 = APIRequestsTime,
+                            identifier686 = ServerUnixTimeUtc
                         }, success, onError);
                 } else throw new Exception("Caller already in use");
             }

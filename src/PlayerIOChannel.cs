@@ -38,9 +38,9 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                // A fresh AchievementView is passed in for the reader to fill, so a repeated tag 1
+                // A fresh identifier465 is passed in for the reader to fill, so a repeated tag 1
                 // replaces the previous view rather than merging into it.
-                Achievement = reader.ReadMessage<PlayerIOChannel.AchievementView>(new PlayerIOChannel.AchievementView());
+                Achievement = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
               } else {
                 throw new ParseException(1, "Achievement");
               }
@@ -108,7 +108,7 @@ namespace PlayerIOClient.Internal {
       /// this instance is pending.
       /// </summary>
       public T Call() {
-        return this.Convert(Channel.Call<AchieveAchievementInput, AchieveAchievementOutput, PlayerIOError>(283, new AchieveAchievementInput {AchievementId = AchievementId, Progress = Progress }));
+        return this.Convert(Channel.Call<identifier496, AchieveAchievementOutput, PlayerIOError>(283, new identifier496 {identifier497 = AchievementId, identifier498 = Progress }));
       }
       
       /// <summary>
@@ -124,7 +124,7 @@ namespace PlayerIOClient.Internal {
           this.onSuccess = onSuccess;
           // The input is built from the public fields at the moment of the call; changing
           // AchievementId or Progress afterwards does not affect the request already sent.
-          Channel.Call<AchieveAchievementInput, AchieveAchievementOutput, PlayerIOError>(283, new AchieveAchievementInput {AchievementId = AchievementId, Progress = Progress }, success, onError);
+          Channel.Call<identifier496, AchieveAchievementOutput, PlayerIOError>(283, new identifier496 {identifier497 = AchievementId, identifier498 = Progress }, success, onError);
         } else {
           throw new System.Exception("Caller already in use");
         }
@@ -199,9 +199,9 @@ namespace PlayerIOClient.Internal {
     public class DeclareAchievementOutput : GeneratedMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private PlayerIOChannel.AchievementView achievementField;
+      private identifier105.identifier465 achievementField;
       private bool completedNowField;
-      public PlayerIOChannel.AchievementView Achievement {
+      public identifier105.identifier465 Achievement {
         get { return achievementField; }
         set { achievementField = value; }
       }
@@ -229,7 +229,7 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                Achievement = reader.ReadMessage<PlayerIOChannel.AchievementView>(new PlayerIOChannel.AchievementView());
+                Achievement = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
               } else {
                 throw new ParseException(1, "Achievement");
               }
@@ -344,8 +344,8 @@ namespace PlayerIOClient.Internal {
     public class GetAchievementStatesOutput : GeneratedMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private PlayerIOChannel.StateView stateField;
-      public PlayerIOChannel.StateView State {
+      private identifier105.identifier126 stateField;
+      public identifier105.identifier126 State {
         get { return stateField; }
         set { stateField = value; }
       }
@@ -365,7 +365,7 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                State = reader.ReadMessage<PlayerIOChannel.StateView>(new PlayerIOChannel.StateView());
+                State = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
               } else {
                 throw new ParseException(1, "State");
               }
@@ -394,7 +394,7 @@ namespace PlayerIOClient.Internal {
     }
     
     /// <summary>
-    /// Sends an empty request as message 301; the reply carries a StateView that Convert turns into
+    /// Sends an empty request as message 301; the reply carries an identifier126 that Convert turns into
     /// T.
     /// </summary>
     public abstract class GetAchievementStates<T> {
@@ -501,8 +501,8 @@ namespace PlayerIOClient.Internal {
     public class GetCustomNotificationSettingsOutput : GeneratedMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private PlayerIOChannel.StateView stateField;
-      public PlayerIOChannel.StateView State {
+      private identifier105.identifier126 stateField;
+      public identifier105.identifier126 State {
         get { return stateField; }
         set { stateField = value; }
       }
@@ -522,7 +522,7 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                State = reader.ReadMessage<PlayerIOChannel.StateView>(new PlayerIOChannel.StateView());
+                State = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
               } else {
                 throw new ParseException(1, "State");
               }
@@ -1074,24 +1074,24 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public partial class UpdateAchievementsViewInput : GeneratedMessage {
+    public partial class identifier535 : GeneratedMessage {
       private object cachedSizeId;
       private int cachedSize;
       private string keyField;
       private string nameField;
       private string descriptionField;
-      private System.Collections.Generic.List<string> tagsField;
-      private string dataField;
-      private System.Collections.Generic.List<PlayerIOChannel.EntryView> itemsField;
-      public string Key {
+      private System.Collections.Generic.List<string> nj;
+      private string nk;
+      private System.Collections.Generic.List<identifier105.identifier116> nl;
+      public string identifier536 {
         get { return keyField; }
         set { keyField = value; }
       }
-      public string Name {
+      public string identifier537 {
         get { return nameField; }
         set { nameField = value; }
       }
-      public string Description {
+      public string identifier538 {
         get { return descriptionField; }
         set { descriptionField = value; }
       }

@@ -1054,7 +1054,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public partial class identifier499 : identifier984
+		public partial class AchieveAchievementOutput : identifier984
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -1062,12 +1062,12 @@ namespace PlayerIOClient.Internal
 			private identifier105.identifier465 achievement;
 			private bool completedNow;
 
-			public identifier105.identifier465 identifier500
+			public identifier105.identifier465 Achievement
 			{
 				get { return achievement; }
 				set { achievement = value; }
 			}
-			public bool identifier501
+			public bool CompletedNow
 			{
 				get { return completedNow; }
 				set { completedNow = value; }

@@ -23,49 +23,49 @@ namespace PlayerIOClient.Internal {
 		/// Sends method 82 with the objects to create and the loadExisting flag, and returns the
 		/// object list carried in the response.
 		/// </summary>
-		public List<identifier248> CreateObjects(List<identifier223> objects, bool loadExisting) {
-			identifier246 response = Call<identifier220,identifier246,PlayerIOError>(82, new identifier220 {
-				identifier221=objects, identifier222=loadExisting
+		public List<OutputObject> CreateObjects(List<LoadInputObjectsGet> objects, bool loadExisting) {
+			LoadOutput response = Call<LoadInput,LoadOutput,PlayerIOError>(82, new LoadInput {
+				objects_=objects, reload_=loadExisting
 			});
-			return response.identifier247;
+			return response.objects_;
 		}
-		public void CreateObjects(List<identifier223> objects, bool loadExisting, Callback<List<identifier248>> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier220,identifier246,PlayerIOError>(82, new identifier220 {
-				identifier221=objects, identifier222=loadExisting
-			}, onSuccess==null ? (Callback<identifier246>)null : (response) => {
-				onSuccess(response.identifier247);
+		public void CreateObjects(List<LoadInputObjectsGet> objects, bool loadExisting, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
+			Call<LoadInput,LoadOutput,PlayerIOError>(82, new LoadInput {
+				objects_=objects, reload_=loadExisting
+			}, onSuccess==null ? (Callback<LoadOutput>)null : (response) => {
+				onSuccess(response.objects_);
 			}, onError);
 		}
 		/// <summary>
 		/// Sends method 85 and returns only the object list from the response, so the rest of the
 		/// response message is not visible to callers.
 		/// </summary>
-		public List<identifier248> LoadObjects(List<identifier257> objectIds) {
-			identifier260 response = Call<identifier255,identifier260,PlayerIOError>(85, new identifier255 {
-				identifier256=objectIds
+		public List<OutputObject> LoadObjects(List<TableKeys> objectIds) {
+			LoadByIdsOutput response = Call<LoadByIdsInput,LoadByIdsOutput,PlayerIOError>(85, new LoadByIdsInput {
+				objectIds_=objectIds
 			});
-			return response.identifier261;
+			return response.objects_;
 		}
-		public void LoadObjects(List<identifier257> objectIds, Callback<List<identifier248>> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier255,identifier260,PlayerIOError>(85, new identifier255 {
-				identifier256=objectIds
-			}, onSuccess==null ? (Callback<identifier260>)null : (response) => {
-				onSuccess(response.identifier261);
+		public void LoadObjects(List<TableKeys> objectIds, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
+			Call<LoadByIdsInput,LoadByIdsOutput,PlayerIOError>(85, new LoadByIdsInput {
+				objectIds_=objectIds
+			}, onSuccess==null ? (Callback<LoadByIdsOutput>)null : (response) => {
+				onSuccess(response.objects_);
 			}, onError);
 		}
 		/// <summary>
 		/// Sends method 88 with the lock type, the changesets and createIfMissing, and returns the
 		/// list of strings from the response.
 		/// </summary>
-		public List<string> SaveObjectChanges(identifier275 lockType, List<identifier267> changesets, bool createIfMissing) {
-			identifier273 response = Call<identifier263,identifier273,PlayerIOError>(88, new identifier263 {
-				identifier264=lockType, identifier265=changesets, identifier266=createIfMissing
+		public List<string> SaveObjectChanges(LockType lockType, List<SaveInputChangeset> changesets, bool createIfMissing) {
+			identifier273 response = Call<SaveInput,identifier273,PlayerIOError>(88, new SaveInput {
+				lockType_=lockType, changesets_=changesets, createIfMissing_=createIfMissing
 			});
 			return response.identifier274;
 		}
-		public void SaveObjectChanges(identifier275 lockType, List<identifier267> changesets, bool createIfMissing, Callback<List<string>> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier263,identifier273,PlayerIOError>(88, new identifier263 {
-				identifier264=lockType, identifier265=changesets, identifier266=createIfMissing
+		public void SaveObjectChanges(LockType lockType, List<SaveInputChangeset> changesets, bool createIfMissing, Callback<List<string>> onSuccess, Callback<PlayerIOError> onError) {
+			Call<SaveInput,identifier273,PlayerIOError>(88, new SaveInput {
+				lockType_=lockType, changesets_=changesets, createIfMissing_=createIfMissing
 			}, onSuccess==null ? (Callback<identifier273>)null : (response) => {
 				onSuccess(response.identifier274);
 			}, onError);
@@ -74,12 +74,12 @@ namespace PlayerIOClient.Internal {
 		/// The response of method 91 is discarded; completing without an exception is the only
 		/// result the caller sees.
 		/// </summary>
-		public void DeleteObjects(List<identifier257> objectIds) {
+		public void DeleteObjects(List<TableKeys> objectIds) {
 			Call<identifier277,identifier279,PlayerIOError>(91, new identifier277 {
 				identifier278=objectIds
 			});
 		}
-		public void DeleteObjects(List<identifier257> objectIds, Callback onSuccess, Callback<PlayerIOError> onError) {
+		public void DeleteObjects(List<TableKeys> objectIds, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier277,identifier279,PlayerIOError>(91, new identifier277 {
 				identifier278=objectIds
 			}, onSuccess==null ? (Callback<identifier279>)null : (response) => {
@@ -90,13 +90,13 @@ namespace PlayerIOClient.Internal {
 		/// Sends method 94 with the table, index, index values and limit; the limit goes through
 		/// unchanged, with no range check here.
 		/// </summary>
-		public List<identifier248> LoadMatchingObjects(string table, string index, List<identifier230> indexValue, int limit) {
+		public List<OutputObject> LoadMatchingObjects(string table, string index, List<RawOutputObject> indexValue, int limit) {
 			identifier286 response = Call<identifier281,identifier286,PlayerIOError>(94, new identifier281 {
 				identifier282=table, identifier283=index, identifier284=indexValue, identifier285=limit
 			});
 			return response.identifier287;
 		}
-		public void LoadMatchingObjects(string table, string index, List<identifier230> indexValue, int limit, Callback<List<identifier248>> onSuccess, Callback<PlayerIOError> onError) {
+		public void LoadMatchingObjects(string table, string index, List<RawOutputObject> indexValue, int limit, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier281,identifier286,PlayerIOError>(94, new identifier281 {
 				identifier282=table, identifier283=index, identifier284=indexValue, identifier285=limit
 			}, onSuccess==null ? (Callback<identifier286>)null : (response) => {
@@ -107,13 +107,13 @@ namespace PlayerIOClient.Internal {
 		/// Sends method 97 with start and stop index values and the limit unchanged, and returns
 		/// the object list from the response.
 		/// </summary>
-		public List<identifier248> LoadIndexRange(string table, string index, List<identifier230> startIndexValue, List<identifier230> stopIndexValue, int limit) {
+		public List<OutputObject> LoadIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue, int limit) {
 			identifier295 response = Call<identifier289,identifier295,PlayerIOError>(97, new identifier289 {
 				identifier290=table, identifier291=index, identifier292=startIndexValue, identifier293=stopIndexValue, identifier294=limit
 			});
 			return response.identifier296;
 		}
-		public void LoadIndexRange(string table, string index, List<identifier230> startIndexValue, List<identifier230> stopIndexValue, int limit, Callback<List<identifier248>> onSuccess, Callback<PlayerIOError> onError) {
+		public void LoadIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue, int limit, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier289,identifier295,PlayerIOError>(97, new identifier289 {
 				identifier290=table, identifier291=index, identifier292=startIndexValue, identifier293=stopIndexValue, identifier294=limit
 			}, onSuccess==null ? (Callback<identifier295>)null : (response) => {
@@ -124,12 +124,12 @@ namespace PlayerIOClient.Internal {
 		/// Uses method 100 and takes no limit, unlike LoadIndexRange; the response content is
 		/// dropped.
 		/// </summary>
-		public void DeleteIndexRange(string table, string index, List<identifier230> startIndexValue, List<identifier230> stopIndexValue) {
+		public void DeleteIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue) {
 			Call<identifier298,identifier303,PlayerIOError>(100, new identifier298 {
 				identifier299=table, identifier300=index, identifier301=startIndexValue, identifier302=stopIndexValue
 			});
 		}
-		public void DeleteIndexRange(string table, string index, List<identifier230> startIndexValue, List<identifier230> stopIndexValue, Callback onSuccess, Callback<PlayerIOError> onError) {
+		public void DeleteIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier298,identifier303,PlayerIOError>(100, new identifier298 {
 				identifier299=table, identifier300=index, identifier301=startIndexValue, identifier302=stopIndexValue
 			}, onSuccess==null ? (Callback<identifier303>)null : (response) => {
@@ -139,11 +139,11 @@ namespace PlayerIOClient.Internal {
 		/// <summary>
 		/// Method 103 takes an empty request, so the request carries no player identity.
 		/// </summary>
-		public identifier248 LoadMyPlayerObject() {
+		public OutputObject LoadMyPlayerObject() {
 			identifier306 response = Call<identifier305,identifier306,PlayerIOError>(103, new identifier305());
 			return response.identifier307;
 		}
-		public void LoadMyPlayerObject(Callback<identifier248> onSuccess, Callback<PlayerIOError> onError) {
+		public void LoadMyPlayerObject(Callback<OutputObject> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier305,identifier306,PlayerIOError>(103, new identifier305(), onSuccess==null ? (Callback<identifier306>)null : (response) => {
 				onSuccess(response.identifier307);
 			}, onError);
@@ -154,16 +154,16 @@ namespace PlayerIOClient.Internal {
 		/// Method 10. clientInfo is converted by identifier29.Convert before it is sent, and the
 		/// whole response is returned rather than one field.
 		/// </summary>
-		public identifier119 Connect(string gameId, string connectionId, string userId, string auth, string partnerId, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo) {
-			identifier119 response = Call<identifier107,identifier119,PlayerIOError>(10, new identifier107 {
-				identifier108=gameId, identifier109=connectionId, identifier110=userId, identifier111=auth, identifier112=partnerId, identifier113=playerInsightSegments, identifier114=clientAPI, identifier115=Internal.identifier29.Convert(clientInfo)
+		public LoginOutput Connect(string gameId, string connectionId, string userId, string auth, string partnerId, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo) {
+			LoginOutput response = Call<LoginArgs,LoginOutput,PlayerIOError>(10, new LoginArgs {
+				GameId=gameId, ConnectionId=connectionId, UserId=userId, Auth=auth, PartnerId=partnerId, PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.identifier29.Convert(clientInfo)
 			});
 			return response;
 		}
-		public void Connect(string gameId, string connectionId, string userId, string auth, string partnerId, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, Callback<identifier119> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier107,identifier119,PlayerIOError>(10, new identifier107 {
-				identifier108=gameId, identifier109=connectionId, identifier110=userId, identifier111=auth, identifier112=partnerId, identifier113=playerInsightSegments, identifier114=clientAPI, identifier115=Internal.identifier29.Convert(clientInfo)
-			}, onSuccess==null ? (Callback<identifier119>)null : (response) => {
+		public void Connect(string gameId, string connectionId, string userId, string auth, string partnerId, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, Callback<LoginOutput> onSuccess, Callback<PlayerIOError> onError) {
+			Call<LoginArgs,LoginOutput,PlayerIOError>(10, new LoginArgs {
+				GameId=gameId, ConnectionId=connectionId, UserId=userId, Auth=auth, PartnerId=partnerId, PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.identifier29.Convert(clientInfo)
+			}, onSuccess==null ? (Callback<LoginOutput>)null : (response) => {
 				onSuccess(response);
 			}, onError);
 		}
@@ -513,8 +513,8 @@ namespace PlayerIOClient.Internal {
 			}, onError);
 		}
 		/// <summary>
-		/// Method 216 has only a blocking form in this class, so there is no callback overload to
-		/// call here.
+		/// Method 216 sends lastVersion and the endpoints and returns the whole response; the
+		/// callback form is in Connection.cs.
 		/// </summary>
 		public identifier405 NotificationsRegisterEndpoints(string lastVersion, List<identifier396> endpoints) {
 			identifier405 response = Call<identifier402,identifier405,PlayerIOError>(216, new identifier402 {

@@ -36,10 +36,10 @@ namespace Tests
             Assert.Matches(new Regex("^UWebView-[0-9a-f]{32}$"), receiver.name);
             Assert.Contains(CallsTo("new"), c => c.ClassName == "com.playerio.UWebView" && (string)c.Args[0] == "/Root/" + receiver.name);
 
-            view.Navigate("https://example.invalid/page");
+            view.Navigate("page-1");
             view.UpdateDisplay(1, 2, 300, 400, true, false);
             view.RemoveAllCookies();
-            Assert.Contains(CallsTo("Navigate"), c => (string)c.Args[0] == "https://example.invalid/page");
+            Assert.Contains(CallsTo("Navigate"), c => (string)c.Args[0] == "page-1");
             Assert.Contains(CallsTo("UpdateDisplay"), c => c.Args.SequenceEqual(new object[] { 1, 2, 300, 400, true, false }));
             Assert.Contains(CallsTo("RemoveAllCookies"), c => c.ClassName == "com.playerio.UWebView");
 
@@ -54,8 +54,8 @@ namespace Tests
                 AndroidJavaObject.StaticResults["com.playerio.UWebView.GetCookies"] =
                     Misc.EncodeStringDictionary(new Dictionary<string, string> { { "session", "a=b&c" } });
             }
-            Assert.Equal("a=b&c", view.GetCookies("example.invalid")["session"]);
-            Assert.Contains(CallsTo("GetCookies"), c => (string)c.Args[0] == "example.invalid");
+            Assert.Equal("a=b&c", view.GetCookies("cookie-domain")["session"]);
+            Assert.Contains(CallsTo("GetCookies"), c => (string)c.Args[0] == "cookie-domain");
 
             int cleanups = CallsTo("Cleanup").Length;
             view.Dispose();

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using ApiServer;
+using PlayerIOClient;
+using PlayerIOClient.Internal;
+
+// Runs the library against the API stand-in on a free loopback port: the stand-in's URL is the
+// channel's base URL setting.
+using (var server = new ApiServerStub())
+{
+    var channel = new HttpChannel(server.Url);
+
+    server.SetReply(13, new identifier105.identifier141 { identifier142 = "token-1", identifier143 = "user-1" });
+    var auth = channel.Authenticate("game-1", "public", new Dictionary<string, string> { { "userId", "user-1" } }, null, "example", null, null);
+    Console.WriteLine("Authenticate: token " + auth.identifier142 + ", user id " + auth.identifier143);
+
+    server.SetReply(27, new identifier105.identifier181
+    {
+        identifier182 = "room-1", identifier183 = "join-key-1",
+        identifier184 = new List<identifier105.identifier170> { new identifier105.identifier170 { identifier171 = "game-server-1", identifier172 = 8184 } },
+    });
+    var joined = channel.CreateJoinRoom("room-1", "lobby", true, null, null, false);
+    Console.WriteLine("CreateJoinRoom: room " + joined.identifier182 + ", join key " + joined.identifier183);
+    foreach (var endpoint in joined.identifier184)
+    {
+        Console.WriteLine("  endpoint " + endpoint.identifier171 + ":" + endpoint.identifier172);
+    }
+
+    server.SetReply(30, new identifier105.identifier192
+    {
+        identifier193 = new List<identifier105.identifier194>
+        {
+            new identifier105.identifier194 { identifier195 = "room-1", identifier196 = "lobby", identifier197 = 3, identifier198 = new List<identifier105.identifier116> { new identifier105.identifier116 { Key = "map", Value = "forest" } } },
+            new identifier105.identifier194 { identifier195 = "room-2", identifier196 = "lobby", identifier197 = 0 },
+        },
+    });
+    foreach (var room in channel.ListRooms("lobby", null, 10, 0, false))
+    {
+        Console.WriteLine("ListRooms: " + room.Id + " (" + room.RoomType + "), " + room.OnlineUsers + " online, data: "
+            + (room.RoomData == null ? "none" : string.Join(", ", room.RoomData)));
+    }
+
+    server.SetReply(181, new identifier105.identifier372
+    {
+        identifier373 = new List<identifier105.identifier116> { new identifier105.identifier116 { Key = "checkoutUrl", Value = "checkout-1" } },
+    });
+    foreach (var entry in channel.PayVaultPaymentInfo("provider-1", new Dictionary<string, string> { { "coinamount", "100" } }, null))
+    {
+        Console.WriteLine("PayVaultPaymentInfo: " + entry.Key + " = " + entry.Value);
+    }
+
+    server.SetError(21, ErrorCode.GeneralError, "The room type is not known");
+    try
+    {
+        channel.CreateRoom("room-3", "unknown", true, null, false);
+    }
+    catch (PlayerIOError error)
+    {
+        Console.WriteLine("CreateRoom failed: " + error.ErrorCode + ": " + error.Message);
+    }
+}

@@ -58,4 +58,34 @@ using (var server = new ApiServerStub())
     {
         Console.WriteLine("CreateRoom failed: " + error.ErrorCode + ": " + error.Message);
     }
+
+    server.SetReply(85, new identifier105.LoadByIdsOutput
+    {
+        objects_ = new List<identifier105.OutputObject>
+        {
+            new identifier105.OutputObject
+            {
+                key_ = "user-1", version_ = "1",
+                properties_ = new List<identifier105.ObjectProperty>
+                {
+                    new identifier105.ObjectProperty { name_ = "name", value_ = new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.String, string_ = "Ann" } },
+                    new identifier105.ObjectProperty { name_ = "coins", value_ = new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Int, int_ = 10 } },
+                },
+            },
+        },
+    });
+    server.SetReply(88, new identifier105.identifier273 { identifier274 = new List<string> { "2" } });
+    var player = new BigDB(channel).Load("PlayerObjects", "user-1");
+    Console.WriteLine("BigDB.Load: " + player);
+    player.Set("coins", player.GetInt("coins") + 5);
+    player.Save(true);
+    var save = server.LastRequest(88).Decode<identifier105.SaveInput>();
+    foreach (var changeset in save.changesets_)
+    {
+        Console.WriteLine("Save received: " + changeset.type_ + "/" + changeset.key_ + " at version " + changeset.version_ + ", lock " + save.lockType_);
+        foreach (var property in changeset.properties_)
+        {
+            Console.WriteLine("  " + property.name_ + " = " + property.value_.int_);
+        }
+    }
 }

@@ -685,13 +685,13 @@ public abstract partial class identifier105 {
 	}
 
 	/// <summary>
-	/// Lock mode of a save (SaveInput.lockType_). 0, no lock, is never written.
+	/// Lock mode of a save (SaveInput.lockType_): BigDB asks for the optimistic lock when a save
+	/// checks each object's version. 0, no lock, is never written.
 	/// </summary>
 	public enum LockType
 	{
-		NoLocks = 0,
-		LockIndividual,
-		LockAll,
+		NoLock = 0,
+		OptimisticLock,
 	}
 }
 

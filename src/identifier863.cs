@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace PlayerIOClient.Internal
+{
+    /// <summary>
+    /// A stored value. Each nested class holds one type; a getter for another type throws.
+    /// </summary>
+    public abstract class identifier863
+    {
+        public abstract object GetAsObject();
+
+        /// <summary>
+        /// The value as the API sends it.
+        /// </summary>
+        public abstract identifier105.RawOutputObject ToRaw();
+
+        private PlayerIOError WrongType(string wanted)
+        {
+            return new PlayerIOError(ErrorCode.GeneralError, "The value " + this + " is not " + wanted);
+        }
+
+        public virtual string GetString() { throw WrongType("a string"); }
+        public virtual int GetInt() { throw WrongType("an int"); }
+        public virtual uint GetUInt() { throw WrongType("a uint"); }
+        public virtual long GetLong() { throw WrongType("a long"); }
+        public virtual bool GetBool() { throw WrongType("a bool"); }
+        public virtual float GetFloat() { throw WrongType("a float"); }
+        public virtual double GetDouble() { throw WrongType("a double"); }
+        public virtual DateTime GetDateTime() { throw WrongType("a DateTime"); }
+        public virtual byte[] GetBytes() { throw WrongType("a byte array"); }
+        public virtual DatabaseObject GetObject() { throw WrongType("an object"); }
+        public virtual DatabaseArray GetArray() { throw WrongType("an array"); }
+
+        public override string ToString()
+        {
+            return Convert.ToString(GetAsObject(), CultureInfo.InvariantCulture);
+        }
+
+        public abstract class Typed<V> : identifier863
+        {
+            public readonly V Value;
+
+            protected Typed(V value)
+            {
+                Value = value;
+            }
+
+            public override object GetAsObject()
+            {
+                return Value;
+            }
+        }
+
+        public class identifier867 : Typed<string>
+        {
+            public identifier867(string value) : base(value) { }
+            public override string GetString() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.String, string_ = Value }; }
+        }
+
+        public class identifier868 : Typed<int>
+        {
+            public identifier868(int value) : base(value) { }
+            public override int GetInt() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Int, int_ = Value }; }
+        }
+
+        public class identifier869 : Typed<uint>
+        {
+            public identifier869(uint value) : base(value) { }
+            public override uint GetUInt() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.UInt, uint_ = Value }; }
+        }
+
+        public class identifier870 : Typed<long>
+        {
+            public identifier870(long value) : base(value) { }
+            public override long GetLong() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Long, long_ = Value }; }
+        }
+
+        public class identifier871 : Typed<bool>
+        {
+            public identifier871(bool value) : base(value) { }
+            public override bool GetBool() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Bool, bool_ = Value }; }
+        }
+
+        public class identifier872 : Typed<float>
+        {
+            public identifier872(float value) : base(value) { }
+            public override float GetFloat() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Float, float_ = Value }; }
+        }
+
+        public class identifier873 : Typed<double>
+        {
+            public identifier873(double value) : base(value) { }
+            public override double GetDouble() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Double, double_ = Value }; }
+        }
+
+        /// <summary>
+        /// A DateTime; the API carries it as milliseconds since 1970-01-01 UTC.
+        /// </summary>
+        public class identifier874 : Typed<DateTime>
+        {
+            public identifier874(DateTime value) : base(value) { }
+            public override DateTime GetDateTime() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.DateTime, dateTime_ = new DateTimeOffset(Value.ToUniversalTime()).ToUnixTimeMilliseconds() }; }
+
+            public static DateTime FromUnixMilliseconds(long milliseconds)
+            {
+                return DateTimeOffset.FromUnixTimeMilliseconds(milliseconds).UtcDateTime;
+            }
+        }
+
+        public class identifier875 : Typed<byte[]>
+        {
+            public identifier875(byte[] value) : base(value) { }
+            public override byte[] GetBytes() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.ByteArray, data = Value }; }
+            public override string ToString() { return Convert.ToBase64String(Value); }
+        }
+
+        public class identifier876 : Typed<DatabaseObject>
+        {
+            public identifier876(DatabaseObject value) : base(value) { }
+            public override DatabaseObject GetObject() { return Value; }
+            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Object, objects_ = identifier861.ToProperties(Value.Core) }; }
+        }
+
+        public class identifier877 : Typed<DatabaseArray>
+        {
+            public identifier877(DatabaseArray value) : base(value) { }
+            public override DatabaseArray GetArray() { return Value; }
+
+            public override identifier105.RawOutputObject ToRaw()
+            {
+                var elements = new List<identifier105.RawOutputObjectArrayProperty>();
+                foreach (var entry in Value.Core.identifier860)
+                {
+                    elements.Add(new identifier105.RawOutputObjectArrayProperty { index_ = entry.Key, value_ = entry.Value.ToRaw() });
+                }
+                return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Array, arrays_ = elements };
+            }
+        }
+    }
+}

@@ -309,6 +309,8 @@ namespace PlayerIOClient.Internal
             Rect rect;
             bool webViewVisible = false;
             bool loadingVisible = false;
+            Texture2D viewTexture;
+            Texture2D loadingTexture;
 
             public override void Navigate(string url)
             {
@@ -383,19 +385,20 @@ namespace PlayerIOClient.Internal
                 GUI.depth = -999999999;
                 if(this.webViewVisible)
                 {
-                    GUI.DrawTexture(rect, createTexture("bob", Color.green));
+                    GUI.DrawTexture(rect, viewTexture ?? (viewTexture = createTexture("bob", Color.green)));
                 }
                 if(this.loadingVisible)
                 {
                     // Centers a 20x20 square in rect. For example, rect (0, 0, 300, 200) gives
                     // (140, 90, 20, 20).
-                    GUI.DrawTexture(new Rect(rect.x + (rect.width / 2) - 10, rect.y + (rect.height / 2) - 10, 20, 20), createTexture("bob", Color.gray));
+                    GUI.DrawTexture(new Rect(rect.x + (rect.width / 2) - 10, rect.y + (rect.height / 2) - 10, 20, 20), loadingTexture ?? (loadingTexture = createTexture("bob", Color.gray)));
                 }
             }
 
             Texture2D createTexture(string name, Color color)
             {
-                // A 10x10 solid-color texture. DrawTexture stretches it to fill the target rect.
+                // A 10x10 solid-color texture, made once per use and kept until Cleanup.
+                // DrawTexture stretches it to fill the target rect.
                 var texture = new Texture2D(10, 10);
                 for (int x = 0; x != texture.width; x++)
                 {
@@ -413,6 +416,8 @@ namespace PlayerIOClient.Internal
             {
                 // root is created in the constructor, so it is always present here.
                 GameObject.Destroy(root);
+                GameObject.Destroy(viewTexture);
+                GameObject.Destroy(loadingTexture);
             }
 
             public override Dictionary<string, string> GetCookies(string domain)

@@ -397,7 +397,7 @@ namespace PlayerIOClient.Internal
 
             Texture2D createTexture(string name, Color color)
             {
-                // A 10x10 solid-color texture, made once per use and kept until Cleanup.
+                // A 10x10 solid-color texture. OnGUI makes each one once and Cleanup destroys it.
                 // DrawTexture stretches it to fill the target rect.
                 var texture = new Texture2D(10, 10);
                 for (int x = 0; x != texture.width; x++)

@@ -9,15 +9,15 @@ namespace PlayerIOClient.Internal {
         /// The fields of this credential are not known, so it has none: it writes nothing, and
         /// every field that arrives is skipped.
         /// </summary>
-        public class AuthCred : IProtoMessage { 
+        public class AuthCred : IMessage { 
             private object cachedSizeId;
             private int cachedSize;
             
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
             }
             
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     input.Skip(tag, wireType);
@@ -40,21 +40,21 @@ namespace PlayerIOClient.Internal {
        
         public partial class AdminGetServerStatusRequest { 
             
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
                         case 1:
                             // InternalHeader
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 InternalHeader = input.ReadMessage<AuthCred>(new AuthCred());
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(1, "InternalHeader");
                             break;
                         case 2:
                             // Authorizations
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 // The list is created on the first tag 2 field, so a request
                                 // without any leaves Authorizations null.
                                 if (m_Authorizations == null) m_Authorizations = new List<AuthCred>();
@@ -64,7 +64,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 3:
                             // AdminAuthorizations
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 if (m_AdminAuthorizations == null) m_AdminAuthorizations = new List<string>();
                                 m_AdminAuthorizations.Add(input.ReadString());
                             }
@@ -89,19 +89,19 @@ namespace PlayerIOClient.Internal {
                 
                 int numBytes = 0;
                 if (InternalHeader != null) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetMessageSize(InternalHeader, sizeCacheId);
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(InternalHeader, sizeCacheId);
                 }
                 if (Authorizations != null && Authorizations.Count > 0) {
                     foreach (var element in Authorizations) {
                         if (element != null) {
-                            numBytes += Writer.GetTagSize(2) + Writer.GetMessageSize(element, sizeCacheId);
+                            numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(element, sizeCacheId);
                         }
                     }
                 }
                 if (AdminAuthorizations != null && AdminAuthorizations.Count > 0) {
                     foreach (var element in AdminAuthorizations) {
                         if (element != null) {
-                            numBytes += Writer.GetTagSize(3) + Writer.GetStringSize(element);
+                            numBytes += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(element);
                         }
                     }
                 }

@@ -5,7 +5,7 @@ using PlayerIOClient.Internal;
 namespace PlayerIOClient.Internal {
     public abstract partial class identifier105 {
     
-        public partial class identifier693 : IProtoMessage { 
+        public partial class identifier693 : IMessage { 
             
             /// <summary>
             /// The cache returns the stored count for a repeated sizeCacheId, compared by
@@ -24,55 +24,55 @@ namespace PlayerIOClient.Internal {
                 // identifier704 1 give (1+1) + (1+1) + (2+1) = 7 bytes.
                 int numBytes = 0;
                 if (identifier694 != 0u) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetUInt32Size(identifier694);
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(identifier694);
                 }
                 if (identifier695 != 0L) {
-                    numBytes += Writer.GetTagSize(2) + Writer.GetInt64Size(identifier695);
+                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt64Size(identifier695);
                 }
                 if (identifier696 != 0u) {
-                    numBytes += Writer.GetTagSize(3) + Writer.GetUInt32Size(identifier696);
+                    numBytes += ProtocolSize.GetTagSize(3) + ProtocolSize.GetUInt32Size(identifier696);
                 }
                 if (identifier697 != 0u) {
-                    numBytes += Writer.GetTagSize(4) + Writer.GetUInt32Size(identifier697);
+                    numBytes += ProtocolSize.GetTagSize(4) + ProtocolSize.GetUInt32Size(identifier697);
                 }
                 if (identifier698 != 0u) {
-                    numBytes += Writer.GetTagSize(10) + Writer.GetUInt32Size(identifier698);
+                    numBytes += ProtocolSize.GetTagSize(10) + ProtocolSize.GetUInt32Size(identifier698);
                 }
                 if (identifier699 != 0u) {
-                    numBytes += Writer.GetTagSize(11) + Writer.GetUInt32Size(identifier699);
+                    numBytes += ProtocolSize.GetTagSize(11) + ProtocolSize.GetUInt32Size(identifier699);
                 }
                 if (identifier700 != 0u) {
-                    numBytes += Writer.GetTagSize(5) + Writer.GetUInt32Size(identifier700);
+                    numBytes += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(identifier700);
                 }
                 if (identifier701 != 0u) {
-                    numBytes += Writer.GetTagSize(6) + Writer.GetUInt32Size(identifier701);
+                    numBytes += ProtocolSize.GetTagSize(6) + ProtocolSize.GetUInt32Size(identifier701);
                 }
                 if (identifier702 != 0u) {
-                    numBytes += Writer.GetTagSize(14) + Writer.GetUInt32Size(identifier702);
+                    numBytes += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(identifier702);
                 }
                 if (identifier703 != 0u) {
-                    numBytes += Writer.GetTagSize(15) + Writer.GetUInt32Size(identifier703);
+                    numBytes += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(identifier703);
                 }
                 if (identifier704 != 0u) {
                     // Under the usual protobuf tag layout, tags 1 to 15 take one byte and 16
                     // upward take two. So identifier704 and identifier705 cost one byte more per
                     // field than identifier702 or identifier703.
-                    numBytes += Writer.GetTagSize(16) + Writer.GetUInt32Size(identifier704);
+                    numBytes += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(identifier704);
                 }
                 if (identifier705 != 0u) {
-                    numBytes += Writer.GetTagSize(17) + Writer.GetUInt32Size(identifier705);
+                    numBytes += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(identifier705);
                 }
                 if (identifier706 != 0u) {
-                    numBytes += Writer.GetTagSize(7) + Writer.GetUInt32Size(identifier706);
+                    numBytes += ProtocolSize.GetTagSize(7) + ProtocolSize.GetUInt32Size(identifier706);
                 }
                 if (identifier707 != 0u) {
-                    numBytes += Writer.GetTagSize(8) + Writer.GetUInt32Size(identifier707);
+                    numBytes += ProtocolSize.GetTagSize(8) + ProtocolSize.GetUInt32Size(identifier707);
                 }
                 if (identifier708 != 0u) {
-                    numBytes += Writer.GetTagSize(12) + Writer.GetUInt32Size(identifier708);
+                    numBytes += ProtocolSize.GetTagSize(12) + ProtocolSize.GetUInt32Size(identifier708);
                 }
                 if (identifier709 != 0u) {
-                    numBytes += Writer.GetTagSize(9) + Writer.GetUInt32Size(identifier709);
+                    numBytes += ProtocolSize.GetTagSize(9) + ProtocolSize.GetUInt32Size(identifier709);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -81,7 +81,7 @@ namespace PlayerIOClient.Internal {
             }
         }
        
-        public class AdminGetServerStatusOutput : IProtoMessage { 
+        public class AdminGetServerStatusOutput : IMessage { 
             private object cachedSizeId;
             private int cachedSize;
             private string m_State;
@@ -100,9 +100,9 @@ namespace PlayerIOClient.Internal {
             /// <summary>
             /// sizeCacheId is not used here because no field is a nested message.
             /// </summary>
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (m_State != (string)null) {
-                    writer.WriteTag(1, WireType.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m_State);
                 }
                 // The Count check only skips the loop. A null list and an empty list both write
@@ -114,15 +114,15 @@ namespace PlayerIOClient.Internal {
                         // CalculateSize skips the same entries, which keeps the size equal to the
                         // bytes written.
                         if (item != null) {
-                            writer.WriteTag(2, WireType.LengthDelimited);
+                            writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(item);
                         }
                     }
                 }
             }
             
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 // Fields are read until ReadHeader reports no more headers, so an empty input
                 // leaves both properties null.
@@ -132,14 +132,14 @@ namespace PlayerIOClient.Internal {
                         // rather than being skipped. A repeated tag 1 keeps the last State read.
                         case 1:
                             // State
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 State = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(1, "State");
                             break;
                         case 2:
                             // APIEndpoints
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 // The list is created only when a tag 2 field arrives, so a reply
                                 // without endpoints leaves APIEndpoints null. Entries are appended
                                 // to any list already present, so reading into a reused instance
@@ -172,14 +172,14 @@ namespace PlayerIOClient.Internal {
                 
                 int numBytes = 0;
                 if (m_State != (string)null) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetStringSize(m_State);
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_State);
                 }
                 if (m_APIEndpoints != null && m_APIEndpoints.Count > 0) {
                     foreach (var item in m_APIEndpoints) {
                         if (item != null) {
                             // This mirrors the null check in Serialize: each non-null endpoint
                             // adds its tag plus its string size.
-                            numBytes += Writer.GetTagSize(2) + Writer.GetStringSize(item);
+                            numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(item);
                         }
                     }
                 }
@@ -296,7 +296,7 @@ namespace PlayerIOClient.Internal {
         /// Three optional strings under tags 1 to 3. A null string is left off the wire and reads
         /// back as null.
         /// </summary>
-        public class AdminGetServerDeploymentInput : IProtoMessage { 
+        public class AdminGetServerDeploymentInput : IMessage { 
             private string m___cache_ClusterAccessKey;
             private string m___cache_GameCodeId;
             private string m___cache_MachineId;
@@ -321,43 +321,43 @@ namespace PlayerIOClient.Internal {
             /// <summary>
             /// Fields are written in tag order. No field is nested, so sizeCacheId is not used.
             /// </summary>
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (m___cache_ClusterAccessKey != (string)null) {
-                    writer.WriteTag(1, WireType.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m___cache_ClusterAccessKey);
                 }
                 if (m___cache_GameCodeId != (string)null) {
-                    writer.WriteTag(2, WireType.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m___cache_GameCodeId);
                 }
                 if (m___cache_MachineId != (string)null) {
-                    writer.WriteTag(3, WireType.LengthDelimited);
+                    writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m___cache_MachineId);
                 }
             }
 
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
                         case 1:
                             // ClusterAccessKey
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 ClusterAccessKey = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(1, "ClusterAccessKey");
                             break;
                         case 2:
                             // GameCodeId
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 GameCodeId = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(2, "GameCodeId");
                             break;
                         case 3:
                             // MachineId
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 MachineId = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(3, "MachineId");
@@ -377,13 +377,13 @@ namespace PlayerIOClient.Internal {
                 
                 int numBytes = 0;
                 if (m___cache_ClusterAccessKey != (string)null) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetStringSize(m___cache_ClusterAccessKey);
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m___cache_ClusterAccessKey);
                 }
                 if (m___cache_GameCodeId != (string)null) {
-                    numBytes += Writer.GetTagSize(2) + Writer.GetStringSize(m___cache_GameCodeId);
+                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(m___cache_GameCodeId);
                 }
                 if (m___cache_MachineId != (string)null) {
-                    numBytes += Writer.GetTagSize(3) + Writer.GetStringSize(m___cache_MachineId);
+                    numBytes += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(m___cache_MachineId);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -392,7 +392,7 @@ namespace PlayerIOClient.Internal {
             }
         }
        
-        public class AdminGetServerDeploymentOutput : IProtoMessage { 
+        public class AdminGetServerDeploymentOutput : IMessage { 
             private object cachedSizeId;
             private int cachedSize;
             private List<string> m_FileUrls;
@@ -402,27 +402,27 @@ namespace PlayerIOClient.Internal {
                 set { m_FileUrls = value; }
             }
             
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 // A null or empty list writes nothing and reads back as null. Null entries are
                 // dropped.
                 if (m_FileUrls != null && m_FileUrls.Count > 0) {
                     foreach (var item in m_FileUrls) {
                         if (item != null) {
-                            writer.WriteTag(1, WireType.LengthDelimited);
+                            writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(item);
                         }
                     }
                 }
             }
             
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
                         case 1:
                             // FileUrls
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 // FileUrls stays null until a tag 1 field arrives. Entries append
                                 // to any list already present.
                                 if (m_FileUrls == null)m_FileUrls = new List<string>();
@@ -447,7 +447,7 @@ namespace PlayerIOClient.Internal {
                 if (m_FileUrls != null && m_FileUrls.Count > 0) {
                     foreach (var item in m_FileUrls) {
                         if (item != null) {
-                            numBytes += Writer.GetTagSize(1) + Writer.GetStringSize(item);
+                            numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(item);
                         }
                     }
                 }
@@ -505,7 +505,7 @@ namespace PlayerIOClient.Internal {
         /// Username and Password are written as length-delimited strings under tags 1 and 2. Only a
         /// null value is left out.
         /// </summary>
-        public class AdminDirectGetPublishKeyInput : IProtoMessage { 
+        public class AdminDirectGetPublishKeyInput : IMessage { 
             private string m___cache_Username;
             private string m___cache_Password;
             private int cachedSize;
@@ -521,32 +521,32 @@ namespace PlayerIOClient.Internal {
                 set { m___cache_Password = value; }
             }
 
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (m___cache_Username != (string)null) {
-                    writer.WriteTag(1, WireType.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m___cache_Username);
                 }
                 if (m___cache_Password != (string)null) {
-                    writer.WriteTag(2, WireType.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m___cache_Password);
                 }
             }
 
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
                         case 1:
                             // Username
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 Username = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(1, "Username");
                             break;
                         case 2:
                             // Password
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 Password = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(2, "Password");
@@ -566,10 +566,10 @@ namespace PlayerIOClient.Internal {
                 
                 int numBytes = 0;
                 if (m___cache_Username != (string)null) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetStringSize(m___cache_Username);
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m___cache_Username);
                 }
                 if (m___cache_Password != (string)null) {
-                    numBytes += Writer.GetTagSize(2) + Writer.GetStringSize(m___cache_Password);
+                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(m___cache_Password);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -582,7 +582,7 @@ namespace PlayerIOClient.Internal {
         /// Reply holding ClusterAccessKey under tag 1 and Username under tag 2. A repeated tag
         /// keeps the last value read.
         /// </summary>
-        public class AdminDirectGetPublishKeyOutput : IProtoMessage { 
+        public class AdminDirectGetPublishKeyOutput : IMessage { 
             private object cachedSizeId;
             private int cachedSize;
             private string m_ClusterAccessKey;
@@ -598,32 +598,32 @@ namespace PlayerIOClient.Internal {
                 set { m_Username = value; }
             }
             
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (m_ClusterAccessKey != (string)null) {
-                    writer.WriteTag(1, WireType.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m_ClusterAccessKey);
                 }
                 if (m_Username != (string)null) {
-                    writer.WriteTag(2, WireType.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m_Username);
                 }
             }
             
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
                         case 1:
                             // ClusterAccessKey
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 ClusterAccessKey = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(1, "ClusterAccessKey");
                             break;
                         case 2:
                             // Username
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 Username = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(2, "Username");
@@ -643,10 +643,10 @@ namespace PlayerIOClient.Internal {
                 
                 int numBytes = 0;
                 if (m_ClusterAccessKey != (string)null) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetStringSize(m_ClusterAccessKey);
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_ClusterAccessKey);
                 }
                 if (m_Username != (string)null) {
-                    numBytes += Writer.GetTagSize(2) + Writer.GetStringSize(m_Username);
+                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(m_Username);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -699,15 +699,15 @@ namespace PlayerIOClient.Internal {
         /// This message has no fields. It serializes to zero bytes, and its reader skips every
         /// field it finds.
         /// </summary>
-        public class ClusterGetMessageInput : IProtoMessage { 
+        public class ClusterGetMessageInput : IMessage { 
             private int cachedSize;
             private object cachedSizeId;
             
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
             }
             
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
@@ -733,7 +733,7 @@ namespace PlayerIOClient.Internal {
             }
         }
        
-        public class ClusterGetMessageOutput : IProtoMessage { 
+        public class ClusterGetMessageOutput : IMessage { 
             private object cachedSizeId;
             private int cachedSize;
             private string m_Message;
@@ -743,21 +743,21 @@ namespace PlayerIOClient.Internal {
                 set { m_Message = value; }
             }
             
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (m_Message != (string)null) {
-                    writer.WriteTag(1, WireType.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m_Message);
                 }
             }
             
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
                         case 1:
                             // Message
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 Message = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(1, "Message");
@@ -777,7 +777,7 @@ namespace PlayerIOClient.Internal {
                 
                 int numBytes = 0;
                 if (m_Message != (string)null) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetStringSize(m_Message);
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_Message);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -821,7 +821,7 @@ namespace PlayerIOClient.Internal {
         /// <summary>
         /// Only MachineId, under tag 1. A null MachineId sends an empty message.
         /// </summary>
-        public class ClusterGetServerStatusInput : IProtoMessage { 
+        public class ClusterGetServerStatusInput : IMessage { 
             private string m___cache_MachineId;
             private int cachedSize;
             private object cachedSizeId;
@@ -831,21 +831,21 @@ namespace PlayerIOClient.Internal {
                 set { m___cache_MachineId = value; }
             }
 
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (m___cache_MachineId != (string)null) {
-                    writer.WriteTag(1, WireType.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m___cache_MachineId);
                 }
             }
 
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
                         case 1:
                             // MachineId
-                            if (wireType == WireType.LengthDelimited) {
+                            if (wireType == WireFormat.WireType.LengthDelimited) {
                                 MachineId = input.ReadString();
                             }
                             else throw new WireFormat.InvalidProtocolBufferException(1, "MachineId");
@@ -865,7 +865,7 @@ namespace PlayerIOClient.Internal {
                 
                 int numBytes = 0;
                 if (m___cache_MachineId != (string)null) {
-                    numBytes += Writer.GetTagSize(1) + Writer.GetStringSize(m___cache_MachineId);
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m___cache_MachineId);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -874,7 +874,7 @@ namespace PlayerIOClient.Internal {
             }
         }
        
-        public class ClusterGetServerStatusOutput : IProtoMessage { 
+        public class ClusterGetServerStatusOutput : IMessage { 
             private object cachedSizeId;
             private int cachedSize;
             private List<int> m_ListenPorts;
@@ -889,10 +889,10 @@ namespace PlayerIOClient.Internal {
             /// null, so no entry is skipped. With varints, ports 80 and 8080 take (1+1) + (1+2) = 5
             /// bytes.
             /// </summary>
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (m_ListenPorts != null && m_ListenPorts.Count > 0) {
                     foreach (var item in m_ListenPorts) {
-                        writer.WriteTag(1, WireType.Varint);
+                        writer.WriteTag(1, WireFormat.WireType.Varint);
                         writer.WriteInt32(item);
                     }
                 }
@@ -902,14 +902,14 @@ namespace PlayerIOClient.Internal {
             /// Only the unpacked varint form of tag 1 is accepted. A packed, length-delimited
             /// ListenPorts field throws instead of being read.
             /// </summary>
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     switch (tag) {
                         case 1:
                             // ListenPorts
-                            if (wireType == WireType.Varint) {
+                            if (wireType == WireFormat.WireType.Varint) {
                                 if (m_ListenPorts == null) m_ListenPorts = new List<int>();
                                 m_ListenPorts.Add(input.ReadInt32());
                             }
@@ -931,7 +931,7 @@ namespace PlayerIOClient.Internal {
                 int numBytes = 0;
                 if (m_ListenPorts != null && m_ListenPorts.Count > 0) {
                     foreach (var item in m_ListenPorts) {
-                        numBytes += Writer.GetTagSize(1) + Writer.GetInt32Size(item);
+                        numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetInt32Size(item);
                     }
                 }
                 // Set cache
@@ -981,15 +981,15 @@ namespace PlayerIOClient.Internal {
         /// Every field is skipped without looking at its tag, so any well-formed input is consumed
         /// and discarded.
         /// </summary>
-        public class Empty : IProtoMessage { 
+        public class Empty : IMessage { 
             private int cachedSize;
             private object cachedSizeId;
             
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
             }
             
-            public void Deserialize(Reader input) {
-                WireType wireType;
+            public void Deserialize(ProtocolReader input) {
+                WireFormat.WireType wireType;
                 int tag;
                 while(input.ReadHeader(out tag, out wireType)) {
                     input.Skip(tag, wireType);
@@ -1013,7 +1013,7 @@ namespace PlayerIOClient.Internal {
             }
         }
        
-        public partial class AdminGetServerStatusRequest : IProtoMessage { 
+        public partial class AdminGetServerStatusRequest : IMessage { 
             private object cachedSizeId;
             private int cachedSize;
             private AuthCred m_InternalHeader;
@@ -1040,10 +1040,10 @@ namespace PlayerIOClient.Internal {
             /// length-delimited message needs its size before its bytes, and this lets children
             /// size under the same id as this message.
             /// </summary>
-            public void Serialize(IWriteMessage writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 // A null InternalHeader omits tag 1 entirely.
                 if (InternalHeader != null) {
-                    writer.WriteTag(1, WireType.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteMessage(InternalHeader, sizeCacheId);
                 }
                 if (Authorizations != null && Authorizations.Count > 0) {
@@ -1051,7 +1051,7 @@ namespace PlayerIOClient.Internal {
                         // Null AuthCred entries are skipped, so the receiver sees only the
                         // non-null ones.
                         if (element != null) {
-                            writer.WriteTag(2, WireType.LengthDelimited);
+                            writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(element, sizeCacheId);
                         }
                     }
@@ -1061,7 +1061,7 @@ namespace PlayerIOClient.Internal {
                 if (AdminAuthorizations != null && AdminAuthorizations.Count > 0) {
                     foreach (var element in AdminAuthorizations) {
                         if (element != null) {
-                            writer.WriteTag(3, WireType.LengthDelimited);
+                            writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(element);
                         }
                     }

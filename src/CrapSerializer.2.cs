@@ -61,7 +61,7 @@ public abstract partial class identifier105 {
 	/// <summary>
 	/// Request body for loading objects by table and key. It holds one TableKeys entry per table.
 	/// </summary>
-	public class LoadByIdsInput : SerializerBase {
+	public class LoadByIdsInput : IMessage {
 		#region [Fields and Properties]
 		List<TableKeys> _objectIds;
 
@@ -78,7 +78,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(1, WireType.LengthDelimited);
+						writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -90,13 +90,13 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // objectIds_
-						if(wireType == WireType.LengthDelimited)
+						if(wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if(objectIds_ == null)
 							{
@@ -106,7 +106,7 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "ObjectIds");
+							throw new WireFormat.InvalidProtocolBufferException(1, "ObjectIds");
 						}
 					break;
 					default:
@@ -153,7 +153,7 @@ public abstract partial class identifier105 {
 	/// One table name together with the keys to fetch from it. Null keys are skipped on write, and
 	/// an empty list writes no tag 2 at all.
 	/// </summary>
-	public class TableKeys : SerializerBase {
+	public class TableKeys : IMessage {
 		#region [Fields and Properties]
 		string _table;
 		List<string> _keys;
@@ -169,7 +169,7 @@ public abstract partial class identifier105 {
 			// Serialize field:  table_
 			if(table_ != null)
 			{
-				writer.WriteTag(1, WireType.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(table_);
 			}
 
@@ -180,7 +180,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(2, WireType.LengthDelimited);
+						writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 						writer.WriteString(value_);
 					}
 				}
@@ -192,23 +192,23 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // table_
-						if(wireType == WireType.LengthDelimited)
+						if(wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.table_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Table");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Table");
 						}
 					break;
 					case 2: // keys_
-						if(wireType == WireType.LengthDelimited)
+						if(wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if(keys_ == null)
 							{
@@ -218,7 +218,7 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "Keys");
+							throw new WireFormat.InvalidProtocolBufferException(2, "Keys");
 						}
 					break;
 					default:
@@ -268,7 +268,7 @@ public abstract partial class identifier105 {
 		}
 		#endregion
 	}
-	public class LoadByIdsOutput : SerializerBase {
+	public class LoadByIdsOutput : IMessage {
 		#region [Fields and Properties]
 		List<OutputObject> _objects;
 
@@ -285,7 +285,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(1, WireType.LengthDelimited);
+						writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -297,13 +297,13 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // objects_
-						if(wireType == WireType.LengthDelimited)
+						if(wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if(objects_ == null)
 							{
@@ -313,7 +313,7 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Objects");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Objects");
 						}
 					break;
 					default:
@@ -397,7 +397,7 @@ public abstract partial class identifier105 {
 	}
 
 	/// <summary>SaveInput</summary>
-	public class SaveInput : SerializerBase {
+	public class SaveInput : IMessage {
 		#region [Fields and Properties]
 		/// <summary>
 		/// Save request. Holds the lock type, the changesets to apply, and whether to create
@@ -420,7 +420,7 @@ public abstract partial class identifier105 {
 			// Serialize field:  lockType_
 			if((int) lockType_ != 0)
 			{
-				writer.WriteTag(1, WireType.Varint);
+				writer.WriteTag(1, WireFormat.WireType.Varint);
 				writer.WriteInt32((int) lockType_);
 			}
 
@@ -431,7 +431,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(2, WireType.LengthDelimited);
+						writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -440,7 +440,7 @@ public abstract partial class identifier105 {
 			// Serialize field:  createIfMissing_
 			if(createIfMissing_ != false)
 			{
-				writer.WriteTag(3, WireType.Varint);
+				writer.WriteTag(3, WireFormat.WireType.Varint);
 				writer.WriteBool(createIfMissing_);
 			}
 
@@ -450,13 +450,13 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // lockType_
-						if(wireType == WireType.Varint)
+						if(wireType == WireFormat.WireType.Varint)
 						{
 							// The enum value is cast without validation, and a lock type of 0 is
 							// never written, so 0 also means absent.
@@ -464,11 +464,11 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "LockType");
+							throw new WireFormat.InvalidProtocolBufferException(1, "LockType");
 						}
 					break;
 					case 2: // changesets_
-						if(wireType == WireType.LengthDelimited)
+						if(wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if(changesets_ == null)
 							{
@@ -478,17 +478,17 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "Changesets");
+							throw new WireFormat.InvalidProtocolBufferException(2, "Changesets");
 						}
 					break;
 					case 3: // createIfMissing_
-						if(wireType == WireType.Varint)
+						if(wireType == WireFormat.WireType.Varint)
 						{
 							this.createIfMissing_ = reader.ReadBool();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(3, "CreateIfMissing");
+							throw new WireFormat.InvalidProtocolBufferException(3, "CreateIfMissing");
 						}
 					break;
 					default:
@@ -545,7 +545,7 @@ public abstract partial class identifier105 {
 		}
 		#endregion
 	}
-	public partial class SaveInputChangeset : SerializerBase {
+	public partial class SaveInputChangeset : IMessage {
 		#region [Fields and Properties]
 		/// <summary>
 		/// Unlike the other messages, the size cache fields are declared in the field region here.

@@ -10,7 +10,7 @@ public abstract partial class identifier105 {
 	/// Request body of a create (message type 82): the objects to create and whether objects that
 	/// already exist are loaded instead.
 	/// </summary>
-	public class LoadInput : SerializerBase {
+	public class LoadInput : IMessage {
 
 		#region [Fields and Properties]
 
@@ -36,7 +36,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(1, WireType.LengthDelimited);
+						writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -45,7 +45,7 @@ public abstract partial class identifier105 {
 			// Serialize field:  reload_
 			if(reload_ != false)
 			{
-				writer.WriteTag(2, WireType.Varint);
+				writer.WriteTag(2, WireFormat.WireType.Varint);
 				writer.WriteBool(reload_);
 			}
 		}
@@ -54,13 +54,13 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // objects_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if (objects_ == null)
 							{
@@ -70,18 +70,18 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Objects");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Objects");
 						}
 						break;
 
 					case 2: // reload_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.reload_ = reader.ReadBool();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "LoadExisting");
+							throw new WireFormat.InvalidProtocolBufferException(2, "LoadExisting");
 						}
 						break;
 
@@ -137,7 +137,7 @@ public abstract partial class identifier105 {
 	/// <summary>
 	/// One object to create: its table, its key and its initial properties.
 	/// </summary>
-	public class LoadInputObjectsGet : SerializerBase {
+	public class LoadInputObjectsGet : IMessage {
 
 		#region [Fields and Properties]
 
@@ -164,14 +164,14 @@ public abstract partial class identifier105 {
 			// Serialize field:  table_
 			if(table_ != null)
 			{
-				writer.WriteTag(1, WireType.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(table_);
 			}
 
 			// Serialize field:  key_
 			if(key_ != null)
 			{
-				writer.WriteTag(2, WireType.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(key_);
 			}
 
@@ -182,7 +182,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(3, WireType.LengthDelimited);
+						writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -193,35 +193,35 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // table_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.table_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Table");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Table");
 						}
 						break;
 
 					case 2: // key_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.key_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "Key");
+							throw new WireFormat.InvalidProtocolBufferException(2, "Key");
 						}
 						break;
 
 					case 3: // properties_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if (properties_ == null)
 							{
@@ -231,7 +231,7 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(3, "Properties");
+							throw new WireFormat.InvalidProtocolBufferException(3, "Properties");
 						}
 						break;
 
@@ -295,7 +295,7 @@ public abstract partial class identifier105 {
 	/// A named property of a stored object. It pairs a name with a RawOutputObject value, as
 	/// RawOutputObjectArrayProperty pairs an index with one.
 	/// </summary>
-	public class ObjectProperty : SerializerBase {
+	public class ObjectProperty : IMessage {
 
 		#region [Fields and Properties]
 
@@ -317,14 +317,14 @@ public abstract partial class identifier105 {
 			// Serialize field:  name_
 			if(name_ != null)
 			{
-				writer.WriteTag(1, WireType.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(name_);
 			}
 
 			// Serialize field:  value_
 			if(value_ != null)
 			{
-				writer.WriteTag(2, WireType.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteMessage(value_, sizeCacheId);
 			}
 		}
@@ -333,30 +333,30 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // name_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.name_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Name");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Name");
 						}
 						break;
 
 					case 2: // value_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.value_ = reader.ReadMessage(new RawOutputObject());
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "Value");
+							throw new WireFormat.InvalidProtocolBufferException(2, "Value");
 						}
 						break;
 
@@ -404,7 +404,7 @@ public abstract partial class identifier105 {
 	/// its Serialize, Deserialize and CalculateSize (in CrapSerializer.cs) use. valueType_ tells
 	/// which of the value fields holds the value.
 	/// </summary>
-	public partial class RawOutputObject : SerializerBase {
+	public partial class RawOutputObject : IMessage {
 
 		#region [Fields and Properties]
 
@@ -485,7 +485,7 @@ public abstract partial class identifier105 {
 	/// Tail of SaveInputChangeset (head in CrapSerializer.2.cs): the remaining properties over the
 	/// head's fields, and the methods for all five fields.
 	/// </summary>
-	public partial class SaveInputChangeset : SerializerBase {
+	public partial class SaveInputChangeset : IMessage {
 
 		#region [Fields and Properties]
 
@@ -509,21 +509,21 @@ public abstract partial class identifier105 {
 			// Serialize field:  type_
 			if(type_ != null)
 			{
-				writer.WriteTag(1, WireType.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(type_);
 			}
 
 			// Serialize field:  key_
 			if(key_ != null)
 			{
-				writer.WriteTag(2, WireType.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(key_);
 			}
 
 			// Serialize field:  version_
 			if(version_ != null)
 			{
-				writer.WriteTag(3, WireType.LengthDelimited);
+				writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(version_);
 			}
 
@@ -534,7 +534,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(4, WireType.LengthDelimited);
+						writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -543,7 +543,7 @@ public abstract partial class identifier105 {
 			// Serialize field:  fullOverwrite_
 			if(fullOverwrite_ != false)
 			{
-				writer.WriteTag(5, WireType.Varint);
+				writer.WriteTag(5, WireFormat.WireType.Varint);
 				writer.WriteBool(fullOverwrite_);
 			}
 		}
@@ -552,46 +552,46 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // type_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.type_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Table");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Table");
 						}
 						break;
 
 					case 2: // key_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.key_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "Key");
+							throw new WireFormat.InvalidProtocolBufferException(2, "Key");
 						}
 						break;
 
 					case 3: // version_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.version_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(3, "Version");
+							throw new WireFormat.InvalidProtocolBufferException(3, "Version");
 						}
 						break;
 
 					case 4: // properties_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if (properties_ == null)
 							{
@@ -601,18 +601,18 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(4, "Properties");
+							throw new WireFormat.InvalidProtocolBufferException(4, "Properties");
 						}
 						break;
 
 					case 5: // fullOverwrite_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.fullOverwrite_ = reader.ReadBool();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(5, "FullOverwrite");
+							throw new WireFormat.InvalidProtocolBufferException(5, "FullOverwrite");
 						}
 						break;
 

@@ -7,7 +7,7 @@ namespace PlayerIOClient.Internal {
 public abstract partial class identifier105 {
 
 	/// <summary>RawOutputObject</summary>
-	public partial class RawOutputObject : SerializerBase {
+	public partial class RawOutputObject : IMessage {
 
 		#region [Fields and Properties]
 
@@ -38,56 +38,56 @@ public abstract partial class identifier105 {
 			// Serialize field:  valueType_
 			if((int) valueType_ != 0)
 			{
-				writer.WriteTag(1, WireType.Varint);
+				writer.WriteTag(1, WireFormat.WireType.Varint);
 				writer.WriteInt32((int) valueType_);
 			}
 
 			// Serialize field:  string_
 			if(string_ != null)
 			{
-				writer.WriteTag(2, WireType.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(string_);
 			}
 
 			// Serialize field:  int_
 			if(int_ != 0)
 			{
-				writer.WriteTag(3, WireType.Varint);
+				writer.WriteTag(3, WireFormat.WireType.Varint);
 				writer.WriteInt32(int_);
 			}
 
 			// Serialize field:  uint_
 			if(uint_ != 0U)
 			{
-				writer.WriteTag(4, WireType.Varint);
+				writer.WriteTag(4, WireFormat.WireType.Varint);
 				writer.WriteUInt32(uint_);
 			}
 
 			// Serialize field:  long_
 			if(long_ != 0L)
 			{
-				writer.WriteTag(5, WireType.Varint);
+				writer.WriteTag(5, WireFormat.WireType.Varint);
 				writer.WriteInt64(long_);
 			}
 
 			// Serialize field:  bool_
 			if(bool_ != false)
 			{
-				writer.WriteTag(6, WireType.Varint);
+				writer.WriteTag(6, WireFormat.WireType.Varint);
 				writer.WriteBool(bool_);
 			}
 
 			// Serialize field:  float_
 			if(float_ != 0f)
 			{
-				writer.WriteTag(7, WireType.Fixed32);
+				writer.WriteTag(7, WireFormat.WireType.Fixed32);
 				writer.WriteFloat(float_);
 			}
 
 			// Serialize field:  double_
 			if(double_ != 0d)
 			{
-				writer.WriteTag(8, WireType.Fixed64);
+				writer.WriteTag(8, WireFormat.WireType.Fixed64);
 				writer.WriteDouble(double_);
 			}
 
@@ -96,14 +96,14 @@ public abstract partial class identifier105 {
 			{
 				// A non-null but empty array is still written as tag 9 with a zero length. This
 				// differs from the list fields below, where an empty list writes nothing.
-				writer.WriteTag(9, WireType.LengthDelimited);
+				writer.WriteTag(9, WireFormat.WireType.LengthDelimited);
 				writer.WriteBytes(data);
 			}
 
 			// Serialize field:  dateTime_
 			if(dateTime_ != 0L)
 			{
-				writer.WriteTag(10, WireType.Varint);
+				writer.WriteTag(10, WireFormat.WireType.Varint);
 				writer.WriteInt64(dateTime_);
 			}
 
@@ -117,7 +117,7 @@ public abstract partial class identifier105 {
 					// preserved.
 					if (value_ != null)
 					{
-						writer.WriteTag(11, WireType.LengthDelimited);
+						writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -130,7 +130,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(12, WireType.LengthDelimited);
+						writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -147,13 +147,13 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // valueType_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							// The int is cast straight to ValueKind without a range check, so a
 							// value the enum does not define still lands in valueType_.
@@ -161,12 +161,12 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "ValueType");
+							throw new WireFormat.InvalidProtocolBufferException(1, "ValueType");
 						}
 						break;
 
 					case 2: // string_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							// A scalar that appears twice keeps the last value read, so later
 							// bytes override earlier ones.
@@ -174,100 +174,100 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "String");
+							throw new WireFormat.InvalidProtocolBufferException(2, "String");
 						}
 						break;
 
 					case 3: // int_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.int_ = reader.ReadInt32();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(3, "Int");
+							throw new WireFormat.InvalidProtocolBufferException(3, "Int");
 						}
 						break;
 
 					case 4: // uint_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.uint_ = reader.ReadUInt32();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(4, "UInt");
+							throw new WireFormat.InvalidProtocolBufferException(4, "UInt");
 						}
 						break;
 
 					case 5: // long_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.long_ = reader.ReadInt64();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(5, "Long");
+							throw new WireFormat.InvalidProtocolBufferException(5, "Long");
 						}
 						break;
 
 					case 6: // bool_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.bool_ = reader.ReadBool();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(6, "Bool");
+							throw new WireFormat.InvalidProtocolBufferException(6, "Bool");
 						}
 						break;
 
 					case 7: // float_
-						if (wireType == WireType.Fixed32)
+						if (wireType == WireFormat.WireType.Fixed32)
 						{
 							this.float_ = reader.ReadFloat();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(7, "Float");
+							throw new WireFormat.InvalidProtocolBufferException(7, "Float");
 						}
 						break;
 
 					case 8: // double_
-						if (wireType == WireType.Fixed64)
+						if (wireType == WireFormat.WireType.Fixed64)
 						{
 							this.double_ = reader.ReadDouble();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(8, "Double");
+							throw new WireFormat.InvalidProtocolBufferException(8, "Double");
 						}
 						break;
 
 					case 9: // data
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.data = reader.ReadBytes();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(9, "ByteArray");
+							throw new WireFormat.InvalidProtocolBufferException(9, "ByteArray");
 						}
 						break;
 
 					case 10: // dateTime_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.dateTime_ = reader.ReadInt64();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(10, "DateTime");
+							throw new WireFormat.InvalidProtocolBufferException(10, "DateTime");
 						}
 						break;
 
 					case 11: // arrays_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							// Repeated fields append one element per occurrence and are created
 							// lazily. A message with no tag 11 leaves arrays_ as it was, which is
@@ -280,12 +280,12 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(11, "ArrayProperties");
+							throw new WireFormat.InvalidProtocolBufferException(11, "ArrayProperties");
 						}
 						break;
 
 					case 12: // objects_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if (objects_ == null)
 							{
@@ -295,7 +295,7 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(12, "ObjectProperties");
+							throw new WireFormat.InvalidProtocolBufferException(12, "ObjectProperties");
 						}
 						break;
 
@@ -444,7 +444,7 @@ public abstract partial class identifier105 {
 	/// A single indexed entry of an array value. It pairs a position with a nested RawOutputObject,
 	/// so arrays nest to any depth.
 	/// </summary>
-	public class RawOutputObjectArrayProperty : SerializerBase {
+	public class RawOutputObjectArrayProperty : IMessage {
 
 		#region [Fields and Properties]
 
@@ -466,14 +466,14 @@ public abstract partial class identifier105 {
 			// Serialize field:  index_
 			if((int) index_ != 0)
 			{
-				writer.WriteTag(1, WireType.Varint);
+				writer.WriteTag(1, WireFormat.WireType.Varint);
 				writer.WriteInt32((int) index_);
 			}
 
 			// Serialize field:  value_
 			if(value_ != null)
 			{
-				writer.WriteTag(2, WireType.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteMessage(value_, sizeCacheId);
 			}
 		}
@@ -482,31 +482,31 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // index_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.index_ = (Int32) reader.ReadInt32();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Index");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Index");
 						}
 						break;
 
 					case 2: // value_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							// A repeated tag 2 replaces value_ rather than merging into it.
 							this.value_ = reader.ReadMessage(new RawOutputObject());
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "Value");
+							throw new WireFormat.InvalidProtocolBufferException(2, "Value");
 						}
 						break;
 
@@ -550,7 +550,7 @@ public abstract partial class identifier105 {
 	}
 
 	/// <summary>LoadOutput</summary>
-	public class LoadOutput : SerializerBase {
+	public class LoadOutput : IMessage {
 
 		#region [Fields and Properties]
 
@@ -571,7 +571,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(1, WireType.LengthDelimited);
+						writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -582,13 +582,13 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // objects_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if (objects_ == null)
 							{
@@ -598,7 +598,7 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Objects");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Objects");
 						}
 						break;
 
@@ -648,7 +648,7 @@ public abstract partial class identifier105 {
 	/// One stored object as returned by a load. It carries its key, its version string, its
 	/// properties and a creator number.
 	/// </summary>
-	public class OutputObject : SerializerBase {
+	public class OutputObject : IMessage {
 
 		#region [Fields and Properties]
 
@@ -680,14 +680,14 @@ public abstract partial class identifier105 {
 			// Serialize field:  key_
 			if(key_ != null)
 			{
-				writer.WriteTag(1, WireType.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(key_);
 			}
 
 			// Serialize field:  version_
 			if(version_ != null)
 			{
-				writer.WriteTag(2, WireType.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(version_);
 			}
 
@@ -698,7 +698,7 @@ public abstract partial class identifier105 {
 				{
 					if (value_ != null)
 					{
-						writer.WriteTag(3, WireType.LengthDelimited);
+						writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 						writer.WriteMessage(value_, sizeCacheId);
 					}
 				}
@@ -708,7 +708,7 @@ public abstract partial class identifier105 {
 			if(creator_ != 0U)
 			{
 				// A creator of 0 is omitted and reads back as 0.
-				writer.WriteTag(4, WireType.Varint);
+				writer.WriteTag(4, WireFormat.WireType.Varint);
 				writer.WriteUInt32(creator_);
 			}
 		}
@@ -717,35 +717,35 @@ public abstract partial class identifier105 {
 		public void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			WireType wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1: // key_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.key_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(1, "Key");
+							throw new WireFormat.InvalidProtocolBufferException(1, "Key");
 						}
 						break;
 
 					case 2: // version_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							this.version_ = reader.ReadString();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(2, "Version");
+							throw new WireFormat.InvalidProtocolBufferException(2, "Version");
 						}
 						break;
 
 					case 3: // properties_
-						if (wireType == WireType.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 						{
 							if (properties_ == null)
 							{
@@ -755,18 +755,18 @@ public abstract partial class identifier105 {
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(3, "Properties");
+							throw new WireFormat.InvalidProtocolBufferException(3, "Properties");
 						}
 						break;
 
 					case 4: // creator_
-						if (wireType == WireType.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 						{
 							this.creator_ = reader.ReadUInt32();
 						}
 						else
 						{
-							throw new ProtocolErrors.InvalidProtocolBufferException(4, "Creator");
+							throw new WireFormat.InvalidProtocolBufferException(4, "Creator");
 						}
 						break;
 

@@ -7,14 +7,14 @@ namespace PlayerIOClient.Internal {
   public abstract partial class identifier105
   {
     
-    public partial class AchieveAchievementOutput : GeneratedMessage {
+    public partial class AchieveAchievementOutput : IMessage {
       
       /// <summary>
       /// Fields are written in ascending tag order and only when set: a null Achievement and a
       /// false CompletedNow both produce no bytes, so an all-default message serializes to zero
       /// length.
       /// </summary>
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (Achievement != null) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(Achievement, sizeCacheId);
@@ -27,10 +27,10 @@ namespace PlayerIOClient.Internal {
       
       /// <summary>
       /// Reads headers until the stream reports none left. A known tag arriving with the wrong wire
-      /// type throws ParseException instead of being skipped; unknown tags are skipped so newer
+      /// type throws ProtocolErrors.ParseException instead of being skipped; unknown tags are skipped so newer
       /// server fields do not break this client.
       /// </summary>
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -42,7 +42,7 @@ namespace PlayerIOClient.Internal {
                 // replaces the previous view rather than merging into it.
                 Achievement = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
               } else {
-                throw new ParseException(1, "Achievement");
+                throw new ProtocolErrors.ParseException(1, "Achievement");
               }
               break;
             }
@@ -50,7 +50,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.Varint) {
                 CompletedNow = reader.ReadBool();
               } else {
-                throw new ParseException(2, "CompletedNow");
+                throw new ProtocolErrors.ParseException(2, "CompletedNow");
               }
               break;
             }
@@ -77,10 +77,10 @@ namespace PlayerIOClient.Internal {
         if (Achievement != null) {
           // Must mirror Serialize exactly: every field Serialize would write is counted here, and
           // nothing else, or the length prefix written for this message will not match its bytes.
-          size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetMessageSize(Achievement, sizeCacheId);
+          size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(Achievement, sizeCacheId);
         }
         if (CompletedNow) {
-          size += CodedOutputStream.GetTagSize(2) + CodedOutputStream.GetBoolSize(CompletedNow);
+          size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(CompletedNow);
         }
         cachedSizeId = sizeCacheId;
         cachedSize = size;
@@ -138,7 +138,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class DeclareAchievementInput : GeneratedMessage {
+    public class DeclareAchievementInput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private string achievementIdField;
@@ -151,14 +151,14 @@ namespace PlayerIOClient.Internal {
       /// A null AchievementId writes nothing, which the reader sees the same way as a field that
       /// was never set.
       /// </summary>
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (AchievementId != null) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(AchievementId);
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -168,7 +168,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 AchievementId = reader.ReadString();
               } else {
-                throw new ParseException(1, "AchievementId");
+                throw new ProtocolErrors.ParseException(1, "AchievementId");
               }
               break;
             }
@@ -188,7 +188,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if (AchievementId != null) {
-          size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetStringSize(AchievementId);
+          size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(AchievementId);
         }
         cachedSizeId = sizeCacheId;
         cachedSize = size;
@@ -196,7 +196,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class DeclareAchievementOutput : GeneratedMessage {
+    public class DeclareAchievementOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private identifier105.identifier465 achievementField;
@@ -210,7 +210,7 @@ namespace PlayerIOClient.Internal {
         set { completedNowField = value; }
       }
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (Achievement != null) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(Achievement, sizeCacheId);
@@ -221,7 +221,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -231,7 +231,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 Achievement = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
               } else {
-                throw new ParseException(1, "Achievement");
+                throw new ProtocolErrors.ParseException(1, "Achievement");
               }
               break;
             }
@@ -239,7 +239,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.Varint) {
                 CompletedNow = reader.ReadBool();
               } else {
-                throw new ParseException(2, "CompletedNow");
+                throw new ProtocolErrors.ParseException(2, "CompletedNow");
               }
               break;
             }
@@ -257,10 +257,10 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if (Achievement != null) {
-          size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetMessageSize(Achievement, sizeCacheId);
+          size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(Achievement, sizeCacheId);
         }
         if (CompletedNow) {
-          size += CodedOutputStream.GetTagSize(2) + CodedOutputStream.GetBoolSize(CompletedNow);
+          size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(CompletedNow);
         }
         cachedSizeId = sizeCacheId;
         cachedSize = size;
@@ -302,7 +302,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class GetAchievementStatesInput : GeneratedMessage {
+    public class GetAchievementStatesInput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       
@@ -310,13 +310,13 @@ namespace PlayerIOClient.Internal {
       /// The request has no fields, so it always serializes to zero bytes and CalculateSize always
       /// returns 0.
       /// </summary>
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
       /// <summary>
       /// With no known tags, every incoming field is skipped.
       /// </summary>
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -341,7 +341,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class GetAchievementStatesOutput : GeneratedMessage {
+    public class GetAchievementStatesOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private identifier105.identifier126 stateField;
@@ -350,14 +350,14 @@ namespace PlayerIOClient.Internal {
         set { stateField = value; }
       }
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (State != null) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(State, sizeCacheId);
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -367,7 +367,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 State = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
               } else {
-                throw new ParseException(1, "State");
+                throw new ProtocolErrors.ParseException(1, "State");
               }
               break;
             }
@@ -385,7 +385,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if (State != null) {
-          size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetMessageSize(State, sizeCacheId);
+          size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(State, sizeCacheId);
         }
         cachedSizeId = sizeCacheId;
         cachedSize = size;
@@ -426,7 +426,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class GetCustomNotificationSettingsInput : GeneratedMessage {
+    public class GetCustomNotificationSettingsInput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private System.Collections.Generic.List<string> segmentsField;
@@ -435,7 +435,7 @@ namespace PlayerIOClient.Internal {
         set { segmentsField = value; }
       }
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         // Each non-null string is written as its own tag 1 entry, repeating the tag. Null entries
         // are dropped, so the receiver may see fewer items than the list held: a list of ["a",
         // null, "b"] arrives as two entries.
@@ -449,7 +449,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -466,7 +466,7 @@ namespace PlayerIOClient.Internal {
                 // Entries are appended in wire order; duplicates are kept.
                 Segments.Add(val);
               } else {
-                throw new ParseException(1, "Segments");
+                throw new ProtocolErrors.ParseException(1, "Segments");
               }
               break;
             }
@@ -488,7 +488,7 @@ namespace PlayerIOClient.Internal {
         if (Segments != null && Segments.Count > 0) {
           foreach(var element in Segments) {
             if (element != null) {
-              size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetStringSize(element);
+              size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(element);
             }
           }
         }
@@ -498,7 +498,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class GetCustomNotificationSettingsOutput : GeneratedMessage {
+    public class GetCustomNotificationSettingsOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private identifier105.identifier126 stateField;
@@ -507,14 +507,14 @@ namespace PlayerIOClient.Internal {
         set { stateField = value; }
       }
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (State != null) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(State, sizeCacheId);
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -524,7 +524,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 State = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
               } else {
-                throw new ParseException(1, "State");
+                throw new ProtocolErrors.ParseException(1, "State");
               }
               break;
             }
@@ -542,7 +542,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if (State != null) {
-          size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetMessageSize(State, sizeCacheId);
+          size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(State, sizeCacheId);
         }
         cachedSizeId = sizeCacheId;
         cachedSize = size;
@@ -584,7 +584,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class InviteToFriendsListInput : GeneratedMessage {
+    public class InviteToFriendsListInput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private string invitingUserIdField;
@@ -602,7 +602,7 @@ namespace PlayerIOClient.Internal {
       /// Tag 1 carries InvitingUserId and tag 2 InvitationChannel; either may be left out
       /// independently when null.
       /// </summary>
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (InvitingUserId != null) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(InvitingUserId);
@@ -613,7 +613,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -623,7 +623,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 InvitingUserId = reader.ReadString();
               } else {
-                throw new ParseException(1, "InvitingUserId");
+                throw new ProtocolErrors.ParseException(1, "InvitingUserId");
               }
               break;
             }
@@ -631,7 +631,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 InvitationChannel = reader.ReadString();
               } else {
-                throw new ParseException(2, "InvitationChannel");
+                throw new ProtocolErrors.ParseException(2, "InvitationChannel");
               }
               break;
             }
@@ -649,10 +649,10 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if (InvitingUserId != null) {
-          size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetStringSize(InvitingUserId);
+          size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(InvitingUserId);
         }
         if (InvitationChannel != null) {
-          size += CodedOutputStream.GetTagSize(2) + CodedOutputStream.GetStringSize(InvitationChannel);
+          size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(InvitationChannel);
         }
         cachedSizeId = sizeCacheId;
         cachedSize = size;
@@ -660,14 +660,14 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class InviteToFriendsListOutput : GeneratedMessage {
+    public class InviteToFriendsListOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -727,7 +727,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class UpdateAchievementProgressInput : GeneratedMessage {
+    public class UpdateAchievementProgressInput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private System.Collections.Generic.List<PlayerIOChannel.ProgressEvent> eventsField;
@@ -736,7 +736,7 @@ namespace PlayerIOClient.Internal {
         set { eventsField = value; }
       }
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (Events != null && Events.Count > 0) {
           // Each non-null event becomes its own length-delimited tag 1 entry, reusing the same
           // sizeCacheId so nested sizes come from the same cache pass.
@@ -749,7 +749,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -765,7 +765,7 @@ namespace PlayerIOClient.Internal {
                 var val = reader.ReadMessage<PlayerIOChannel.ProgressEvent>(new PlayerIOChannel.ProgressEvent());
                 Events.Add(val);
               } else {
-                throw new ParseException(1, "Events");
+                throw new ProtocolErrors.ParseException(1, "Events");
               }
               break;
             }
@@ -785,7 +785,7 @@ namespace PlayerIOClient.Internal {
         if (Events != null && Events.Count > 0) {
           foreach(var element in Events) {
             if (element != null) {
-              size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetMessageSize(element, sizeCacheId);
+              size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(element, sizeCacheId);
             }
           }
         }
@@ -795,7 +795,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class ProgressEvent : GeneratedMessage {
+    public class ProgressEvent : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private string eventTypeField;
@@ -809,7 +809,7 @@ namespace PlayerIOClient.Internal {
         set { valueField = value; }
       }
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (EventType != null) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(EventType);
@@ -823,7 +823,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -833,7 +833,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 EventType = reader.ReadString();
               } else {
-                throw new ParseException(1, "EventType");
+                throw new ProtocolErrors.ParseException(1, "EventType");
               }
               break;
             }
@@ -841,7 +841,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.Varint) {
                 Value = reader.ReadInt32();
               } else {
-                throw new ParseException(2, "Value");
+                throw new ProtocolErrors.ParseException(2, "Value");
               }
               break;
             }
@@ -859,12 +859,12 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if (EventType != null) {
-          size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetStringSize(EventType);
+          size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(EventType);
         }
         if (Value != 0) {
           // GetInt32Size must match WriteInt32, including the longer size used for negative
           // values, or the outer length prefix will be wrong.
-          size += CodedOutputStream.GetTagSize(2) + CodedOutputStream.GetInt32Size(Value);
+          size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(Value);
         }
         cachedSizeId = sizeCacheId;
         cachedSize = size;
@@ -872,14 +872,14 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class UpdateAchievementProgressOutput : GeneratedMessage {
+    public class UpdateAchievementProgressOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -935,7 +935,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class AdjustCurrencyInput : GeneratedMessage {
+    public class AdjustCurrencyInput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private string currencyField;
@@ -949,7 +949,7 @@ namespace PlayerIOClient.Internal {
         set { amountField = value; }
       }
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (Currency != null) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(Currency);
@@ -961,7 +961,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -971,7 +971,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 Currency = reader.ReadString();
               } else {
-                throw new ParseException(1, "Currency");
+                throw new ProtocolErrors.ParseException(1, "Currency");
               }
               break;
             }
@@ -979,7 +979,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.Varint) {
                 Amount = reader.ReadInt32();
               } else {
-                throw new ParseException(2, "Amount");
+                throw new ProtocolErrors.ParseException(2, "Amount");
               }
               break;
             }
@@ -997,10 +997,10 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if (Currency != null) {
-          size += CodedOutputStream.GetTagSize(1) + CodedOutputStream.GetStringSize(Currency);
+          size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(Currency);
         }
         if (Amount != 0) {
-          size += CodedOutputStream.GetTagSize(2) + CodedOutputStream.GetInt32Size(Amount);
+          size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(Amount);
         }
         cachedSizeId = sizeCacheId;
         cachedSize = size;
@@ -1008,18 +1008,18 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public class AdjustCurrencyOutput : GeneratedMessage {
+    public class AdjustCurrencyOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       
-      public void Serialize(ICodedOutputStream writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
       /// <summary>
       /// Without a switch every field is skipped, which matches the other empty outputs that only
       /// have a default case.
       /// </summary>
-      public void Deserialize(ICodedInputStream reader) {
+      public void Deserialize(ProtocolReader reader) {
         Tag t;
         WireFormat.WireType type;
         while(reader.ReadHeader(out t, out type)) {
@@ -1074,7 +1074,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public partial class identifier535 : GeneratedMessage {
+    public partial class identifier535 : IMessage {
       private object cachedSizeId;
       private int cachedSize;
       private string keyField;

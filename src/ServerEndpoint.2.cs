@@ -164,7 +164,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(1, "UserIds");
+								throw new ProtocolErrors.ParseException(1, "UserIds");
 							}
 							break;
                         default:
@@ -187,7 +187,7 @@ namespace PlayerIOClient.Internal
 					{
 						if (element != null)
 						{
-							size += ProtocolParser.GetTagSize(1) + ProtocolParser.GetStringSize(element);
+							size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(element);
 						}
 					}
 				}
@@ -250,7 +250,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(1, "Profiles");
+								throw new ProtocolErrors.ParseException(1, "Profiles");
 							}
 							break;
                         default:
@@ -273,7 +273,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (element != null)
                         {
-                            size += ProtocolParser.GetTagSize(1) + ProtocolParser.GetMessageSize(element, sizeCacheId);
+                            size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(element, sizeCacheId);
                         }
                     }
                 }

@@ -390,7 +390,7 @@ namespace PlayerIOClient.Internal
 
 			/// <summary>
 			/// Reads fields in any order until the stream ends. A known field number that arrives
-			/// with the wrong wire type throws RpcError instead of being guessed at.
+			/// with the wrong wire type throws ProtocolErrors.ParseException instead of being guessed at.
 			/// </summary>
 			public void Deserialize(ProtocolReader reader)
             {
@@ -407,7 +407,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(1, "GameId");
+								throw new ProtocolErrors.ParseException(1, "GameId");
 							}
 							break;
                         case 2:
@@ -417,7 +417,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(2, "ConnectionId");
+								throw new ProtocolErrors.ParseException(2, "ConnectionId");
 							}
 							break;
 						case 3:
@@ -427,7 +427,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(3, "UserId");
+								throw new ProtocolErrors.ParseException(3, "UserId");
 							}
 							break;
 						case 4:
@@ -437,7 +437,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(4, "Auth");
+								throw new ProtocolErrors.ParseException(4, "Auth");
 							}
 							break;
 						case 5:
@@ -447,7 +447,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(5, "PartnerId");
+								throw new ProtocolErrors.ParseException(5, "PartnerId");
 							}
 							break;
 						case 6:
@@ -461,7 +461,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(6, "PlayerInsightSegments");
+								throw new ProtocolErrors.ParseException(6, "PlayerInsightSegments");
 							}
 							break;
 						case 7:
@@ -471,7 +471,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(7, "ClientAPI");
+								throw new ProtocolErrors.ParseException(7, "ClientAPI");
 							}
 							break;
 						case 8:
@@ -482,7 +482,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(8, "ClientInfo");
+								throw new ProtocolErrors.ParseException(8, "ClientInfo");
 							}
 							break;
                         // Unknown field numbers are skipped, so replies carrying newer fields
@@ -510,23 +510,23 @@ namespace PlayerIOClient.Internal
                 int size = 0;
                 if (this.GameId != null)
                 {
-                    size += ProtocolParser.GetTagSize(1) + ProtocolParser.GetStringSize(this.GameId);
+                    size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.GameId);
                 }
                 if (this.ConnectionId != null)
                 {
-                    size += ProtocolParser.GetTagSize(2) + ProtocolParser.GetStringSize(this.ConnectionId);
+                    size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.ConnectionId);
                 }
 				if (this.UserId != null)
 				{
-					size += ProtocolParser.GetTagSize(3) + ProtocolParser.GetStringSize(this.UserId);
+					size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(this.UserId);
 				}
 				if (this.Auth != null)
 				{
-					size += ProtocolParser.GetTagSize(4) + ProtocolParser.GetStringSize(this.Auth);
+					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(this.Auth);
 				}
 				if (this.PartnerId != null)
 				{
-					size += ProtocolParser.GetTagSize(5) + ProtocolParser.GetStringSize(this.PartnerId);
+					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(this.PartnerId);
 				}
 				if (this.PlayerInsightSegments != null && this.PlayerInsightSegments.Count > 0)
 				{
@@ -534,13 +534,13 @@ namespace PlayerIOClient.Internal
 					{
 						if (element != null)
 						{
-							size += ProtocolParser.GetTagSize(6) + ProtocolParser.GetStringSize(element);
+							size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetStringSize(element);
 						}
 					}
 				}
 				if (this.ClientAPI != null)
 				{
-					size += ProtocolParser.GetTagSize(7) + ProtocolParser.GetStringSize(this.ClientAPI);
+					size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetStringSize(this.ClientAPI);
 				}
 				if (this.ClientInfo != null && this.ClientInfo.Count > 0)
 				{
@@ -548,7 +548,7 @@ namespace PlayerIOClient.Internal
 					{
 						if (element != null)
 						{
-							size += ProtocolParser.GetTagSize(8) + ProtocolParser.GetMessageSize(element, sizeCacheId);
+							size += ProtocolSize.GetTagSize(8) + ProtocolSize.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}
@@ -623,7 +623,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(1, "Key");
+								throw new ProtocolErrors.ParseException(1, "Key");
 							}
 							break;
                         case 2:
@@ -633,7 +633,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(2, "Value");
+								throw new ProtocolErrors.ParseException(2, "Value");
 							}
 							break;
                         default:
@@ -652,11 +652,11 @@ namespace PlayerIOClient.Internal
                 int size = 0;
                 if (this.Key != null)
                 {
-                    size += ProtocolParser.GetTagSize(1) + ProtocolParser.GetStringSize(this.Key);
+                    size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Key);
                 }
                 if (this.Value != null)
                 {
-                    size += ProtocolParser.GetTagSize(2) + ProtocolParser.GetStringSize(this.Value);
+                    size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.Value);
                 }
                 this.cachedSizeId = sizeCacheId;
                 this.cachedSize = size;
@@ -804,7 +804,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(1, "Token");
+								throw new ProtocolErrors.ParseException(1, "Token");
 							}
 							break;
                         case 2:
@@ -814,7 +814,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(2, "UserId");
+								throw new ProtocolErrors.ParseException(2, "UserId");
 							}
 							break;
 						case 3:
@@ -824,7 +824,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(3, "ShowBranding");
+								throw new ProtocolErrors.ParseException(3, "ShowBranding");
 							}
 							break;
 						case 4:
@@ -834,7 +834,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(4, "GameFSRedirectMap");
+								throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
 							}
 							break;
 						case 5:
@@ -844,7 +844,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(5, "PartnerId");
+								throw new ProtocolErrors.ParseException(5, "PartnerId");
 							}
 							break;
 						case 6:
@@ -856,7 +856,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(6, "PlayerInsightState");
+								throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
 							}
 							break;
                         default:
@@ -875,27 +875,27 @@ namespace PlayerIOClient.Internal
                 int size = 0;
                 if (this.Token != null)
                 {
-                    size += ProtocolParser.GetTagSize(1) + ProtocolParser.GetStringSize(this.Token);
+                    size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Token);
                 }
                 if (this.UserId != null)
                 {
-                    size += ProtocolParser.GetTagSize(2) + ProtocolParser.GetStringSize(this.UserId);
+                    size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.UserId);
                 }
                 if (this.ShowBranding == true)
                 {
-                    size += ProtocolParser.GetTagSize(3) + ProtocolParser.GetBoolSize(this.ShowBranding);
+                    size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(this.ShowBranding);
                 }
                 if (this.GameFSRedirectMap != null)
                 {
-                    size += ProtocolParser.GetTagSize(4) + ProtocolParser.GetStringSize(this.GameFSRedirectMap);
+                    size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(this.GameFSRedirectMap);
                 }
                 if (this.PartnerId != null)
                 {
-                    size += ProtocolParser.GetTagSize(5) + ProtocolParser.GetStringSize(this.PartnerId);
+                    size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(this.PartnerId);
                 }
                 if (this.PlayerInsightState != null)
                 {
-                    size += ProtocolParser.GetTagSize(6) + ProtocolParser.GetMessageSize(this.PlayerInsightState, sizeCacheId);
+                    size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(this.PlayerInsightState, sizeCacheId);
                 }
                 this.cachedSizeId = sizeCacheId;
                 this.cachedSize = size;
@@ -976,7 +976,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(1, "PlayersOnline");
+								throw new ProtocolErrors.ParseException(1, "PlayersOnline");
 							}
 							break;
 						case 2:
@@ -989,7 +989,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(2, "Segments");
+								throw new ProtocolErrors.ParseException(2, "Segments");
 							}
 							break;
                         default:
@@ -1008,7 +1008,7 @@ namespace PlayerIOClient.Internal
                 int size = 0;
                 if (this.PlayersOnline != 0)
                 {
-                    size += ProtocolParser.GetTagSize(1) + ProtocolParser.GetInt32Size(this.PlayersOnline);
+                    size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetInt32Size(this.PlayersOnline);
                 }
                 if (this.Segments != null && this.Segments.Count > 0)
                 {
@@ -1016,7 +1016,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (element != null)
                         {
-                            size += ProtocolParser.GetTagSize(2) + ProtocolParser.GetMessageSize(element, sizeCacheId);
+                            size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(element, sizeCacheId);
                         }
                     }
                 }
@@ -1091,7 +1091,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(1, "ErrorCode");
+								throw new ProtocolErrors.ParseException(1, "ErrorCode");
 							}
 							break;
                         case 2:
@@ -1101,7 +1101,7 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new RpcError(2, "Message");
+								throw new ProtocolErrors.ParseException(2, "Message");
 							}
 							break;
                         default:
@@ -1120,11 +1120,11 @@ namespace PlayerIOClient.Internal
                 int size = 0;
                 if (this.ErrorCode != 0)
                 {
-                    size += ProtocolParser.GetTagSize(1) + ProtocolParser.GetInt32Size(this.ErrorCode);
+                    size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetInt32Size(this.ErrorCode);
                 }
                 if (this.Message != null)
                 {
-                    size += ProtocolParser.GetTagSize(2) + ProtocolParser.GetStringSize(this.Message);
+                    size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.Message);
                 }
                 this.cachedSizeId = sizeCacheId;
                 this.cachedSize = size;

@@ -1,6 +1,6 @@
 namespace PlayerIOClient.Internal {
 	public abstract partial class identifier105 {
-		public partial class identifier669 : identifier984 {
+		public partial class identifier669 : IMessage {
 			public int identifier677 {
 				get {
 					return rv;
@@ -86,37 +86,37 @@ namespace PlayerIOClient.Internal {
 			/// or list produces no bytes, and reading such a report back leaves the property at its
 			/// default. An empty string is not null, so it is still written.
 			/// </summary>
-			public void Serialize(identifier1010 writer, object sizeCacheId) {
+			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
 				if (identifier670 != null) {
-					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier670);
 				}
 				if (identifier671 != 0) {
-					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteTag(3, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier671);
 				}
 				if (identifier672 != 0) {
-					writer.WriteTag(4, identifier988.Varint);
+					writer.WriteTag(4, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier672);
 				}
 				if (identifier673 != 0) {
-					writer.WriteTag(5, identifier988.Varint);
+					writer.WriteTag(5, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier673);
 				}
 				if (identifier674 != 0) {
-					writer.WriteTag(6, identifier988.Varint);
+					writer.WriteTag(6, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier674);
 				}
 				if (identifier675 != 0) {
-					writer.WriteTag(7, identifier988.Varint);
+					writer.WriteTag(7, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier675);
 				}
 				if (identifier676 != 0) {
-					writer.WriteTag(8, identifier988.Varint);
+					writer.WriteTag(8, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier676);
 				}
 				if (identifier677 != 0) {
-					writer.WriteTag(9, identifier988.Varint);
+					writer.WriteTag(9, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier677);
 				}
 				// Null entries are skipped here and in CalculateSize alike. Both loops must apply
@@ -124,7 +124,7 @@ namespace PlayerIOClient.Internal {
 				if (identifier678 != null && identifier678.Count > 0) {
 					foreach (identifier105.identifier687  i in identifier678) {
 						if (i != null) {
-							writer.WriteTag(11, identifier988.LengthDelimited);
+							writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 							// The same sizeCacheId is passed to nested messages so that the length
 							// prefix written here matches the sizes CalculateSize cached for them.
 							// Passing a different id between sizing and writing would make them
@@ -136,39 +136,39 @@ namespace PlayerIOClient.Internal {
 				if (identifier679 != null && identifier679.Count > 0) {
 					foreach (identifier105.identifier693  l in identifier679) {
 						if (l != null) {
-							writer.WriteTag(12, identifier988.LengthDelimited);
+							writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(l, sizeCacheId);
 						}
 					}
 				}
 				if (identifier680 != 0) {
-					writer.WriteTag(13, identifier988.Varint);
+					writer.WriteTag(13, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier680);
 				}
 				if (identifier681 != 0) {
-					writer.WriteTag(14, identifier988.Varint);
+					writer.WriteTag(14, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier681);
 				}
 				if (identifier682 != 0) {
-					writer.WriteTag(15, identifier988.Varint);
+					writer.WriteTag(15, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier682);
 				}
 				if (identifier683 != 0) {
-					writer.WriteTag(16, identifier988.Varint);
+					writer.WriteTag(16, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier683);
 				}
 				if (identifier684 != 0) {
-					writer.WriteTag(17, identifier988.Varint);
+					writer.WriteTag(17, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier684);
 				}
 				if (identifier685 != 0) {
-					writer.WriteTag(18, identifier988.Varint);
+					writer.WriteTag(18, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier685);
 				}
 				// Field 19 is a signed 64-bit varint. Zero is treated as unset and omitted like
 				// every other numeric field.
 				if (identifier686 != 0) {
-					writer.WriteTag(19, identifier988.Varint);
+					writer.WriteTag(19, WireFormat.WireType.Varint);
 					writer.WriteInt64(identifier686);
 				}
 			}
@@ -179,70 +179,70 @@ namespace PlayerIOClient.Internal {
 			/// field number with the wrong wire type throws, carrying the field number and its
 			/// name.
 			/// </summary>
-			public void Deserialize(identifier1008 reader) {
+			public void Deserialize(ProtocolReader reader) {
 				int num;
-				identifier988 type;
+				WireFormat.WireType type;
 				while (reader.ReadHeader(out num, out type)) {
 					int num2 = num;
 					switch (num2) {
 					case 2:
-						if (type == identifier988.LengthDelimited) {
+						if (type == WireFormat.WireType.LengthDelimited) {
 							identifier670 = reader.ReadString();
 						} else {
-							throw new identifier1003.identifier1004(2, "ServerId");
+							throw new ProtocolErrors.ParseException(2, "ServerId");
 						}
 						break;
 					case 3:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier671 = reader.ReadInt32();
 						} else {
-							throw new identifier1003.identifier1004(3, "AppDomains");
+							throw new ProtocolErrors.ParseException(3, "AppDomains");
 						}
 						break;
 					case 4:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier672 = reader.ReadInt32();
 						} else {
-							throw new identifier1003.identifier1004(4, "ServerTypes");
+							throw new ProtocolErrors.ParseException(4, "ServerTypes");
 						}
 						break;
 					case 5:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier673 = reader.ReadInt32();
 						} else {
-							throw new identifier1003.identifier1004(5, "MachineCPU");
+							throw new ProtocolErrors.ParseException(5, "MachineCPU");
 						}
 						break;
 					case 6:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier674 = reader.ReadInt32();
 						} else {
-							throw new identifier1003.identifier1004(6, "ProcessCPU");
+							throw new ProtocolErrors.ParseException(6, "ProcessCPU");
 						}
 						break;
 					case 7:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier675 = reader.ReadInt32();
 						} else {
-							throw new identifier1003.identifier1004(7, "MemoryUsage");
+							throw new ProtocolErrors.ParseException(7, "MemoryUsage");
 						}
 						break;
 					case 8:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier676 = reader.ReadInt32();
 						} else {
-							throw new identifier1003.identifier1004(8, "AvaliableMemory");
+							throw new ProtocolErrors.ParseException(8, "AvaliableMemory");
 						}
 						break;
 					case 9:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier677 = reader.ReadInt32();
 						} else {
-							throw new identifier1003.identifier1004(9, "FreeMemory");
+							throw new ProtocolErrors.ParseException(9, "FreeMemory");
 						}
 						break;
 					case 11:
-						if (type == identifier988.LengthDelimited) {
+						if (type == WireFormat.WireType.LengthDelimited) {
 							// Repeated entries are appended to whatever list is already present.
 							// Deserializing into an instance that already holds data therefore
 							// accumulates entries instead of replacing them.
@@ -253,66 +253,66 @@ namespace PlayerIOClient.Internal {
 							// A report with three rooms holds three separate tag 11 entries.
 							identifier678.Add(reader.ReadMessage(new identifier105.identifier687()));
 						} else {
-							throw new identifier1003.identifier1004(11, "RunningRooms");
+							throw new ProtocolErrors.ParseException(11, "RunningRooms");
 						}
 						break;
 					case 12:
-						if (type == identifier988.LengthDelimited) {
+						if (type == WireFormat.WireType.LengthDelimited) {
 							if (identifier679 == null) {
 								identifier679 = new System.Collections.Generic.List<identifier105.identifier693>();
 							}
 							identifier679.Add(reader.ReadMessage(new identifier105.identifier693()));
 						} else {
-							throw new identifier1003.identifier1004(12, "UsedResources");
+							throw new ProtocolErrors.ParseException(12, "UsedResources");
 						}
 						break;
 					case 13:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier680 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(13, "APIRequests");
+							throw new ProtocolErrors.ParseException(13, "APIRequests");
 						}
 						break;
 					case 14:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier681 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(14, "APIRequestsError");
+							throw new ProtocolErrors.ParseException(14, "APIRequestsError");
 						}
 						break;
 					case 15:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier682 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(15, "APIRequestsFailed");
+							throw new ProtocolErrors.ParseException(15, "APIRequestsFailed");
 						}
 						break;
 					case 16:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier683 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(16, "APIRequestsExecuting");
+							throw new ProtocolErrors.ParseException(16, "APIRequestsExecuting");
 						}
 						break;
 					case 17:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier684 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(17, "APIRequestsQueued");
+							throw new ProtocolErrors.ParseException(17, "APIRequestsQueued");
 						}
 						break;
 					case 18:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier685 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(18, "APIRequestsTime");
+							throw new ProtocolErrors.ParseException(18, "APIRequestsTime");
 						}
 						break;
 					case 19:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier686 = reader.ReadInt64();
 						} else {
-							throw new identifier1003.identifier1004(19, "ServerUnixTimeUtc");
+							throw new ProtocolErrors.ParseException(19, "ServerUnixTimeUtc");
 						}
 						break;
 					default:
@@ -332,63 +332,63 @@ namespace PlayerIOClient.Internal {
 				}
 				int num = 0;
 				if (identifier670 != null) {
-					num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier670);
+					num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier670);
 				}
 				if (identifier671 != 0) {
-					num += identifier1009.GetTagSize(3) + identifier1009.GetInt32Size(identifier671);
+					num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(identifier671);
 				}
 				if (identifier672 != 0) {
-					num += identifier1009.GetTagSize(4) + identifier1009.GetInt32Size(identifier672);
+					num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(identifier672);
 				}
 				if (identifier673 != 0) {
-					num += identifier1009.GetTagSize(5) + identifier1009.GetInt32Size(identifier673);
+					num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetInt32Size(identifier673);
 				}
 				if (identifier674 != 0) {
-					num += identifier1009.GetTagSize(6) + identifier1009.GetInt32Size(identifier674);
+					num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetInt32Size(identifier674);
 				}
 				if (identifier675 != 0) {
-					num += identifier1009.GetTagSize(7) + identifier1009.GetInt32Size(identifier675);
+					num += ProtocolSize.GetTagSize(7) + ProtocolSize.GetInt32Size(identifier675);
 				}
 				if (identifier676 != 0) {
-					num += identifier1009.GetTagSize(8) + identifier1009.GetInt32Size(identifier676);
+					num += ProtocolSize.GetTagSize(8) + ProtocolSize.GetInt32Size(identifier676);
 				}
 				if (identifier677 != 0) {
-					num += identifier1009.GetTagSize(9) + identifier1009.GetInt32Size(identifier677);
+					num += ProtocolSize.GetTagSize(9) + ProtocolSize.GetInt32Size(identifier677);
 				}
 				if (identifier678 != null && identifier678.Count > 0) {
 					foreach (identifier105.identifier687  i in identifier678) {
 						if (i != null) {
-							num += identifier1009.GetTagSize(11) + identifier1009.GetMessageSize(i, sizeCacheId);
+							num += ProtocolSize.GetTagSize(11) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
 					}
 				}
 				if (identifier679 != null && identifier679.Count > 0) {
 					foreach (identifier105.identifier693  l in identifier679) {
 						if (l != null) {
-							num += identifier1009.GetTagSize(12) + identifier1009.GetMessageSize(l, sizeCacheId);
+							num += ProtocolSize.GetTagSize(12) + ProtocolSize.GetMessageSize(l, sizeCacheId);
 						}
 					}
 				}
 				if (identifier680 != 0) {
-					num += identifier1009.GetTagSize(13) + identifier1009.GetUInt32Size(identifier680);
+					num += ProtocolSize.GetTagSize(13) + ProtocolSize.GetUInt32Size(identifier680);
 				}
 				if (identifier681 != 0) {
-					num += identifier1009.GetTagSize(14) + identifier1009.GetUInt32Size(identifier681);
+					num += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(identifier681);
 				}
 				if (identifier682 != 0) {
-					num += identifier1009.GetTagSize(15) + identifier1009.GetUInt32Size(identifier682);
+					num += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(identifier682);
 				}
 				if (identifier683 != 0) {
-					num += identifier1009.GetTagSize(16) + identifier1009.GetUInt32Size(identifier683);
+					num += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(identifier683);
 				}
 				if (identifier684 != 0) {
-					num += identifier1009.GetTagSize(17) + identifier1009.GetUInt32Size(identifier684);
+					num += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(identifier684);
 				}
 				if (identifier685 != 0) {
-					num += identifier1009.GetTagSize(18) + identifier1009.GetUInt32Size(identifier685);
+					num += ProtocolSize.GetTagSize(18) + ProtocolSize.GetUInt32Size(identifier685);
 				}
 				if (identifier686 != 0) {
-					num += identifier1009.GetTagSize(19) + identifier1009.GetInt64Size(identifier686);
+					num += ProtocolSize.GetTagSize(19) + ProtocolSize.GetInt64Size(identifier686);
 				}
 				// The id is stored only after the full sum is computed. An exception thrown
 				// partway through therefore leaves the previous cache intact.
@@ -402,7 +402,7 @@ namespace PlayerIOClient.Internal {
 		/// One running room inside a status report: its id, online count, room data entries, and
 		/// the user ids and player tokens of those online.
 		/// </summary>
-		public class identifier687 : identifier984 {
+		public class identifier687 : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private string extendedRoomId;
@@ -454,19 +454,19 @@ namespace PlayerIOClient.Internal {
 			/// As in the enclosing report, only non-default fields are written, and null entries in
 			/// the list fields are left out.
 			/// </summary>
-			public void Serialize(identifier1010 writer, object sizeCacheId) {
+			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
 				if (identifier688 != null) {
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier688);
 				}
 				if (identifier689 != 0) {
-					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteTag(2, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier689);
 				}
 				if (identifier690 != null && identifier690.Count > 0) {
 					foreach (identifier105.identifier116  i in identifier690) {
 						if (i != null) {
-							writer.WriteTag(3, identifier988.LengthDelimited);
+							writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
 						}
 					}
@@ -476,7 +476,7 @@ namespace PlayerIOClient.Internal {
 				// uint values and cannot be null, so no null check is needed here.
 				if (identifier691 != null && identifier691.Count > 0) {
 					foreach (uint  l in identifier691) {
-						writer.WriteTag(4, identifier988.Varint);
+						writer.WriteTag(4, WireFormat.WireType.Varint);
 						writer.WriteUInt32(l);
 					}
 				}
@@ -485,44 +485,44 @@ namespace PlayerIOClient.Internal {
 				if (identifier692 != null && identifier692.Count > 0) {
 					foreach (string  o in identifier692) {
 						if (o != null) {
-							writer.WriteTag(5, identifier988.LengthDelimited);
+							writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 							writer.WriteString(o);
 						}
 					}
 				}
 			}
-			public void Deserialize(identifier1008 reader) {
+			public void Deserialize(ProtocolReader reader) {
 				int num;
-				identifier988 type;
+				WireFormat.WireType type;
 				while (reader.ReadHeader(out num, out type)) {
 					int num2 = num;
 					switch (num2) {
 					case 1:
-						if (type == identifier988.LengthDelimited) {
+						if (type == WireFormat.WireType.LengthDelimited) {
 							identifier688 = reader.ReadString();
 						} else {
-							throw new identifier1003.identifier1004(1, "ExtendedRoomId");
+							throw new ProtocolErrors.ParseException(1, "ExtendedRoomId");
 						}
 						break;
 					case 2:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier689 = reader.ReadInt32();
 						} else {
-							throw new identifier1003.identifier1004(2, "OnlineCount");
+							throw new ProtocolErrors.ParseException(2, "OnlineCount");
 						}
 						break;
 					case 3:
-						if (type == identifier988.LengthDelimited) {
+						if (type == WireFormat.WireType.LengthDelimited) {
 							if (identifier690 == null) {
 								identifier690 = new System.Collections.Generic.List<identifier105.identifier116>();
 							}
 							identifier690.Add(reader.ReadMessage(new identifier105.identifier116()));
 						} else {
-							throw new identifier1003.identifier1004(3, "RoomData");
+							throw new ProtocolErrors.ParseException(3, "RoomData");
 						}
 						break;
 					case 4:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							// The list is created lazily on the first tag 4. A room whose data
 							// contains no ids leaves this property null rather than empty.
 							if (identifier691 == null) {
@@ -530,17 +530,17 @@ namespace PlayerIOClient.Internal {
 							}
 							identifier691.Add(reader.ReadUInt32());
 						} else {
-							throw new identifier1003.identifier1004(4, "OnlineUserIds");
+							throw new ProtocolErrors.ParseException(4, "OnlineUserIds");
 						}
 						break;
 					case 5:
-						if (type == identifier988.LengthDelimited) {
+						if (type == WireFormat.WireType.LengthDelimited) {
 							if (identifier692 == null) {
 								identifier692 = new System.Collections.Generic.List<string>();
 							}
 							identifier692.Add(reader.ReadString());
 						} else {
-							throw new identifier1003.identifier1004(5, "OnlinePlayerTokens");
+							throw new ProtocolErrors.ParseException(5, "OnlinePlayerTokens");
 						}
 						break;
 					default:
@@ -559,15 +559,15 @@ namespace PlayerIOClient.Internal {
 				}
 				int num = 0;
 				if (identifier688 != null) {
-					num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier688);
+					num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier688);
 				}
 				if (identifier689 != 0) {
-					num += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(identifier689);
+					num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier689);
 				}
 				if (identifier690 != null && identifier690.Count > 0) {
 					foreach (identifier105.identifier116  i in identifier690) {
 						if (i != null) {
-							num += identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(i, sizeCacheId);
+							num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
 					}
 				}
@@ -576,7 +576,7 @@ namespace PlayerIOClient.Internal {
 				// bytes.
 				if (identifier691 != null && identifier691.Count > 0) {
 					foreach (uint  i2 in identifier691) {
-						num += identifier1009.GetTagSize(4) + identifier1009.GetUInt32Size(i2);
+						num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetUInt32Size(i2);
 					}
 				}
 				// Null tokens are skipped here just as in Serialize, which keeps the size and the
@@ -584,7 +584,7 @@ namespace PlayerIOClient.Internal {
 				if (identifier692 != null && identifier692.Count > 0) {
 					foreach (string  j in identifier692) {
 						if (j != null) {
-							num += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(j);
+							num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(j);
 						}
 					}
 				}
@@ -594,7 +594,7 @@ namespace PlayerIOClient.Internal {
 			}
 		}
 
-		public partial class identifier693 : identifier984 {
+		public partial class identifier693 : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private uint sl;
@@ -747,71 +747,71 @@ namespace PlayerIOClient.Internal {
 			/// not significant on the wire. The tag-to-property mapping, however, must stay
 			/// identical to Deserialize.
 			/// </summary>
-			public void Serialize(identifier1010 writer, object sizeCacheId) {
+			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
 				if (identifier694 != 0) {
-					writer.WriteTag(1, identifier988.Varint);
+					writer.WriteTag(1, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier694);
 				}
 				// This is the only 64-bit field in this message. It is written as a signed varint,
 				// so it must be read back with ReadInt64 rather than a 32-bit read.
 				if (identifier695 != 0) {
-					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteTag(2, WireFormat.WireType.Varint);
 					writer.WriteInt64(identifier695);
 				}
 				if (identifier696 != 0) {
-					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteTag(3, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier696);
 				}
 				if (identifier697 != 0) {
-					writer.WriteTag(4, identifier988.Varint);
+					writer.WriteTag(4, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier697);
 				}
 				if (identifier698 != 0) {
-					writer.WriteTag(10, identifier988.Varint);
+					writer.WriteTag(10, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier698);
 				}
 				if (identifier699 != 0) {
-					writer.WriteTag(11, identifier988.Varint);
+					writer.WriteTag(11, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier699);
 				}
 				if (identifier700 != 0) {
-					writer.WriteTag(5, identifier988.Varint);
+					writer.WriteTag(5, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier700);
 				}
 				if (identifier701 != 0) {
-					writer.WriteTag(6, identifier988.Varint);
+					writer.WriteTag(6, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier701);
 				}
 				if (identifier702 != 0) {
-					writer.WriteTag(14, identifier988.Varint);
+					writer.WriteTag(14, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier702);
 				}
 				if (identifier703 != 0) {
-					writer.WriteTag(15, identifier988.Varint);
+					writer.WriteTag(15, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier703);
 				}
 				if (identifier704 != 0) {
-					writer.WriteTag(16, identifier988.Varint);
+					writer.WriteTag(16, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier704);
 				}
 				if (identifier705 != 0) {
-					writer.WriteTag(17, identifier988.Varint);
+					writer.WriteTag(17, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier705);
 				}
 				if (identifier706 != 0) {
-					writer.WriteTag(7, identifier988.Varint);
+					writer.WriteTag(7, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier706);
 				}
 				if (identifier707 != 0) {
-					writer.WriteTag(8, identifier988.Varint);
+					writer.WriteTag(8, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier707);
 				}
 				if (identifier708 != 0) {
-					writer.WriteTag(12, identifier988.Varint);
+					writer.WriteTag(12, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier708);
 				}
 				if (identifier709 != 0) {
-					writer.WriteTag(9, identifier988.Varint);
+					writer.WriteTag(9, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier709);
 				}
 			}
@@ -819,122 +819,122 @@ namespace PlayerIOClient.Internal {
 			/// The cases follow the same order as Serialize rather than numeric order. The switch
 			/// matches any arrival order, and unknown tags such as 13 fall through to Skip.
 			/// </summary>
-			public void Deserialize(identifier1008 reader) {
+			public void Deserialize(ProtocolReader reader) {
 				int num;
-				identifier988 type;
+				WireFormat.WireType type;
 				while (reader.ReadHeader(out num, out type)) {
 					int num2 = num;
 					switch (num2) {
 					case 1:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier694 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(1, "GameId");
+							throw new ProtocolErrors.ParseException(1, "GameId");
 						}
 						break;
 					case 2:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier695 = reader.ReadInt64();
 						} else {
-							throw new identifier1003.identifier1004(2, "CodeTicks");
+							throw new ProtocolErrors.ParseException(2, "CodeTicks");
 						}
 						break;
 					case 3:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier696 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(3, "ServerToClientBytesSent");
+							throw new ProtocolErrors.ParseException(3, "ServerToClientBytesSent");
 						}
 						break;
 					case 4:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier697 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(4, "ServerToClientBytesReceived");
+							throw new ProtocolErrors.ParseException(4, "ServerToClientBytesReceived");
 						}
 						break;
 					case 10:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier698 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(10, "ServerToClientMessagesSent");
+							throw new ProtocolErrors.ParseException(10, "ServerToClientMessagesSent");
 						}
 						break;
 					case 11:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier699 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(11, "ServerToClientMessagesReceived");
+							throw new ProtocolErrors.ParseException(11, "ServerToClientMessagesReceived");
 						}
 						break;
 					case 5:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier700 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(5, "ServerToWebserviceBytesSent");
+							throw new ProtocolErrors.ParseException(5, "ServerToWebserviceBytesSent");
 						}
 						break;
 					case 6:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier701 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(6, "ServerToWebserviceBytesReceived");
+							throw new ProtocolErrors.ParseException(6, "ServerToWebserviceBytesReceived");
 						}
 						break;
 					case 14:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier702 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(14, "ServerToWebserviceRequests");
+							throw new ProtocolErrors.ParseException(14, "ServerToWebserviceRequests");
 						}
 						break;
 					case 15:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier703 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(15, "ServerToWebserviceRequestsError");
+							throw new ProtocolErrors.ParseException(15, "ServerToWebserviceRequestsError");
 						}
 						break;
 					case 16:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier704 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(16, "ServerToWebserviceRequestsFailed");
+							throw new ProtocolErrors.ParseException(16, "ServerToWebserviceRequestsFailed");
 						}
 						break;
 					case 17:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier705 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(17, "ServerToWebserviceRequestsTime");
+							throw new ProtocolErrors.ParseException(17, "ServerToWebserviceRequestsTime");
 						}
 						break;
 					case 7:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier706 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(7, "ServerToExternalSiteBytesSent");
+							throw new ProtocolErrors.ParseException(7, "ServerToExternalSiteBytesSent");
 						}
 						break;
 					case 8:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier707 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(8, "ServerToExternalSiteBytesReceived");
+							throw new ProtocolErrors.ParseException(8, "ServerToExternalSiteBytesReceived");
 						}
 						break;
 					case 12:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier708 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(12, "ServerToExternalSiteRequests");
+							throw new ProtocolErrors.ParseException(12, "ServerToExternalSiteRequests");
 						}
 						break;
 					case 9:
-						if (type == identifier988.Varint) {
+						if (type == WireFormat.WireType.Varint) {
 							identifier709 = reader.ReadUInt32();
 						} else {
-							throw new identifier1003.identifier1004(9, "ServerCPUAborts");
+							throw new ProtocolErrors.ParseException(9, "ServerCPUAborts");
 						}
 						break;
 					default:

@@ -8,7 +8,7 @@ namespace PlayerIOClient.Internal
         /// Request for call 40, sent when a user leaves a room: the extended room id, the new player
         /// count and whether the room is now closed, as fields 1 to 3.
         /// </summary>
-        public class identifier200 : identifier984
+        public class identifier200 : IMessage
         {
             private string extendedRoomId;
             public string identifier201
@@ -49,51 +49,51 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier201 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier201);
                 }
 
                 // The count is an int32 varint, so a negative value would take 10 bytes. 0 is not
                 // written.
                 if (identifier202 != 0) {
-                    writer.WriteTag(2, identifier988.Varint);
+                    writer.WriteTag(2, WireFormat.WireType.Varint);
                     writer.WriteInt32(identifier202);
                 }
 
                 if (identifier203 != false) {
-                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteTag(3, WireFormat.WireType.Varint);
                     writer.WriteBool(identifier203);
                 }
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier201 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(1, "ExtendedRoomId");
+                                throw new ProtocolErrors.ParseException(1, "ExtendedRoomId");
                             }
                             break;
                         case 2:
-                            if (wt == identifier988.Varint) {
+                            if (wt == WireFormat.WireType.Varint) {
                                 identifier202 = reader.ReadInt32();
                             } else {
-                                throw new identifier1003.identifier1004(2, "NewPlayerCount");
+                                throw new ProtocolErrors.ParseException(2, "NewPlayerCount");
                             }
                             break;
                         case 3:
-                            if (wt == identifier988.Varint) {
+                            if (wt == WireFormat.WireType.Varint) {
                                 identifier203 = reader.ReadBool();
                             } else {
-                                throw new identifier1003.identifier1004(3, "Closed");
+                                throw new ProtocolErrors.ParseException(3, "Closed");
                             }
                             break;
                         default:
@@ -112,15 +112,15 @@ namespace PlayerIOClient.Internal
                 }
                 var num = 0;
                 if (identifier201 != null) {
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier201);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier201);
                 }
 
                 if (identifier202 != 0) {
-                    num += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(identifier202);
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier202);
                 }
 
                 if (identifier203 != false) {
-                    num += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(identifier203);
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier203);
                 }
 
                 cachedSizeId = sizeCacheId;
@@ -133,16 +133,16 @@ namespace PlayerIOClient.Internal
         /// Reply to call 40. It has no fields, so Serialize writes nothing and Deserialize only skips
         /// what arrives; the wrappers drop it.
         /// </summary>
-        public class identifier204 : identifier984
+        public class identifier204 : IMessage
         {
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     reader.Skip(num, wt);
                 }
@@ -166,7 +166,7 @@ namespace PlayerIOClient.Internal
         /// Request for call 50, an error report: source, error, details, stack trace and extra data
         /// entries, as fields 1 to 5.
         /// </summary>
-        public class identifier206 : identifier984
+        public class identifier206 : IMessage
         {
             private string source;
             public string identifier207
@@ -233,80 +233,80 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier207 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier207);
                 }
 
                 if (identifier208 != null) {
-                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier208);
                 }
 
                 if (identifier209 != null) {
-                    writer.WriteTag(3, identifier988.LengthDelimited);
+                    writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier209);
                 }
 
                 if (identifier210 != null) {
-                    writer.WriteTag(4, identifier988.LengthDelimited);
+                    writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier210);
                 }
 
                 if (identifier211 != null && identifier211.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier211) {
                         if (item != null) {
-                            writer.WriteTag(5, identifier988.LengthDelimited);
+                            writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
                 }
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier207 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(1, "Source");
+                                throw new ProtocolErrors.ParseException(1, "Source");
                             }
                             break;
                         case 2:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier208 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(2, "Error");
+                                throw new ProtocolErrors.ParseException(2, "Error");
                             }
                             break;
                         case 3:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier209 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(3, "Details");
+                                throw new ProtocolErrors.ParseException(3, "Details");
                             }
                             break;
                         case 4:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier210 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(4, "Stacktrace");
+                                throw new ProtocolErrors.ParseException(4, "Stacktrace");
                             }
                             break;
                         case 5:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 if (identifier211 == null) {
                                     identifier211 = new List<identifier105.identifier116>();
                                 }
                                 identifier211.Add(reader.ReadMessage(new identifier105.identifier116()));
                             } else {
-                                throw new identifier1003.identifier1004(5, "ExtraData");
+                                throw new ProtocolErrors.ParseException(5, "ExtraData");
                             }
                             break;
                         default:
@@ -325,25 +325,25 @@ namespace PlayerIOClient.Internal
                 }
                 var num = 0;
                 if (identifier207 != null) {
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier207);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier207);
                 }
 
                 if (identifier208 != null) {
-                    num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier208);
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier208);
                 }
 
                 if (identifier209 != null) {
-                    num += identifier1009.GetTagSize(3) + identifier1009.GetStringSize(identifier209);
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier209);
                 }
 
                 if (identifier210 != null) {
-                    num += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(identifier210);
+                    num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier210);
                 }
 
                 if (identifier211 != null && identifier211.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier211) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(item, sizeCacheId);
+                            num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
@@ -357,16 +357,16 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Reply to call 50, with no fields.
         /// </summary>
-        public class identifier212 : identifier984
+        public class identifier212 : IMessage
         {
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     reader.Skip(num, wt);
                 }
@@ -390,7 +390,7 @@ namespace PlayerIOClient.Internal
         /// Request for call 53: the extended room id, the visible value and the room data entries, as
         /// fields 1 to 3. Visible is an int here, written as a varint only when it is not 0.
         /// </summary>
-        public class identifier214 : identifier984
+        public class identifier214 : IMessage
         {
             private string extendedRoomId;
             public string identifier215
@@ -431,56 +431,56 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier215 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier215);
                 }
 
                 if (identifier216 != 0) {
-                    writer.WriteTag(2, identifier988.Varint);
+                    writer.WriteTag(2, WireFormat.WireType.Varint);
                     writer.WriteInt32(identifier216);
                 }
 
                 if (identifier217 != null && identifier217.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier217) {
                         if (item != null) {
-                            writer.WriteTag(3, identifier988.LengthDelimited);
+                            writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
                 }
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier215 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(1, "ExtendedRoomId");
+                                throw new ProtocolErrors.ParseException(1, "ExtendedRoomId");
                             }
                             break;
                         case 2:
-                            if (wt == identifier988.Varint) {
+                            if (wt == WireFormat.WireType.Varint) {
                                 identifier216 = reader.ReadInt32();
                             } else {
-                                throw new identifier1003.identifier1004(2, "Visible");
+                                throw new ProtocolErrors.ParseException(2, "Visible");
                             }
                             break;
                         case 3:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 if (identifier217 == null) {
                                     identifier217 = new List<identifier105.identifier116>();
                                 }
                                 identifier217.Add(reader.ReadMessage(new identifier105.identifier116()));
                             } else {
-                                throw new identifier1003.identifier1004(3, "RoomData");
+                                throw new ProtocolErrors.ParseException(3, "RoomData");
                             }
                             break;
                         default:
@@ -499,17 +499,17 @@ namespace PlayerIOClient.Internal
                 }
                 var num = 0;
                 if (identifier215 != null) {
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier215);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier215);
                 }
 
                 if (identifier216 != 0) {
-                    num += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(identifier216);
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier216);
                 }
 
                 if (identifier217 != null && identifier217.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier217) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(item, sizeCacheId);
+                            num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
@@ -523,16 +523,16 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Reply to call 53, with no fields.
         /// </summary>
-        public class identifier218 : identifier984
+        public class identifier218 : IMessage
         {
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     reader.Skip(num, wt);
                 }

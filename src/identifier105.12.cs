@@ -6,7 +6,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 88: the versions of the saved objects, one field 1 entry each.
     /// </summary>
-    public class identifier273 : identifier984 {
+    public class identifier273 : IMessage {
       
       private object cachedSizeId;
       
@@ -23,33 +23,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier274 != null) 
               && (0 < this.identifier274.Count))) {
           foreach (string text in this.identifier274) {
             if ((text != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier274 == null)) {
                 this.identifier274 = new System.Collections.Generic.List<string>();
               }
               this.identifier274.Add(reader.ReadString());
             }
             else {
-              throw new identifier1003.identifier1004(1, "Versions");
+              throw new ProtocolErrors.ParseException(1, "Versions");
             }
           }
           else {
@@ -67,7 +67,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier274.Count))) {
           foreach (string text in this.identifier274) {
             if ((text != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(text)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(text)));
             }
           }
         }
@@ -80,7 +80,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 91: the keys of the objects to delete.
     /// </summary>
-    public class identifier277 : identifier984 {
+    public class identifier277 : IMessage {
       
       private object cachedSizeId;
       
@@ -97,33 +97,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier278 != null) 
               && (0 < this.identifier278.Count))) {
           foreach (identifier105.TableKeys item in this.identifier278) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier278 == null)) {
                 this.identifier278 = new System.Collections.Generic.List<Internal.identifier105.TableKeys>();
               }
               this.identifier278.Add(reader.ReadMessage<Internal.identifier105.TableKeys>(new Internal.identifier105.TableKeys()));
             }
             else {
-              throw new identifier1003.identifier1004(1, "ObjectIds");
+              throw new ProtocolErrors.ParseException(1, "ObjectIds");
             }
           }
           else {
@@ -141,7 +141,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier278.Count))) {
           foreach (identifier105.TableKeys item in this.identifier278) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -154,18 +154,18 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 91. It has no fields; the wrappers drop it.
     /// </summary>
-    public class identifier279 : identifier984 {
+    public class identifier279 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -185,7 +185,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 94: table, index, the index values to match and a limit, as fields 1 to 4.
     /// </summary>
-    public class identifier281 : identifier984 {
+    public class identifier281 : IMessage {
       
       private object cachedSizeId;
       
@@ -235,70 +235,70 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier282 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier282);
         }
         if ((this.identifier283 != null)) {
-          writer.WriteTag(2, identifier988.LengthDelimited);
+          writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier283);
         }
         if (((this.identifier284 != null) 
               && (0 < this.identifier284.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier284) {
             if ((item != null)) {
-              writer.WriteTag(3, identifier988.LengthDelimited);
+              writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
         if ((this.identifier285 != 0)) {
-          writer.WriteTag(4, identifier988.Varint);
+          writer.WriteTag(4, WireFormat.WireType.Varint);
           writer.WriteInt32(this.identifier285);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier282 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Table");
+                throw new ProtocolErrors.ParseException(1, "Table");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier283 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(2, "Index");
+                throw new ProtocolErrors.ParseException(2, "Index");
               }
               break;
             case 3:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier284 == null)) {
                   this.identifier284 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
                 }
                 this.identifier284.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
               }
               else {
-                throw new identifier1003.identifier1004(3, "IndexValue");
+                throw new ProtocolErrors.ParseException(3, "IndexValue");
               }
               break;
             case 4:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier285 = reader.ReadInt32();
               }
               else {
-                throw new identifier1003.identifier1004(4, "Limit");
+                throw new ProtocolErrors.ParseException(4, "Limit");
               }
               break;
             default:
@@ -314,21 +314,21 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier282 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier282)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier282)));
         }
         if ((this.identifier283 != null)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier283)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier283)));
         }
         if (((this.identifier284 != null) 
               && (0 < this.identifier284.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier284) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
         if ((this.identifier285 != 0)) {
-          size = (size + (identifier1009.GetTagSize(4) + identifier1009.GetInt32Size(this.identifier285)));
+          size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(this.identifier285)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -339,7 +339,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 94: the matching objects.
     /// </summary>
-    public class identifier286 : identifier984 {
+    public class identifier286 : IMessage {
       
       private object cachedSizeId;
       
@@ -356,33 +356,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier287 != null) 
               && (0 < this.identifier287.Count))) {
           foreach (identifier105.OutputObject item in this.identifier287) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier287 == null)) {
                 this.identifier287 = new System.Collections.Generic.List<Internal.identifier105.OutputObject>();
               }
               this.identifier287.Add(reader.ReadMessage<Internal.identifier105.OutputObject>(new Internal.identifier105.OutputObject()));
             }
             else {
-              throw new identifier1003.identifier1004(1, "Objects");
+              throw new ProtocolErrors.ParseException(1, "Objects");
             }
           }
           else {
@@ -400,7 +400,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier287.Count))) {
           foreach (identifier105.OutputObject item in this.identifier287) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -414,7 +414,7 @@ namespace PlayerIOClient.Internal {
     /// Request for call 97: table, index, the start and stop index values and a limit, as fields 1
     /// to 5.
     /// </summary>
-    public class identifier289 : identifier984 {
+    public class identifier289 : IMessage {
       
       private object cachedSizeId;
       
@@ -475,20 +475,20 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier290 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier290);
         }
         if ((this.identifier291 != null)) {
-          writer.WriteTag(2, identifier988.LengthDelimited);
+          writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier291);
         }
         if (((this.identifier292 != null) 
               && (0 < this.identifier292.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier292) {
             if ((item != null)) {
-              writer.WriteTag(3, identifier988.LengthDelimited);
+              writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
@@ -497,68 +497,68 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier293.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier293) {
             if ((item != null)) {
-              writer.WriteTag(4, identifier988.LengthDelimited);
+              writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
         if ((this.identifier294 != 0)) {
-          writer.WriteTag(5, identifier988.Varint);
+          writer.WriteTag(5, WireFormat.WireType.Varint);
           writer.WriteInt32(this.identifier294);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier290 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Table");
+                throw new ProtocolErrors.ParseException(1, "Table");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier291 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(2, "Index");
+                throw new ProtocolErrors.ParseException(2, "Index");
               }
               break;
             case 3:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier292 == null)) {
                   this.identifier292 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
                 }
                 this.identifier292.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
               }
               else {
-                throw new identifier1003.identifier1004(3, "StartIndexValue");
+                throw new ProtocolErrors.ParseException(3, "StartIndexValue");
               }
               break;
             case 4:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier293 == null)) {
                   this.identifier293 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
                 }
                 this.identifier293.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
               }
               else {
-                throw new identifier1003.identifier1004(4, "StopIndexValue");
+                throw new ProtocolErrors.ParseException(4, "StopIndexValue");
               }
               break;
             case 5:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier294 = reader.ReadInt32();
               }
               else {
-                throw new identifier1003.identifier1004(5, "Limit");
+                throw new ProtocolErrors.ParseException(5, "Limit");
               }
               break;
             default:
@@ -574,16 +574,16 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier290 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier290)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier290)));
         }
         if ((this.identifier291 != null)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier291)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier291)));
         }
         if (((this.identifier292 != null) 
               && (0 < this.identifier292.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier292) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -591,12 +591,12 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier293.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier293) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(4) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
         if ((this.identifier294 != 0)) {
-          size = (size + (identifier1009.GetTagSize(5) + identifier1009.GetInt32Size(this.identifier294)));
+          size = (size + (ProtocolSize.GetTagSize(5) + ProtocolSize.GetInt32Size(this.identifier294)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -607,7 +607,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 97: the objects found in the index range.
     /// </summary>
-    public class identifier295 : identifier984 {
+    public class identifier295 : IMessage {
       
       private object cachedSizeId;
       
@@ -624,33 +624,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier296 != null) 
               && (0 < this.identifier296.Count))) {
           foreach (identifier105.OutputObject item in this.identifier296) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier296 == null)) {
                 this.identifier296 = new System.Collections.Generic.List<Internal.identifier105.OutputObject>();
               }
               this.identifier296.Add(reader.ReadMessage<Internal.identifier105.OutputObject>(new Internal.identifier105.OutputObject()));
             }
             else {
-              throw new identifier1003.identifier1004(1, "Objects");
+              throw new ProtocolErrors.ParseException(1, "Objects");
             }
           }
           else {
@@ -668,7 +668,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier296.Count))) {
           foreach (identifier105.OutputObject item in this.identifier296) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -681,7 +681,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 100: the same fields as the call 97 request, without the limit.
     /// </summary>
-    public class identifier298 : identifier984 {
+    public class identifier298 : IMessage {
       
       private object cachedSizeId;
       
@@ -731,20 +731,20 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier299 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier299);
         }
         if ((this.identifier300 != null)) {
-          writer.WriteTag(2, identifier988.LengthDelimited);
+          writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier300);
         }
         if (((this.identifier301 != null) 
               && (0 < this.identifier301.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier301) {
             if ((item != null)) {
-              writer.WriteTag(3, identifier988.LengthDelimited);
+              writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
@@ -753,56 +753,56 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier302.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier302) {
             if ((item != null)) {
-              writer.WriteTag(4, identifier988.LengthDelimited);
+              writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier299 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Table");
+                throw new ProtocolErrors.ParseException(1, "Table");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier300 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(2, "Index");
+                throw new ProtocolErrors.ParseException(2, "Index");
               }
               break;
             case 3:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier301 == null)) {
                   this.identifier301 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
                 }
                 this.identifier301.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
               }
               else {
-                throw new identifier1003.identifier1004(3, "StartIndexValue");
+                throw new ProtocolErrors.ParseException(3, "StartIndexValue");
               }
               break;
             case 4:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier302 == null)) {
                   this.identifier302 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
                 }
                 this.identifier302.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
               }
               else {
-                throw new identifier1003.identifier1004(4, "StopIndexValue");
+                throw new ProtocolErrors.ParseException(4, "StopIndexValue");
               }
               break;
             default:
@@ -818,16 +818,16 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier299 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier299)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier299)));
         }
         if ((this.identifier300 != null)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier300)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier300)));
         }
         if (((this.identifier301 != null) 
               && (0 < this.identifier301.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier301) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -835,7 +835,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier302.Count))) {
           foreach (identifier105.RawOutputObject item in this.identifier302) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(4) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -848,18 +848,18 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 100, with no fields.
     /// </summary>
-    public class identifier303 : identifier984 {
+    public class identifier303 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -879,18 +879,18 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 103, with no fields.
     /// </summary>
-    public class identifier305 : identifier984 {
+    public class identifier305 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -910,7 +910,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 103: the player's own object, which stays null when field 1 is absent.
     /// </summary>
-    public class identifier306 : identifier984 {
+    public class identifier306 : IMessage {
       
       private object cachedSizeId;
       
@@ -927,25 +927,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier307 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(this.identifier307, sizeCacheId);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier307 = reader.ReadMessage<Internal.identifier105.OutputObject>(new Internal.identifier105.OutputObject());
             }
             else {
-              throw new identifier1003.identifier1004(1, "PlayerObject");
+              throw new ProtocolErrors.ParseException(1, "PlayerObject");
             }
           }
           else {
@@ -960,7 +960,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier307 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(this.identifier307, sizeCacheId)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier307, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -971,7 +971,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 160: the page number and the page size, both unsigned varints.
     /// </summary>
-    public class identifier309 : identifier984 {
+    public class identifier309 : IMessage {
       
       private object cachedSizeId;
       
@@ -999,38 +999,38 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier310 != 0)) {
-          writer.WriteTag(1, identifier988.Varint);
+          writer.WriteTag(1, WireFormat.WireType.Varint);
           writer.WriteUInt32(this.identifier310);
         }
         if ((this.identifier311 != 0)) {
-          writer.WriteTag(2, identifier988.Varint);
+          writer.WriteTag(2, WireFormat.WireType.Varint);
           writer.WriteUInt32(this.identifier311);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier310 = reader.ReadUInt32();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Page");
+                throw new ProtocolErrors.ParseException(1, "Page");
               }
               break;
             case 2:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier311 = reader.ReadUInt32();
               }
               else {
-                throw new identifier1003.identifier1004(2, "PageSize");
+                throw new ProtocolErrors.ParseException(2, "PageSize");
               }
               break;
             default:
@@ -1046,10 +1046,10 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier310 != 0)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetUInt32Size(this.identifier310)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.identifier310)));
         }
         if ((this.identifier311 != 0)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetUInt32Size(this.identifier311)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetUInt32Size(this.identifier311)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1060,7 +1060,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 160: the history entries.
     /// </summary>
-    public class identifier312 : identifier984 {
+    public class identifier312 : IMessage {
       
       private object cachedSizeId;
       
@@ -1077,33 +1077,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier313 != null) 
               && (0 < this.identifier313.Count))) {
           foreach (identifier105.identifier314 item in this.identifier313) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier313 == null)) {
                 this.identifier313 = new System.Collections.Generic.List<Internal.identifier105.identifier314>();
               }
               this.identifier313.Add(reader.ReadMessage<Internal.identifier105.identifier314>(new Internal.identifier105.identifier314()));
             }
             else {
-              throw new identifier1003.identifier1004(1, "Entries");
+              throw new ProtocolErrors.ParseException(1, "Entries");
             }
           }
           else {
@@ -1121,7 +1121,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier313.Count))) {
           foreach (identifier105.identifier314 item in this.identifier313) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -1135,18 +1135,18 @@ namespace PlayerIOClient.Internal {
     /// A PayVault history entry. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier314 : identifier984 {
+    public class identifier314 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -1166,7 +1166,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 163: the last vault version the client has.
     /// </summary>
-    public class identifier323 : identifier984 {
+    public class identifier323 : IMessage {
       
       private object cachedSizeId;
       
@@ -1183,25 +1183,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier324 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier324);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier324 = reader.ReadString();
             }
             else {
-              throw new identifier1003.identifier1004(1, "LastVersion");
+              throw new ProtocolErrors.ParseException(1, "LastVersion");
             }
           }
           else {
@@ -1216,7 +1216,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier324 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier324)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier324)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1227,7 +1227,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 163: the vault contents.
     /// </summary>
-    public class identifier325 : identifier984 {
+    public class identifier325 : IMessage {
       
       private object cachedSizeId;
       
@@ -1244,25 +1244,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier326 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(this.identifier326, sizeCacheId);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier326 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
             }
             else {
-              throw new identifier1003.identifier1004(1, "VaultContents");
+              throw new ProtocolErrors.ParseException(1, "VaultContents");
             }
           }
           else {
@@ -1277,7 +1277,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier326 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(this.identifier326, sizeCacheId)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier326, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1289,18 +1289,18 @@ namespace PlayerIOClient.Internal {
     /// PayVault contents. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier327 : identifier984 {
+    public class identifier327 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -1320,7 +1320,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 166: the ids of the items to consume.
     /// </summary>
-    public class identifier337 : identifier984 {
+    public class identifier337 : IMessage {
       
       private object cachedSizeId;
       
@@ -1337,33 +1337,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier338 != null) 
               && (0 < this.identifier338.Count))) {
           foreach (string text in this.identifier338) {
             if ((text != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier338 == null)) {
                 this.identifier338 = new System.Collections.Generic.List<string>();
               }
               this.identifier338.Add(reader.ReadString());
             }
             else {
-              throw new identifier1003.identifier1004(1, "Ids");
+              throw new ProtocolErrors.ParseException(1, "Ids");
             }
           }
           else {
@@ -1381,7 +1381,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier338.Count))) {
           foreach (string text in this.identifier338) {
             if ((text != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(text)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(text)));
             }
           }
         }
@@ -1394,7 +1394,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 166: the vault contents after the consume.
     /// </summary>
-    public class identifier339 : identifier984 {
+    public class identifier339 : IMessage {
       
       private object cachedSizeId;
       
@@ -1411,25 +1411,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier340 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(this.identifier340, sizeCacheId);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier340 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
             }
             else {
-              throw new identifier1003.identifier1004(1, "VaultContents");
+              throw new ProtocolErrors.ParseException(1, "VaultContents");
             }
           }
           else {
@@ -1444,7 +1444,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier340 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(this.identifier340, sizeCacheId)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier340, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1455,7 +1455,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 169: the amount to credit and the reason.
     /// </summary>
-    public class identifier342 : identifier984 {
+    public class identifier342 : IMessage {
       
       private object cachedSizeId;
       
@@ -1483,38 +1483,38 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier343 != 0)) {
-          writer.WriteTag(1, identifier988.Varint);
+          writer.WriteTag(1, WireFormat.WireType.Varint);
           writer.WriteUInt32(this.identifier343);
         }
         if ((this.identifier344 != null)) {
-          writer.WriteTag(2, identifier988.LengthDelimited);
+          writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier344);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier343 = reader.ReadUInt32();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Amount");
+                throw new ProtocolErrors.ParseException(1, "Amount");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier344 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(2, "Reason");
+                throw new ProtocolErrors.ParseException(2, "Reason");
               }
               break;
             default:
@@ -1530,10 +1530,10 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier343 != 0)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetUInt32Size(this.identifier343)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.identifier343)));
         }
         if ((this.identifier344 != null)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier344)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier344)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1544,7 +1544,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 169: the vault contents after the credit.
     /// </summary>
-    public class identifier345 : identifier984 {
+    public class identifier345 : IMessage {
       
       private object cachedSizeId;
       
@@ -1561,25 +1561,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier346 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(this.identifier346, sizeCacheId);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier346 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
             }
             else {
-              throw new identifier1003.identifier1004(1, "VaultContents");
+              throw new ProtocolErrors.ParseException(1, "VaultContents");
             }
           }
           else {
@@ -1594,7 +1594,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier346 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(this.identifier346, sizeCacheId)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier346, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1605,7 +1605,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 172: the amount to debit and the reason.
     /// </summary>
-    public class identifier348 : identifier984 {
+    public class identifier348 : IMessage {
       
       private object cachedSizeId;
       
@@ -1633,38 +1633,38 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier349 != 0)) {
-          writer.WriteTag(1, identifier988.Varint);
+          writer.WriteTag(1, WireFormat.WireType.Varint);
           writer.WriteUInt32(this.identifier349);
         }
         if ((this.identifier350 != null)) {
-          writer.WriteTag(2, identifier988.LengthDelimited);
+          writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier350);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier349 = reader.ReadUInt32();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Amount");
+                throw new ProtocolErrors.ParseException(1, "Amount");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier350 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(2, "Reason");
+                throw new ProtocolErrors.ParseException(2, "Reason");
               }
               break;
             default:
@@ -1680,10 +1680,10 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier349 != 0)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetUInt32Size(this.identifier349)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.identifier349)));
         }
         if ((this.identifier350 != null)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier350)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier350)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1694,7 +1694,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 172: the vault contents after the debit.
     /// </summary>
-    public class identifier351 : identifier984 {
+    public class identifier351 : IMessage {
       
       private object cachedSizeId;
       
@@ -1711,25 +1711,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier352 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(this.identifier352, sizeCacheId);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier352 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
             }
             else {
-              throw new identifier1003.identifier1004(1, "VaultContents");
+              throw new ProtocolErrors.ParseException(1, "VaultContents");
             }
           }
           else {
@@ -1744,7 +1744,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier352 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(this.identifier352, sizeCacheId)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier352, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1755,7 +1755,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 175: the items to buy and whether to store them in the vault.
     /// </summary>
-    public class identifier354 : identifier984 {
+    public class identifier354 : IMessage {
       
       private object cachedSizeId;
       
@@ -1783,46 +1783,46 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier355 != null) 
               && (0 < this.identifier355.Count))) {
           foreach (identifier105.identifier357 item in this.identifier355) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
         if ((this.identifier356 == true)) {
-          writer.WriteTag(2, identifier988.Varint);
+          writer.WriteTag(2, WireFormat.WireType.Varint);
           writer.WriteBool(this.identifier356);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier355 == null)) {
                   this.identifier355 = new System.Collections.Generic.List<Internal.identifier105.identifier357>();
                 }
                 this.identifier355.Add(reader.ReadMessage<Internal.identifier105.identifier357>(new Internal.identifier105.identifier357()));
               }
               else {
-                throw new identifier1003.identifier1004(1, "Items");
+                throw new ProtocolErrors.ParseException(1, "Items");
               }
               break;
             case 2:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier356 = reader.ReadBool();
               }
               else {
-                throw new identifier1003.identifier1004(2, "StoreItems");
+                throw new ProtocolErrors.ParseException(2, "StoreItems");
               }
               break;
             default:
@@ -1841,12 +1841,12 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier355.Count))) {
           foreach (identifier105.identifier357 item in this.identifier355) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
         if ((this.identifier356 == true)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetBoolSize(this.identifier356)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.identifier356)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1858,18 +1858,18 @@ namespace PlayerIOClient.Internal {
     /// PayVault item info. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier357 : identifier984 {
+    public class identifier357 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -1889,7 +1889,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 175: the vault contents after the purchase.
     /// </summary>
-    public class identifier360 : identifier984 {
+    public class identifier360 : IMessage {
       
       private object cachedSizeId;
       
@@ -1906,25 +1906,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier361 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(this.identifier361, sizeCacheId);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier361 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
             }
             else {
-              throw new identifier1003.identifier1004(1, "VaultContents");
+              throw new ProtocolErrors.ParseException(1, "VaultContents");
             }
           }
           else {
@@ -1939,7 +1939,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier361 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(this.identifier361, sizeCacheId)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier361, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1950,7 +1950,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 178: the items to give.
     /// </summary>
-    public class identifier363 : identifier984 {
+    public class identifier363 : IMessage {
       
       private object cachedSizeId;
       
@@ -1967,33 +1967,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier364 != null) 
               && (0 < this.identifier364.Count))) {
           foreach (identifier105.identifier357 item in this.identifier364) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier364 == null)) {
                 this.identifier364 = new System.Collections.Generic.List<Internal.identifier105.identifier357>();
               }
               this.identifier364.Add(reader.ReadMessage<Internal.identifier105.identifier357>(new Internal.identifier105.identifier357()));
             }
             else {
-              throw new identifier1003.identifier1004(1, "Items");
+              throw new ProtocolErrors.ParseException(1, "Items");
             }
           }
           else {
@@ -2011,7 +2011,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier364.Count))) {
           foreach (identifier105.identifier357 item in this.identifier364) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -2024,7 +2024,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 178: the vault contents after the gift.
     /// </summary>
-    public class identifier365 : identifier984 {
+    public class identifier365 : IMessage {
       
       private object cachedSizeId;
       
@@ -2041,25 +2041,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier366 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteMessage(this.identifier366, sizeCacheId);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier366 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
             }
             else {
-              throw new identifier1003.identifier1004(1, "VaultContents");
+              throw new ProtocolErrors.ParseException(1, "VaultContents");
             }
           }
           else {
@@ -2074,7 +2074,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier366 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(this.identifier366, sizeCacheId)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier366, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -2086,7 +2086,7 @@ namespace PlayerIOClient.Internal {
     /// Request for call 181: the provider, the purchase argument entries and the items, as fields 1
     /// to 3.
     /// </summary>
-    public class identifier368 : identifier984 {
+    public class identifier368 : IMessage {
       
       private object cachedSizeId;
       
@@ -2125,16 +2125,16 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier369 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier369);
         }
         if (((this.identifier370 != null) 
               && (0 < this.identifier370.Count))) {
           foreach (identifier105.identifier116 item in this.identifier370) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
@@ -2143,48 +2143,48 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier371.Count))) {
           foreach (identifier105.identifier357 item in this.identifier371) {
             if ((item != null)) {
-              writer.WriteTag(3, identifier988.LengthDelimited);
+              writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier369 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Provider");
+                throw new ProtocolErrors.ParseException(1, "Provider");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier370 == null)) {
                   this.identifier370 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
                 }
                 this.identifier370.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "PurchaseArguments");
+                throw new ProtocolErrors.ParseException(2, "PurchaseArguments");
               }
               break;
             case 3:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier371 == null)) {
                   this.identifier371 = new System.Collections.Generic.List<Internal.identifier105.identifier357>();
                 }
                 this.identifier371.Add(reader.ReadMessage<Internal.identifier105.identifier357>(new Internal.identifier105.identifier357()));
               }
               else {
-                throw new identifier1003.identifier1004(3, "Items");
+                throw new ProtocolErrors.ParseException(3, "Items");
               }
               break;
             default:
@@ -2200,13 +2200,13 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier369 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier369)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier369)));
         }
         if (((this.identifier370 != null) 
               && (0 < this.identifier370.Count))) {
           foreach (identifier105.identifier116 item in this.identifier370) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -2214,7 +2214,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier371.Count))) {
           foreach (identifier105.identifier357 item in this.identifier371) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -2227,7 +2227,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 181: the provider argument entries.
     /// </summary>
-    public class identifier372 : identifier984 {
+    public class identifier372 : IMessage {
       
       private object cachedSizeId;
       
@@ -2244,33 +2244,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier373 != null) 
               && (0 < this.identifier373.Count))) {
           foreach (identifier105.identifier116 item in this.identifier373) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier373 == null)) {
                 this.identifier373 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
               }
               this.identifier373.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
             }
             else {
-              throw new identifier1003.identifier1004(1, "ProviderArguments");
+              throw new ProtocolErrors.ParseException(1, "ProviderArguments");
             }
           }
           else {
@@ -2288,7 +2288,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier373.Count))) {
           foreach (identifier105.identifier116 item in this.identifier373) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -2301,7 +2301,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 184: the provider and the provider argument entries.
     /// </summary>
-    public class identifier375 : identifier984 {
+    public class identifier375 : IMessage {
       
       private object cachedSizeId;
       
@@ -2329,46 +2329,46 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier376 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier376);
         }
         if (((this.identifier377 != null) 
               && (0 < this.identifier377.Count))) {
           foreach (identifier105.identifier116 item in this.identifier377) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier376 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Provider");
+                throw new ProtocolErrors.ParseException(1, "Provider");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier377 == null)) {
                   this.identifier377 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
                 }
                 this.identifier377.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "ProviderArguments");
+                throw new ProtocolErrors.ParseException(2, "ProviderArguments");
               }
               break;
             default:
@@ -2384,13 +2384,13 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier376 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier376)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier376)));
         }
         if (((this.identifier377 != null) 
               && (0 < this.identifier377.Count))) {
           foreach (identifier105.identifier116 item in this.identifier377) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -2404,18 +2404,18 @@ namespace PlayerIOClient.Internal {
     /// Reply to call 184, the payment result. No file of the project tells its fields, so none are
     /// declared and Deserialize skips everything it reads.
     /// </summary>
-    public class identifier378 : identifier984 {
+    public class identifier378 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -2435,7 +2435,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 200: a key and a count.
     /// </summary>
-    public class identifier382 : identifier984 {
+    public class identifier382 : IMessage {
       
       private object cachedSizeId;
       
@@ -2463,38 +2463,38 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier383 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier383);
         }
         if ((this.identifier384 != 0)) {
-          writer.WriteTag(2, identifier988.Varint);
+          writer.WriteTag(2, WireFormat.WireType.Varint);
           writer.WriteUInt32(this.identifier384);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier383 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Key");
+                throw new ProtocolErrors.ParseException(1, "Key");
               }
               break;
             case 2:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier384 = reader.ReadUInt32();
               }
               else {
-                throw new identifier1003.identifier1004(2, "Count");
+                throw new ProtocolErrors.ParseException(2, "Count");
               }
               break;
             default:
@@ -2510,10 +2510,10 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier383 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier383)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier383)));
         }
         if ((this.identifier384 != 0)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetUInt32Size(this.identifier384)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetUInt32Size(this.identifier384)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -2524,18 +2524,18 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 200, with no fields.
     /// </summary>
-    public class identifier385 : identifier984 {
+    public class identifier385 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -2555,7 +2555,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 203: the partner id.
     /// </summary>
-    public class identifier387 : identifier984 {
+    public class identifier387 : IMessage {
       
       private object cachedSizeId;
       
@@ -2572,25 +2572,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier388 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier388);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier388 = reader.ReadString();
             }
             else {
-              throw new identifier1003.identifier1004(1, "PartnerId");
+              throw new ProtocolErrors.ParseException(1, "PartnerId");
             }
           }
           else {
@@ -2605,7 +2605,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier388 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier388)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier388)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -2616,18 +2616,18 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 203, with no fields.
     /// </summary>
-    public class identifier389 : identifier984 {
+    public class identifier389 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -2647,7 +2647,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 213: the last notifications version the client has.
     /// </summary>
-    public class identifier391 : identifier984 {
+    public class identifier391 : IMessage {
       
       private object cachedSizeId;
       
@@ -2664,25 +2664,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier392 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier392);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier392 = reader.ReadString();
             }
             else {
-              throw new identifier1003.identifier1004(1, "LastVersion");
+              throw new ProtocolErrors.ParseException(1, "LastVersion");
             }
           }
           else {
@@ -2697,7 +2697,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier392 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier392)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier392)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -2708,7 +2708,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 213: the current version and the endpoint list.
     /// </summary>
-    public class identifier393 : identifier984 {
+    public class identifier393 : IMessage {
       
       private object cachedSizeId;
       
@@ -2736,46 +2736,46 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier394 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier394);
         }
         if (((this.identifier395 != null) 
               && (0 < this.identifier395.Count))) {
           foreach (identifier105.identifier396 item in this.identifier395) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier394 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Version");
+                throw new ProtocolErrors.ParseException(1, "Version");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier395 == null)) {
                   this.identifier395 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
                 }
                 this.identifier395.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "Endpoints");
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
               }
               break;
             default:
@@ -2791,13 +2791,13 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier394 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier394)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier394)));
         }
         if (((this.identifier395 != null) 
               && (0 < this.identifier395.Count))) {
           foreach (identifier105.identifier396 item in this.identifier395) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -2811,18 +2811,18 @@ namespace PlayerIOClient.Internal {
     /// A notification endpoint. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier396 : identifier984 {
+    public class identifier396 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -2842,7 +2842,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 216: the last version and the endpoints to register.
     /// </summary>
-    public class identifier402 : identifier984 {
+    public class identifier402 : IMessage {
       
       private object cachedSizeId;
       
@@ -2870,46 +2870,46 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier403 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier403);
         }
         if (((this.identifier404 != null) 
               && (0 < this.identifier404.Count))) {
           foreach (identifier105.identifier396 item in this.identifier404) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier403 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "LastVersion");
+                throw new ProtocolErrors.ParseException(1, "LastVersion");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier404 == null)) {
                   this.identifier404 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
                 }
                 this.identifier404.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "Endpoints");
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
               }
               break;
             default:
@@ -2925,13 +2925,13 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier403 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier403)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier403)));
         }
         if (((this.identifier404 != null) 
               && (0 < this.identifier404.Count))) {
           foreach (identifier105.identifier396 item in this.identifier404) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -2944,7 +2944,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 216: the current version and the endpoint list.
     /// </summary>
-    public class identifier405 : identifier984 {
+    public class identifier405 : IMessage {
       
       private object cachedSizeId;
       
@@ -2972,46 +2972,46 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier406 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier406);
         }
         if (((this.identifier407 != null) 
               && (0 < this.identifier407.Count))) {
           foreach (identifier105.identifier396 item in this.identifier407) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier406 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Version");
+                throw new ProtocolErrors.ParseException(1, "Version");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier407 == null)) {
                   this.identifier407 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
                 }
                 this.identifier407.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "Endpoints");
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
               }
               break;
             default:
@@ -3027,13 +3027,13 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier406 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier406)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier406)));
         }
         if (((this.identifier407 != null) 
               && (0 < this.identifier407.Count))) {
           foreach (identifier105.identifier396 item in this.identifier407) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -3046,7 +3046,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 219: the notifications to send.
     /// </summary>
-    public class identifier409 : identifier984 {
+    public class identifier409 : IMessage {
       
       private object cachedSizeId;
       
@@ -3063,33 +3063,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier410 != null) 
               && (0 < this.identifier410.Count))) {
           foreach (identifier105.identifier411 item in this.identifier410) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier410 == null)) {
                 this.identifier410 = new System.Collections.Generic.List<Internal.identifier105.identifier411>();
               }
               this.identifier410.Add(reader.ReadMessage<Internal.identifier105.identifier411>(new Internal.identifier105.identifier411()));
             }
             else {
-              throw new identifier1003.identifier1004(1, "Notifications");
+              throw new ProtocolErrors.ParseException(1, "Notifications");
             }
           }
           else {
@@ -3107,7 +3107,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier410.Count))) {
           foreach (identifier105.identifier411 item in this.identifier410) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -3121,18 +3121,18 @@ namespace PlayerIOClient.Internal {
     /// A notification to send. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier411 : identifier984 {
+    public class identifier411 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -3152,18 +3152,18 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 219, with no fields.
     /// </summary>
-    public class identifier415 : identifier984 {
+    public class identifier415 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -3184,7 +3184,7 @@ namespace PlayerIOClient.Internal {
     /// Request for call 222: the last version, the endpoint ids and one enabled flag for all of
     /// them, as fields 1 to 3.
     /// </summary>
-    public class identifier417 : identifier984 {
+    public class identifier417 : IMessage {
       
       private object cachedSizeId;
       
@@ -3223,58 +3223,58 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier418 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier418);
         }
         if (((this.identifier419 != null) 
               && (0 < this.identifier419.Count))) {
           foreach (identifier105.identifier421 item in this.identifier419) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
         if ((this.identifier420 == true)) {
-          writer.WriteTag(3, identifier988.Varint);
+          writer.WriteTag(3, WireFormat.WireType.Varint);
           writer.WriteBool(this.identifier420);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier418 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "LastVersion");
+                throw new ProtocolErrors.ParseException(1, "LastVersion");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier419 == null)) {
                   this.identifier419 = new System.Collections.Generic.List<Internal.identifier105.identifier421>();
                 }
                 this.identifier419.Add(reader.ReadMessage<Internal.identifier105.identifier421>(new Internal.identifier105.identifier421()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "Endpoints");
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
               }
               break;
             case 3:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier420 = reader.ReadBool();
               }
               else {
-                throw new identifier1003.identifier1004(3, "Enabled");
+                throw new ProtocolErrors.ParseException(3, "Enabled");
               }
               break;
             default:
@@ -3290,18 +3290,18 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier418 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier418)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier418)));
         }
         if (((this.identifier419 != null) 
               && (0 < this.identifier419.Count))) {
           foreach (identifier105.identifier421 item in this.identifier419) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
         if ((this.identifier420 == true)) {
-          size = (size + (identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(this.identifier420)));
+          size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(this.identifier420)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -3313,18 +3313,18 @@ namespace PlayerIOClient.Internal {
     /// A notification endpoint id. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier421 : identifier984 {
+    public class identifier421 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -3344,7 +3344,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 222: the current version and the endpoint list.
     /// </summary>
-    public class identifier424 : identifier984 {
+    public class identifier424 : IMessage {
       
       private object cachedSizeId;
       
@@ -3372,46 +3372,46 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier425 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier425);
         }
         if (((this.identifier426 != null) 
               && (0 < this.identifier426.Count))) {
           foreach (identifier105.identifier396 item in this.identifier426) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier425 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Version");
+                throw new ProtocolErrors.ParseException(1, "Version");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier426 == null)) {
                   this.identifier426 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
                 }
                 this.identifier426.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "Endpoints");
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
               }
               break;
             default:
@@ -3427,13 +3427,13 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier425 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier425)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier425)));
         }
         if (((this.identifier426 != null) 
               && (0 < this.identifier426.Count))) {
           foreach (identifier105.identifier396 item in this.identifier426) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -3447,7 +3447,7 @@ namespace PlayerIOClient.Internal {
     /// Request for call 225: the last version and the endpoint ids to delete. identifier434 builds
     /// it.
     /// </summary>
-    public class identifier428 : identifier984 {
+    public class identifier428 : IMessage {
       
       private object cachedSizeId;
       
@@ -3475,46 +3475,46 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier429 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier429);
         }
         if (((this.identifier430 != null) 
               && (0 < this.identifier430.Count))) {
           foreach (identifier105.identifier421 item in this.identifier430) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier429 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "LastVersion");
+                throw new ProtocolErrors.ParseException(1, "LastVersion");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier430 == null)) {
                   this.identifier430 = new System.Collections.Generic.List<Internal.identifier105.identifier421>();
                 }
                 this.identifier430.Add(reader.ReadMessage<Internal.identifier105.identifier421>(new Internal.identifier105.identifier421()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "Endpoints");
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
               }
               break;
             default:
@@ -3530,13 +3530,13 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier429 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier429)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier429)));
         }
         if (((this.identifier430 != null) 
               && (0 < this.identifier430.Count))) {
           foreach (identifier105.identifier421 item in this.identifier430) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -3550,7 +3550,7 @@ namespace PlayerIOClient.Internal {
     /// Reply to call 225: the current version and the endpoint list. Deserialize and CalculateSize
     /// are in identifier105.4.cs.
     /// </summary>
-    public partial class identifier431 : identifier984 {
+    public partial class identifier431 : IMessage {
       
       private object cachedSizeId;
       
@@ -3578,16 +3578,16 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier432 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier432);
         }
         if (((this.identifier433 != null) 
               && (0 < this.identifier433.Count))) {
           foreach (identifier105.identifier396 item in this.identifier433) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }

@@ -10,22 +10,22 @@ namespace PlayerIOClient.Internal
 {
     public abstract partial class identifier105
     {
-        public partial class identifier133 : identifier984
+        public partial class identifier133 : IMessage
         {
             /// <summary>
             /// Writes fields 1 to 7 in ascending order. Null strings and null or empty lists are
             /// left out entirely, so the reader sees them as absent rather than empty. Field
             /// numbers and wire types here must match Deserialize and CalculateSize exactly.
             /// </summary>
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier134 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier134);
                 }
 
                 if (identifier135 != null) {
-                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier135);
                 }
 
@@ -35,7 +35,7 @@ namespace PlayerIOClient.Internal
                 if (identifier136 != null && identifier136.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier136) {
                         if (item != null) {
-                            writer.WriteTag(3, identifier988.LengthDelimited);
+                            writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                             // The same sizeCacheId is passed down so that the nested message's
                             // length prefix uses the size cached in this pass. Passing a different
                             // id would make it compute the size again.
@@ -47,21 +47,21 @@ namespace PlayerIOClient.Internal
                 if (identifier137 != null && identifier137.Count > 0) {
                     foreach (string item in identifier137) {
                         if (item != null) {
-                            writer.WriteTag(4, identifier988.LengthDelimited);
+                            writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(item);
                         }
                     }
                 }
 
                 if (identifier138 != null) {
-                    writer.WriteTag(5, identifier988.LengthDelimited);
+                    writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier138);
                 }
 
                 if (identifier139 != null && identifier139.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier139) {
                         if (item != null) {
-                            writer.WriteTag(6, identifier988.LengthDelimited);
+                            writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
@@ -70,7 +70,7 @@ namespace PlayerIOClient.Internal
                 if (identifier140 != null && identifier140.Count > 0) {
                     foreach (string item in identifier140) {
                         if (item != null) {
-                            writer.WriteTag(7, identifier988.LengthDelimited);
+                            writer.WriteTag(7, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(item);
                         }
                     }
@@ -82,30 +82,30 @@ namespace PlayerIOClient.Internal
             /// scalar field overwrites the earlier value, so the last one wins. List fields append
             /// on each occurrence.
             /// </summary>
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier134 = reader.ReadString();
                             } else {
                                 // A known field number with the wrong wire type aborts the whole
                                 // decode rather than being skipped.
-                                throw new identifier1003.identifier1004(1, "GameId");
+                                throw new ProtocolErrors.ParseException(1, "GameId");
                             }
                             break;
                         case 2:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier135 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(2, "ConnectionId");
+                                throw new ProtocolErrors.ParseException(2, "ConnectionId");
                             }
                             break;
                         case 3:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 // The list is created only when its first element arrives. A
                                 // message with no field 3 entries leaves this property null, not
                                 // empty, and callers must allow for that.
@@ -116,44 +116,44 @@ namespace PlayerIOClient.Internal
                                 // instance accumulates elements from both inputs.
                                 identifier136.Add(reader.ReadMessage(new identifier105.identifier116()));
                             } else {
-                                throw new identifier1003.identifier1004(3, "AuthenticationArguments");
+                                throw new ProtocolErrors.ParseException(3, "AuthenticationArguments");
                             }
                             break;
                         case 4:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 if (identifier137 == null) {
                                     identifier137 = new List<string>();
                                 }
                                 identifier137.Add(reader.ReadString());
                             } else {
-                                throw new identifier1003.identifier1004(4, "PlayerInsightSegments");
+                                throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
                             }
                             break;
                         case 5:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier138 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(5, "ClientAPI");
+                                throw new ProtocolErrors.ParseException(5, "ClientAPI");
                             }
                             break;
                         case 6:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 if (identifier139 == null) {
                                     identifier139 = new List<identifier105.identifier116>();
                                 }
                                 identifier139.Add(reader.ReadMessage(new identifier105.identifier116()));
                             } else {
-                                throw new identifier1003.identifier1004(6, "ClientInfo");
+                                throw new ProtocolErrors.ParseException(6, "ClientInfo");
                             }
                             break;
                         case 7:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 if (identifier140 == null) {
                                     identifier140 = new List<string>();
                                 }
                                 identifier140.Add(reader.ReadString());
                             } else {
-                                throw new identifier1003.identifier1004(7, "PlayCodes");
+                                throw new ProtocolErrors.ParseException(7, "PlayCodes");
                             }
                             break;
                         default:
@@ -181,11 +181,11 @@ namespace PlayerIOClient.Internal
                 if (identifier134 != null) {
                     // Each field costs a tag plus a length-prefixed body. For example, with field
                     // 1 and the string "abc": 1 tag byte, 1 length byte and 3 UTF-8 bytes give 5.
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier134);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier134);
                 }
 
                 if (identifier135 != null) {
-                    num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier135);
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier135);
                 }
 
                 if (identifier136 != null && identifier136.Count > 0) {
@@ -193,7 +193,7 @@ namespace PlayerIOClient.Internal
                         if (item != null) {
                             // Nested messages are sized with the same id, so their own caches fill
                             // in this pass and are reused when they are written.
-                            num += identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(item, sizeCacheId);
+                            num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
@@ -201,19 +201,19 @@ namespace PlayerIOClient.Internal
                 if (identifier137 != null && identifier137.Count > 0) {
                     foreach (string item in identifier137) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(item);
+                            num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(item);
                         }
                     }
                 }
 
                 if (identifier138 != null) {
-                    num += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(identifier138);
+                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier138);
                 }
 
                 if (identifier139 != null && identifier139.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier139) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(item, sizeCacheId);
+                            num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
@@ -221,7 +221,7 @@ namespace PlayerIOClient.Internal
                 if (identifier140 != null && identifier140.Count > 0) {
                     foreach (string item in identifier140) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(7) + identifier1009.GetStringSize(item);
+                            num += ProtocolSize.GetTagSize(7) + ProtocolSize.GetStringSize(item);
                         }
                     }
                 }
@@ -238,7 +238,7 @@ namespace PlayerIOClient.Internal
         /// Sign-in reply. It carries the token, the user id, flags, the redirect map, the insight
         /// state, start dialogs and new play codes, as fields 1 to 8.
         /// </summary>
-        public class identifier141 : identifier984
+        public class identifier141 : IMessage
         {
             /// <summary>
             /// The authentication token.
@@ -357,129 +357,129 @@ namespace PlayerIOClient.Internal
             /// False booleans and null or empty values are not written, so a receiver cannot tell a
             /// false flag from an absent one. Both read back as false.
             /// </summary>
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier142 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier142);
                 }
 
                 if (identifier143 != null) {
-                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier143);
                 }
 
                 // Booleans use the varint wire type. Fields 3 and 7 are read back only when the
                 // wire type is Varint.
                 if (identifier144 != false) {
-                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteTag(3, WireFormat.WireType.Varint);
                     writer.WriteBool(identifier144);
                 }
 
                 if (identifier145 != null) {
-                    writer.WriteTag(4, identifier988.LengthDelimited);
+                    writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier145);
                 }
 
                 if (identifier146 != null) {
-                    writer.WriteTag(5, identifier988.LengthDelimited);
+                    writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                     writer.WriteMessage(identifier146, sizeCacheId);
                 }
 
                 if (identifier147 != null && identifier147.Count > 0) {
                     foreach (identifier105.identifier150 item in identifier147) {
                         if (item != null) {
-                            writer.WriteTag(6, identifier988.LengthDelimited);
+                            writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
                 }
 
                 if (identifier148 != false) {
-                    writer.WriteTag(7, identifier988.Varint);
+                    writer.WriteTag(7, WireFormat.WireType.Varint);
                     writer.WriteBool(identifier148);
                 }
 
                 if (identifier149 != null && identifier149.Count > 0) {
                     foreach (string item in identifier149) {
                         if (item != null) {
-                            writer.WriteTag(8, identifier988.LengthDelimited);
+                            writer.WriteTag(8, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(item);
                         }
                     }
                 }
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier142 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(1, "Token");
+                                throw new ProtocolErrors.ParseException(1, "Token");
                             }
                             break;
                         case 2:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier143 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(2, "UserId");
+                                throw new ProtocolErrors.ParseException(2, "UserId");
                             }
                             break;
                         case 3:
-                            if (wt == identifier988.Varint) {
+                            if (wt == WireFormat.WireType.Varint) {
                                 identifier144 = reader.ReadBool();
                             } else {
-                                throw new identifier1003.identifier1004(3, "ShowBranding");
+                                throw new ProtocolErrors.ParseException(3, "ShowBranding");
                             }
                             break;
                         case 4:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier145 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+                                throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
                             }
                             break;
                         case 5:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 // A second field 5 entry replaces the earlier message instead of
                                 // merging with it.
                                 identifier146 = reader.ReadMessage(new identifier105.identifier126());
                             } else {
-                                throw new identifier1003.identifier1004(5, "PlayerInsightState");
+                                throw new ProtocolErrors.ParseException(5, "PlayerInsightState");
                             }
                             break;
                         case 6:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 // The start dialog list stays null when the reply has none.
                                 if (identifier147 == null) {
                                     identifier147 = new List<identifier105.identifier150>();
                                 }
                                 identifier147.Add(reader.ReadMessage(new identifier105.identifier150()));
                             } else {
-                                throw new identifier1003.identifier1004(6, "StartDialogs");
+                                throw new ProtocolErrors.ParseException(6, "StartDialogs");
                             }
                             break;
                         case 7:
-                            if (wt == identifier988.Varint) {
+                            if (wt == WireFormat.WireType.Varint) {
                                 identifier148 = reader.ReadBool();
                             } else {
-                                throw new identifier1003.identifier1004(7, "IsSocialNetworkUser");
+                                throw new ProtocolErrors.ParseException(7, "IsSocialNetworkUser");
                             }
                             break;
                         case 8:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 // The new play codes list stays null when the reply has none.
                                 if (identifier149 == null) {
                                     identifier149 = new List<string>();
                                 }
                                 identifier149.Add(reader.ReadString());
                             } else {
-                                throw new identifier1003.identifier1004(8, "NewPlayCodes");
+                                throw new ProtocolErrors.ParseException(8, "NewPlayCodes");
                             }
                             break;
                         default:
@@ -501,43 +501,43 @@ namespace PlayerIOClient.Internal
                 }
                 var num = 0;
                 if (identifier142 != null) {
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier142);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier142);
                 }
 
                 if (identifier143 != null) {
-                    num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier143);
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier143);
                 }
 
                 if (identifier144 != false) {
                     // A true bool costs 2 bytes: 1 tag byte and 1 varint byte. A false bool costs
                     // nothing because it is not written.
-                    num += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(identifier144);
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier144);
                 }
 
                 if (identifier145 != null) {
-                    num += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(identifier145);
+                    num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier145);
                 }
 
                 if (identifier146 != null) {
-                    num += identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(identifier146, sizeCacheId);
+                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(identifier146, sizeCacheId);
                 }
 
                 if (identifier147 != null && identifier147.Count > 0) {
                     foreach (identifier105.identifier150 item in identifier147) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(item, sizeCacheId);
+                            num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
 
                 if (identifier148 != false) {
-                    num += identifier1009.GetTagSize(7) + identifier1009.GetBoolSize(identifier148);
+                    num += ProtocolSize.GetTagSize(7) + ProtocolSize.GetBoolSize(identifier148);
                 }
 
                 if (identifier149 != null && identifier149.Count > 0) {
                     foreach (string item in identifier149) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(8) + identifier1009.GetStringSize(item);
+                            num += ProtocolSize.GetTagSize(8) + ProtocolSize.GetStringSize(item);
                         }
                     }
                 }
@@ -551,7 +551,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// A start dialog, made of a name and a repeated list of argument entries.
         /// </summary>
-        public class identifier150 : identifier984
+        public class identifier150 : IMessage
         {
             private string name;
             public string identifier151
@@ -579,10 +579,10 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier151 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier151);
                 }
 
@@ -590,35 +590,35 @@ namespace PlayerIOClient.Internal
                 if (identifier152 != null && identifier152.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier152) {
                         if (item != null) {
-                            writer.WriteTag(2, identifier988.LengthDelimited);
+                            writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
                 }
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier151 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(1, "Name");
+                                throw new ProtocolErrors.ParseException(1, "Name");
                             }
                             break;
                         case 2:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 // A dialog without arguments decodes with a null argument list.
                                 if (identifier152 == null) {
                                     identifier152 = new List<identifier105.identifier116>();
                                 }
                                 identifier152.Add(reader.ReadMessage(new identifier105.identifier116()));
                             } else {
-                                throw new identifier1003.identifier1004(2, "Arguments");
+                                throw new ProtocolErrors.ParseException(2, "Arguments");
                             }
                             break;
                         default:
@@ -637,13 +637,13 @@ namespace PlayerIOClient.Internal
                 }
                 var num = 0;
                 if (identifier151 != null) {
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier151);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier151);
                 }
 
                 if (identifier152 != null && identifier152.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier152) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId);
+                            num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
@@ -743,7 +743,7 @@ namespace PlayerIOClient.Internal
         /// Create room request: room id, room type, visibility, room data entries and the dev room
         /// flag, as fields 1 to 5.
         /// </summary>
-        public class identifier154 : identifier984
+        public class identifier154 : IMessage
         {
             /// <summary>
             /// The unique ID of the room.
@@ -825,68 +825,68 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier155 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier155);
                 }
 
                 if (identifier156 != null) {
-                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier156);
                 }
 
                 // Visible set to false is not sent, so the receiver gets false by default.
                 if (identifier157 != false) {
-                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteTag(3, WireFormat.WireType.Varint);
                     writer.WriteBool(identifier157);
                 }
 
                 if (identifier158 != null && identifier158.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier158) {
                         if (item != null) {
-                            writer.WriteTag(4, identifier988.LengthDelimited);
+                            writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
                 }
 
                 if (identifier159 != false) {
-                    writer.WriteTag(5, identifier988.Varint);
+                    writer.WriteTag(5, WireFormat.WireType.Varint);
                     writer.WriteBool(identifier159);
                 }
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier155 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(1, "RoomId");
+                                throw new ProtocolErrors.ParseException(1, "RoomId");
                             }
                             break;
                         case 2:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier156 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(2, "RoomType");
+                                throw new ProtocolErrors.ParseException(2, "RoomType");
                             }
                             break;
                         case 3:
-                            if (wt == identifier988.Varint) {
+                            if (wt == WireFormat.WireType.Varint) {
                                 identifier157 = reader.ReadBool();
                             } else {
-                                throw new identifier1003.identifier1004(3, "Visible");
+                                throw new ProtocolErrors.ParseException(3, "Visible");
                             }
                             break;
                         case 4:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 // Room data arrives as separate field 4 entries and is collected
                                 // into a list that is created on first use.
                                 if (identifier158 == null) {
@@ -894,14 +894,14 @@ namespace PlayerIOClient.Internal
                                 }
                                 identifier158.Add(reader.ReadMessage(new identifier105.identifier116()));
                             } else {
-                                throw new identifier1003.identifier1004(4, "RoomData");
+                                throw new ProtocolErrors.ParseException(4, "RoomData");
                             }
                             break;
                         case 5:
-                            if (wt == identifier988.Varint) {
+                            if (wt == WireFormat.WireType.Varint) {
                                 identifier159 = reader.ReadBool();
                             } else {
-                                throw new identifier1003.identifier1004(5, "IsDevRoom");
+                                throw new ProtocolErrors.ParseException(5, "IsDevRoom");
                             }
                             break;
                         default:
@@ -920,27 +920,27 @@ namespace PlayerIOClient.Internal
                 }
                 var num = 0;
                 if (identifier155 != null) {
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier155);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier155);
                 }
 
                 if (identifier156 != null) {
-                    num += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier156);
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier156);
                 }
 
                 if (identifier157 != false) {
-                    num += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(identifier157);
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier157);
                 }
 
                 if (identifier158 != null && identifier158.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier158) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(4) + identifier1009.GetMessageSize(item, sizeCacheId);
+                            num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
 
                 if (identifier159 != false) {
-                    num += identifier1009.GetTagSize(5) + identifier1009.GetBoolSize(identifier159);
+                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetBoolSize(identifier159);
                 }
 
                 cachedSizeId = sizeCacheId;
@@ -952,7 +952,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Create room reply. It carries only the id of the new room.
         /// </summary>
-        public class identifier160 : identifier984
+        public class identifier160 : IMessage
         {
             /// <summary>
             /// The id of the room just created.
@@ -970,10 +970,10 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier161 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier161);
                 }
             }
@@ -981,17 +981,17 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// With no field 1 present, the room id stays null.
             /// </summary>
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier161 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(1, "RoomId");
+                                throw new ProtocolErrors.ParseException(1, "RoomId");
                             }
                             break;
                         default:
@@ -1010,7 +1010,7 @@ namespace PlayerIOClient.Internal
                 }
                 var num = 0;
                 if (identifier161 != null) {
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier161);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier161);
                 }
 
                 cachedSizeId = sizeCacheId;
@@ -1099,7 +1099,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Join room request: room id, join data entries and the dev room flag, as fields 1 to 3.
         /// </summary>
-        public class identifier163 : identifier984
+        public class identifier163 : IMessage
         {
             private string roomId;
             public string identifier164
@@ -1141,17 +1141,17 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (identifier164 != null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier164);
                 }
 
                 if (identifier165 != null && identifier165.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier165) {
                         if (item != null) {
-                            writer.WriteTag(2, identifier988.LengthDelimited);
+                            writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
@@ -1159,40 +1159,40 @@ namespace PlayerIOClient.Internal
 
                 // The dev room flag is written only when it is true.
                 if (identifier166 != false) {
-                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteTag(3, WireFormat.WireType.Varint);
                     writer.WriteBool(identifier166);
                 }
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int num;
-                identifier988 wt;
+                WireFormat.WireType wt;
                 while (reader.ReadHeader(out num, out wt)) {
                     switch (num) {
                         case 1:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 identifier164 = reader.ReadString();
                             } else {
-                                throw new identifier1003.identifier1004(1, "RoomId");
+                                throw new ProtocolErrors.ParseException(1, "RoomId");
                             }
                             break;
                         case 2:
-                            if (wt == identifier988.LengthDelimited) {
+                            if (wt == WireFormat.WireType.LengthDelimited) {
                                 // Join data with no entries decodes as a null list.
                                 if (identifier165 == null) {
                                     identifier165 = new List<identifier105.identifier116>();
                                 }
                                 identifier165.Add(reader.ReadMessage(new identifier105.identifier116()));
                             } else {
-                                throw new identifier1003.identifier1004(2, "JoinData");
+                                throw new ProtocolErrors.ParseException(2, "JoinData");
                             }
                             break;
                         case 3:
-                            if (wt == identifier988.Varint) {
+                            if (wt == WireFormat.WireType.Varint) {
                                 identifier166 = reader.ReadBool();
                             } else {
-                                throw new identifier1003.identifier1004(3, "IsDevRoom");
+                                throw new ProtocolErrors.ParseException(3, "IsDevRoom");
                             }
                             break;
                         default:
@@ -1215,19 +1215,19 @@ namespace PlayerIOClient.Internal
                 }
                 var num = 0;
                 if (identifier164 != null) {
-                    num += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier164);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier164);
                 }
 
                 if (identifier165 != null && identifier165.Count > 0) {
                     foreach (identifier105.identifier116 item in identifier165) {
                         if (item != null) {
-                            num += identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId);
+                            num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
 
                 if (identifier166 != false) {
-                    num += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(identifier166);
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier166);
                 }
 
                 cachedSizeId = sizeCacheId;
@@ -1236,7 +1236,7 @@ namespace PlayerIOClient.Internal
             }
         }
 
-        public partial class identifier167 : identifier984
+        public partial class identifier167 : IMessage
         {
             /// <summary>
             /// These back the size memo in the rest of this partial class.

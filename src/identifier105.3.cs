@@ -7,7 +7,7 @@ namespace PlayerIOClient.Internal
 {
 	abstract public partial class identifier105
 	{
-		public partial class identifier167 : identifier984
+		public partial class identifier167 : IMessage
 		{
 			public string identifier168
 			{
@@ -24,11 +24,11 @@ namespace PlayerIOClient.Internal
 			/// The size computed here is what a parent writes as this message's length, so any
 			/// difference between the two corrupts the surrounding stream.
 			/// </summary>
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (this.identifier168 != null)
 				{
-					writer.WriteTag( 1, identifier988.LengthDelimited );
+					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier168);
 				}
 				// A null list and an empty list both write nothing. After a round trip, the reader
@@ -42,16 +42,16 @@ namespace PlayerIOClient.Internal
 						// than the one that was sent. CalculateSize skips the same entries so the
 						// two agree.
 						if (identifier170_val != null) {
-							writer.WriteTag( 2, identifier988.LengthDelimited );
+							writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
 							writer.WriteMessage(identifier170_val, sizeCacheId);
 						}
 					}
 				}
 			}
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 format;
+				WireFormat.WireType format;
 				// Fields are read in whatever order they arrive. A repeated scalar tag overwrites
 				// the earlier value, so the last one wins. Tags for lists append.
 				while (reader.ReadHeader(out tag, out format)) {
@@ -59,19 +59,19 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier168 = reader.ReadString();
 							} else {
 								// A known tag with an unexpected wire format aborts decoding of
 								// the whole message. The exception carries the tag number and
 								// field name.
-								throw new identifier1003.identifier1004(1, "JoinKey");
+								throw new ProtocolErrors.ParseException(1, "JoinKey");
 							}
 							break;
 						}
 						case 2:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								// The list is appended to, not replaced. Deserializing into an
 								// instance that already holds elements keeps them and adds the new
 								// ones.
@@ -80,7 +80,7 @@ namespace PlayerIOClient.Internal
 								}
 								this.identifier169.Add(reader.ReadMessage(new identifier105.identifier170()));
 							} else {
-								throw new identifier1003.identifier1004(2, "Endpoints");
+								throw new ProtocolErrors.ParseException(2, "Endpoints");
 							}
 							break;
 						}
@@ -104,14 +104,14 @@ namespace PlayerIOClient.Internal
 				int size_val = 0;
 				if (this.identifier168 != null)
 				{
-					size_val += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier168);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier168);
 				}
 				if (this.identifier169 != null && this.identifier169.Count > 0)
 				{
 					foreach (identifier105.identifier170 identifier170_val in this.identifier169)
 					{
 						if (identifier170_val != null) {
-							size_val += identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(identifier170_val, sizeCacheId);
+							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(identifier170_val, sizeCacheId);
 						}
 					}
 				}
@@ -121,7 +121,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier170 : identifier984
+		public class identifier170 : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
@@ -137,34 +137,34 @@ namespace PlayerIOClient.Internal
 				get { return this.port; }
 				set { this.port = value; }
 			}
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (this.identifier171 != null)
 				{
-					writer.WriteTag( 1, identifier988.LengthDelimited );
+					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier171);
 				}
 				// A port of 0 is never written. The reader then keeps the field's default, which
 				// is also 0, so an explicit zero and an absent port cannot be told apart.
 				if (this.identifier172 != default(int))
 				{
-					writer.WriteTag( 2, identifier988.Varint );
+					writer.WriteTag( 2, WireFormat.WireType.Varint );
 					writer.WriteInt32(this.identifier172);
 				}
 			}
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 format;
+				WireFormat.WireType format;
 				while (reader.ReadHeader(out tag, out format)) {
 					switch (tag)
 					{
 						case 1:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier171 = reader.ReadString();
 							} else {
-								throw new identifier1003.identifier1004(1, "Address");
+								throw new ProtocolErrors.ParseException(1, "Address");
 							}
 							break;
 						}
@@ -172,10 +172,10 @@ namespace PlayerIOClient.Internal
 						{
 							// The port must arrive as a varint. Any other format throws instead of
 							// being skipped.
-							if (format == identifier988.Varint) {
+							if (format == WireFormat.WireType.Varint) {
 								this.identifier172 = reader.ReadInt32();
 							} else {
-								throw new identifier1003.identifier1004(2, "Port");
+								throw new ProtocolErrors.ParseException(2, "Port");
 							}
 							break;
 						}
@@ -195,11 +195,11 @@ namespace PlayerIOClient.Internal
 				int size_val = 0;
 				if (this.identifier171 != null)
 				{
-					size_val += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier171);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier171);
 				}
 				if (this.identifier172 != default(int))
 				{
-					size_val += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(this.identifier172);
+					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(this.identifier172);
 				}
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size_val;
@@ -258,7 +258,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier174 : identifier984
+		public class identifier174 : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
@@ -298,23 +298,23 @@ namespace PlayerIOClient.Internal
 				get { return this.isDevRoom; }
 				set { this.isDevRoom = value; }
 			}
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (this.identifier175 != null)
 				{
-					writer.WriteTag( 1, identifier988.LengthDelimited );
+					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier175);
 				}
 				if (this.identifier176 != null)
 				{
-					writer.WriteTag( 2, identifier988.LengthDelimited );
+					writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier176);
 				}
 				// False is the default and is never written. A reader that gets no tag 3 leaves
 				// the flag false, so sending false and omitting the field have the same effect.
 				if (this.identifier177 != default(bool))
 				{
-					writer.WriteTag( 3, identifier988.Varint );
+					writer.WriteTag( 3, WireFormat.WireType.Varint );
 					writer.WriteBool(this.identifier177);
 				}
 				// Tags 4 and 5 carry the same element type. Only the tag number keeps the two
@@ -324,7 +324,7 @@ namespace PlayerIOClient.Internal
 					foreach (identifier105.identifier116 identifier116_val in this.identifier178)
 					{
 						if (identifier116_val != null) {
-							writer.WriteTag( 4, identifier988.LengthDelimited );
+							writer.WriteTag( 4, WireFormat.WireType.LengthDelimited );
 							writer.WriteMessage(identifier116_val, sizeCacheId);
 						}
 					}
@@ -334,7 +334,7 @@ namespace PlayerIOClient.Internal
 					foreach (identifier105.identifier116 identifier116_val in this.identifier179)
 					{
 						if (identifier116_val != null) {
-							writer.WriteTag( 5, identifier988.LengthDelimited );
+							writer.WriteTag( 5, WireFormat.WireType.LengthDelimited );
 							writer.WriteMessage(identifier116_val, sizeCacheId);
 						}
 					}
@@ -342,47 +342,47 @@ namespace PlayerIOClient.Internal
 				// Like the flag at tag 3, the value at tag 6 is written only when it is true.
 				if (this.identifier180 != default(bool))
 				{
-					writer.WriteTag( 6, identifier988.Varint );
+					writer.WriteTag( 6, WireFormat.WireType.Varint );
 					writer.WriteBool(this.identifier180);
 				}
 			}
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 format;
+				WireFormat.WireType format;
 				while (reader.ReadHeader(out tag, out format)) {
 					switch (tag)
 					{
 						case 1:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier175 = reader.ReadString();
 							} else {
-								throw new identifier1003.identifier1004(1, "RoomId");
+								throw new ProtocolErrors.ParseException(1, "RoomId");
 							}
 							break;
 						}
 						case 2:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier176 = reader.ReadString();
 							} else {
-								throw new identifier1003.identifier1004(2, "RoomType");
+								throw new ProtocolErrors.ParseException(2, "RoomType");
 							}
 							break;
 						}
 						case 3:
 						{
-							if (format == identifier988.Varint) {
+							if (format == WireFormat.WireType.Varint) {
 								this.identifier177 = reader.ReadBool();
 							} else {
-								throw new identifier1003.identifier1004(3, "Visible");
+								throw new ProtocolErrors.ParseException(3, "Visible");
 							}
 							break;
 						}
 						case 4:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								// Each tag 4 entry adds one element. The decoded list keeps the
 								// order of the entries on the wire.
 								if (this.identifier178 == null) {
@@ -390,28 +390,28 @@ namespace PlayerIOClient.Internal
 								}
 								this.identifier178.Add(reader.ReadMessage(new identifier105.identifier116()));
 							} else {
-								throw new identifier1003.identifier1004(4, "RoomData");
+								throw new ProtocolErrors.ParseException(4, "RoomData");
 							}
 							break;
 						}
 						case 5:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier179 == null) {
 									this.identifier179 = new List<identifier105.identifier116>();
 								}
 								this.identifier179.Add(reader.ReadMessage(new identifier105.identifier116()));
 							} else {
-								throw new identifier1003.identifier1004(5, "JoinData");
+								throw new ProtocolErrors.ParseException(5, "JoinData");
 							}
 							break;
 						}
 						case 6:
 						{
-							if (format == identifier988.Varint) {
+							if (format == WireFormat.WireType.Varint) {
 								this.identifier180 = reader.ReadBool();
 							} else {
-								throw new identifier1003.identifier1004(6, "IsDevRoom");
+								throw new ProtocolErrors.ParseException(6, "IsDevRoom");
 							}
 							break;
 						}
@@ -429,24 +429,24 @@ namespace PlayerIOClient.Internal
 				int size_val = 0;
 				if (this.identifier175 != null)
 				{
-					size_val += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier175);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier175);
 				}
 				if (this.identifier176 != null)
 				{
-					size_val += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier176);
+					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier176);
 				}
 				// A bool that is written costs one tag plus its value size. A false bool costs
 				// nothing, which matches Serialize skipping it.
 				if (this.identifier177 != default(bool))
 				{
-					size_val += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(this.identifier177);
+					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(this.identifier177);
 				}
 				if (this.identifier178 != null && this.identifier178.Count > 0)
 				{
 					foreach (identifier105.identifier116 identifier116_val in this.identifier178)
 					{
 						if (identifier116_val != null) {
-							size_val += identifier1009.GetTagSize(4) + identifier1009.GetMessageSize(identifier116_val, sizeCacheId);
+							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
 						}
 					}
 				}
@@ -455,13 +455,13 @@ namespace PlayerIOClient.Internal
 					foreach (identifier105.identifier116 identifier116_val in this.identifier179)
 					{
 						if (identifier116_val != null) {
-							size_val += identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(identifier116_val, sizeCacheId);
+							size_val += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
 						}
 					}
 				}
 				if (this.identifier180 != default(bool))
 				{
-					size_val += identifier1009.GetTagSize(6) + identifier1009.GetBoolSize(this.identifier180);
+					size_val += ProtocolSize.GetTagSize(6) + ProtocolSize.GetBoolSize(this.identifier180);
 				}
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size_val;
@@ -469,7 +469,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier181 : identifier984
+		public class identifier181 : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
@@ -491,16 +491,16 @@ namespace PlayerIOClient.Internal
 				get { return this.endpoints; }
 				set { this.endpoints = value; }
 			}
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (this.identifier182 != null)
 				{
-					writer.WriteTag( 1, identifier988.LengthDelimited );
+					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier182);
 				}
 				if (this.identifier183 != null)
 				{
-					writer.WriteTag( 2, identifier988.LengthDelimited );
+					writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier183);
 				}
 				// Endpoints are encoded one entry per tag 3 record, not as a packed block. An
@@ -510,46 +510,46 @@ namespace PlayerIOClient.Internal
 					foreach (identifier105.identifier170 identifier170_val in this.identifier184)
 					{
 						if (identifier170_val != null) {
-							writer.WriteTag( 3, identifier988.LengthDelimited );
+							writer.WriteTag( 3, WireFormat.WireType.LengthDelimited );
 							writer.WriteMessage(identifier170_val, sizeCacheId);
 						}
 					}
 				}
 			}
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 format;
+				WireFormat.WireType format;
 				while (reader.ReadHeader(out tag, out format)) {
 					switch (tag)
 					{
 						case 1:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier182 = reader.ReadString();
 							} else {
-								throw new identifier1003.identifier1004(1, "RoomId");
+								throw new ProtocolErrors.ParseException(1, "RoomId");
 							}
 							break;
 						}
 						case 2:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier183 = reader.ReadString();
 							} else {
-								throw new identifier1003.identifier1004(2, "JoinKey");
+								throw new ProtocolErrors.ParseException(2, "JoinKey");
 							}
 							break;
 						}
 						case 3:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier184 == null) {
 									this.identifier184 = new List<identifier105.identifier170>();
 								}
 								this.identifier184.Add(reader.ReadMessage(new identifier105.identifier170()));
 							} else {
-								throw new identifier1003.identifier1004(3, "Endpoints");
+								throw new ProtocolErrors.ParseException(3, "Endpoints");
 							}
 							break;
 						}
@@ -567,18 +567,18 @@ namespace PlayerIOClient.Internal
 				int size_val = 0;
 				if (this.identifier182 != null)
 				{
-					size_val += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier182);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier182);
 				}
 				if (this.identifier183 != null)
 				{
-					size_val += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier183);
+					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier183);
 				}
 				if (this.identifier184 != null && this.identifier184.Count > 0)
 				{
 					foreach (identifier105.identifier170 identifier170_val in this.identifier184)
 					{
 						if (identifier170_val != null) {
-							size_val += identifier1009.GetTagSize(3) + identifier1009.GetMessageSize(identifier170_val, sizeCacheId);
+							size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(identifier170_val, sizeCacheId);
 						}
 					}
 				}
@@ -634,7 +634,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier186 : identifier984
+		public class identifier186 : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
@@ -668,11 +668,11 @@ namespace PlayerIOClient.Internal
 				get { return this.onlyDevRooms; }
 				set { this.onlyDevRooms = value; }
 			}
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (this.identifier187 != null)
 				{
-					writer.WriteTag( 1, identifier988.LengthDelimited );
+					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier187);
 				}
 				if (this.identifier188 != null && this.identifier188.Count > 0)
@@ -680,7 +680,7 @@ namespace PlayerIOClient.Internal
 					foreach (identifier105.identifier116 identifier116_val in this.identifier188)
 					{
 						if (identifier116_val != null) {
-							writer.WriteTag( 2, identifier988.LengthDelimited );
+							writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
 							writer.WriteMessage(identifier116_val, sizeCacheId);
 						}
 					}
@@ -689,7 +689,7 @@ namespace PlayerIOClient.Internal
 				// limit was given. The same applies to a ResultOffset of 0 at tag 4.
 				if (this.identifier189 != default(int))
 				{
-					writer.WriteTag( 3, identifier988.Varint );
+					writer.WriteTag( 3, WireFormat.WireType.Varint );
 					// Negative limits or offsets are still written. As a varint, a negative Int32
 					// typically takes ten bytes. GetInt32Size in CalculateSize must account for
 					// that the same way.
@@ -697,34 +697,34 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier190 != default(int))
 				{
-					writer.WriteTag( 4, identifier988.Varint );
+					writer.WriteTag( 4, WireFormat.WireType.Varint );
 					writer.WriteInt32(this.identifier190);
 				}
 				if (this.identifier191 != default(bool))
 				{
-					writer.WriteTag( 5, identifier988.Varint );
+					writer.WriteTag( 5, WireFormat.WireType.Varint );
 					writer.WriteBool(this.identifier191);
 				}
 			}
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 format;
+				WireFormat.WireType format;
 				while (reader.ReadHeader(out tag, out format)) {
 					switch (tag)
 					{
 						case 1:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier187 = reader.ReadString();
 							} else {
-								throw new identifier1003.identifier1004(1, "RoomType");
+								throw new ProtocolErrors.ParseException(1, "RoomType");
 							}
 							break;
 						}
 						case 2:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								// Search criteria arrive as repeated tag 2 entries and are
 								// appended in wire order.
 								if (this.identifier188 == null) {
@@ -732,34 +732,34 @@ namespace PlayerIOClient.Internal
 								}
 								this.identifier188.Add(reader.ReadMessage(new identifier105.identifier116()));
 							} else {
-								throw new identifier1003.identifier1004(2, "SearchCriteria");
+								throw new ProtocolErrors.ParseException(2, "SearchCriteria");
 							}
 							break;
 						}
 						case 3:
 						{
-							if (format == identifier988.Varint) {
+							if (format == WireFormat.WireType.Varint) {
 								this.identifier189 = reader.ReadInt32();
 							} else {
-								throw new identifier1003.identifier1004(3, "ResultLimit");
+								throw new ProtocolErrors.ParseException(3, "ResultLimit");
 							}
 							break;
 						}
 						case 4:
 						{
-							if (format == identifier988.Varint) {
+							if (format == WireFormat.WireType.Varint) {
 								this.identifier190 = reader.ReadInt32();
 							} else {
-								throw new identifier1003.identifier1004(4, "ResultOffset");
+								throw new ProtocolErrors.ParseException(4, "ResultOffset");
 							}
 							break;
 						}
 						case 5:
 						{
-							if (format == identifier988.Varint) {
+							if (format == WireFormat.WireType.Varint) {
 								this.identifier191 = reader.ReadBool();
 							} else {
-								throw new identifier1003.identifier1004(5, "OnlyDevRooms");
+								throw new ProtocolErrors.ParseException(5, "OnlyDevRooms");
 							}
 							break;
 						}
@@ -777,28 +777,28 @@ namespace PlayerIOClient.Internal
 				int size_val = 0;
 				if (this.identifier187 != null)
 				{
-					size_val += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier187);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier187);
 				}
 				if (this.identifier188 != null && this.identifier188.Count > 0)
 				{
 					foreach (identifier105.identifier116 identifier116_val in this.identifier188)
 					{
 						if (identifier116_val != null) {
-							size_val += identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(identifier116_val, sizeCacheId);
+							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
 						}
 					}
 				}
 				if (this.identifier189 != default(int))
 				{
-					size_val += identifier1009.GetTagSize(3) + identifier1009.GetInt32Size(this.identifier189);
+					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(this.identifier189);
 				}
 				if (this.identifier190 != default(int))
 				{
-					size_val += identifier1009.GetTagSize(4) + identifier1009.GetInt32Size(this.identifier190);
+					size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(this.identifier190);
 				}
 				if (this.identifier191 != default(bool))
 				{
-					size_val += identifier1009.GetTagSize(5) + identifier1009.GetBoolSize(this.identifier191);
+					size_val += ProtocolSize.GetTagSize(5) + ProtocolSize.GetBoolSize(this.identifier191);
 				}
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size_val;
@@ -806,7 +806,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier192 : identifier984
+		public class identifier192 : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
@@ -816,7 +816,7 @@ namespace PlayerIOClient.Internal
 				get { return this.rooms; }
 				set { this.rooms = value; }
 			}
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				// Each room is a separate tag 1 record. A response with no rooms decodes with the
 				// list left null, not empty, so callers must check for null before iterating.
@@ -825,28 +825,28 @@ namespace PlayerIOClient.Internal
 					foreach (identifier105.identifier194 identifier194_val in this.identifier193)
 					{
 						if (identifier194_val != null) {
-							writer.WriteTag( 1, identifier988.LengthDelimited );
+							writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
 							writer.WriteMessage(identifier194_val, sizeCacheId);
 						}
 					}
 				}
 			}
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 format;
+				WireFormat.WireType format;
 				while (reader.ReadHeader(out tag, out format)) {
 					switch (tag)
 					{
 						case 1:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier193 == null) {
 									this.identifier193 = new List<identifier105.identifier194>();
 								}
 								this.identifier193.Add(reader.ReadMessage(new identifier105.identifier194()));
 							} else {
-								throw new identifier1003.identifier1004(1, "Rooms");
+								throw new ProtocolErrors.ParseException(1, "Rooms");
 							}
 							break;
 						}
@@ -867,7 +867,7 @@ namespace PlayerIOClient.Internal
 					foreach (identifier105.identifier194 identifier194_val in this.identifier193)
 					{
 						if (identifier194_val != null) {
-							size_val += identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(identifier194_val, sizeCacheId);
+							size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(identifier194_val, sizeCacheId);
 						}
 					}
 				}
@@ -877,7 +877,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier194 : identifier984
+		public class identifier194 : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
@@ -905,22 +905,22 @@ namespace PlayerIOClient.Internal
 				get { return this.roomData; }
 				set { this.roomData = value; }
 			}
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (this.identifier195 != null)
 				{
-					writer.WriteTag( 1, identifier988.LengthDelimited );
+					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier195);
 				}
 				if (this.identifier196 != null)
 				{
-					writer.WriteTag( 2, identifier988.LengthDelimited );
+					writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
 					writer.WriteString(this.identifier196);
 				}
 				// An OnlineUsers count of 0 is omitted and decodes back as 0.
 				if (this.identifier197 != default(int))
 				{
-					writer.WriteTag( 3, identifier988.Varint );
+					writer.WriteTag( 3, WireFormat.WireType.Varint );
 					writer.WriteInt32(this.identifier197);
 				}
 				if (this.identifier198 != null && this.identifier198.Count > 0)
@@ -928,55 +928,55 @@ namespace PlayerIOClient.Internal
 					foreach (identifier105.identifier116 identifier116_val in this.identifier198)
 					{
 						if (identifier116_val != null) {
-							writer.WriteTag( 4, identifier988.LengthDelimited );
+							writer.WriteTag( 4, WireFormat.WireType.LengthDelimited );
 							writer.WriteMessage(identifier116_val, sizeCacheId);
 						}
 					}
 				}
 			}
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 format;
+				WireFormat.WireType format;
 				while (reader.ReadHeader(out tag, out format)) {
 					switch (tag)
 					{
 						case 1:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier195 = reader.ReadString();
 							} else {
-								throw new identifier1003.identifier1004(1, "Id");
+								throw new ProtocolErrors.ParseException(1, "Id");
 							}
 							break;
 						}
 						case 2:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								this.identifier196 = reader.ReadString();
 							} else {
-								throw new identifier1003.identifier1004(2, "RoomType");
+								throw new ProtocolErrors.ParseException(2, "RoomType");
 							}
 							break;
 						}
 						case 3:
 						{
-							if (format == identifier988.Varint) {
+							if (format == WireFormat.WireType.Varint) {
 								this.identifier197 = reader.ReadInt32();
 							} else {
-								throw new identifier1003.identifier1004(3, "OnlineUsers");
+								throw new ProtocolErrors.ParseException(3, "OnlineUsers");
 							}
 							break;
 						}
 						case 4:
 						{
-							if (format == identifier988.LengthDelimited) {
+							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier198 == null) {
 									this.identifier198 = new List<identifier105.identifier116>();
 								}
 								this.identifier198.Add(reader.ReadMessage(new identifier105.identifier116()));
 							} else {
-								throw new identifier1003.identifier1004(4, "RoomData");
+								throw new ProtocolErrors.ParseException(4, "RoomData");
 							}
 							break;
 						}
@@ -994,22 +994,22 @@ namespace PlayerIOClient.Internal
 				int size_val = 0;
 				if (this.identifier195 != null)
 				{
-					size_val += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier195);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier195);
 				}
 				if (this.identifier196 != null)
 				{
-					size_val += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier196);
+					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier196);
 				}
 				if (this.identifier197 != default(int))
 				{
-					size_val += identifier1009.GetTagSize(3) + identifier1009.GetInt32Size(this.identifier197);
+					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(this.identifier197);
 				}
 				if (this.identifier198 != null && this.identifier198.Count > 0)
 				{
 					foreach (identifier105.identifier116 identifier116_val in this.identifier198)
 					{
 						if (identifier116_val != null) {
-							size_val += identifier1009.GetTagSize(4) + identifier1009.GetMessageSize(identifier116_val, sizeCacheId);
+							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
 						}
 					}
 				}

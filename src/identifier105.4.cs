@@ -3,29 +3,29 @@ namespace PlayerIOClient.Internal {
   public abstract partial class identifier105 {
     
     
-    public partial class identifier431 : identifier984 {
+    public partial class identifier431 : IMessage {
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         // Fields are consumed until the reader reports no more headers; a repeated field number
         // appends to the list, while a repeated scalar keeps the last value read.
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier432 = reader.ReadString();
               }
               else {
                 // A known field number with an unexpected wire type is treated as a hard error
                 // rather than skipped, so a schema mismatch fails the whole decode.
-                throw new identifier1003.identifier1004(1, "Version");
+                throw new ProtocolErrors.ParseException(1, "Version");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier433 == null)) {
                   this.identifier433 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
                 }
@@ -34,7 +34,7 @@ namespace PlayerIOClient.Internal {
                 this.identifier433.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "Endpoints");
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
               }
               break;
             default:
@@ -55,7 +55,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier432 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier432)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier432)));
         }
         if (((this.identifier433 != null) 
               && (0 < this.identifier433.Count))) {
@@ -63,7 +63,7 @@ namespace PlayerIOClient.Internal {
           // are therefore dropped on the wire rather than encoded as empty.
           foreach (identifier105.identifier396 item in this.identifier433) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -133,7 +133,7 @@ namespace PlayerIOClient.Internal {
     /// Request message for call 241: a type string, repeated data entries and repeated recipient
     /// ids, in field order 1, 2, 3.
     /// </summary>
-    public class identifier435 : identifier984 {
+    public class identifier435 : IMessage {
       
       private object cachedSizeId;
       
@@ -176,9 +176,9 @@ namespace PlayerIOClient.Internal {
       /// sizeCacheId is handed down to nested WriteMessage calls so each child's cached size from
       /// CalculateSize can be reused for its length prefix.
       /// </summary>
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier436 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier436);
         }
         if (((this.identifier437 != null) 
@@ -187,7 +187,7 @@ namespace PlayerIOClient.Internal {
           // equal to the computed one.
           foreach (identifier105.identifier116 item in this.identifier437) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
@@ -196,48 +196,48 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier438.Count))) {
           foreach (string text in this.identifier438) {
             if ((text != null)) {
-              writer.WriteTag(3, identifier988.LengthDelimited);
+              writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier436 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "RequestType");
+                throw new ProtocolErrors.ParseException(1, "RequestType");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier437 == null)) {
                   this.identifier437 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
                 }
                 this.identifier437.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "RequestData");
+                throw new ProtocolErrors.ParseException(2, "RequestData");
               }
               break;
             case 3:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier438 == null)) {
                   this.identifier438 = new System.Collections.Generic.List<string>();
                 }
                 this.identifier438.Add(reader.ReadString());
               }
               else {
-                throw new identifier1003.identifier1004(3, "RequestRecipients");
+                throw new ProtocolErrors.ParseException(3, "RequestRecipients");
               }
               break;
             default:
@@ -253,13 +253,13 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier436 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier436)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier436)));
         }
         if (((this.identifier437 != null) 
               && (0 < this.identifier437.Count))) {
           foreach (identifier105.identifier116 item in this.identifier437) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -267,7 +267,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier438.Count))) {
           foreach (string text in this.identifier438) {
             if ((text != null)) {
-              size = (size + (identifier1009.GetTagSize(3) + identifier1009.GetStringSize(text)));
+              size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(text)));
             }
           }
         }
@@ -281,18 +281,18 @@ namespace PlayerIOClient.Internal {
     /// Empty reply message: it has no fields, so Serialize writes nothing and Deserialize only
     /// skips whatever fields arrive.
     /// </summary>
-    public class identifier439 : identifier984 {
+    public class identifier439 : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           reader.Skip(fieldNumber, wireType);
         }
@@ -361,7 +361,7 @@ namespace PlayerIOClient.Internal {
     /// Request message for call 244, a single repeated string field; an empty or null list produces
     /// zero bytes.
     /// </summary>
-    public class identifier441 : identifier984 {
+    public class identifier441 : IMessage {
       
       private object cachedSizeId;
       
@@ -378,35 +378,35 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier442 != null) 
               && (0 < this.identifier442.Count))) {
           foreach (string text in this.identifier442) {
             if ((text != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           // With only one known field an if replaces the switch; any other field number is
           // skipped.
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier442 == null)) {
                 this.identifier442 = new System.Collections.Generic.List<string>();
               }
               this.identifier442.Add(reader.ReadString());
             }
             else {
-              throw new identifier1003.identifier1004(1, "PlayCodes");
+              throw new ProtocolErrors.ParseException(1, "PlayCodes");
             }
           }
           else {
@@ -424,7 +424,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier442.Count))) {
           foreach (string text in this.identifier442) {
             if ((text != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(text)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(text)));
             }
           }
         }
@@ -438,7 +438,7 @@ namespace PlayerIOClient.Internal {
     /// Reply to call 244: requests, a flag telling whether more are waiting beyond this batch, and
     /// a list of new play codes.
     /// </summary>
-    public class identifier443 : identifier984 {
+    public class identifier443 : IMessage {
       
       private object cachedSizeId;
       
@@ -477,12 +477,12 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier444 != null) 
               && (0 < this.identifier444.Count))) {
           foreach (identifier105.identifier447 item in this.identifier444) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
@@ -490,57 +490,57 @@ namespace PlayerIOClient.Internal {
         // Only a true value is written; false is the default on decode, so omitting it keeps the
         // round trip the same while saving two bytes (one tag byte plus one bool byte).
         if ((this.identifier445 == true)) {
-          writer.WriteTag(2, identifier988.Varint);
+          writer.WriteTag(2, WireFormat.WireType.Varint);
           writer.WriteBool(this.identifier445);
         }
         if (((this.identifier446 != null) 
               && (0 < this.identifier446.Count))) {
           foreach (string text in this.identifier446) {
             if ((text != null)) {
-              writer.WriteTag(3, identifier988.LengthDelimited);
+              writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         // Wrapper for call 244, sending the play codes and converting the reply through a
         // subclass-supplied Convert.
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier444 == null)) {
                   this.identifier444 = new System.Collections.Generic.List<Internal.identifier105.identifier447>();
                 }
                 this.identifier444.Add(reader.ReadMessage<Internal.identifier105.identifier447>(new Internal.identifier105.identifier447()));
               }
               else {
-                throw new identifier1003.identifier1004(1, "Requests");
+                throw new ProtocolErrors.ParseException(1, "Requests");
               }
               break;
             case 2:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier445 = reader.ReadBool();
               }
               else {
-                throw new identifier1003.identifier1004(2, "MoreRequestsWaiting");
+                throw new ProtocolErrors.ParseException(2, "MoreRequestsWaiting");
               }
               break;
             case 3:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier446 == null)) {
                   this.identifier446 = new System.Collections.Generic.List<string>();
                 }
                 this.identifier446.Add(reader.ReadString());
               }
               else {
-                throw new identifier1003.identifier1004(3, "NewPlayCodes");
+                throw new ProtocolErrors.ParseException(3, "NewPlayCodes");
               }
               break;
             default:
@@ -559,20 +559,20 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier444.Count))) {
           foreach (identifier105.identifier447 item in this.identifier444) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
         // Must mirror the condition in Serialize exactly, otherwise the computed size and the
         // written bytes disagree when this message is nested inside another.
         if ((this.identifier445 == true)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetBoolSize(this.identifier445)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.identifier445)));
         }
         if (((this.identifier446 != null) 
               && (0 < this.identifier446.Count))) {
           foreach (string text in this.identifier446) {
             if ((text != null)) {
-              size = (size + (identifier1009.GetTagSize(3) + identifier1009.GetStringSize(text)));
+              size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(text)));
             }
           }
         }
@@ -586,7 +586,7 @@ namespace PlayerIOClient.Internal {
     /// One request entry: id, type, sender id, a created value carried as a 64-bit varint, and
     /// repeated data entries.
     /// </summary>
-    public class identifier447 : identifier984 {
+    public class identifier447 : IMessage {
       
       private object cachedSizeId;
       
@@ -647,84 +647,84 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier448 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier448);
         }
         if ((this.identifier449 != null)) {
-          writer.WriteTag(2, identifier988.LengthDelimited);
+          writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier449);
         }
         if ((this.identifier450 != null)) {
-          writer.WriteTag(3, identifier988.LengthDelimited);
+          writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier450);
         }
         // A zero value is skipped on the wire and reads back as the long default of zero, so zero
         // and absent are indistinguishable to the receiver.
         if ((this.identifier451 != 0)) {
-          writer.WriteTag(4, identifier988.Varint);
+          writer.WriteTag(4, WireFormat.WireType.Varint);
           writer.WriteInt64(this.identifier451);
         }
         if (((this.identifier452 != null) 
               && (0 < this.identifier452.Count))) {
           foreach (identifier105.identifier116 item in this.identifier452) {
             if ((item != null)) {
-              writer.WriteTag(5, identifier988.LengthDelimited);
+              writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier448 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Id");
+                throw new ProtocolErrors.ParseException(1, "Id");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier449 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(2, "Type");
+                throw new ProtocolErrors.ParseException(2, "Type");
               }
               break;
             case 3:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier450 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(3, "SenderUserId");
+                throw new ProtocolErrors.ParseException(3, "SenderUserId");
               }
               break;
             case 4:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier451 = reader.ReadInt64();
               }
               else {
-                throw new identifier1003.identifier1004(4, "Created");
+                throw new ProtocolErrors.ParseException(4, "Created");
               }
               break;
             case 5:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier452 == null)) {
                   this.identifier452 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
                 }
                 this.identifier452.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
               }
               else {
-                throw new identifier1003.identifier1004(5, "Data");
+                throw new ProtocolErrors.ParseException(5, "Data");
               }
               break;
             default:
@@ -740,24 +740,24 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier448 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier448)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier448)));
         }
         if ((this.identifier449 != null)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetStringSize(this.identifier449)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier449)));
         }
         if ((this.identifier450 != null)) {
-          size = (size + (identifier1009.GetTagSize(3) + identifier1009.GetStringSize(this.identifier450)));
+          size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(this.identifier450)));
         }
         // Uses the same non-zero test as Serialize so the size matches the bytes written; a
         // negative value still counts here, and GetInt64Size sizes it as a full varint.
         if ((this.identifier451 != 0)) {
-          size = (size + (identifier1009.GetTagSize(4) + identifier1009.GetInt64Size(this.identifier451)));
+          size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt64Size(this.identifier451)));
         }
         if (((this.identifier452 != null) 
               && (0 < this.identifier452.Count))) {
           foreach (identifier105.identifier116 item in this.identifier452) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
@@ -811,7 +811,7 @@ namespace PlayerIOClient.Internal {
     /// Request message for call 247, carrying the ids of the requests to act on as repeated field
     /// 1.
     /// </summary>
-    public class identifier454 : identifier984 {
+    public class identifier454 : IMessage {
       
       private object cachedSizeId;
       
@@ -828,33 +828,33 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier455 != null) 
               && (0 < this.identifier455.Count))) {
           foreach (string text in this.identifier455) {
             if ((text != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier455 == null)) {
                 this.identifier455 = new System.Collections.Generic.List<string>();
               }
               this.identifier455.Add(reader.ReadString());
             }
             else {
-              throw new identifier1003.identifier1004(1, "RequestIds");
+              throw new ProtocolErrors.ParseException(1, "RequestIds");
             }
           }
           else {
@@ -872,7 +872,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier455.Count))) {
           foreach (string text in this.identifier455) {
             if ((text != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(text)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(text)));
             }
           }
         }
@@ -886,7 +886,7 @@ namespace PlayerIOClient.Internal {
     /// Reply to call 247: remaining requests plus the more-waiting flag, with the same encoding as
     /// fields 1 and 2 of the call 244 reply.
     /// </summary>
-    public class identifier456 : identifier984 {
+    public class identifier456 : IMessage {
       
       private object cachedSizeId;
       
@@ -914,46 +914,46 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier457 != null) 
               && (0 < this.identifier457.Count))) {
           foreach (identifier105.identifier447 item in this.identifier457) {
             if ((item != null)) {
-              writer.WriteTag(1, identifier988.LengthDelimited);
+              writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
         if ((this.identifier458 == true)) {
-          writer.WriteTag(2, identifier988.Varint);
+          writer.WriteTag(2, WireFormat.WireType.Varint);
           writer.WriteBool(this.identifier458);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier457 == null)) {
                   this.identifier457 = new System.Collections.Generic.List<Internal.identifier105.identifier447>();
                 }
                 this.identifier457.Add(reader.ReadMessage<Internal.identifier105.identifier447>(new Internal.identifier105.identifier447()));
               }
               else {
-                throw new identifier1003.identifier1004(1, "Requests");
+                throw new ProtocolErrors.ParseException(1, "Requests");
               }
               break;
             case 2:
-              if ((wireType == identifier988.Varint)) {
+              if ((wireType == WireFormat.WireType.Varint)) {
                 this.identifier458 = reader.ReadBool();
               }
               else {
-                throw new identifier1003.identifier1004(2, "MoreRequestsWaiting");
+                throw new ProtocolErrors.ParseException(2, "MoreRequestsWaiting");
               }
               break;
             default:
@@ -972,12 +972,12 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier457.Count))) {
           foreach (identifier105.identifier447 item in this.identifier457) {
             if ((item != null)) {
-              size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId)));
+              size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
         if ((this.identifier458 == true)) {
-          size = (size + (identifier1009.GetTagSize(2) + identifier1009.GetBoolSize(this.identifier458)));
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.identifier458)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1030,7 +1030,7 @@ namespace PlayerIOClient.Internal {
     /// Request message holding an optional last version string; a null value is omitted, an empty
     /// string is still written.
     /// </summary>
-    public class identifier460 : identifier984 {
+    public class identifier460 : IMessage {
       
       private object cachedSizeId;
       
@@ -1047,25 +1047,25 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier461 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier461);
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           if ((field == 1)) {
-            if ((wireType == identifier988.LengthDelimited)) {
+            if ((wireType == WireFormat.WireType.LengthDelimited)) {
               this.identifier461 = reader.ReadString();
             }
             else {
-              throw new identifier1003.identifier1004(1, "LastVersion");
+              throw new ProtocolErrors.ParseException(1, "LastVersion");
             }
           }
           else {
@@ -1080,7 +1080,7 @@ namespace PlayerIOClient.Internal {
         }
         int size = 0;
         if ((this.identifier461 != null)) {
-          size = (size + (identifier1009.GetTagSize(1) + identifier1009.GetStringSize(this.identifier461)));
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier461)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1088,7 +1088,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public partial class identifier462 : identifier984 {
+    public partial class identifier462 : IMessage {
       
       private object cachedSizeId;
       
@@ -1120,48 +1120,48 @@ namespace PlayerIOClient.Internal {
       /// Field 1 is written before field 2 so the output stays in ascending field order, which the
       /// matching size routine assumes only in total, not in position.
       /// </summary>
-      public void Serialize(identifier1010 writer, object sizeCacheId) {
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if ((this.identifier463 != null)) {
-          writer.WriteTag(1, identifier988.LengthDelimited);
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
           writer.WriteString(this.identifier463);
         }
         if (((this.identifier464 != null) 
               && (0 < this.identifier464.Count))) {
           foreach (identifier105.identifier465 item in this.identifier464) {
             if ((item != null)) {
-              writer.WriteTag(2, identifier988.LengthDelimited);
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
       }
       
-      public void Deserialize(identifier1008 reader) {
+      public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
         int field;
-        identifier988 wireType;
+        WireFormat.WireType wireType;
         // Any number of achievement entries may arrive; each field 2 occurrence is decoded into a
         // new element and appended in wire order.
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
           field = fieldNumber;
           switch (field) {
             case 1:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 this.identifier463 = reader.ReadString();
               }
               else {
-                throw new identifier1003.identifier1004(1, "Version");
+                throw new ProtocolErrors.ParseException(1, "Version");
               }
               break;
             case 2:
-              if (wireType == identifier988.LengthDelimited) {
+              if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier464 == null)) {
                   this.identifier464 = new System.Collections.Generic.List<Internal.identifier105.identifier465>();
                 }
                 this.identifier464.Add(reader.ReadMessage<Internal.identifier105.identifier465>(new Internal.identifier105.identifier465()));
               }
               else {
-                throw new identifier1003.identifier1004(2, "Achievements");
+                throw new ProtocolErrors.ParseException(2, "Achievements");
               }
               break;
             default:

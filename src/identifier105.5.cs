@@ -6,7 +6,7 @@ namespace PlayerIOClient.Internal
 {
 	public abstract partial class identifier105
 	{
-		public partial class identifier462 : identifier984
+		public partial class identifier462 : IMessage
 		{
 			public int CalculateSize(object sizeCacheId)
 			{
@@ -18,13 +18,13 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier463 != null)
-					size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier463);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier463);
 				// Null entries in the list are skipped here and in the matching writer, so size
 				// and written bytes stay in step. An empty list adds nothing.
 				if (identifier464 != null && identifier464.Count > 0)
 					foreach (identifier105.identifier465 item in identifier464)
 						if (item != null)
-							size += identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId);
+							size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -37,7 +37,7 @@ namespace PlayerIOClient.Internal
 		/// Deserialize and CalculateSize must stay in the same tag and type order, or the computed
 		/// size will not match the bytes written.
 		/// </summary>
-		public class identifier465 : identifier984
+		public class identifier465 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -90,53 +90,53 @@ namespace PlayerIOClient.Internal
 			/// reader therefore cannot tell 0 from unset, and after Deserialize such fields keep
 			/// whatever value the instance already held.
 			/// </summary>
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier466 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier466);
 				}
 				if (identifier467 != null)
 				{
-					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier467);
 				}
 				if (identifier468 != null)
 				{
-					writer.WriteTag(3, identifier988.LengthDelimited);
+					writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier468);
 				}
 				if (identifier469 != null)
 				{
-					writer.WriteTag(4, identifier988.LengthDelimited);
+					writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier469);
 				}
 				// Progress goal 0 is omitted from the output, which is the same as never setting
 				// it.
 				if (identifier470 != default(uint))
 				{
-					writer.WriteTag(5, identifier988.Varint);
+					writer.WriteTag(5, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier470);
 				}
 				if (identifier471 != default(uint))
 				{
-					writer.WriteTag(6, identifier988.Varint);
+					writer.WriteTag(6, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier471);
 				}
 				// lastUpdated is written as a plain varint Int64. A negative value still has a
 				// nonzero check and is encoded, usually at the full ten-byte length.
 				if (identifier472 != default(long))
 				{
-					writer.WriteTag(7, identifier988.Varint);
+					writer.WriteTag(7, WireFormat.WireType.Varint);
 					writer.WriteInt64(identifier472);
 				}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				// Reads until the reader reports no more headers. A field that appears twice keeps
 				// the later value for scalars and strings.
 				while (reader.ReadHeader(out tag, out wireType))
@@ -147,46 +147,46 @@ namespace PlayerIOClient.Internal
 							// A known tag with the wrong wire type is rejected with the field
 							// number and name instead of being skipped. Only unknown tags are
 							// passed over.
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier466 = reader.ReadString();
 							else
-								throw new identifier1003.identifier1004(1, "Identifier");
+								throw new ProtocolErrors.ParseException(1, "Identifier");
 							break;
 						case 2:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier467 = reader.ReadString();
 							else
-								throw new identifier1003.identifier1004(2, "Title");
+								throw new ProtocolErrors.ParseException(2, "Title");
 							break;
 						case 3:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier468 = reader.ReadString();
 							else
-								throw new identifier1003.identifier1004(3, "Description");
+								throw new ProtocolErrors.ParseException(3, "Description");
 							break;
 						case 4:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier469 = reader.ReadString();
 							else
-								throw new identifier1003.identifier1004(4, "ImageUrl");
+								throw new ProtocolErrors.ParseException(4, "ImageUrl");
 							break;
 						case 5:
-							if (wireType == identifier988.Varint)
+							if (wireType == WireFormat.WireType.Varint)
 								identifier470 = reader.ReadUInt32();
 							else
-								throw new identifier1003.identifier1004(5, "ProgressGoal");
+								throw new ProtocolErrors.ParseException(5, "ProgressGoal");
 							break;
 						case 6:
-							if (wireType == identifier988.Varint)
+							if (wireType == WireFormat.WireType.Varint)
 								identifier471 = reader.ReadUInt32();
 							else
-								throw new identifier1003.identifier1004(6, "Progress");
+								throw new ProtocolErrors.ParseException(6, "Progress");
 							break;
 						case 7:
-							if (wireType == identifier988.Varint)
+							if (wireType == WireFormat.WireType.Varint)
 								identifier472 = reader.ReadInt64();
 							else
-								throw new identifier1003.identifier1004(7, "LastUpdated");
+								throw new ProtocolErrors.ParseException(7, "LastUpdated");
 							break;
 						default:
 							// Unknown tags are skipped, so newer server fields do not break older
@@ -208,19 +208,19 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier466 != null)
-					size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier466);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier466);
 				if (identifier467 != null)
-					size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier467);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier467);
 				if (identifier468 != null)
-					size += identifier1009.GetTagSize(3) + identifier1009.GetStringSize(identifier468);
+					size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier468);
 				if (identifier469 != null)
-					size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(identifier469);
+					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier469);
 				if (identifier470 != default(uint))
-					size += identifier1009.GetTagSize(5) + identifier1009.GetUInt32Size(identifier470);
+					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(identifier470);
 				if (identifier471 != default(uint))
-					size += identifier1009.GetTagSize(6) + identifier1009.GetUInt32Size(identifier471);
+					size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetUInt32Size(identifier471);
 				if (identifier472 != default(long))
-					size += identifier1009.GetTagSize(7) + identifier1009.GetInt64Size(identifier472);
+					size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetInt64Size(identifier472);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -288,7 +288,7 @@ namespace PlayerIOClient.Internal
 		/// Request listing the users whose achievements are wanted. Each id is a separate tag 1
 		/// entry, so the list order is kept on the wire.
 		/// </summary>
-		public class identifier474 : identifier984
+		public class identifier474 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -301,7 +301,7 @@ namespace PlayerIOClient.Internal
 				set { userIds = value; }
 			}
 
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				// Null ids are dropped silently. A list holding only nulls encodes to zero bytes,
 				// the same as an empty or null list.
@@ -309,21 +309,21 @@ namespace PlayerIOClient.Internal
 					foreach (String item in identifier475)
 						if (item != null)
 						{
-							writer.WriteTag(1, identifier988.LengthDelimited);
+							writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 							writer.WriteString(item);
 						}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				while (reader.ReadHeader(out tag, out wireType))
 				{
 					switch (tag)
 					{
 						case 1:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 							{
 								// The list is created on the first entry only. If no ids arrive,
 								// it stays null rather than empty, so readers must check for null.
@@ -332,7 +332,7 @@ namespace PlayerIOClient.Internal
 								identifier475.Add(reader.ReadString());
 							}
 							else
-								throw new identifier1003.identifier1004(1, "UserIds");
+								throw new ProtocolErrors.ParseException(1, "UserIds");
 							break;
 						default:
 							reader.Skip(tag, wireType);
@@ -350,7 +350,7 @@ namespace PlayerIOClient.Internal
 				if (identifier475 != null && identifier475.Count > 0)
 					foreach (String item in identifier475)
 						if (item != null)
-							size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(item);
+							size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(item);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -361,7 +361,7 @@ namespace PlayerIOClient.Internal
 		/// <summary>
 		/// Reply carrying one entry per user. Empty input gives a null list, not an empty one.
 		/// </summary>
-		public class identifier476 : identifier984
+		public class identifier476 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -374,27 +374,27 @@ namespace PlayerIOClient.Internal
 				set { userAchievements = value; }
 			}
 
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier477 != null && identifier477.Count > 0)
 					foreach (identifier105.identifier478 item in identifier477)
 						if (item != null)
 						{
-							writer.WriteTag(1, identifier988.LengthDelimited);
+							writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(item, sizeCacheId);
 						}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				while (reader.ReadHeader(out tag, out wireType))
 				{
 					switch (tag)
 					{
 						case 1:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 							{
 								if (identifier477 == null)
 									identifier477 = new System.Collections.Generic.List<identifier105.identifier478>();
@@ -403,7 +403,7 @@ namespace PlayerIOClient.Internal
 								identifier477.Add(reader.ReadMessage<identifier105.identifier478>(new identifier105.identifier478()));
 							}
 							else
-								throw new identifier1003.identifier1004(1, "UserAchievements");
+								throw new ProtocolErrors.ParseException(1, "UserAchievements");
 							break;
 						default:
 							reader.Skip(tag, wireType);
@@ -421,7 +421,7 @@ namespace PlayerIOClient.Internal
 				if (identifier477 != null && identifier477.Count > 0)
 					foreach (identifier105.identifier478 item in identifier477)
 						if (item != null)
-							size += identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(item, sizeCacheId);
+							size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -433,7 +433,7 @@ namespace PlayerIOClient.Internal
 		/// Achievements for one user. Tag 1 is the user id and each achievement is a repeated tag
 		/// 2.
 		/// </summary>
-		public class identifier478 : identifier984
+		public class identifier478 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -451,45 +451,45 @@ namespace PlayerIOClient.Internal
 				set { achievements = value; }
 			}
 
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier479 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier479);
 				}
 				if (identifier480 != null && identifier480.Count > 0)
 					foreach (identifier105.identifier465 item in identifier480)
 						if (item != null)
 						{
-							writer.WriteTag(2, identifier988.LengthDelimited);
+							writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(item, sizeCacheId);
 						}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				while (reader.ReadHeader(out tag, out wireType))
 				{
 					switch (tag)
 					{
 						case 1:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier479 = reader.ReadString();
 							else
-								throw new identifier1003.identifier1004(1, "UserId");
+								throw new ProtocolErrors.ParseException(1, "UserId");
 							break;
 						case 2:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 							{
 								if (identifier480 == null)
 									identifier480 = new System.Collections.Generic.List<identifier105.identifier465>();
 								identifier480.Add(reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465()));
 							}
 							else
-								throw new identifier1003.identifier1004(2, "Achievements");
+								throw new ProtocolErrors.ParseException(2, "Achievements");
 							break;
 						default:
 							reader.Skip(tag, wireType);
@@ -505,11 +505,11 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier479 != null)
-					size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier479);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier479);
 				if (identifier480 != null && identifier480.Count > 0)
 					foreach (identifier105.identifier465 item in identifier480)
 						if (item != null)
-							size += identifier1009.GetTagSize(2) + identifier1009.GetMessageSize(item, sizeCacheId);
+							size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -566,7 +566,7 @@ namespace PlayerIOClient.Internal
 		/// Request that sets absolute progress. Progress 0 is never written, so "set to 0" reaches
 		/// the server as a request with progress unset.
 		/// </summary>
-		public class identifier482 : identifier984
+		public class identifier482 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -584,41 +584,41 @@ namespace PlayerIOClient.Internal
 				set { progress = value; }
 			}
 
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier483 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier483);
 				}
 				// Int32 varint: a negative progress encodes as ten bytes because it is
 				// sign-extended to 64 bits. For example, -1 takes 10 bytes while 1 takes 1.
 				if (identifier484 != 0)
 				{
-					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteTag(2, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier484);
 				}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				while (reader.ReadHeader(out tag, out wireType))
 				{
 					switch (tag)
 					{
 						case 1:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier483 = reader.ReadString();
 							else
-								throw new identifier1003.identifier1004(1, "AchievementId");
+								throw new ProtocolErrors.ParseException(1, "AchievementId");
 							break;
 						case 2:
-							if (wireType == identifier988.Varint)
+							if (wireType == WireFormat.WireType.Varint)
 								identifier484 = reader.ReadInt32();
 							else
-								throw new identifier1003.identifier1004(2, "Progress");
+								throw new ProtocolErrors.ParseException(2, "Progress");
 							break;
 						default:
 							reader.Skip(tag, wireType);
@@ -634,9 +634,9 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier483 != null)
-					size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier483);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier483);
 				if (identifier484 != 0)
-					size += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(identifier484);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier484);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -648,7 +648,7 @@ namespace PlayerIOClient.Internal
 		/// Reply to a progress change: the updated achievement, plus a flag that is true only if
 		/// this call completed it. False is omitted on the wire.
 		/// </summary>
-		public class identifier485 : identifier984
+		public class identifier485 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -667,39 +667,39 @@ namespace PlayerIOClient.Internal
 				set { completedNow = value; }
 			}
 
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier486 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteMessage(identifier486, sizeCacheId);
 				}
 				if (identifier487 != default(bool))
 				{
-					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteTag(2, WireFormat.WireType.Varint);
 					writer.WriteBool(identifier487);
 				}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				while (reader.ReadHeader(out tag, out wireType))
 				{
 					switch (tag)
 					{
 						case 1:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier486 = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
 							else
-								throw new identifier1003.identifier1004(1, "Achievement");
+								throw new ProtocolErrors.ParseException(1, "Achievement");
 							break;
 						case 2:
-							if (wireType == identifier988.Varint)
+							if (wireType == WireFormat.WireType.Varint)
 								identifier487 = reader.ReadBool();
 							else
-								throw new identifier1003.identifier1004(2, "CompletedNow");
+								throw new ProtocolErrors.ParseException(2, "CompletedNow");
 							break;
 						default:
 							reader.Skip(tag, wireType);
@@ -715,9 +715,9 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier486 != null)
-					size += identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(identifier486, sizeCacheId);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(identifier486, sizeCacheId);
 				if (identifier487 != default(bool))
-					size += identifier1009.GetTagSize(2) + identifier1009.GetBoolSize(identifier487);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(identifier487);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -775,7 +775,7 @@ namespace PlayerIOClient.Internal
 		/// Request that adds a delta to progress. A delta of 0 is not written, and negative deltas
 		/// are encoded with the ten-byte Int32 varint form.
 		/// </summary>
-		public class identifier489 : identifier984
+		public class identifier489 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -793,39 +793,39 @@ namespace PlayerIOClient.Internal
 				set { progressDelta = value; }
 			}
 
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier490 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier490);
 				}
 				if (identifier491 != 0)
 				{
-					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteTag(2, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier491);
 				}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				while (reader.ReadHeader(out tag, out wireType))
 				{
 					switch (tag)
 					{
 						case 1:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier490 = reader.ReadString();
 							else
-								throw new identifier1003.identifier1004(1, "AchievementId");
+								throw new ProtocolErrors.ParseException(1, "AchievementId");
 							break;
 						case 2:
-							if (wireType == identifier988.Varint)
+							if (wireType == WireFormat.WireType.Varint)
 								identifier491 = reader.ReadInt32();
 							else
-								throw new identifier1003.identifier1004(2, "ProgressDelta");
+								throw new ProtocolErrors.ParseException(2, "ProgressDelta");
 							break;
 						default:
 							reader.Skip(tag, wireType);
@@ -841,9 +841,9 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier490 != null)
-					size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier490);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier490);
 				if (identifier491 != 0)
-					size += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(identifier491);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier491);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -851,7 +851,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier492 : identifier984
+		public class identifier492 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -870,39 +870,39 @@ namespace PlayerIOClient.Internal
 				set { completedNow = value; }
 			}
 
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier493 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteMessage(identifier493, sizeCacheId);
 				}
 				if (identifier494 != default(bool))
 				{
-					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteTag(2, WireFormat.WireType.Varint);
 					writer.WriteBool(identifier494);
 				}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				while (reader.ReadHeader(out tag, out wireType))
 				{
 					switch (tag)
 					{
 						case 1:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier493 = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
 							else
-								throw new identifier1003.identifier1004(1, "Achievement");
+								throw new ProtocolErrors.ParseException(1, "Achievement");
 							break;
 						case 2:
-							if (wireType == identifier988.Varint)
+							if (wireType == WireFormat.WireType.Varint)
 								identifier494 = reader.ReadBool();
 							else
-								throw new identifier1003.identifier1004(2, "CompletedNow");
+								throw new ProtocolErrors.ParseException(2, "CompletedNow");
 							break;
 						default:
 							reader.Skip(tag, wireType);
@@ -918,9 +918,9 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier493 != null)
-					size += identifier1009.GetTagSize(1) + identifier1009.GetMessageSize(identifier493, sizeCacheId);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(identifier493, sizeCacheId);
 				if (identifier494 != default(bool))
-					size += identifier1009.GetTagSize(2) + identifier1009.GetBoolSize(identifier494);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(identifier494);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -978,7 +978,7 @@ namespace PlayerIOClient.Internal
 		/// Request with the same layout as the set-progress one: achievement id at tag 1 and Int32
 		/// progress at tag 2.
 		/// </summary>
-		public class identifier496 : identifier984
+		public class identifier496 : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -996,39 +996,39 @@ namespace PlayerIOClient.Internal
 				set { progress = value; }
 			}
 
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier497 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier497);
 				}
 				if (identifier498 != 0)
 				{
-					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteTag(2, WireFormat.WireType.Varint);
 					writer.WriteInt32(identifier498);
 				}
 			}
 
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int tag;
-				identifier988 wireType;
+				WireFormat.WireType wireType;
 				while (reader.ReadHeader(out tag, out wireType))
 				{
 					switch (tag)
 					{
 						case 1:
-							if (wireType == identifier988.LengthDelimited)
+							if (wireType == WireFormat.WireType.LengthDelimited)
 								identifier497 = reader.ReadString();
 							else
-								throw new identifier1003.identifier1004(1, "AchievementId");
+								throw new ProtocolErrors.ParseException(1, "AchievementId");
 							break;
 						case 2:
-							if (wireType == identifier988.Varint)
+							if (wireType == WireFormat.WireType.Varint)
 								identifier498 = reader.ReadInt32();
 							else
-								throw new identifier1003.identifier1004(2, "Progress");
+								throw new ProtocolErrors.ParseException(2, "Progress");
 							break;
 						default:
 							reader.Skip(tag, wireType);
@@ -1044,9 +1044,9 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier497 != null)
-					size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier497);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier497);
 				if (identifier498 != 0)
-					size += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(identifier498);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier498);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -1054,7 +1054,7 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public partial class AchieveAchievementOutput : identifier984
+		public partial class AchieveAchievementOutput : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;

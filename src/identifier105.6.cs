@@ -4,7 +4,7 @@ using System.Text;
 using PlayerIOClient.Internal;
 namespace PlayerIOClient.Internal {
 	public abstract partial class identifier105 {
-		public partial class identifier535 : identifier984 {
+		public partial class identifier535 : IMessage {
 			public List<string> identifier539 {
 				get { return nj; }
 				set { nj = value; }
@@ -19,21 +19,21 @@ namespace PlayerIOClient.Internal {
 			}
 	
 			// ---- Serialization methods ----
-			public void Serialize(identifier1010 writer, object sizeCacheId) {
+			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
 				// Serialize and CalculateSize below must test the same conditions and use the same
 				// tags in the same order, because a nested message's length prefix comes from
 				// CalculateSize. If the two disagree, the bytes written will not match the
 				// declared length.
 				if (identifier536 != null) {
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier536);
 				}
 				if (identifier537 != null) {
-					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier537);
 				}
 				if (identifier538 != null) {
-					writer.WriteTag(3, identifier988.LengthDelimited);
+					writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier538);
 				}
 				// Each non-null entry goes out as its own field 4 record. Null entries are
@@ -42,13 +42,13 @@ namespace PlayerIOClient.Internal {
 				if (identifier539 != null) {
 					foreach ( string i in identifier539 ) {
 						if (i != null) {
-							writer.WriteTag(4, identifier988.LengthDelimited);
+							writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 							writer.WriteString(i);
 						}
 					}
 				}
 				if (identifier540 != null) {
-					writer.WriteTag(5, identifier988.LengthDelimited);
+					writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier540);
 				}
 				// Nested entries are written with the same sizeCacheId the caller passed. Each
@@ -57,7 +57,7 @@ namespace PlayerIOClient.Internal {
 				if (identifier541 != null) {
 					foreach ( identifier105.identifier116 i in identifier541 ) {
 						if (i != null) {
-							writer.WriteTag(6, identifier988.LengthDelimited);
+							writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
 						}
 					}
@@ -69,39 +69,39 @@ namespace PlayerIOClient.Internal {
 			/// repeated string or message field such as 1 keeps only its last value, while fields 4
 			/// and 6 append.
 			/// </summary>
-			public void Deserialize(identifier1008 reader) {
+			public void Deserialize(ProtocolReader reader) {
 				// A known field number with an unexpected wire type throws
-				// identifier1003.identifier1004 with that number and name, and fields read before
+				// ProtocolErrors.ParseException with that number and name, and fields read before
 				// it stay set. Unknown numbers are skipped, so a newer sender's extra fields do
 				// not break this reader.
-				while (reader.ReadHeader(out int fragment, out identifier988 _wiretype)) {
+				while (reader.ReadHeader(out int fragment, out WireFormat.WireType _wiretype)) {
 					switch (fragment) {
 	                    case 1: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        identifier536 = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(1, "GameId");
+		                        throw new ProtocolErrors.ParseException(1, "GameId");
 		                    }
 		                    break;
 	                    }
 	                    case 2: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        identifier537 = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(2, "UsernameOrEmail");
+		                        throw new ProtocolErrors.ParseException(2, "UsernameOrEmail");
 		                    }
 		                    break;
 	                    }
 	                    case 3: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        identifier538 = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(3, "Password");
+		                        throw new ProtocolErrors.ParseException(3, "Password");
 		                    }
 		                    break;
 	                    }
 	                    case 4: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        // The list is created only on the first field 4 record. A message
 		                        // with no such record leaves identifier539 null, or keeps whatever
 		                        // list was there before. It is never replaced by an empty list.
@@ -110,20 +110,20 @@ namespace PlayerIOClient.Internal {
 		                        }
 		                        identifier539.Add(reader.ReadString());
 		                    } else {
-		                        throw new identifier1003.identifier1004(4, "PlayerInsightSegments");
+		                        throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
 		                    }
 		                    break;
 	                    }
 	                    case 5: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        identifier540 = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(5, "ClientAPI");
+		                        throw new ProtocolErrors.ParseException(5, "ClientAPI");
 		                    }
 		                    break;
 	                    }
 	                    case 6: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        // Created lazily for the same reason as field 4. Repeated
 		                        // Deserialize calls on one instance keep appending to an existing
 		                        // list.
@@ -132,7 +132,7 @@ namespace PlayerIOClient.Internal {
 		                        }
 		                        identifier541.Add(reader.ReadMessage( new identifier105.identifier116() ));
 		                    } else {
-		                        throw new identifier1003.identifier1004(6, "ClientInfo");
+		                        throw new ProtocolErrors.ParseException(6, "ClientInfo");
 		                    }
 		                    break;
 	                    }
@@ -153,33 +153,33 @@ namespace PlayerIOClient.Internal {
 					return cachedSize;
 				}
 				// The sum is a plain int with no overflow check. It is only as large as the tag
-				// and string sizes returned by identifier1009.
+				// and string sizes returned by ProtocolSize.
 				int _size = 0;
 				if (identifier536 != null) {
-					_size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier536);
+					_size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier536);
 				}
 				if (identifier537 != null) {
-					_size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier537);
+					_size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier537);
 				}
 				if (identifier538 != null) {
-					_size += identifier1009.GetTagSize(3) + identifier1009.GetStringSize(identifier538);
+					_size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier538);
 				}
 				// Counts exactly the entries Serialize writes. Null entries are skipped here too,
 				// so the size stays equal to the bytes written.
 				if (identifier539 != null) {
 					foreach ( string i in identifier539 ) {
 						if (i != null) {
-							_size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(i);
+							_size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(i);
 						}
 					}
 				}
 				if (identifier540 != null) {
-					_size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(identifier540);
+					_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier540);
 				}
 				if (identifier541 != null) {
 					foreach ( identifier105.identifier116 i in identifier541 ) {
 						if (i != null) {
-							_size += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(i, sizeCacheId);
+							_size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
 					}
 				}
@@ -194,7 +194,7 @@ namespace PlayerIOClient.Internal {
 		/// Same six-field layout and field numbers as identifier562. Both are read and written by
 		/// identical code, so any change to one format has to be made in both to keep them alike.
 		/// </summary>
-		public class identifier542 : identifier984 {
+		public class identifier542 : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private string token;
@@ -230,91 +230,91 @@ namespace PlayerIOClient.Internal {
 			}
 	
 			// ---- Serialization methods ----
-			public void Serialize(identifier1010 writer, object sizeCacheId) {
+			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
 				if (token != null) {
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(token);
 				}
 				if (userId != null) {
-					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(userId);
 				}
 				// A false value is not written at all. The reader then leaves the default false,
 				// so true and false both survive a round trip. Keep CalculateSize using the same
 				// test.
 				if (showBranding != false) {
-					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteTag(3, WireFormat.WireType.Varint);
 					writer.WriteBool(showBranding);
 				}
 				if (gameFSRedirectMap != null) {
-					writer.WriteTag(4, identifier988.LengthDelimited);
+					writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(gameFSRedirectMap);
 				}
 				if (partnerId != null) {
-					writer.WriteTag(5, identifier988.LengthDelimited);
+					writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(partnerId);
 				}
 				// Written with the caller's sizeCacheId so the nested message's cached size
 				// matches the length prefix. CalculateSize must have been run with the same id for
 				// that cache to hold.
 				if (playerInsightState != null) {
-					writer.WriteTag(6, identifier988.LengthDelimited);
+					writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 					writer.WriteMessage(playerInsightState, sizeCacheId);
 				}
 			}
 	
-			public void Deserialize(identifier1008 reader) {
+			public void Deserialize(ProtocolReader reader) {
 				// Field 6 is a single message, not a list. A second field 6 record replaces the
 				// first instead of merging with it.
-				while (reader.ReadHeader(out int fragment, out identifier988 _wiretype)) {
+				while (reader.ReadHeader(out int fragment, out WireFormat.WireType _wiretype)) {
 					switch (fragment) {
 	                    case 1: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        token = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(1, "Token");
+		                        throw new ProtocolErrors.ParseException(1, "Token");
 		                    }
 		                    break;
 	                    }
 	                    case 2: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        userId = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(2, "UserId");
+		                        throw new ProtocolErrors.ParseException(2, "UserId");
 		                    }
 		                    break;
 	                    }
 	                    case 3: {
 		                    // Field 3 is accepted only as a varint. A length-delimited field 3
 		                    // throws instead of being skipped.
-		                    if (_wiretype == identifier988.Varint) {
+		                    if (_wiretype == WireFormat.WireType.Varint) {
 		                        showBranding = reader.ReadBool();
 		                    } else {
-		                        throw new identifier1003.identifier1004(3, "ShowBranding");
+		                        throw new ProtocolErrors.ParseException(3, "ShowBranding");
 		                    }
 		                    break;
 	                    }
 	                    case 4: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        gameFSRedirectMap = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+		                        throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
 		                    }
 		                    break;
 	                    }
 	                    case 5: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        partnerId = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(5, "PartnerId");
+		                        throw new ProtocolErrors.ParseException(5, "PartnerId");
 		                    }
 		                    break;
 	                    }
 	                    case 6: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        playerInsightState = reader.ReadMessage( new identifier105.identifier126() );
 		                    } else {
-		                        throw new identifier1003.identifier1004(6, "PlayerInsightState");
+		                        throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
 		                    }
 		                    break;
 	                    }
@@ -333,22 +333,22 @@ namespace PlayerIOClient.Internal {
 				}
 				int _size = 0;
 				if (token != null) {
-					_size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(token);
+					_size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(token);
 				}
 				if (userId != null) {
-					_size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(userId);
+					_size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(userId);
 				}
 				if (showBranding != false) {
-					_size += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(showBranding);
+					_size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(showBranding);
 				}
 				if (gameFSRedirectMap != null) {
-					_size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(gameFSRedirectMap);
+					_size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(gameFSRedirectMap);
 				}
 				if (partnerId != null) {
-					_size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(partnerId);
+					_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(partnerId);
 				}
 				if (playerInsightState != null) {
-					_size += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(playerInsightState, sizeCacheId);
+					_size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(playerInsightState, sizeCacheId);
 				}
 				cachedSizeId = sizeCacheId;
 				cachedSize = _size;
@@ -434,7 +434,7 @@ namespace PlayerIOClient.Internal {
 		/// entries, and 6 and 7 hold the two captcha strings, so the wire order is 1, 2, 3, 4, 6,
 		/// 7, 5, 8, 9, 10, 11.
 		/// </summary>
-		public class identifier550 : identifier984 {
+		public class identifier550 : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private string gameId;
@@ -495,31 +495,31 @@ namespace PlayerIOClient.Internal {
 			}
 	
 			// ---- Serialization methods ----
-			public void Serialize(identifier1010 writer, object sizeCacheId) {
+			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
 				if (gameId != null) {
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(gameId);
 				}
 				if (username != null) {
-					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(username);
 				}
 				if (password != null) {
-					writer.WriteTag(3, identifier988.LengthDelimited);
+					writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(password);
 				}
 				if (email != null) {
-					writer.WriteTag(4, identifier988.LengthDelimited);
+					writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(email);
 				}
 				// Fields 6 and 7 are written before 5. The reader accepts any order, but
 				// CalculateSize sums the same set, so size and bytes still agree.
 				if (captchaKey != null) {
-					writer.WriteTag(6, identifier988.LengthDelimited);
+					writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(captchaKey);
 				}
 				if (captchaValue != null) {
-					writer.WriteTag(7, identifier988.LengthDelimited);
+					writer.WriteTag(7, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(captchaValue);
 				}
 				// Each non-null entry becomes its own field 5 record. Null entries are dropped
@@ -527,13 +527,13 @@ namespace PlayerIOClient.Internal {
 				if (extraData != null) {
 					foreach ( identifier105.identifier116 i in extraData ) {
 						if (i != null) {
-							writer.WriteTag(5, identifier988.LengthDelimited);
+							writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
 						}
 					}
 				}
 				if (partnerId != null) {
-					writer.WriteTag(8, identifier988.LengthDelimited);
+					writer.WriteTag(8, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(partnerId);
 				}
 				// An empty or all-null list writes nothing, and the reader then leaves
@@ -541,19 +541,19 @@ namespace PlayerIOClient.Internal {
 				if (playerInsightSegments != null) {
 					foreach ( string i in playerInsightSegments ) {
 						if (i != null) {
-							writer.WriteTag(9, identifier988.LengthDelimited);
+							writer.WriteTag(9, WireFormat.WireType.LengthDelimited);
 							writer.WriteString(i);
 						}
 					}
 				}
 				if (clientAPI != null) {
-					writer.WriteTag(10, identifier988.LengthDelimited);
+					writer.WriteTag(10, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(clientAPI);
 				}
 				if (clientInfo != null) {
 					foreach ( identifier105.identifier116 i in clientInfo ) {
 						if (i != null) {
-							writer.WriteTag(11, identifier988.LengthDelimited);
+							writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
 						}
 					}
@@ -565,105 +565,105 @@ namespace PlayerIOClient.Internal {
 			/// so order on the wire does not matter. Repeated fields 5, 9 and 11 append to any
 			/// existing list.
 			/// </summary>
-			public void Deserialize(identifier1008 reader) {
-				while (reader.ReadHeader(out int fragment, out identifier988 _wiretype)) {
+			public void Deserialize(ProtocolReader reader) {
+				while (reader.ReadHeader(out int fragment, out WireFormat.WireType _wiretype)) {
 					switch (fragment) {
 	                    case 1: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        gameId = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(1, "GameId");
+		                        throw new ProtocolErrors.ParseException(1, "GameId");
 		                    }
 		                    break;
 	                    }
 	                    case 2: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        username = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(2, "Username");
+		                        throw new ProtocolErrors.ParseException(2, "Username");
 		                    }
 		                    break;
 	                    }
 	                    case 3: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        password = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(3, "Password");
+		                        throw new ProtocolErrors.ParseException(3, "Password");
 		                    }
 		                    break;
 	                    }
 	                    case 4: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        email = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(4, "Email");
+		                        throw new ProtocolErrors.ParseException(4, "Email");
 		                    }
 		                    break;
 	                    }
 	                    // A second field 6 or 7 record overwrites the first value. Only the lists
 	                    // accumulate.
 	                    case 6: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        captchaKey = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(6, "CaptchaKey");
+		                        throw new ProtocolErrors.ParseException(6, "CaptchaKey");
 		                    }
 		                    break;
 	                    }
 	                    case 7: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        captchaValue = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(7, "CaptchaValue");
+		                        throw new ProtocolErrors.ParseException(7, "CaptchaValue");
 		                    }
 		                    break;
 	                    }
 	                    case 5: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        if (extraData == null) {
 			                        extraData = new List<identifier105.identifier116>();
 		                        }
 		                        extraData.Add(reader.ReadMessage( new identifier105.identifier116() ));
 		                    } else {
-		                        throw new identifier1003.identifier1004(5, "ExtraData");
+		                        throw new ProtocolErrors.ParseException(5, "ExtraData");
 		                    }
 		                    break;
 	                    }
 	                    case 8: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        partnerId = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(8, "PartnerId");
+		                        throw new ProtocolErrors.ParseException(8, "PartnerId");
 		                    }
 		                    break;
 	                    }
 	                    case 9: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        if (playerInsightSegments == null) {
 			                        playerInsightSegments = new List<string>();
 		                        }
 		                        playerInsightSegments.Add(reader.ReadString());
 		                    } else {
-		                        throw new identifier1003.identifier1004(9, "PlayerInsightSegments");
+		                        throw new ProtocolErrors.ParseException(9, "PlayerInsightSegments");
 		                    }
 		                    break;
 	                    }
 	                    case 10: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        clientAPI = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(10, "ClientAPI");
+		                        throw new ProtocolErrors.ParseException(10, "ClientAPI");
 		                    }
 		                    break;
 	                    }
 	                    case 11: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        if (clientInfo == null) {
 			                        clientInfo = new List<identifier105.identifier116>();
 		                        }
 		                        clientInfo.Add(reader.ReadMessage( new identifier105.identifier116() ));
 		                    } else {
-		                        throw new identifier1003.identifier1004(11, "ClientInfo");
+		                        throw new ProtocolErrors.ParseException(11, "ClientInfo");
 		                    }
 		                    break;
 	                    }
@@ -686,47 +686,47 @@ namespace PlayerIOClient.Internal {
 				// small, but GetTagSize still receives the real number rather than a fixed width.
 				int _size = 0;
 				if (gameId != null) {
-					_size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(gameId);
+					_size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(gameId);
 				}
 				if (username != null) {
-					_size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(username);
+					_size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(username);
 				}
 				if (password != null) {
-					_size += identifier1009.GetTagSize(3) + identifier1009.GetStringSize(password);
+					_size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(password);
 				}
 				if (email != null) {
-					_size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(email);
+					_size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(email);
 				}
 				if (captchaKey != null) {
-					_size += identifier1009.GetTagSize(6) + identifier1009.GetStringSize(captchaKey);
+					_size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetStringSize(captchaKey);
 				}
 				if (captchaValue != null) {
-					_size += identifier1009.GetTagSize(7) + identifier1009.GetStringSize(captchaValue);
+					_size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetStringSize(captchaValue);
 				}
 				if (extraData != null) {
 					foreach ( identifier105.identifier116 i in extraData ) {
 						if (i != null) {
-							_size += identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(i, sizeCacheId);
+							_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
 					}
 				}
 				if (partnerId != null) {
-					_size += identifier1009.GetTagSize(8) + identifier1009.GetStringSize(partnerId);
+					_size += ProtocolSize.GetTagSize(8) + ProtocolSize.GetStringSize(partnerId);
 				}
 				if (playerInsightSegments != null) {
 					foreach ( string i in playerInsightSegments ) {
 						if (i != null) {
-							_size += identifier1009.GetTagSize(9) + identifier1009.GetStringSize(i);
+							_size += ProtocolSize.GetTagSize(9) + ProtocolSize.GetStringSize(i);
 						}
 					}
 				}
 				if (clientAPI != null) {
-					_size += identifier1009.GetTagSize(10) + identifier1009.GetStringSize(clientAPI);
+					_size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(clientAPI);
 				}
 				if (clientInfo != null) {
 					foreach ( identifier105.identifier116 i in clientInfo ) {
 						if (i != null) {
-							_size += identifier1009.GetTagSize(11) + identifier1009.GetMessageSize(i, sizeCacheId);
+							_size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
 					}
 				}
@@ -739,7 +739,7 @@ namespace PlayerIOClient.Internal {
 		/// Same layout, field numbers and rules as identifier542, including omitting a false field
 		/// 3 and reading field 6 as one replaceable message.
 		/// </summary>
-		public class identifier562 : identifier984 {
+		public class identifier562 : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private string token;
@@ -775,85 +775,85 @@ namespace PlayerIOClient.Internal {
 			}
 	
 			// ---- Serialization methods ----
-			public void Serialize(identifier1010 writer, object sizeCacheId) {
+			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
 				if (token != null) {
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(token);
 				}
 				if (userId != null) {
-					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(userId);
 				}
 				// Omitted when false, as in identifier542. A reader's default of false makes the
 				// absence mean false.
 				if (showBranding != false) {
-					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteTag(3, WireFormat.WireType.Varint);
 					writer.WriteBool(showBranding);
 				}
 				if (gameFSRedirectMap != null) {
-					writer.WriteTag(4, identifier988.LengthDelimited);
+					writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(gameFSRedirectMap);
 				}
 				if (partnerId != null) {
-					writer.WriteTag(5, identifier988.LengthDelimited);
+					writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(partnerId);
 				}
 				if (playerInsightState != null) {
-					writer.WriteTag(6, identifier988.LengthDelimited);
+					writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 					writer.WriteMessage(playerInsightState, sizeCacheId);
 				}
 			}
 	
-			public void Deserialize(identifier1008 reader) {
+			public void Deserialize(ProtocolReader reader) {
 				// Unknown field numbers are skipped, and a known number with the wrong wire type
-				// throws identifier1003.identifier1004 carrying that number and name.
-				while (reader.ReadHeader(out int fragment, out identifier988 _wiretype)) {
+				// throws ProtocolErrors.ParseException carrying that number and name.
+				while (reader.ReadHeader(out int fragment, out WireFormat.WireType _wiretype)) {
 					switch (fragment) {
 	                    case 1: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        token = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(1, "Token");
+		                        throw new ProtocolErrors.ParseException(1, "Token");
 		                    }
 		                    break;
 	                    }
 	                    case 2: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        userId = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(2, "UserId");
+		                        throw new ProtocolErrors.ParseException(2, "UserId");
 		                    }
 		                    break;
 	                    }
 	                    case 3: {
-		                    if (_wiretype == identifier988.Varint) {
+		                    if (_wiretype == WireFormat.WireType.Varint) {
 		                        showBranding = reader.ReadBool();
 		                    } else {
-		                        throw new identifier1003.identifier1004(3, "ShowBranding");
+		                        throw new ProtocolErrors.ParseException(3, "ShowBranding");
 		                    }
 		                    break;
 	                    }
 	                    case 4: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        gameFSRedirectMap = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+		                        throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
 		                    }
 		                    break;
 	                    }
 	                    case 5: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        partnerId = reader.ReadString();
 		                    } else {
-		                        throw new identifier1003.identifier1004(5, "PartnerId");
+		                        throw new ProtocolErrors.ParseException(5, "PartnerId");
 		                    }
 		                    break;
 	                    }
 	                    case 6: {
-		                    if (_wiretype == identifier988.LengthDelimited) {
+		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        playerInsightState = reader.ReadMessage( new identifier105.identifier126() );
 		                    } else {
-		                        throw new identifier1003.identifier1004(6, "PlayerInsightState");
+		                        throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
 		                    }
 		                    break;
 	                    }
@@ -872,29 +872,29 @@ namespace PlayerIOClient.Internal {
 				}
 				int _size = 0;
 				if (token != null) {
-					_size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(token);
+					_size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(token);
 				}
 				if (userId != null) {
-					_size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(userId);
+					_size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(userId);
 				}
 				if (showBranding != false) {
-					_size += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(showBranding);
+					_size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(showBranding);
 				}
 				if (gameFSRedirectMap != null) {
-					_size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(gameFSRedirectMap);
+					_size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(gameFSRedirectMap);
 				}
 				if (partnerId != null) {
-					_size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(partnerId);
+					_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(partnerId);
 				}
 				if (playerInsightState != null) {
-					_size += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(playerInsightState, sizeCacheId);
+					_size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(playerInsightState, sizeCacheId);
 				}
 				cachedSizeId = sizeCacheId;
 				cachedSize = _size;
 				return _size;
 			}
 		}
-		public partial class identifier569 : identifier984 {
+		public partial class identifier569 : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private int number;

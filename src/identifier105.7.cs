@@ -10,7 +10,7 @@ namespace PlayerIOClient.Internal
 {
 public abstract partial class identifier105
 {
-	public partial class identifier569 : identifier984
+	public partial class identifier569 : IMessage
 	{
 		public string identifier574
 		{
@@ -27,30 +27,30 @@ public abstract partial class identifier105
 		/// Every condition here must match the one in CalculateSize, because the size is used as
 		/// the length prefix when this message is nested.
 		/// </summary>
-		public new void Serialize(identifier1010 writer, object sizeCacheId)
+		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
 			if (identifier570 != 0) {
-				writer.WriteTag(1, identifier988.Varint);
+				writer.WriteTag(1, WireFormat.WireType.Varint);
 				writer.WriteInt32(identifier570);
 			}
 			if (identifier571 != null) {
-				writer.WriteTag(2, identifier988.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier571);
 			}
 			if (identifier572 != null) {
-				writer.WriteTag(3, identifier988.LengthDelimited);
+				writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier572);
 			}
 			if (identifier573 != null) {
-				writer.WriteTag(4, identifier988.LengthDelimited);
+				writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier573);
 			}
 			if (identifier574 != null) {
-				writer.WriteTag(5, identifier988.LengthDelimited);
+				writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier574);
 			}
 			if (identifier575 != null) {
-				writer.WriteTag(6, identifier988.LengthDelimited);
+				writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier575);
 			}
 		}
@@ -58,68 +58,68 @@ public abstract partial class identifier105
 		/// Fields may arrive in any order. A later occurrence of the same tag overwrites the
 		/// earlier value. A field that is absent keeps whatever value the instance already had.
 		/// </summary>
-		public new void Deserialize(identifier1008 reader)
+		public new void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			identifier988 wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1:
 					{
-						if (wireType == identifier988.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 							identifier570 = reader.ReadInt32();
 						else {
 							// A known tag with the wrong wire type is treated as corrupt input,
 							// not skipped. The exception carries the tag and the field name for
 							// diagnosis.
-							throw new identifier1003.identifier1004(1, "ErrorCode");
+							throw new ProtocolErrors.ParseException(1, "ErrorCode");
 						}
 						break;
 					}
 					case 2:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier571 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(2, "Message");
+							throw new ProtocolErrors.ParseException(2, "Message");
 						}
 						break;
 					}
 					case 3:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier572 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(3, "UsernameError");
+							throw new ProtocolErrors.ParseException(3, "UsernameError");
 						}
 						break;
 					}
 					case 4:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier573 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(4, "PasswordError");
+							throw new ProtocolErrors.ParseException(4, "PasswordError");
 						}
 						break;
 					}
 					case 5:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier574 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(5, "EmailError");
+							throw new ProtocolErrors.ParseException(5, "EmailError");
 						}
 						break;
 					}
 					case 6:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier575 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(6, "CaptchaError");
+							throw new ProtocolErrors.ParseException(6, "CaptchaError");
 						}
 						break;
 					}
@@ -144,17 +144,17 @@ public abstract partial class identifier105
 			// The guards mirror Serialize exactly. For example, ErrorCode 0 costs nothing and is
 			// not written, so the reader sees it as absent and leaves 0.
 			if (identifier570 != 0)
-				size += identifier1009.GetTagSize(1) + identifier1009.GetInt32Size(identifier570);
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetInt32Size(identifier570);
 			if (identifier571 != null)
-				size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier571);
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier571);
 			if (identifier572 != null)
-				size += identifier1009.GetTagSize(3) + identifier1009.GetStringSize(identifier572);
+				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier572);
 			if (identifier573 != null)
-				size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(identifier573);
+				size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier573);
 			if (identifier574 != null)
-				size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(identifier574);
+				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier574);
 			if (identifier575 != null)
-				size += identifier1009.GetTagSize(6) + identifier1009.GetStringSize(identifier575);
+				size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetStringSize(identifier575);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
@@ -244,7 +244,7 @@ public abstract partial class identifier105
 			if (onSuccess != null) onSuccess(ret);
 		}
 	}
-	public class identifier577 : identifier984
+	public class identifier577 : IMessage
 	{
 		public string identifier578
 		{
@@ -260,40 +260,40 @@ public abstract partial class identifier105
 		/// Both strings are optional, and a null one is simply not written. An empty string is
 		/// still written, as tag plus zero length.
 		/// </summary>
-		public new void Serialize(identifier1010 writer, object sizeCacheId)
+		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
 			if (identifier578 != null) {
-				writer.WriteTag(1, identifier988.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier578);
 			}
 			if (identifier579 != null) {
-				writer.WriteTag(2, identifier988.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier579);
 			}
 		}
-		public new void Deserialize(identifier1008 reader)
+		public new void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			identifier988 wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier578 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(1, "GameId");
+							throw new ProtocolErrors.ParseException(1, "GameId");
 						}
 						break;
 					}
 					case 2:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier579 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(2, "UsernameOrEmail");
+							throw new ProtocolErrors.ParseException(2, "UsernameOrEmail");
 						}
 						break;
 					}
@@ -318,9 +318,9 @@ public abstract partial class identifier105
 				return cachedSize;
 			int size = 0;
 			if (identifier578 != null)
-				size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier578);
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier578);
 			if (identifier579 != null)
-				size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier579);
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier579);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
@@ -330,15 +330,15 @@ public abstract partial class identifier105
 	/// A message with no fields. It serializes to zero bytes and its size is always 0. Deserialize
 	/// consumes and discards anything the server sends.
 	/// </summary>
-	public class identifier580 : identifier984
+	public class identifier580 : IMessage
 	{
-		public new void Serialize(identifier1010 writer, object sizeCacheId)
+		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
 		}
-		public new void Deserialize(identifier1008 reader)
+		public new void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			identifier988 wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
@@ -404,7 +404,7 @@ public abstract partial class identifier105
 			if (onSuccess != null) onSuccess();
 		}
 	}
-	public class identifier582 : identifier984
+	public class identifier582 : IMessage
 	{
 		public string identifier583
 		{
@@ -440,18 +440,18 @@ public abstract partial class identifier105
 		/// Repeated fields are written as one tag per element, not packed. An empty or null list
 		/// writes nothing, so after a round trip it reads back as null, not as an empty list.
 		/// </summary>
-		public new void Serialize(identifier1010 writer, object sizeCacheId)
+		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
 			if (identifier583 != null) {
-				writer.WriteTag(1, identifier988.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier583);
 			}
 			if (identifier584 != null) {
-				writer.WriteTag(2, identifier988.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier584);
 			}
 			if (identifier585 != null) {
-				writer.WriteTag(3, identifier988.LengthDelimited);
+				writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier585);
 			}
 			if (identifier586 != null && identifier586.Count > 0) {
@@ -459,19 +459,19 @@ public abstract partial class identifier105
 					// Null elements are dropped silently. CalculateSize drops them the same way,
 					// so the prefix length stays correct.
 					if (element != null) {
-						writer.WriteTag(4, identifier988.LengthDelimited);
+						writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 						writer.WriteString(element);
 					}
 				}
 			}
 			if (identifier587 != null) {
-				writer.WriteTag(5, identifier988.LengthDelimited);
+				writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier587);
 			}
 			if (identifier588 != null && identifier588.Count > 0) {
 				foreach (identifier116 element in identifier588) {
 					if (element != null) {
-						writer.WriteTag(6, identifier988.LengthDelimited);
+						writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 						// The nested message is written with the same sizeCacheId, so its cached
 						// size from CalculateSize is reused rather than recomputed.
 						writer.WriteMessage(element, sizeCacheId);
@@ -479,38 +479,38 @@ public abstract partial class identifier105
 				}
 			}
 		}
-		public new void Deserialize(identifier1008 reader)
+		public new void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			identifier988 wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier583 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(1, "GameId");
+							throw new ProtocolErrors.ParseException(1, "GameId");
 						}
 						break;
 					}
 					case 2:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier584 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(2, "UserId");
+							throw new ProtocolErrors.ParseException(2, "UserId");
 						}
 						break;
 					}
 					case 3:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier585 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(3, "GameAuthToken");
+							throw new ProtocolErrors.ParseException(3, "GameAuthToken");
 						}
 						break;
 					}
@@ -519,34 +519,34 @@ public abstract partial class identifier105
 						// Each occurrence of tag 4 appends one element. The list is created lazily
 						// and never cleared, so deserializing into an instance that already holds
 						// items adds to them.
-						if (wireType == identifier988.LengthDelimited) {
+						if (wireType == WireFormat.WireType.LengthDelimited) {
 							if (identifier586 == null)
 								identifier586 = new List<string>();
 							identifier586.Add(reader.ReadString());
 						} else {
-							throw new identifier1003.identifier1004(4, "PlayerInsightSegments");
+							throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
 						}
 						break;
 					}
 					case 5:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier587 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(5, "ClientAPI");
+							throw new ProtocolErrors.ParseException(5, "ClientAPI");
 						}
 						break;
 					}
 					case 6:
 					{
-						if (wireType == identifier988.LengthDelimited) {
+						if (wireType == WireFormat.WireType.LengthDelimited) {
 							if (identifier588 == null)
 								identifier588 = new List<identifier105.identifier116>();
 							// Each ClientInfo entry arrives as its own length-delimited submessage
 							// and is parsed into a fresh instance before being appended.
 							identifier588.Add(reader.ReadMessage<identifier105.identifier116>(new identifier105.identifier116()));
 						} else {
-							throw new identifier1003.identifier1004(6, "ClientInfo");
+							throw new ProtocolErrors.ParseException(6, "ClientInfo");
 						}
 						break;
 					}
@@ -570,25 +570,25 @@ public abstract partial class identifier105
 				return cachedSize;
 			int size = 0;
 			if (identifier583 != null)
-				size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier583);
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier583);
 			if (identifier584 != null)
-				size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier584);
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier584);
 			if (identifier585 != null)
-				size += identifier1009.GetTagSize(3) + identifier1009.GetStringSize(identifier585);
+				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier585);
 			// Size is summed per element, including a tag for each, matching the unpacked layout
 			// Serialize uses.
 			if (identifier586 != null && identifier586.Count > 0) {
 				foreach (string element in identifier586) {
 					if (element != null)
-						size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(element);
+						size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(element);
 				}
 			}
 			if (identifier587 != null)
-				size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(identifier587);
+				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier587);
 			if (identifier588 != null && identifier588.Count > 0) {
 				foreach (identifier116 element in identifier588) {
 					if (element != null)
-						size += identifier1009.GetTagSize(6) + identifier1009.GetMessageSize(element, sizeCacheId);
+						size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(element, sizeCacheId);
 				}
 			}
 			cachedSizeId = sizeCacheId;
@@ -596,7 +596,7 @@ public abstract partial class identifier105
 			return size;
 		}
 	}
-	public class identifier589 : identifier984
+	public class identifier589 : IMessage
 	{
 		public string identifier590
 		{
@@ -623,83 +623,83 @@ public abstract partial class identifier105
 			get { return playerInsightState; }
 			set { playerInsightState = value; }
 		}
-		public new void Serialize(identifier1010 writer, object sizeCacheId)
+		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
 			if (identifier590 != null) {
-				writer.WriteTag(1, identifier988.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier590);
 			}
 			if (identifier591 != null) {
-				writer.WriteTag(2, identifier988.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier591);
 			}
 			// A false boolean is omitted, as proto-style defaults are. The reader then leaves the
 			// field false, so omitting it and sending false cannot be told apart.
 			if (identifier592 != false) {
-				writer.WriteTag(3, identifier988.Varint);
+				writer.WriteTag(3, WireFormat.WireType.Varint);
 				writer.WriteBool(identifier592);
 			}
 			if (identifier593 != null) {
-				writer.WriteTag(4, identifier988.LengthDelimited);
+				writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier593);
 			}
 			// A null nested state is omitted entirely. A non-null one is length-prefixed using the
 			// size computed with this same sizeCacheId.
 			if (identifier594 != null) {
-				writer.WriteTag(5, identifier988.LengthDelimited);
+				writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 				writer.WriteMessage(identifier594, sizeCacheId);
 			}
 		}
-		public new void Deserialize(identifier1008 reader)
+		public new void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			identifier988 wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier590 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(1, "Token");
+							throw new ProtocolErrors.ParseException(1, "Token");
 						}
 						break;
 					}
 					case 2:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier591 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(2, "UserId");
+							throw new ProtocolErrors.ParseException(2, "UserId");
 						}
 						break;
 					}
 					case 3:
 					{
-						if (wireType == identifier988.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 							identifier592 = reader.ReadBool();
 						else {
-							throw new identifier1003.identifier1004(3, "ShowBranding");
+							throw new ProtocolErrors.ParseException(3, "ShowBranding");
 						}
 						break;
 					}
 					case 4:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier593 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+							throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
 						}
 						break;
 					}
 					case 5:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier594 = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
 						else {
-							throw new identifier1003.identifier1004(5, "PlayerInsightState");
+							throw new ProtocolErrors.ParseException(5, "PlayerInsightState");
 						}
 						break;
 					}
@@ -722,15 +722,15 @@ public abstract partial class identifier105
 				return cachedSize;
 			int size = 0;
 			if (identifier590 != null)
-				size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier590);
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier590);
 			if (identifier591 != null)
-				size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier591);
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier591);
 			if (identifier592 != false)
-				size += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(identifier592);
+				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier592);
 			if (identifier593 != null)
-				size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(identifier593);
+				size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier593);
 			if (identifier594 != null)
-				size += identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(identifier594, sizeCacheId);
+				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(identifier594, sizeCacheId);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
@@ -793,7 +793,7 @@ public abstract partial class identifier105
 			if (onSuccess != null) onSuccess(ret);
 		}
 	}
-	public class identifier596 : identifier984
+	public class identifier596 : IMessage
 	{
 		public string identifier597
 		{
@@ -814,53 +814,53 @@ public abstract partial class identifier105
 		/// Width and height are sent as varints and omitted when 0, so a 0 dimension and an unset
 		/// one look identical to the server.
 		/// </summary>
-		public new void Serialize(identifier1010 writer, object sizeCacheId)
+		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
 			if (identifier597 != null) {
-				writer.WriteTag(1, identifier988.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier597);
 			}
 			if (identifier598 != 0) {
-				writer.WriteTag(2, identifier988.Varint);
+				writer.WriteTag(2, WireFormat.WireType.Varint);
 				writer.WriteInt32(identifier598);
 			}
 			if (identifier599 != 0) {
-				writer.WriteTag(3, identifier988.Varint);
+				writer.WriteTag(3, WireFormat.WireType.Varint);
 				writer.WriteInt32(identifier599);
 			}
 		}
-		public new void Deserialize(identifier1008 reader)
+		public new void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			identifier988 wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier597 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(1, "GameId");
+							throw new ProtocolErrors.ParseException(1, "GameId");
 						}
 						break;
 					}
 					case 2:
 					{
-						if (wireType == identifier988.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 							identifier598 = reader.ReadInt32();
 						else {
-							throw new identifier1003.identifier1004(2, "Width");
+							throw new ProtocolErrors.ParseException(2, "Width");
 						}
 						break;
 					}
 					case 3:
 					{
-						if (wireType == identifier988.Varint)
+						if (wireType == WireFormat.WireType.Varint)
 							identifier599 = reader.ReadInt32();
 						else {
-							throw new identifier1003.identifier1004(3, "Height");
+							throw new ProtocolErrors.ParseException(3, "Height");
 						}
 						break;
 					}
@@ -885,17 +885,17 @@ public abstract partial class identifier105
 				return cachedSize;
 			int size = 0;
 			if (identifier597 != null)
-				size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier597);
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier597);
 			if (identifier598 != 0)
-				size += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(identifier598);
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier598);
 			if (identifier599 != 0)
-				size += identifier1009.GetTagSize(3) + identifier1009.GetInt32Size(identifier599);
+				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(identifier599);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
 		}
 	}
-	public class identifier600 : identifier984
+	public class identifier600 : IMessage
 	{
 		public string identifier601
 		{
@@ -907,40 +907,40 @@ public abstract partial class identifier105
 			get { return captchaImageUrl; }
 			set { captchaImageUrl = value; }
 		}
-		public new void Serialize(identifier1010 writer, object sizeCacheId)
+		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
 			if (identifier601 != null) {
-				writer.WriteTag(1, identifier988.LengthDelimited);
+				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier601);
 			}
 			if (identifier602 != null) {
-				writer.WriteTag(2, identifier988.LengthDelimited);
+				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 				writer.WriteString(identifier602);
 			}
 		}
-		public new void Deserialize(identifier1008 reader)
+		public new void Deserialize(ProtocolReader reader)
 		{
 			int fieldNumber;
-			identifier988 wireType;
+			WireFormat.WireType wireType;
 			while (reader.ReadHeader(out fieldNumber, out wireType))
 			{
 				switch (fieldNumber)
 				{
 					case 1:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier601 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(1, "CaptchaKey");
+							throw new ProtocolErrors.ParseException(1, "CaptchaKey");
 						}
 						break;
 					}
 					case 2:
 					{
-						if (wireType == identifier988.LengthDelimited)
+						if (wireType == WireFormat.WireType.LengthDelimited)
 							identifier602 = reader.ReadString();
 						else {
-							throw new identifier1003.identifier1004(2, "CaptchaImageUrl");
+							throw new ProtocolErrors.ParseException(2, "CaptchaImageUrl");
 						}
 						break;
 					}
@@ -960,9 +960,9 @@ public abstract partial class identifier105
 				return cachedSize;
 			int size = 0;
 			if (identifier601 != null)
-				size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier601);
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier601);
 			if (identifier602 != null)
-				size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier602);
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier602);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
@@ -1020,7 +1020,7 @@ public abstract partial class identifier105
 			if (onSuccess != null) onSuccess(ret);
 		}
 	}
-	public partial class identifier604 : identifier984
+	public partial class identifier604 : IMessage
 	{
 		public string identifier605
 		{

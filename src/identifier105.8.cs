@@ -1,6 +1,6 @@
 namespace PlayerIOClient.Internal {
     public abstract partial class identifier105 {
-        public partial class identifier604 : identifier984 {
+        public partial class identifier604 : IMessage {
             public string identifier606 {
                 get { return pl; }
                 set { pl = value; }
@@ -26,19 +26,19 @@ namespace PlayerIOClient.Internal {
             /// empty or null list adds nothing to the output. Each field is tagged
             /// length-delimited, which Deserialize below checks before it reads the field back.
             /// </summary>
-            public void Serialize(identifier1010 writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 // The identifier605 property is not among the accessors shown here, so its backing
                 // field lives in another part of this partial class.
                 if (identifier605!=null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier605);
                 }
                 if (identifier606!=null) {
-                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier606);
                 }
                 if (identifier607!=null) {
-                    writer.WriteTag(3, identifier988.LengthDelimited);
+                    writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier607);
                 }
                 // A repeated field is written as one tag and value per element, not as a packed
@@ -49,19 +49,19 @@ namespace PlayerIOClient.Internal {
                         // fewer segments than the list holds. CalculateSize skips the same nulls,
                         // which keeps the computed size equal to the bytes actually written.
                         if (segment!=null) {
-                            writer.WriteTag(4, identifier988.LengthDelimited);
+                            writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(segment);
                         }
                     }
                 }
                 if (identifier609!=null) {
-                    writer.WriteTag(5, identifier988.LengthDelimited);
+                    writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier609);
                 }
                 if (identifier610!=null&&identifier610.Count>0) {
                     foreach (identifier105.identifier116 info in identifier610) {
                         if (info!=null) {
-                            writer.WriteTag(6, identifier988.LengthDelimited);
+                            writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             // The nested message is written with the same sizeCacheId, so its
                             // length prefix can reuse the size cached while the outer message was
                             // being sized.
@@ -76,37 +76,37 @@ namespace PlayerIOClient.Internal {
             /// repeated. A known field number carrying the wrong wire type throws, naming that
             /// field.
             /// </summary>
-            public void Deserialize(identifier1008 reader) {
+            public void Deserialize(ProtocolReader reader) {
                 int fieldId;
-                identifier988 wireFormat;
+                WireFormat.WireType wireFormat;
                 while (reader.ReadHeader(out fieldId, out wireFormat)) {
                     switch (fieldId) {
                         case 1:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier605 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(1, "GameId");
+                                throw new ProtocolErrors.ParseException(1, "GameId");
                             }
                             break;
                         case 2:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier606 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(2, "AccessToken");
+                                throw new ProtocolErrors.ParseException(2, "AccessToken");
                             }
                             break;
                         case 3:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier607 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(3, "PartnerId");
+                                throw new ProtocolErrors.ParseException(3, "PartnerId");
                             }
                             break;
                         case 4:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 // The list is created lazily, so when no field-4 entries arrive it
                                 // stays null, or keeps any list that was already assigned, rather
                                 // than becoming an empty list.
@@ -116,26 +116,26 @@ namespace PlayerIOClient.Internal {
                                 identifier608.Add(reader.ReadString());
                             }
                             else {
-                                throw new identifier1003.identifier1004(4, "PlayerInsightSegments");
+                                throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
                             }
                             break;
                         case 5:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier609 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(5, "ClientAPI");
+                                throw new ProtocolErrors.ParseException(5, "ClientAPI");
                             }
                             break;
                         case 6:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 if (identifier610==null) {
                                     identifier610 = new System.Collections.Generic.List<identifier105.identifier116>();
                                 }
                                 identifier610.Add(reader.ReadMessage<identifier105.identifier116>(new identifier105.identifier116()));
                             }
                             else {
-                                throw new identifier1003.identifier1004(6, "ClientInfo");
+                                throw new ProtocolErrors.ParseException(6, "ClientInfo");
                             }
                             break;
                         default:
@@ -160,28 +160,28 @@ namespace PlayerIOClient.Internal {
                     // Each term is the tag size plus the encoded string size. For example, tag 1
                     // takes one byte, and a 5-byte UTF-8 string takes one length byte plus five
                     // data bytes, for 7 in all.
-                    size += identifier1009.GetTagSize(1)+identifier1009.GetStringSize(identifier605);
+                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(identifier605);
                 }
                 if (identifier606!=null) {
-                    size += identifier1009.GetTagSize(2)+identifier1009.GetStringSize(identifier606);
+                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(identifier606);
                 }
                 if (identifier607!=null) {
-                    size += identifier1009.GetTagSize(3)+identifier1009.GetStringSize(identifier607);
+                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetStringSize(identifier607);
                 }
                 if (identifier608!=null&&identifier608.Count>0) {
                     foreach (string segment in identifier608) {
                         if (segment!=null) {
-                            size += identifier1009.GetTagSize(4)+identifier1009.GetStringSize(segment);
+                            size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(segment);
                         }
                     }
                 }
                 if (identifier609!=null) {
-                    size += identifier1009.GetTagSize(5)+identifier1009.GetStringSize(identifier609);
+                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier609);
                 }
                 if (identifier610!=null&&identifier610.Count>0) {
                     foreach (identifier105.identifier116 info in identifier610) {
                         if (info!=null) {
-                            size += identifier1009.GetTagSize(6)+identifier1009.GetMessageSize(info, sizeCacheId);
+                            size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(info, sizeCacheId);
                         }
                     }
                 }
@@ -196,7 +196,7 @@ namespace PlayerIOClient.Internal {
         /// Reply to the method-418 call. Token and user id come back as fields 1 and 2; its field
         /// numbers match the Steam reply from field 1 to field 4 and differ from field 5 onward.
         /// </summary>
-        public class identifier611 : identifier984 {
+        public class identifier611 : IMessage {
             private object cachedSizeId;
             private int cachedSize;
             private string token;
@@ -234,101 +234,101 @@ namespace PlayerIOClient.Internal {
                 get { return playerInsightState; }
                 set { playerInsightState = value; }
             }
-            public void Serialize(identifier1010 writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (identifier612!=null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier612);
                 }
                 if (identifier613!=null) {
-                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier613);
                 }
                 // The bool is written only when true, so false and never-set look the same on the
                 // wire, and a reader sees false in both cases.
                 if (identifier614) {
-                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteTag(3, WireFormat.WireType.Varint);
                     writer.WriteBool(identifier614);
                 }
                 if (identifier615!=null) {
-                    writer.WriteTag(4, identifier988.LengthDelimited);
+                    writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier615);
                 }
                 if (identifier616!=null) {
-                    writer.WriteTag(5, identifier988.LengthDelimited);
+                    writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier616);
                 }
                 if (identifier617!=null) {
-                    writer.WriteTag(6, identifier988.LengthDelimited);
+                    writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier617);
                 }
                 // Unlike the repeated fields above, this single nested message is emitted whenever
                 // it is not null, even if it has no content.
                 if (identifier618!=null) {
-                    writer.WriteTag(7, identifier988.LengthDelimited);
+                    writer.WriteTag(7, WireFormat.WireType.LengthDelimited);
                     writer.WriteMessage(identifier618, sizeCacheId);
                 }
             }
-            public void Deserialize(identifier1008 reader) {
+            public void Deserialize(ProtocolReader reader) {
                 int fieldId;
-                identifier988 wireFormat;
+                WireFormat.WireType wireFormat;
                 while (reader.ReadHeader(out fieldId, out wireFormat)) {
                     switch (fieldId) {
                         case 1:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier612 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(1, "Token");
+                                throw new ProtocolErrors.ParseException(1, "Token");
                             }
                             break;
                         case 2:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier613 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(2, "UserId");
+                                throw new ProtocolErrors.ParseException(2, "UserId");
                             }
                             break;
                         case 3:
                             // This is the only field here that must arrive as a varint. Every
                             // other field expects the length-delimited wire type.
-                            if (wireFormat == identifier988.Varint) {
+                            if (wireFormat == WireFormat.WireType.Varint) {
                                 identifier614 = reader.ReadBool();
                             }
                             else {
-                                throw new identifier1003.identifier1004(3, "ShowBranding");
+                                throw new ProtocolErrors.ParseException(3, "ShowBranding");
                             }
                             break;
                         case 4:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier615 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+                                throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
                             }
                             break;
                         case 5:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier616 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(5, "FacebookUserId");
+                                throw new ProtocolErrors.ParseException(5, "FacebookUserId");
                             }
                             break;
                         case 6:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier617 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(6, "PartnerId");
+                                throw new ProtocolErrors.ParseException(6, "PartnerId");
                             }
                             break;
                         case 7:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier618 = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
                             }
                             else {
-                                throw new identifier1003.identifier1004(7, "PlayerInsightState");
+                                throw new ProtocolErrors.ParseException(7, "PlayerInsightState");
                             }
                             break;
                         default:
@@ -343,27 +343,27 @@ namespace PlayerIOClient.Internal {
                 }
                 int size = 0;
                 if (identifier612!=null) {
-                    size += identifier1009.GetTagSize(1)+identifier1009.GetStringSize(identifier612);
+                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(identifier612);
                 }
                 if (identifier613!=null) {
-                    size += identifier1009.GetTagSize(2)+identifier1009.GetStringSize(identifier613);
+                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(identifier613);
                 }
                 // Mirrors the true-only rule in Serialize, so a false flag adds no bytes to the
                 // total.
                 if (identifier614) {
-                    size += identifier1009.GetTagSize(3)+identifier1009.GetBoolSize(identifier614);
+                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetBoolSize(identifier614);
                 }
                 if (identifier615!=null) {
-                    size += identifier1009.GetTagSize(4)+identifier1009.GetStringSize(identifier615);
+                    size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(identifier615);
                 }
                 if (identifier616!=null) {
-                    size += identifier1009.GetTagSize(5)+identifier1009.GetStringSize(identifier616);
+                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier616);
                 }
                 if (identifier617!=null) {
-                    size += identifier1009.GetTagSize(6)+identifier1009.GetStringSize(identifier617);
+                    size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetStringSize(identifier617);
                 }
                 if (identifier618!=null) {
-                    size += identifier1009.GetTagSize(7)+identifier1009.GetMessageSize(identifier618, sizeCacheId);
+                    size += ProtocolSize.GetTagSize(7)+ProtocolSize.GetMessageSize(identifier618, sizeCacheId);
                 }
                 cachedSizeId = sizeCacheId;
                 cachedSize = size;
@@ -431,7 +431,7 @@ namespace PlayerIOClient.Internal {
         /// request, except that fields 2 and 3 carry the Steam app id and the session ticket
         /// instead of the access token and partner id.
         /// </summary>
-        public class identifier620 : identifier984 {
+        public class identifier620 : IMessage {
             private object cachedSizeId;
             private int cachedSize;
             private string gameId;
@@ -464,17 +464,17 @@ namespace PlayerIOClient.Internal {
                 get { return clientInfo; }
                 set { clientInfo = value; }
             }
-            public void Serialize(identifier1010 writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (identifier621!=null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier621);
                 }
                 if (identifier622!=null) {
-                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier622);
                 }
                 if (identifier623!=null) {
-                    writer.WriteTag(3, identifier988.LengthDelimited);
+                    writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier623);
                 }
                 // The repeated fields follow the same one-entry-per-element and null-skipping
@@ -483,74 +483,74 @@ namespace PlayerIOClient.Internal {
                 if (identifier624!=null&&identifier624.Count>0) {
                     foreach (string segment in identifier624) {
                         if (segment!=null) {
-                            writer.WriteTag(4, identifier988.LengthDelimited);
+                            writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(segment);
                         }
                     }
                 }
                 if (identifier625!=null) {
-                    writer.WriteTag(5, identifier988.LengthDelimited);
+                    writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier625);
                 }
                 if (identifier626!=null&&identifier626.Count>0) {
                     foreach (identifier105.identifier116 info in identifier626) {
                         if (info!=null) {
-                            writer.WriteTag(6, identifier988.LengthDelimited);
+                            writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(info, sizeCacheId);
                         }
                     }
                 }
             }
-            public void Deserialize(identifier1008 reader) {
+            public void Deserialize(ProtocolReader reader) {
                 int fieldId;
-                identifier988 wireFormat;
+                WireFormat.WireType wireFormat;
                 while (reader.ReadHeader(out fieldId, out wireFormat)) {
                     switch (fieldId) {
                         case 1:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier621 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(1, "GameId");
+                                throw new ProtocolErrors.ParseException(1, "GameId");
                             }
                             break;
                         case 2:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier622 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(2, "SteamAppId");
+                                throw new ProtocolErrors.ParseException(2, "SteamAppId");
                             }
                             break;
                         case 3:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier623 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(3, "SteamSessionTicket");
+                                throw new ProtocolErrors.ParseException(3, "SteamSessionTicket");
                             }
                             break;
                         case 4:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 if (identifier624==null) {
                                     identifier624 = new System.Collections.Generic.List<string>();
                                 }
                                 identifier624.Add(reader.ReadString());
                             }
                             else {
-                                throw new identifier1003.identifier1004(4, "PlayerInsightSegments");
+                                throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
                             }
                             break;
                         case 5:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier625 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(5, "ClientAPI");
+                                throw new ProtocolErrors.ParseException(5, "ClientAPI");
                             }
                             break;
                         case 6:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 if (identifier626==null) {
                                     identifier626 = new System.Collections.Generic.List<identifier105.identifier116>();
                                 }
@@ -560,7 +560,7 @@ namespace PlayerIOClient.Internal {
                                 identifier626.Add(reader.ReadMessage<identifier105.identifier116>(new identifier105.identifier116()));
                             }
                             else {
-                                throw new identifier1003.identifier1004(6, "ClientInfo");
+                                throw new ProtocolErrors.ParseException(6, "ClientInfo");
                             }
                             break;
                         default:
@@ -579,28 +579,28 @@ namespace PlayerIOClient.Internal {
                 }
                 int size = 0;
                 if (identifier621!=null) {
-                    size += identifier1009.GetTagSize(1)+identifier1009.GetStringSize(identifier621);
+                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(identifier621);
                 }
                 if (identifier622!=null) {
-                    size += identifier1009.GetTagSize(2)+identifier1009.GetStringSize(identifier622);
+                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(identifier622);
                 }
                 if (identifier623!=null) {
-                    size += identifier1009.GetTagSize(3)+identifier1009.GetStringSize(identifier623);
+                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetStringSize(identifier623);
                 }
                 if (identifier624!=null&&identifier624.Count>0) {
                     foreach (string segment in identifier624) {
                         if (segment!=null) {
-                            size += identifier1009.GetTagSize(4)+identifier1009.GetStringSize(segment);
+                            size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(segment);
                         }
                     }
                 }
                 if (identifier625!=null) {
-                    size += identifier1009.GetTagSize(5)+identifier1009.GetStringSize(identifier625);
+                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier625);
                 }
                 if (identifier626!=null&&identifier626.Count>0) {
                     foreach (identifier105.identifier116 info in identifier626) {
                         if (info!=null) {
-                            size += identifier1009.GetTagSize(6)+identifier1009.GetMessageSize(info, sizeCacheId);
+                            size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(info, sizeCacheId);
                         }
                     }
                 }
@@ -614,7 +614,7 @@ namespace PlayerIOClient.Internal {
         /// PlayerInsightState is field 6, not 6 and 7 as in the method-418 reply. The two replies
         /// are not interchangeable on the wire.
         /// </summary>
-        public class identifier627 : identifier984 {
+        public class identifier627 : IMessage {
             private object cachedSizeId;
             private int cachedSize;
             private string token;
@@ -647,87 +647,87 @@ namespace PlayerIOClient.Internal {
                 get { return playerInsightState; }
                 set { playerInsightState = value; }
             }
-            public void Serialize(identifier1010 writer, object sizeCacheId) {
+            public void Serialize(ProtocolWriter writer, object sizeCacheId) {
                 if (identifier628!=null) {
-                    writer.WriteTag(1, identifier988.LengthDelimited);
+                    writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier628);
                 }
                 if (identifier629!=null) {
-                    writer.WriteTag(2, identifier988.LengthDelimited);
+                    writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier629);
                 }
                 // The same true-only rule as the other reply applies: a false value is never
                 // written.
                 if (identifier630) {
-                    writer.WriteTag(3, identifier988.Varint);
+                    writer.WriteTag(3, WireFormat.WireType.Varint);
                     writer.WriteBool(identifier630);
                 }
                 if (identifier631!=null) {
-                    writer.WriteTag(4, identifier988.LengthDelimited);
+                    writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier631);
                 }
                 if (identifier632!=null) {
-                    writer.WriteTag(5, identifier988.LengthDelimited);
+                    writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(identifier632);
                 }
                 if (identifier633!=null) {
-                    writer.WriteTag(6, identifier988.LengthDelimited);
+                    writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                     writer.WriteMessage(identifier633, sizeCacheId);
                 }
             }
-            public void Deserialize(identifier1008 reader) {
+            public void Deserialize(ProtocolReader reader) {
                 int fieldId;
-                identifier988 wireFormat;
+                WireFormat.WireType wireFormat;
                 while (reader.ReadHeader(out fieldId, out wireFormat)) {
                     switch (fieldId) {
                         case 1:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier628 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(1, "Token");
+                                throw new ProtocolErrors.ParseException(1, "Token");
                             }
                             break;
                         case 2:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier629 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(2, "UserId");
+                                throw new ProtocolErrors.ParseException(2, "UserId");
                             }
                             break;
                         case 3:
                             // ShowBranding needs a varint. Any other wire type on field 3 throws
                             // instead of being skipped.
-                            if (wireFormat == identifier988.Varint) {
+                            if (wireFormat == WireFormat.WireType.Varint) {
                                 identifier630 = reader.ReadBool();
                             }
                             else {
-                                throw new identifier1003.identifier1004(3, "ShowBranding");
+                                throw new ProtocolErrors.ParseException(3, "ShowBranding");
                             }
                             break;
                         case 4:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier631 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(4, "GameFSRedirectMap");
+                                throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
                             }
                             break;
                         case 5:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier632 = reader.ReadString();
                             }
                             else {
-                                throw new identifier1003.identifier1004(5, "PartnerId");
+                                throw new ProtocolErrors.ParseException(5, "PartnerId");
                             }
                             break;
                         case 6:
-                            if (wireFormat == identifier988.LengthDelimited) {
+                            if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 identifier633 = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
                             }
                             else {
-                                throw new identifier1003.identifier1004(6, "PlayerInsightState");
+                                throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
                             }
                             break;
                         default:
@@ -742,22 +742,22 @@ namespace PlayerIOClient.Internal {
                 }
                 int size = 0;
                 if (identifier628!=null) {
-                    size += identifier1009.GetTagSize(1)+identifier1009.GetStringSize(identifier628);
+                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(identifier628);
                 }
                 if (identifier629!=null) {
-                    size += identifier1009.GetTagSize(2)+identifier1009.GetStringSize(identifier629);
+                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(identifier629);
                 }
                 if (identifier630) {
-                    size += identifier1009.GetTagSize(3)+identifier1009.GetBoolSize(identifier630);
+                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetBoolSize(identifier630);
                 }
                 if (identifier631!=null) {
-                    size += identifier1009.GetTagSize(4)+identifier1009.GetStringSize(identifier631);
+                    size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(identifier631);
                 }
                 if (identifier632!=null) {
-                    size += identifier1009.GetTagSize(5)+identifier1009.GetStringSize(identifier632);
+                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier632);
                 }
                 if (identifier633!=null) {
-                    size += identifier1009.GetTagSize(6)+identifier1009.GetMessageSize(identifier633, sizeCacheId);
+                    size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(identifier633, sizeCacheId);
                 }
                 cachedSizeId = sizeCacheId;
                 cachedSize = size;
@@ -814,7 +814,7 @@ namespace PlayerIOClient.Internal {
                 }
             }
         }
-        public partial class identifier635 : identifier984 {
+        public partial class identifier635 : IMessage {
             private object cachedSizeId;
             private int cachedSize;
             private string qj;

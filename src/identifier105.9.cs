@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using identifier984=global::msIProtobuf.identifier984;
-using identifier1003=global::msIProtobuf.identifier1003;
-using identifier1008=global::msIProtobuf.identifier1008;
-using identifier1009=global::msIProtobuf.identifier1009;
-using identifier1010=global::msIProtobuf.identifier1010;
 namespace PlayerIOClient.Internal
 {
 	/// <summary>
@@ -15,7 +10,7 @@ namespace PlayerIOClient.Internal
 	/// </summary>
 	public abstract partial class identifier105
 	{
-		public partial class identifier635 : identifier984
+		public partial class identifier635 : IMessage
 		{
 			#region Public getter/setter fields
 			public string identifier643
@@ -62,16 +57,16 @@ namespace PlayerIOClient.Internal
 			/// apart from "not sent". sizeCacheId is not used here, because this message has no
 			/// nested messages.
 			/// </summary>
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier636 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier636);
 				}
 				if (identifier637 != false)
 				{
-					writer.WriteTag(2, identifier988.Varint);
+					writer.WriteTag(2, WireFormat.WireType.Varint);
 					writer.WriteBool(identifier637);
 				}
 				// Each port is written as its own tag-3 varint, not as a packed block. Negative
@@ -80,63 +75,63 @@ namespace PlayerIOClient.Internal
 				{
 					foreach (int element in identifier638)
 					{
-						writer.WriteTag(3, identifier988.Varint);
+						writer.WriteTag(3, WireFormat.WireType.Varint);
 						writer.WriteInt32(element);
 					}
 				}
 				if (identifier639 != null)
 				{
-					writer.WriteTag(4, identifier988.LengthDelimited);
+					writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier639);
 				}
 				if (identifier640 != null)
 				{
-					writer.WriteTag(5, identifier988.LengthDelimited);
+					writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier640);
 				}
 				if (identifier641 != null)
 				{
-					writer.WriteTag(10, identifier988.LengthDelimited);
+					writer.WriteTag(10, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier641);
 				}
 				if (identifier642 != null)
 				{
-					writer.WriteTag(11, identifier988.LengthDelimited);
+					writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier642);
 				}
 				if (identifier643 != null)
 				{
-					writer.WriteTag(12, identifier988.LengthDelimited);
+					writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier643);
 				}
 				if (identifier644 != 0)
 				{
-					writer.WriteTag(13, identifier988.Varint);
+					writer.WriteTag(13, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier644);
 				}
 				if (identifier645 != 0)
 				{
-					writer.WriteTag(14, identifier988.Varint);
+					writer.WriteTag(14, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier645);
 				}
 				if (identifier646 != 0)
 				{
-					writer.WriteTag(15, identifier988.Varint);
+					writer.WriteTag(15, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier646);
 				}
 				if (identifier647 != 0)
 				{
-					writer.WriteTag(16, identifier988.Varint);
+					writer.WriteTag(16, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier647);
 				}
 				if (identifier648 != 0)
 				{
-					writer.WriteTag(17, identifier988.Varint);
+					writer.WriteTag(17, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier648);
 				}
 				if (identifier649 != 0)
 				{
-					writer.WriteTag(18, identifier988.Varint);
+					writer.WriteTag(18, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier649);
 				}
 			}
@@ -146,41 +141,41 @@ namespace PlayerIOClient.Internal
 			/// wire type throws, using the field number and name. Unknown numbers are skipped, so
 			/// newer senders with extra fields can still be read.
 			/// </summary>
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int num;
-				identifier988 tagType;
+				WireFormat.WireType tagType;
 				while (reader.ReadHeader(out num, out tagType))
 				{
 					switch (num)
 					{
 						case 1: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier636 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(1, "ClusterAccessKey");
+								throw new ProtocolErrors.ParseException(1, "ClusterAccessKey");
 							}
 							break;
 						}
 						case 2: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier637 = reader.ReadBool();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(2, "IsDevelopmentServer");
+								throw new ProtocolErrors.ParseException(2, "IsDevelopmentServer");
 							}
 							break;
 						}
 						case 3: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								// Created on the first tag-3 element, so Ports stays null rather
 								// than empty when the message has no ports. Repeated reads into
@@ -194,139 +189,139 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(3, "Ports");
+								throw new ProtocolErrors.ParseException(3, "Ports");
 							}
 							break;
 						}
 						case 4: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier639 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(4, "MachineName");
+								throw new ProtocolErrors.ParseException(4, "MachineName");
 							}
 							break;
 						}
 						case 5: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier640 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(5, "Version");
+								throw new ProtocolErrors.ParseException(5, "Version");
 							}
 							break;
 						}
 						case 10: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier641 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(10, "MachineId");
+								throw new ProtocolErrors.ParseException(10, "MachineId");
 							}
 							break;
 						}
 						case 11: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier642 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(11, "os");
+								throw new ProtocolErrors.ParseException(11, "os");
 							}
 							break;
 						}
 						case 12: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier643 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(12, "cpu");
+								throw new ProtocolErrors.ParseException(12, "cpu");
 							}
 							break;
 						}
 						case 13: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier644 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(13, "cpuCores");
+								throw new ProtocolErrors.ParseException(13, "cpuCores");
 							}
 							break;
 						}
 						case 14: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier645 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(14, "cpuLogicalCores");
+								throw new ProtocolErrors.ParseException(14, "cpuLogicalCores");
 							}
 							break;
 						}
 						case 15: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier646 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(15, "cpuAddressWidth");
+								throw new ProtocolErrors.ParseException(15, "cpuAddressWidth");
 							}
 							break;
 						}
 						case 16: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier647 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(16, "cpuMaxClockSpeed");
+								throw new ProtocolErrors.ParseException(16, "cpuMaxClockSpeed");
 							}
 							break;
 						}
 						case 17: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier648 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(17, "ramMegabytes");
+								throw new ProtocolErrors.ParseException(17, "ramMegabytes");
 							}
 							break;
 						}
 						case 18: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier649 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(18, "ramSpeed");
+								throw new ProtocolErrors.ParseException(18, "ramSpeed");
 							}
 							break;
 						}
@@ -362,62 +357,62 @@ namespace PlayerIOClient.Internal
 					// one-byte tag, and a 10-character ASCII string adds a one-byte length, giving
 					// 1+1+10 = 12. Fields 16 to 18 need a two-byte tag, because field numbers from
 					// 16 up no longer fit in one tag byte.
-					size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier636);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier636);
 				}
 				if (identifier637 != false)
 				{
-					size += identifier1009.GetTagSize(2) + identifier1009.GetBoolSize(identifier637);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(identifier637);
 				}
 				if (identifier638 != null && identifier638.Count > 0)
 				{
 					foreach (int element in identifier638)
 					{
-						size += identifier1009.GetTagSize(3) + identifier1009.GetInt32Size(element);
+						size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(element);
 					}
 				}
 				if (identifier639 != null)
 				{
-					size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(identifier639);
+					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier639);
 				}
 				if (identifier640 != null)
 				{
-					size += identifier1009.GetTagSize(5) + identifier1009.GetStringSize(identifier640);
+					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier640);
 				}
 				if (identifier641 != null)
 				{
-					size += identifier1009.GetTagSize(10) + identifier1009.GetStringSize(identifier641);
+					size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(identifier641);
 				}
 				if (identifier642 != null)
 				{
-					size += identifier1009.GetTagSize(11) + identifier1009.GetStringSize(identifier642);
+					size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetStringSize(identifier642);
 				}
 				if (identifier643 != null)
 				{
-					size += identifier1009.GetTagSize(12) + identifier1009.GetStringSize(identifier643);
+					size += ProtocolSize.GetTagSize(12) + ProtocolSize.GetStringSize(identifier643);
 				}
 				if (identifier644 != 0)
 				{
-					size += identifier1009.GetTagSize(13) + identifier1009.GetUInt32Size(identifier644);
+					size += ProtocolSize.GetTagSize(13) + ProtocolSize.GetUInt32Size(identifier644);
 				}
 				if (identifier645 != 0)
 				{
-					size += identifier1009.GetTagSize(14) + identifier1009.GetUInt32Size(identifier645);
+					size += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(identifier645);
 				}
 				if (identifier646 != 0)
 				{
-					size += identifier1009.GetTagSize(15) + identifier1009.GetUInt32Size(identifier646);
+					size += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(identifier646);
 				}
 				if (identifier647 != 0)
 				{
-					size += identifier1009.GetTagSize(16) + identifier1009.GetUInt32Size(identifier647);
+					size += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(identifier647);
 				}
 				if (identifier648 != 0)
 				{
-					size += identifier1009.GetTagSize(17) + identifier1009.GetUInt32Size(identifier648);
+					size += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(identifier648);
 				}
 				if (identifier649 != 0)
 				{
-					size += identifier1009.GetTagSize(18) + identifier1009.GetUInt32Size(identifier649);
+					size += ProtocolSize.GetTagSize(18) + ProtocolSize.GetUInt32Size(identifier649);
 				}
 				// The cache is written only after the full sum is computed. An exception partway
 				// through leaves the old cache in place.
@@ -442,7 +437,7 @@ namespace PlayerIOClient.Internal
 		/// Reply message. The backing fields are named, but the public properties are the ones
 		/// Serialize, Deserialize and CalculateSize use.
 		/// </summary>
-		public class identifier650 : identifier984
+		public class identifier650 : IMessage
 		{
 			#region Cached data
 			private object cachedSizeId;
@@ -554,41 +549,41 @@ namespace PlayerIOClient.Internal
 			}
 			#endregion
 			#region Serialization methods
-			public void Serialize(identifier1010 writer, object sizeCacheId)
+			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier651 != null)
 				{
-					writer.WriteTag(1, identifier988.LengthDelimited);
+					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier651);
 				}
 				if (identifier652 != null)
 				{
-					writer.WriteTag(2, identifier988.LengthDelimited);
+					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier652);
 				}
 				if (identifier653 != 0)
 				{
-					writer.WriteTag(3, identifier988.Varint);
+					writer.WriteTag(3, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier653);
 				}
 				if (identifier654 != 0)
 				{
-					writer.WriteTag(4, identifier988.Varint);
+					writer.WriteTag(4, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier654);
 				}
 				if (identifier655 != 0)
 				{
-					writer.WriteTag(5, identifier988.Varint);
+					writer.WriteTag(5, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier655);
 				}
 				if (identifier656 != false)
 				{
-					writer.WriteTag(6, identifier988.Varint);
+					writer.WriteTag(6, WireFormat.WireType.Varint);
 					writer.WriteBool(identifier656);
 				}
 				if (identifier657 != null)
 				{
-					writer.WriteTag(7, identifier988.LengthDelimited);
+					writer.WriteTag(7, WireFormat.WireType.LengthDelimited);
 					writer.WriteBytes(identifier657);
 				}
 				// Null entries are skipped here and also in CalculateSize. Both must skip the same
@@ -602,7 +597,7 @@ namespace PlayerIOClient.Internal
 							continue;
 						}
 						
-						writer.WriteTag(8, identifier988.LengthDelimited);
+						writer.WriteTag(8, WireFormat.WireType.LengthDelimited);
 						// The same sizeCacheId is passed to each nested endpoint, so its cached
 						// size is reused when this message is written.
 						writer.WriteMessage(element, sizeCacheId);
@@ -610,22 +605,22 @@ namespace PlayerIOClient.Internal
 				}
 				if (identifier659 != null)
 				{
-					writer.WriteTag(9, identifier988.LengthDelimited);
+					writer.WriteTag(9, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier659);
 				}
 				if (identifier660 != null)
 				{
-					writer.WriteTag(10, identifier988.LengthDelimited);
+					writer.WriteTag(10, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier660);
 				}
 				if (identifier661 != null)
 				{
-					writer.WriteTag(11, identifier988.LengthDelimited);
+					writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier661);
 				}
 				if (identifier662 != null)
 				{
-					writer.WriteTag(12, identifier988.LengthDelimited);
+					writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier662);
 				}
 				// Each string is its own tag-13 entry. Null strings are skipped the same way as in
@@ -639,28 +634,28 @@ namespace PlayerIOClient.Internal
 							continue;
 						}
 						
-						writer.WriteTag(13, identifier988.LengthDelimited);
+						writer.WriteTag(13, WireFormat.WireType.LengthDelimited);
 						writer.WriteString(element);
 					}
 				}
 				if (identifier664 != 0)
 				{
-					writer.WriteTag(14, identifier988.Varint);
+					writer.WriteTag(14, WireFormat.WireType.Varint);
 					writer.WriteUInt32(identifier664);
 				}
 				if (identifier665 != null)
 				{
-					writer.WriteTag(15, identifier988.LengthDelimited);
+					writer.WriteTag(15, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier665);
 				}
 				if (identifier666 != null)
 				{
-					writer.WriteTag(16, identifier988.LengthDelimited);
+					writer.WriteTag(16, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier666);
 				}
 				if (identifier667 != null)
 				{
-					writer.WriteTag(17, identifier988.LengthDelimited);
+					writer.WriteTag(17, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(identifier667);
 				}
 			}
@@ -670,89 +665,89 @@ namespace PlayerIOClient.Internal
 			/// skipped, and repeated fields append. Each endpoint gets a new instance that is
 			/// filled by the reader.
 			/// </summary>
-			public void Deserialize(identifier1008 reader)
+			public void Deserialize(ProtocolReader reader)
 			{
 				int num;
-				identifier988 tagType;
+				WireFormat.WireType tagType;
 				while (reader.ReadHeader(out num, out tagType))
 				{
 					switch (num)
 					{
 						case 1: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier651 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(1, "InstanceId");
+								throw new ProtocolErrors.ParseException(1, "InstanceId");
 							}
 							break;
 						}
 						case 2: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier652 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(2, "JoinedClusterName");
+								throw new ProtocolErrors.ParseException(2, "JoinedClusterName");
 							}
 							break;
 						}
 						case 3: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier653 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(3, "MaxPlayersPerRoom");
+								throw new ProtocolErrors.ParseException(3, "MaxPlayersPerRoom");
 							}
 							break;
 						}
 						case 4: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier654 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(4, "MaxCPUWatchTime");
+								throw new ProtocolErrors.ParseException(4, "MaxCPUWatchTime");
 							}
 							break;
 						}
 						case 5: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier655 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(5, "MaxRoomMB");
+								throw new ProtocolErrors.ParseException(5, "MaxRoomMB");
 							}
 							break;
 						}
 						case 6: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier656 = reader.ReadBool();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(6, "CodescanGameCode");
+								throw new ProtocolErrors.ParseException(6, "CodescanGameCode");
 							}
 							break;
 						}
 						case 7: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								// Holds whatever array ReadBytes returns. A null key means field 7
 								// was absent. A present field of zero length yields a non-null
@@ -761,13 +756,13 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(7, "EncryptionKey");
+								throw new ProtocolErrors.ParseException(7, "EncryptionKey");
 							}
 							break;
 						}
 						case 8: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								if (identifier658 == null)
 								{
@@ -778,61 +773,61 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(8, "ValidEndpoints");
+								throw new ProtocolErrors.ParseException(8, "ValidEndpoints");
 							}
 							break;
 						}
 						case 9: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier659 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(9, "DevelopmentServerRequiredVersion");
+								throw new ProtocolErrors.ParseException(9, "DevelopmentServerRequiredVersion");
 							}
 							break;
 						}
 						case 10: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier660 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(10, "DevelopmentServerLatestVersion");
+								throw new ProtocolErrors.ParseException(10, "DevelopmentServerLatestVersion");
 							}
 							break;
 						}
 						case 11: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier661 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(11, "DevelopmentServerDownloadUrl");
+								throw new ProtocolErrors.ParseException(11, "DevelopmentServerDownloadUrl");
 							}
 							break;
 						}
 						case 12: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier662 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(12, "DevelopmentServerReleaseNotes");
+								throw new ProtocolErrors.ParseException(12, "DevelopmentServerReleaseNotes");
 							}
 							break;
 						}
 						case 13: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								if (identifier663 == null)
 								{
@@ -843,55 +838,55 @@ namespace PlayerIOClient.Internal
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(13, "APIEndpoints");
+								throw new ProtocolErrors.ParseException(13, "APIEndpoints");
 							}
 							break;
 						}
 						case 14: 
 						{
-							if (tagType == identifier988.Varint)
+							if (tagType == WireFormat.WireType.Varint)
 							{
 								identifier664 = reader.ReadUInt32();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(14, "MaxRoomCloseAPIRequests");
+								throw new ProtocolErrors.ParseException(14, "MaxRoomCloseAPIRequests");
 							}
 							break;
 						}
 						case 15: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier665 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(15, "ApiServerName");
+								throw new ProtocolErrors.ParseException(15, "ApiServerName");
 							}
 							break;
 						}
 						case 16: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier666 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(16, "ApiServerVersion");
+								throw new ProtocolErrors.ParseException(16, "ApiServerVersion");
 							}
 							break;
 						}
 						case 17: 
 						{
-							if (tagType == identifier988.LengthDelimited)
+							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
 								identifier667 = reader.ReadString();
 							}
 							else
 							{
-								throw new identifier1003.identifier1004(17, "ActivityLog");
+								throw new ProtocolErrors.ParseException(17, "ActivityLog");
 							}
 							break;
 						}
@@ -920,31 +915,31 @@ namespace PlayerIOClient.Internal
 				int size = 0;
 				if (identifier651 != null)
 				{
-					size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(identifier651);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier651);
 				}
 				if (identifier652 != null)
 				{
-					size += identifier1009.GetTagSize(2) + identifier1009.GetStringSize(identifier652);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier652);
 				}
 				if (identifier653 != 0)
 				{
-					size += identifier1009.GetTagSize(3) + identifier1009.GetUInt32Size(identifier653);
+					size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetUInt32Size(identifier653);
 				}
 				if (identifier654 != 0)
 				{
-					size += identifier1009.GetTagSize(4) + identifier1009.GetUInt32Size(identifier654);
+					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetUInt32Size(identifier654);
 				}
 				if (identifier655 != 0)
 				{
-					size += identifier1009.GetTagSize(5) + identifier1009.GetUInt32Size(identifier655);
+					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(identifier655);
 				}
 				if (identifier656 != false)
 				{
-					size += identifier1009.GetTagSize(6) + identifier1009.GetBoolSize(identifier656);
+					size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetBoolSize(identifier656);
 				}
 				if (identifier657 != null)
 				{
-					size += identifier1009.GetTagSize(7) + identifier1009.GetBytesSize(identifier657);
+					size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetBytesSize(identifier657);
 				}
 				if (identifier658 != null && identifier658.Count > 0)
 				{
@@ -955,24 +950,24 @@ namespace PlayerIOClient.Internal
 							continue;
 						}
 						
-						size += identifier1009.GetTagSize(8) + identifier1009.GetMessageSize(element, sizeCacheId);
+						size += ProtocolSize.GetTagSize(8) + ProtocolSize.GetMessageSize(element, sizeCacheId);
 					}
 				}
 				if (identifier659 != null)
 				{
-					size += identifier1009.GetTagSize(9) + identifier1009.GetStringSize(identifier659);
+					size += ProtocolSize.GetTagSize(9) + ProtocolSize.GetStringSize(identifier659);
 				}
 				if (identifier660 != null)
 				{
-					size += identifier1009.GetTagSize(10) + identifier1009.GetStringSize(identifier660);
+					size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(identifier660);
 				}
 				if (identifier661 != null)
 				{
-					size += identifier1009.GetTagSize(11) + identifier1009.GetStringSize(identifier661);
+					size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetStringSize(identifier661);
 				}
 				if (identifier662 != null)
 				{
-					size += identifier1009.GetTagSize(12) + identifier1009.GetStringSize(identifier662);
+					size += ProtocolSize.GetTagSize(12) + ProtocolSize.GetStringSize(identifier662);
 				}
 				if (identifier663 != null && identifier663.Count > 0)
 				{
@@ -983,24 +978,24 @@ namespace PlayerIOClient.Internal
 							continue;
 						}
 						
-						size += identifier1009.GetTagSize(13) + identifier1009.GetStringSize(element);
+						size += ProtocolSize.GetTagSize(13) + ProtocolSize.GetStringSize(element);
 					}
 				}
 				if (identifier664 != 0)
 				{
-					size += identifier1009.GetTagSize(14) + identifier1009.GetUInt32Size(identifier664);
+					size += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(identifier664);
 				}
 				if (identifier665 != null)
 				{
-					size += identifier1009.GetTagSize(15) + identifier1009.GetStringSize(identifier665);
+					size += ProtocolSize.GetTagSize(15) + ProtocolSize.GetStringSize(identifier665);
 				}
 				if (identifier666 != null)
 				{
-					size += identifier1009.GetTagSize(16) + identifier1009.GetStringSize(identifier666);
+					size += ProtocolSize.GetTagSize(16) + ProtocolSize.GetStringSize(identifier666);
 				}
 				if (identifier667 != null)
 				{
-					size += identifier1009.GetTagSize(17) + identifier1009.GetStringSize(identifier667);
+					size += ProtocolSize.GetTagSize(17) + ProtocolSize.GetStringSize(identifier667);
 				}
 				cachedSizeId = sizeCacheId;
 				cachedSize = size;
@@ -1108,7 +1103,7 @@ namespace PlayerIOClient.Internal
 	/// </summary>
 	public abstract partial class identifier105
 	{
-		public partial class identifier669 : identifier984
+		public partial class identifier669 : IMessage
 		{
 			#region Cached data
 			private object cachedSizeId;

@@ -10,13 +10,13 @@ namespace PlayerIOClient.Internal {
  		/// per operation and both overloads of a pair must send the same one, or the request
  		/// reaches a different handler.
  		/// </summary>
- 		public abstract O Call<A,O,E>(int methodId, A args) where A : identifier984, new() where O : identifier984, new() where E : Exception;
+ 		public abstract O Call<A,O,E>(int methodId, A args) where A : IMessage, new() where O : IMessage, new() where E : Exception;
  		/// <summary>
  		/// Callback transport: the outcome goes to success or error instead of being returned.
  		/// Wrappers pass null for success when the caller passed null, so the transport must accept
  		/// a null success callback.
  		/// </summary>
- 		public abstract void Call<A,O,E>(int methodId, A args, Callback<O> success, Callback<E> error) where A : identifier984, new() where O : identifier984, new() where E : Exception;
+ 		public abstract void Call<A,O,E>(int methodId, A args, Callback<O> success, Callback<E> error) where A : IMessage, new() where O : IMessage, new() where E : Exception;
  		
 		#region BigDB
 		/// <summary>

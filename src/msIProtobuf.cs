@@ -7,10 +7,10 @@ namespace msIProtobuf
     /// <summary>
     /// A message of the channel: it writes, reads and sizes its own tagged fields.
     /// </summary>
-    public interface identifier984
+    public interface IMessage
     {
-        void Serialize(identifier1010 writer, object sizeCacheId);
-        void Deserialize(identifier1008 reader);
+        void Serialize(ProtocolWriter writer, object sizeCacheId);
+        void Deserialize(ProtocolReader reader);
         int CalculateSize(object sizeCacheId);
     }
 
@@ -24,7 +24,7 @@ namespace msIProtobuf
             Fixed32 = 5,
         }
 
-        public class InvalidProtocolBufferException : identifier1003.identifier1004
+        public class InvalidProtocolBufferException : ProtocolErrors.ParseException
         {
             public InvalidProtocolBufferException(int field, string name) : base(field, name)
             {
@@ -32,14 +32,14 @@ namespace msIProtobuf
         }
     }
 
-    public static class identifier1003
+    public static class ProtocolErrors
     {
         /// <summary>
         /// A known field arrived with the wrong wire type, or a field could not be read.
         /// </summary>
-        public class identifier1004 : Exception
+        public class ParseException : Exception
         {
-            public identifier1004(int field, string name) : base("Invalid wire type for field " + field + " (" + name + ")")
+            public ParseException(int field, string name) : base("Invalid wire type for field " + field + " (" + name + ")")
             {
             }
         }
@@ -48,11 +48,11 @@ namespace msIProtobuf
     /// <summary>
     /// Writes tagged fields to a stream.
     /// </summary>
-    public class identifier1010
+    public class ProtocolWriter
     {
         private readonly Stream stream;
 
-        public identifier1010(Stream stream)
+        public ProtocolWriter(Stream stream)
         {
             this.stream = stream;
         }
@@ -125,7 +125,7 @@ namespace msIProtobuf
         /// <summary>
         /// Writes the length from CalculateSize with the same sizeCacheId, then the message.
         /// </summary>
-        public void WriteMessage(identifier984 message, object sizeCacheId)
+        public void WriteMessage(IMessage message, object sizeCacheId)
         {
             WriteVarint((uint)message.CalculateSize(sizeCacheId));
             message.Serialize(this, sizeCacheId);
@@ -135,11 +135,11 @@ namespace msIProtobuf
     /// <summary>
     /// Reads tagged fields from a stream until it ends.
     /// </summary>
-    public class identifier1008
+    public class ProtocolReader
     {
         private readonly Stream stream;
 
-        public identifier1008(Stream stream)
+        public ProtocolReader(Stream stream)
         {
             this.stream = stream;
         }
@@ -216,7 +216,7 @@ namespace msIProtobuf
                 return false;
             }
             field = (int)(tag >> 3);
-            type = (WireFormat.WireType)(int)(tag & 7);
+            type = (WireFormat.WireType)(tag & 7);
             return true;
         }
 
@@ -263,9 +263,9 @@ namespace msIProtobuf
         /// <summary>
         /// Reads a length-prefixed message into the given instance and returns it.
         /// </summary>
-        public T ReadMessage<T>(T message) where T : identifier984
+        public T ReadMessage<T>(T message) where T : IMessage
         {
-            message.Deserialize(new identifier1008(new MemoryStream(ReadBytes())));
+            message.Deserialize(new ProtocolReader(new MemoryStream(ReadBytes())));
             return message;
         }
 
@@ -289,7 +289,7 @@ namespace msIProtobuf
                     ReadRaw(4);
                     break;
                 default:
-                    throw new identifier1003.identifier1004(field, "unsupported wire type " + (int)type);
+                    throw new ProtocolErrors.ParseException(field, "unsupported wire type " + (int)type);
             }
         }
     }
@@ -297,7 +297,7 @@ namespace msIProtobuf
     /// <summary>
     /// Encoded sizes; every length-delimited size includes its length prefix.
     /// </summary>
-    public static class identifier1009
+    public static class ProtocolSize
     {
         private static int GetVarintSize(ulong value)
         {
@@ -356,7 +356,7 @@ namespace msIProtobuf
             return 8;
         }
 
-        public static int GetMessageSize(identifier984 message, object sizeCacheId)
+        public static int GetMessageSize(IMessage message, object sizeCacheId)
         {
             int size = message.CalculateSize(sizeCacheId);
             return GetVarintSize((uint)size) + size;
@@ -368,16 +368,16 @@ namespace msIProtobuf
     /// </summary>
     public static class ProtocolSerializer
     {
-        public static T Deserialize<T>(Stream stream) where T : identifier984, new()
+        public static T Deserialize<T>(Stream stream) where T : IMessage, new()
         {
             var message = new T();
-            message.Deserialize(new identifier1008(stream));
+            message.Deserialize(new ProtocolReader(stream));
             return message;
         }
 
-        public static void Serialize(Stream stream, identifier984 message)
+        public static void Serialize(Stream stream, IMessage message)
         {
-            message.Serialize(new identifier1010(stream), new object());
+            message.Serialize(new ProtocolWriter(stream), new object());
         }
     }
 }

@@ -71,7 +71,7 @@ namespace Tests
 
             method.Invoke(channel, args);
             var reply = Samples.Fill(channel.Reply);
-            server.SetReply(methodId, (msIProtobuf.identifier984)reply);
+            server.SetReply(methodId, (msIProtobuf.IMessage)reply);
             var result = method.Invoke(channel, args);
 
             var request = server.LastRequest(methodId);

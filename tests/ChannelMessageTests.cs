@@ -13,7 +13,7 @@ namespace Tests
         public static IEnumerable<object[]> MessageTypes()
         {
             return typeof(identifier105).GetNestedTypes()
-                .Where(t => typeof(identifier984).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition && t.GetConstructor(Type.EmptyTypes) != null)
+                .Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => new object[] { t.Name });
         }
 
@@ -24,7 +24,7 @@ namespace Tests
             var type = typeof(identifier105).GetNestedType(name);
             var message = Samples.Fill(type);
             var bytes = Samples.Write(message);
-            Assert.Equal(((identifier984)message).CalculateSize(new object()), bytes.Length);
+            Assert.Equal(((IMessage)message).CalculateSize(new object()), bytes.Length);
 
             var back = Samples.Read(type, bytes);
             Assert.Equal(bytes, Samples.Write(back));

@@ -10,7 +10,7 @@ namespace Tests
         /// <summary>
         /// A small message written the way the channel's messages are.
         /// </summary>
-        private class Sample : identifier984
+        private class Sample : IMessage
         {
             public string Name;
             public int Number;
@@ -23,7 +23,7 @@ namespace Tests
             public double Precise;
             public byte[] Data;
 
-            public void Serialize(identifier1010 writer, object sizeCacheId)
+            public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
                 if (Name != null) { writer.WriteTag(1, WireFormat.WireType.LengthDelimited); writer.WriteString(Name); }
                 if (Number != 0) { writer.WriteTag(2, WireFormat.WireType.Varint); writer.WriteInt32(Number); }
@@ -37,7 +37,7 @@ namespace Tests
                 if (Data != null) { writer.WriteTag(10, WireFormat.WireType.LengthDelimited); writer.WriteBytes(Data); }
             }
 
-            public void Deserialize(identifier1008 reader)
+            public void Deserialize(ProtocolReader reader)
             {
                 int field;
                 WireFormat.WireType type;
@@ -62,27 +62,27 @@ namespace Tests
 
             private static void Expect(WireFormat.WireType type, WireFormat.WireType expected, int field)
             {
-                if (type != expected) throw new identifier1003.identifier1004(field, "Sample");
+                if (type != expected) throw new ProtocolErrors.ParseException(field, "Sample");
             }
 
             public int CalculateSize(object sizeCacheId)
             {
                 int size = 0;
-                if (Name != null) size += identifier1009.GetTagSize(1) + identifier1009.GetStringSize(Name);
-                if (Number != 0) size += identifier1009.GetTagSize(2) + identifier1009.GetInt32Size(Number);
-                if (Flag) size += identifier1009.GetTagSize(3) + identifier1009.GetBoolSize(Flag);
-                if (Tags != null) foreach (var tag in Tags) size += identifier1009.GetTagSize(4) + identifier1009.GetStringSize(tag);
-                if (Child != null) size += identifier1009.GetTagSize(5) + identifier1009.GetMessageSize(Child, sizeCacheId);
-                if (Big != 0) size += identifier1009.GetTagSize(6) + identifier1009.GetInt64Size(Big);
-                if (Count != 0) size += identifier1009.GetTagSize(7) + identifier1009.GetUInt32Size(Count);
-                if (Ratio != 0) size += identifier1009.GetTagSize(8) + identifier1009.GetFloatSize(Ratio);
-                if (Precise != 0) size += identifier1009.GetTagSize(9) + identifier1009.GetDoubleSize(Precise);
-                if (Data != null) size += identifier1009.GetTagSize(10) + identifier1009.GetBytesSize(Data);
+                if (Name != null) size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(Name);
+                if (Number != 0) size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(Number);
+                if (Flag) size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(Flag);
+                if (Tags != null) foreach (var tag in Tags) size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(tag);
+                if (Child != null) size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(Child, sizeCacheId);
+                if (Big != 0) size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetInt64Size(Big);
+                if (Count != 0) size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetUInt32Size(Count);
+                if (Ratio != 0) size += ProtocolSize.GetTagSize(8) + ProtocolSize.GetFloatSize(Ratio);
+                if (Precise != 0) size += ProtocolSize.GetTagSize(9) + ProtocolSize.GetDoubleSize(Precise);
+                if (Data != null) size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetBytesSize(Data);
                 return size;
             }
         }
 
-        private static byte[] Write(identifier984 message)
+        private static byte[] Write(IMessage message)
         {
             var stream = new MemoryStream();
             ProtocolSerializer.Serialize(stream, message);
@@ -123,7 +123,7 @@ namespace Tests
         public void UnknownFieldsOfEveryWireTypeAreSkipped()
         {
             var stream = new MemoryStream();
-            var writer = new identifier1010(stream);
+            var writer = new ProtocolWriter(stream);
             writer.WriteTag(20, WireFormat.WireType.Varint); writer.WriteInt32(-7);
             writer.WriteTag(21, WireFormat.WireType.Fixed64); writer.WriteDouble(3.0);
             writer.WriteTag(22, WireFormat.WireType.LengthDelimited); writer.WriteString("ignored");
@@ -140,11 +140,11 @@ namespace Tests
         public void KnownFieldWithWrongWireTypeThrows()
         {
             var stream = new MemoryStream();
-            var writer = new identifier1010(stream);
+            var writer = new ProtocolWriter(stream);
             writer.WriteTag(1, WireFormat.WireType.Varint); writer.WriteInt32(1);
             stream.Position = 0;
 
-            Assert.Throws<identifier1003.identifier1004>(() => ProtocolSerializer.Deserialize<Sample>(stream));
+            Assert.Throws<ProtocolErrors.ParseException>(() => ProtocolSerializer.Deserialize<Sample>(stream));
         }
     }
 }

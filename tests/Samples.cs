@@ -41,7 +41,7 @@ namespace Tests
                 if (item != null) list.Add(item);
                 return list;
             }
-            if (typeof(identifier984).IsAssignableFrom(type))
+            if (typeof(IMessage).IsAssignableFrom(type))
             {
                 return depth > 2 ? null : Fill(type, depth + 1);
             }
@@ -61,14 +61,14 @@ namespace Tests
         public static byte[] Write(object message)
         {
             var stream = new MemoryStream();
-            ProtocolSerializer.Serialize(stream, (identifier984)message);
+            ProtocolSerializer.Serialize(stream, (IMessage)message);
             return stream.ToArray();
         }
 
         public static object Read(Type type, byte[] bytes)
         {
-            var message = (identifier984)Activator.CreateInstance(type);
-            message.Deserialize(new identifier1008(new MemoryStream(bytes)));
+            var message = (IMessage)Activator.CreateInstance(type);
+            message.Deserialize(new ProtocolReader(new MemoryStream(bytes)));
             return message;
         }
 

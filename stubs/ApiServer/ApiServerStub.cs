@@ -26,7 +26,7 @@ namespace ApiServer
         /// <summary>
         /// The body decoded as the request message T.
         /// </summary>
-        public T Decode<T>() where T : identifier984, new()
+        public T Decode<T>() where T : IMessage, new()
         {
             return ProtocolSerializer.Deserialize<T>(new MemoryStream(Body));
         }
@@ -79,7 +79,7 @@ namespace ApiServer
             return Requests.FindLast(r => r.MethodId == methodId);
         }
 
-        public void SetReply(int methodId, identifier984 reply)
+        public void SetReply(int methodId, IMessage reply)
         {
             SetRaw(methodId, 1, reply);
         }
@@ -98,7 +98,7 @@ namespace ApiServer
             });
         }
 
-        private void SetRaw(int methodId, byte status, identifier984 message)
+        private void SetRaw(int methodId, byte status, IMessage message)
         {
             var body = new MemoryStream();
             body.WriteByte(status);

@@ -10,14 +10,14 @@ using (var server = new ApiServerStub())
 {
     var channel = new HttpChannel(server.Url);
 
-    server.SetReply(13, new identifier105.identifier141 { identifier142 = "token-1", identifier143 = "user-1" });
+    server.SetReply(13, new PlayerIOChannel.identifier141 { identifier142 = "token-1", identifier143 = "user-1" });
     var auth = channel.Authenticate("game-1", "public", new Dictionary<string, string> { { "userId", "user-1" } }, null, "example", null, null);
     Console.WriteLine("Authenticate: token " + auth.identifier142 + ", user id " + auth.identifier143);
 
-    server.SetReply(27, new identifier105.identifier181
+    server.SetReply(27, new PlayerIOChannel.identifier181
     {
         identifier182 = "room-1", identifier183 = "join-key-1",
-        identifier184 = new List<identifier105.identifier170> { new identifier105.identifier170 { identifier171 = "game-server-1", identifier172 = 8184 } },
+        identifier184 = new List<PlayerIOChannel.identifier170> { new PlayerIOChannel.identifier170 { identifier171 = "game-server-1", identifier172 = 8184 } },
     });
     var joined = channel.CreateJoinRoom("room-1", "lobby", true, null, null, false);
     Console.WriteLine("CreateJoinRoom: room " + joined.identifier182 + ", join key " + joined.identifier183);
@@ -26,12 +26,12 @@ using (var server = new ApiServerStub())
         Console.WriteLine("  endpoint " + endpoint.identifier171 + ":" + endpoint.identifier172);
     }
 
-    server.SetReply(30, new identifier105.identifier192
+    server.SetReply(30, new PlayerIOChannel.identifier192
     {
-        identifier193 = new List<identifier105.identifier194>
+        identifier193 = new List<PlayerIOChannel.identifier194>
         {
-            new identifier105.identifier194 { identifier195 = "room-1", identifier196 = "lobby", identifier197 = 3, identifier198 = new List<identifier105.identifier116> { new identifier105.identifier116 { Key = "map", Value = "forest" } } },
-            new identifier105.identifier194 { identifier195 = "room-2", identifier196 = "lobby", identifier197 = 0 },
+            new PlayerIOChannel.identifier194 { identifier195 = "room-1", identifier196 = "lobby", identifier197 = 3, identifier198 = new List<PlayerIOChannel.identifier116> { new PlayerIOChannel.identifier116 { Key = "map", Value = "forest" } } },
+            new PlayerIOChannel.identifier194 { identifier195 = "room-2", identifier196 = "lobby", identifier197 = 0 },
         },
     });
     foreach (var room in channel.ListRooms("lobby", null, 10, 0, false))
@@ -40,9 +40,9 @@ using (var server = new ApiServerStub())
             + (room.RoomData == null ? "none" : string.Join(", ", room.RoomData)));
     }
 
-    server.SetReply(181, new identifier105.identifier372
+    server.SetReply(181, new PlayerIOChannel.identifier372
     {
-        identifier373 = new List<identifier105.identifier116> { new identifier105.identifier116 { Key = "checkoutUrl", Value = "checkout-1" } },
+        identifier373 = new List<PlayerIOChannel.identifier116> { new PlayerIOChannel.identifier116 { Key = "checkoutUrl", Value = "checkout-1" } },
     });
     foreach (var entry in channel.PayVaultPaymentInfo("provider-1", new Dictionary<string, string> { { "coinamount", "100" } }, null))
     {
@@ -59,27 +59,27 @@ using (var server = new ApiServerStub())
         Console.WriteLine("CreateRoom failed: " + error.ErrorCode + ": " + error.Message);
     }
 
-    server.SetReply(85, new identifier105.LoadByIdsOutput
+    server.SetReply(85, new PlayerIOChannel.LoadByIdsOutput
     {
-        objects_ = new List<identifier105.OutputObject>
+        objects_ = new List<PlayerIOChannel.OutputObject>
         {
-            new identifier105.OutputObject
+            new PlayerIOChannel.OutputObject
             {
                 key_ = "user-1", version_ = "1",
-                properties_ = new List<identifier105.ObjectProperty>
+                properties_ = new List<PlayerIOChannel.ObjectProperty>
                 {
-                    new identifier105.ObjectProperty { name_ = "name", value_ = new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.String, string_ = "Ann" } },
-                    new identifier105.ObjectProperty { name_ = "coins", value_ = new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Int, int_ = 10 } },
+                    new PlayerIOChannel.ObjectProperty { name_ = "name", value_ = new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.String, string_ = "Ann" } },
+                    new PlayerIOChannel.ObjectProperty { name_ = "coins", value_ = new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Int, int_ = 10 } },
                 },
             },
         },
     });
-    server.SetReply(88, new identifier105.identifier273 { identifier274 = new List<string> { "2" } });
+    server.SetReply(88, new PlayerIOChannel.identifier273 { identifier274 = new List<string> { "2" } });
     var player = new BigDB(channel).Load("PlayerObjects", "user-1");
     Console.WriteLine("BigDB.Load: " + player);
     player.Set("coins", player.GetInt("coins") + 5);
     player.Save(true);
-    var save = server.LastRequest(88).Decode<identifier105.SaveInput>();
+    var save = server.LastRequest(88).Decode<PlayerIOChannel.SaveInput>();
     foreach (var changeset in save.changesets_)
     {
         Console.WriteLine("Save received: " + changeset.type_ + "/" + changeset.key_ + " at version " + changeset.version_ + ", lock " + save.lockType_);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using PlayerIOClient.Internal;
 
 namespace PlayerIOClient.Internal {
-    public abstract partial class identifier105 {
+    public abstract partial class PlayerIOChannel {
     
         /// <summary>
         /// The fields of this credential are not known, so it has none: it writes nothing, and

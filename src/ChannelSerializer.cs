@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using PlayerIOClient.Internal;
 
 namespace PlayerIOClient.Internal {
-    public abstract partial class identifier105 {
+    public abstract partial class PlayerIOChannel {
     
         public partial class identifier693 : IMessage { 
             
@@ -196,7 +196,7 @@ namespace PlayerIOClient.Internal {
         /// Convert.
         /// </summary>
         public abstract class AdminGetServerStatusChannelCaller<T> { 
-            public ChannelSerializer Channel;
+            public PlayerIOChannel Channel;
             /// <summary>
             /// This flag is set by CallAsync and never cleared in this class, so each instance
             /// allows one asynchronous call. A second CallAsync throws even after the first has
@@ -463,7 +463,7 @@ namespace PlayerIOClient.Internal {
         /// Call and CallAsync.
         /// </summary>
         public abstract class AdminGetServerDeploymentChannelCaller<T> { 
-            public ChannelSerializer Channel;
+            public PlayerIOChannel Channel;
             private bool inUse;
             public string ClusterAccessKey;
             public string GameCodeId;
@@ -660,7 +660,7 @@ namespace PlayerIOClient.Internal {
         /// Call and CallAsync.
         /// </summary>
         public abstract class AdminDirectGetPublishKeyChannelCaller<T> { 
-            public ChannelSerializer Channel;
+            public PlayerIOChannel Channel;
             private bool inUse;
             public string Username;
             public string Password;
@@ -791,7 +791,7 @@ namespace PlayerIOClient.Internal {
         /// number 533 must match in both paths.
         /// </summary>
         public abstract class ClusterGetMessageChannelCaller<T> { 
-            public ChannelSerializer Channel;
+            public PlayerIOChannel Channel;
             private bool inUse;
             private Callback<T> onSuccess;
 
@@ -945,7 +945,7 @@ namespace PlayerIOClient.Internal {
         /// One-shot caller for number 540. MachineId is copied into a new input on each call.
         /// </summary>
         public abstract class ClusterGetServerStatusChannelCaller<T> { 
-            public ChannelSerializer Channel;
+            public PlayerIOChannel Channel;
             private bool inUse;
             public string MachineId;
             private Callback<T> onSuccess;

@@ -4,14 +4,14 @@ using PlayerIOClient;
 
 namespace PlayerIOClient.Internal {
 
-public abstract partial class identifier105 {
+public abstract partial class PlayerIOChannel {
 
 	/// <summary>
 	/// Sends a load request (message type 82) for Objects over Channel and maps the reply with
 	/// Convert. Objects and LoadExisting must be set before calling.
 	/// </summary>
 	public abstract class LoadCaller<T> {
-		public CrapSerializer Channel;
+		public PlayerIOChannel Channel;
 		private bool inUse;
 		private Callback<T> onSuccess;
 		public List<LoadInputObjectsGet> Objects;
@@ -362,7 +362,7 @@ public abstract partial class identifier105 {
 	/// single-use for CallAsync and ObjectIds is shared by reference.
 	/// </summary>
 	public abstract class LoadByIdsCaller<T> {
-		public CrapSerializer Channel;
+		public PlayerIOChannel Channel;
 		private bool inUse;
 		private Callback<T> onSuccess;
 		public List<TableKeys> ObjectIds;

@@ -4,7 +4,7 @@ using PlayerIOClient;
 
 namespace PlayerIOClient.Internal {
 
-public abstract partial class identifier105 {
+public abstract partial class PlayerIOChannel {
 
 	/// <summary>
 	/// Request body of a create (message type 82): the objects to create and whether objects that

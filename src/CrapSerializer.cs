@@ -4,7 +4,7 @@ using PlayerIOClient;
 
 namespace PlayerIOClient.Internal {
 
-public abstract partial class identifier105 {
+public abstract partial class PlayerIOChannel {
 
 	/// <summary>RawOutputObject</summary>
 	public partial class RawOutputObject : IMessage {

@@ -8,7 +8,7 @@ namespace PlayerIOClient.Internal
         /// This constructor builds a root object from server properties. It stays saveable because
         /// the owner is passed through.
         /// </summary>
-        public DatabaseObjectShared(BigDB owner, string table, string key, string version, List<identifier105.ObjectProperty> properties, bool createIfMissingSave) : base(owner, table, key, version, new identifier861(properties), createIfMissingSave)
+        public DatabaseObjectShared(BigDB owner, string table, string key, string version, List<PlayerIOChannel.ObjectProperty> properties, bool createIfMissingSave) : base(owner, table, key, version, new identifier861(properties), createIfMissingSave)
         {
         	// The server-side property list is kept as ServerState alongside the working core
         	// built from the same list.

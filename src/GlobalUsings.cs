@@ -1,7 +1,2 @@
-// The runtime's namespace for every file, and the other spellings of the one channel class.
+// The serialization runtime, used by every file of the library.
 global using msIProtobuf;
-global using ServerEndpoint = PlayerIOClient.Internal.identifier105;
-global using PlayerIOChannel = PlayerIOClient.Internal.identifier105;
-global using ChannelSerializer = PlayerIOClient.Internal.identifier105;
-global using CrapSerializer = PlayerIOClient.Internal.identifier105;
-global using Helpers = PlayerIOClient.Internal.identifier29;

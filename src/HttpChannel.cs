@@ -12,7 +12,7 @@ namespace PlayerIOClient.Internal
     /// {baseUrl}/{methodId}. The reply starts with 1 and the reply message, or 0 and the error
     /// message. The player token travels both ways in the playertoken header.
     /// </summary>
-    public class HttpChannel : identifier105
+    public class HttpChannel : PlayerIOChannel
     {
         private static readonly HttpClient client = new HttpClient();
         private readonly string baseUrl;
@@ -25,7 +25,7 @@ namespace PlayerIOClient.Internal
             this.baseUrl = baseUrl.TrimEnd('/');
         }
 
-        public override string identifier106 { get; set; }
+        public override string PlayerToken { get; set; }
 
         public override O Call<A, O, E>(int methodId, A args)
         {
@@ -35,9 +35,9 @@ namespace PlayerIOClient.Internal
             {
                 Content = new ByteArrayContent(body.ToArray()),
             };
-            if (identifier106 != null)
+            if (PlayerToken != null)
             {
-                request.Headers.Add("playertoken", identifier106);
+                request.Headers.Add("playertoken", PlayerToken);
             }
 
             var reply = new MemoryStream();
@@ -49,7 +49,7 @@ namespace PlayerIOClient.Internal
                     IEnumerable<string> token;
                     if (response.Headers.TryGetValues("playertoken", out token))
                     {
-                        identifier106 = token.First();
+                        PlayerToken = token.First();
                     }
                     response.Content.ReadAsStream().CopyTo(reply);
                 }

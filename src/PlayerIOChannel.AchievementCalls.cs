@@ -2,32 +2,31 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         /// <summary>
         /// Blocking refresh. lastVersion is passed through as given, and the full reply message is
         /// returned.
         /// </summary>
-        public identifier105.identifier462 AchievementsRefresh(
+        public PlayerIOChannel.identifier462 AchievementsRefresh(
             string lastVersion)
         {
-            var refreshOutMessage = Call<identifier105.identifier460, identifier105.identifier462, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier460, PlayerIOChannel.identifier462, PlayerIOError>(
                 271,
-                new identifier105.identifier460()
+                new PlayerIOChannel.identifier460()
                 {
                     identifier461 = lastVersion
                 }
             );
-            return refreshOutMessage;
         }
 
         public void AchievementsRefresh(
             string lastVersion,
-            Callback<identifier105.identifier462> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier462> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier460, identifier105.identifier462, PlayerIOError>(
+            Call<PlayerIOChannel.identifier460, PlayerIOChannel.identifier462, PlayerIOError>(
                 271,
-                new identifier105.identifier460()
+                new PlayerIOChannel.identifier460()
                 {
                     identifier461 = lastVersion
                 },
@@ -40,12 +39,12 @@ namespace PlayerIOClient.Internal
         /// achievements of each user) from the reply and not the message. The callback overload
         /// unwraps the same field, so both overloads give callers the same shape.
         /// </summary>
-        public List<identifier105.identifier478> AchievementsLoad(
+        public List<PlayerIOChannel.identifier478> AchievementsLoad(
             List<string> userIds)
         {
-            var achievementsLoadMessage = Call<identifier105.identifier474, identifier105.identifier476, PlayerIOError>(
+            var achievementsLoadMessage = Call<PlayerIOChannel.identifier474, PlayerIOChannel.identifier476, PlayerIOError>(
                 274,
-                new identifier105.identifier474()
+                new PlayerIOChannel.identifier474()
                 {
                     identifier475 = userIds
                 }
@@ -55,17 +54,17 @@ namespace PlayerIOClient.Internal
 
         public void AchievementsLoad(
             List<string> userIds,
-            Callback<List<identifier105.identifier478>> onSuccess, Callback<PlayerIOError> onError)
+            Callback<List<PlayerIOChannel.identifier478>> onSuccess, Callback<PlayerIOError> onError)
         {
             // A null onSuccess stays null. success.identifier477 is read only inside the wrapper,
             // once the reply has arrived.
-            Call<identifier105.identifier474, identifier105.identifier476, PlayerIOError>(
+            Call<PlayerIOChannel.identifier474, PlayerIOChannel.identifier476, PlayerIOError>(
                 274,
-                new identifier105.identifier474()
+                new PlayerIOChannel.identifier474()
                 {
                     identifier475 = userIds
                 },
-                onSuccess == null ? null : new Callback<identifier105.identifier476>((success) => onSuccess(success.identifier477)), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.identifier476>((success) => onSuccess(success.identifier477)), onError
             );
         }
 
@@ -74,27 +73,26 @@ namespace PlayerIOClient.Internal
         /// method id: set 277, add 280, max 283, complete 286. Both overloads of one operation must
         /// send the same id.
         /// </summary>
-        public identifier105.identifier485 AchievementsProgressSet(
+        public PlayerIOChannel.identifier485 AchievementsProgressSet(
             string achievementId, int progress)
         {
-            var achievementsProgressSetMessage = Call<identifier105.identifier482, identifier105.identifier485, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier482, PlayerIOChannel.identifier485, PlayerIOError>(
                 277,
-                new identifier105.identifier482()
+                new PlayerIOChannel.identifier482()
                 {
                     identifier483 = achievementId, 
                     identifier484 = progress
                 }
             );
-            return achievementsProgressSetMessage;
         }
 
         public void AchievementsProgressSet(
             string achievementId, int progress,
-            Callback<identifier105.identifier485> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier485> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier482, identifier105.identifier485, PlayerIOError>(
+            Call<PlayerIOChannel.identifier482, PlayerIOChannel.identifier485, PlayerIOError>(
                 277,
-                new identifier105.identifier482()
+                new PlayerIOChannel.identifier482()
                 {
                     identifier483 = achievementId,
                     identifier484 = progress
@@ -107,27 +105,26 @@ namespace PlayerIOClient.Internal
         /// progressDelta is a plain int. Nothing here limits its sign or size, so a negative delta
         /// is sent as given.
         /// </summary>
-        public identifier105.identifier492 AchievementsProgressAdd(
+        public PlayerIOChannel.identifier492 AchievementsProgressAdd(
             string achievementId, int progressDelta)
         {
-            var achievementsProgressAddMessage = Call<identifier105.identifier489, identifier105.identifier492, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier489, PlayerIOChannel.identifier492, PlayerIOError>(
                 280,
-                new identifier105.identifier489()
+                new PlayerIOChannel.identifier489()
                 {
                     identifier490 = achievementId,
                     identifier491 = progressDelta
                 }
             );
-            return achievementsProgressAddMessage;
         }
 
         public void AchievementsProgressAdd(
             string achievementId, int progressDelta,
-            Callback<identifier105.identifier492> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier492> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier489, identifier105.identifier492, PlayerIOError>(
+            Call<PlayerIOChannel.identifier489, PlayerIOChannel.identifier492, PlayerIOError>(
                 280,
-                new identifier105.identifier489()
+                new PlayerIOChannel.identifier489()
                 {
                     identifier490 = achievementId,
                     identifier491 = progressDelta
@@ -140,27 +137,26 @@ namespace PlayerIOClient.Internal
         /// Sends a progress value like the set call does, but under method id 283, so the two
         /// cannot be swapped by changing only the message type.
         /// </summary>
-        public identifier105.AchieveAchievementOutput AchievementsProgressMax(
+        public PlayerIOChannel.AchieveAchievementOutput AchievementsProgressMax(
             string achievementId, int progress)
         {
-            var achievementsProgressMaxMessage = Call<identifier105.identifier496, identifier105.AchieveAchievementOutput, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier496, PlayerIOChannel.AchieveAchievementOutput, PlayerIOError>(
                 283,
-                new identifier105.identifier496()
+                new PlayerIOChannel.identifier496()
                 {
                     identifier497 = achievementId, 
                     identifier498 = progress
                 }
             );
-            return achievementsProgressMaxMessage;
         }
 
         public void AchievementsProgressMax(
             string achievementId, int progress,
-            Callback<identifier105.AchieveAchievementOutput> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.AchieveAchievementOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier496, identifier105.AchieveAchievementOutput, PlayerIOError>(
+            Call<PlayerIOChannel.identifier496, PlayerIOChannel.AchieveAchievementOutput, PlayerIOError>(
                 283,
-                new identifier105.identifier496()
+                new PlayerIOChannel.identifier496()
                 {
                     identifier497 = achievementId,
                     identifier498 = progress
@@ -172,26 +168,25 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Completion carries only the achievement id and no progress value.
         /// </summary>
-        public identifier105.DeclareAchievementOutput AchievementsProgressComplete(
+        public PlayerIOChannel.DeclareAchievementOutput AchievementsProgressComplete(
             string achievementId)
         {
-            var achievementsProgressCompleteMessage = Call<identifier105.DeclareAchievementInput, identifier105.DeclareAchievementOutput, PlayerIOError>(
+            return Call<PlayerIOChannel.DeclareAchievementInput, PlayerIOChannel.DeclareAchievementOutput, PlayerIOError>(
                 286,
-                new identifier105.DeclareAchievementInput()
+                new PlayerIOChannel.DeclareAchievementInput()
                 {
                     AchievementId = achievementId
                 }
             );
-            return achievementsProgressCompleteMessage;
         }
 
         public void AchievementsProgressComplete(
             string achievementId,
-            Callback<identifier105.DeclareAchievementOutput> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.DeclareAchievementOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.DeclareAchievementInput, identifier105.DeclareAchievementOutput, PlayerIOError>(
+            Call<PlayerIOChannel.DeclareAchievementInput, PlayerIOChannel.DeclareAchievementOutput, PlayerIOError>(
                 286,
-                new identifier105.DeclareAchievementInput()
+                new PlayerIOChannel.DeclareAchievementInput()
                 {
                     AchievementId = achievementId
                 },

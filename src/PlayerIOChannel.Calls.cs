@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal {
- 	#region Message classes
- 	public abstract partial class identifier105 {
+ 	public abstract partial class PlayerIOChannel {
  		/// <summary>
  		/// Blocking transport shared by every wrapper below: methodId selects the backend
  		/// operation, args is the request message and the decoded O is returned. Each id is fixed
@@ -32,7 +31,7 @@ namespace PlayerIOClient.Internal {
 		public void CreateObjects(List<LoadInputObjectsGet> objects, bool loadExisting, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<LoadInput,LoadOutput,PlayerIOError>(82, new LoadInput {
 				objects_=objects, reload_=loadExisting
-			}, onSuccess==null ? (Callback<LoadOutput>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.objects_);
 			}, onError);
 		}
@@ -49,7 +48,7 @@ namespace PlayerIOClient.Internal {
 		public void LoadObjects(List<TableKeys> objectIds, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<LoadByIdsInput,LoadByIdsOutput,PlayerIOError>(85, new LoadByIdsInput {
 				objectIds_=objectIds
-			}, onSuccess==null ? (Callback<LoadByIdsOutput>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.objects_);
 			}, onError);
 		}
@@ -66,7 +65,7 @@ namespace PlayerIOClient.Internal {
 		public void SaveObjectChanges(LockType lockType, List<SaveInputChangeset> changesets, bool createIfMissing, Callback<List<string>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<SaveInput,identifier273,PlayerIOError>(88, new SaveInput {
 				lockType_=lockType, changesets_=changesets, createIfMissing_=createIfMissing
-			}, onSuccess==null ? (Callback<identifier273>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier274);
 			}, onError);
 		}
@@ -82,7 +81,7 @@ namespace PlayerIOClient.Internal {
 		public void DeleteObjects(List<TableKeys> objectIds, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier277,identifier279,PlayerIOError>(91, new identifier277 {
 				identifier278=objectIds
-			}, onSuccess==null ? (Callback<identifier279>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
 		}
@@ -99,7 +98,7 @@ namespace PlayerIOClient.Internal {
 		public void LoadMatchingObjects(string table, string index, List<RawOutputObject> indexValue, int limit, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier281,identifier286,PlayerIOError>(94, new identifier281 {
 				identifier282=table, identifier283=index, identifier284=indexValue, identifier285=limit
-			}, onSuccess==null ? (Callback<identifier286>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier287);
 			}, onError);
 		}
@@ -116,7 +115,7 @@ namespace PlayerIOClient.Internal {
 		public void LoadIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue, int limit, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier289,identifier295,PlayerIOError>(97, new identifier289 {
 				identifier290=table, identifier291=index, identifier292=startIndexValue, identifier293=stopIndexValue, identifier294=limit
-			}, onSuccess==null ? (Callback<identifier295>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier296);
 			}, onError);
 		}
@@ -132,7 +131,7 @@ namespace PlayerIOClient.Internal {
 		public void DeleteIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier298,identifier303,PlayerIOError>(100, new identifier298 {
 				identifier299=table, identifier300=index, identifier301=startIndexValue, identifier302=stopIndexValue
-			}, onSuccess==null ? (Callback<identifier303>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
 		}
@@ -144,51 +143,49 @@ namespace PlayerIOClient.Internal {
 			return response.identifier307;
 		}
 		public void LoadMyPlayerObject(Callback<OutputObject> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier305,identifier306,PlayerIOError>(103, new identifier305(), onSuccess==null ? (Callback<identifier306>)null : (response) => {
+			Call<identifier305,identifier306,PlayerIOError>(103, new identifier305(), onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier307);
 			}, onError);
 		}
 		#endregion
 		#region Connection
 		/// <summary>
-		/// Method 10. clientInfo is converted by identifier29.Convert before it is sent, and the
+		/// Method 10. clientInfo is converted by PlayerIOConvert.Convert before it is sent, and the
 		/// whole response is returned rather than one field.
 		/// </summary>
 		public LoginOutput Connect(string gameId, string connectionId, string userId, string auth, string partnerId, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo) {
-			LoginOutput response = Call<LoginArgs,LoginOutput,PlayerIOError>(10, new LoginArgs {
-				GameId=gameId, ConnectionId=connectionId, UserId=userId, Auth=auth, PartnerId=partnerId, PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.identifier29.Convert(clientInfo)
+			return Call<LoginArgs,LoginOutput,PlayerIOError>(10, new LoginArgs {
+				GameId=gameId, ConnectionId=connectionId, UserId=userId, Auth=auth, PartnerId=partnerId, PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.PlayerIOConvert.Convert(clientInfo)
 			});
-			return response;
 		}
 		public void Connect(string gameId, string connectionId, string userId, string auth, string partnerId, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, Callback<LoginOutput> onSuccess, Callback<PlayerIOError> onError) {
 			Call<LoginArgs,LoginOutput,PlayerIOError>(10, new LoginArgs {
-				GameId=gameId, ConnectionId=connectionId, UserId=userId, Auth=auth, PartnerId=partnerId, PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.identifier29.Convert(clientInfo)
-			}, onSuccess==null ? (Callback<LoginOutput>)null : (response) => {
+				GameId=gameId, ConnectionId=connectionId, UserId=userId, Auth=auth, PartnerId=partnerId, PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.PlayerIOConvert.Convert(clientInfo)
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 13. authenticationArguments and clientInfo are both converted by
-		/// identifier29.Convert, and playCodes and playerInsightSegments go through as lists.
+		/// PlayerIOConvert.Convert, and playCodes and playerInsightSegments go through as lists.
 		/// </summary>
 		public identifier141 Authenticate(string gameId, string connectionId, Dictionary<string, string> authenticationArguments, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, List<string> playCodes) {
-			identifier141 response = Call<identifier133,identifier141,PlayerIOError>(13, new identifier133 {
-				identifier134=gameId, identifier135=connectionId, identifier136=Internal.identifier29.Convert(authenticationArguments), identifier137=playerInsightSegments, identifier138=clientAPI, identifier139=Internal.identifier29.Convert(clientInfo), identifier140=playCodes
+			return Call<identifier133,identifier141,PlayerIOError>(13, new identifier133 {
+				identifier134=gameId, identifier135=connectionId, identifier136=Internal.PlayerIOConvert.Convert(authenticationArguments), identifier137=playerInsightSegments, identifier138=clientAPI, identifier139=Internal.PlayerIOConvert.Convert(clientInfo), identifier140=playCodes
 			});
-			return response;
 		}
 		public void Authenticate(string gameId, string connectionId, Dictionary<string, string> authenticationArguments, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, List<string> playCodes, Callback<identifier141> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier133,identifier141,PlayerIOError>(13, new identifier133 {
-				identifier134=gameId, identifier135=connectionId, identifier136=Internal.identifier29.Convert(authenticationArguments), identifier137=playerInsightSegments, identifier138=clientAPI, identifier139=Internal.identifier29.Convert(clientInfo), identifier140=playCodes
-			}, onSuccess==null ? (Callback<identifier141>)null : (response) => {
+				identifier134=gameId, identifier135=connectionId, identifier136=Internal.PlayerIOConvert.Convert(authenticationArguments), identifier137=playerInsightSegments, identifier138=clientAPI, identifier139=Internal.PlayerIOConvert.Convert(clientInfo), identifier140=playCodes
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
 		}
 		/// <summary>
-		/// Abstract string property that the implementing transport supplies; it is declared here
-		/// next to the sign-in calls.
+		/// The player token that the implementing transport sends with each request; it is
+		/// declared here next to the sign-in calls.
 		/// </summary>
-		public abstract string identifier106 { get; set;}
+		public abstract string PlayerToken { get; set;}
 		#endregion
 		#region CreateRoom
 		/// <summary>
@@ -197,14 +194,14 @@ namespace PlayerIOClient.Internal {
 		/// </summary>
 		public string CreateRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, bool isDevRoom) {
 			identifier160 response = Call<identifier154,identifier160,PlayerIOError>(21, new identifier154 {
-				identifier155=roomId, identifier156=roomType, identifier157=visible, identifier158=Internal.identifier29.Convert(roomData), identifier159=isDevRoom
+				identifier155=roomId, identifier156=roomType, identifier157=visible, identifier158=Internal.PlayerIOConvert.Convert(roomData), identifier159=isDevRoom
 			});
 			return response.identifier161;
 		}
 		public void CreateRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, bool isDevRoom, Callback<string> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier154,identifier160,PlayerIOError>(21, new identifier154 {
-				identifier155=roomId, identifier156=roomType, identifier157=visible, identifier158=Internal.identifier29.Convert(roomData), identifier159=isDevRoom
-			}, onSuccess==null ? (Callback<identifier160>)null : (response) => {
+				identifier155=roomId, identifier156=roomType, identifier157=visible, identifier158=Internal.PlayerIOConvert.Convert(roomData), identifier159=isDevRoom
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier161);
 			}, onError);
 		}
@@ -222,7 +219,7 @@ namespace PlayerIOClient.Internal {
 		public void UserLeftRoom(string extendedRoomId, int newPlayerCount, bool closed, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier200,identifier204,PlayerIOError>(40, new identifier200 {
 				identifier201=extendedRoomId, identifier202=newPlayerCount, identifier203=closed
-			}, onSuccess==null ? (Callback<identifier204>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
 		}
@@ -232,13 +229,13 @@ namespace PlayerIOClient.Internal {
 		/// </summary>
 		public void WriteError(string source, string error, string details, string stacktrace, Dictionary<string, string> extraData) {
 			Call<identifier206,identifier212,PlayerIOError>(50, new identifier206 {
-				identifier207=source, identifier208=error, identifier209=details, identifier210=stacktrace, identifier211=Internal.identifier29.Convert(extraData)
+				identifier207=source, identifier208=error, identifier209=details, identifier210=stacktrace, identifier211=Internal.PlayerIOConvert.Convert(extraData)
 			});
 		}
 		public void WriteError(string source, string error, string details, string stacktrace, Dictionary<string, string> extraData, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier206,identifier212,PlayerIOError>(50, new identifier206 {
-				identifier207=source, identifier208=error, identifier209=details, identifier210=stacktrace, identifier211=Internal.identifier29.Convert(extraData)
-			}, onSuccess==null ? (Callback<identifier212>)null : (response) => {
+				identifier207=source, identifier208=error, identifier209=details, identifier210=stacktrace, identifier211=Internal.PlayerIOConvert.Convert(extraData)
+			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
 		}
@@ -248,13 +245,13 @@ namespace PlayerIOClient.Internal {
 		/// </summary>
 		public void UpdateRoom(string extendedRoomId, int visible, Dictionary<string, string> roomData) {
 			Call<identifier214,identifier218,PlayerIOError>(53, new identifier214 {
-				identifier215=extendedRoomId, identifier216=visible, identifier217=Internal.identifier29.Convert(roomData)
+				identifier215=extendedRoomId, identifier216=visible, identifier217=Internal.PlayerIOConvert.Convert(roomData)
 			});
 		}
 		public void UpdateRoom(string extendedRoomId, int visible, Dictionary<string, string> roomData, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier214,identifier218,PlayerIOError>(53, new identifier214 {
-				identifier215=extendedRoomId, identifier216=visible, identifier217=Internal.identifier29.Convert(roomData)
-			}, onSuccess==null ? (Callback<identifier218>)null : (response) => {
+				identifier215=extendedRoomId, identifier216=visible, identifier217=Internal.PlayerIOConvert.Convert(roomData)
+			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
 		}
@@ -264,52 +261,50 @@ namespace PlayerIOClient.Internal {
 		/// Method 24; joinData is converted, and the whole response is returned to the caller.
 		/// </summary>
 		public identifier167 JoinRoom(string roomId, Dictionary<string, string> joinData, bool isDevRoom) {
-			identifier167 response = Call<identifier163,identifier167,PlayerIOError>(24, new identifier163 {
-				identifier164=roomId, identifier165=Internal.identifier29.Convert(joinData), identifier166=isDevRoom
+			return Call<identifier163,identifier167,PlayerIOError>(24, new identifier163 {
+				identifier164=roomId, identifier165=Internal.PlayerIOConvert.Convert(joinData), identifier166=isDevRoom
 			});
-			return response;
 		}
 		public void JoinRoom(string roomId, Dictionary<string, string> joinData, bool isDevRoom, Callback<identifier167> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier163,identifier167,PlayerIOError>(24, new identifier163 {
-				identifier164=roomId, identifier165=Internal.identifier29.Convert(joinData), identifier166=isDevRoom
-			}, onSuccess==null ? (Callback<identifier167>)null : (response) => {
+				identifier164=roomId, identifier165=Internal.PlayerIOConvert.Convert(joinData), identifier166=isDevRoom
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
 		}
 		/// <summary>
-		/// Method 27 carries both roomData and joinData, each converted by identifier29.Convert on
+		/// Method 27 carries both roomData and joinData, each converted by PlayerIOConvert.Convert on
 		/// its own.
 		/// </summary>
 		public identifier181 CreateJoinRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, Dictionary<string, string> joinData, bool isDevRoom) {
-			identifier181 response = Call<identifier174,identifier181,PlayerIOError>(27, new identifier174 {
-				identifier175=roomId, identifier176=roomType, identifier177=visible, identifier178=Internal.identifier29.Convert(roomData), identifier179=Internal.identifier29.Convert(joinData), identifier180=isDevRoom
+			return Call<identifier174,identifier181,PlayerIOError>(27, new identifier174 {
+				identifier175=roomId, identifier176=roomType, identifier177=visible, identifier178=Internal.PlayerIOConvert.Convert(roomData), identifier179=Internal.PlayerIOConvert.Convert(joinData), identifier180=isDevRoom
 			});
-			return response;
 		}
 		public void CreateJoinRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, Dictionary<string, string> joinData, bool isDevRoom, Callback<identifier181> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier174,identifier181,PlayerIOError>(27, new identifier174 {
-				identifier175=roomId, identifier176=roomType, identifier177=visible, identifier178=Internal.identifier29.Convert(roomData), identifier179=Internal.identifier29.Convert(joinData), identifier180=isDevRoom
-			}, onSuccess==null ? (Callback<identifier181>)null : (response) => {
+				identifier175=roomId, identifier176=roomType, identifier177=visible, identifier178=Internal.PlayerIOConvert.Convert(roomData), identifier179=Internal.PlayerIOConvert.Convert(joinData), identifier180=isDevRoom
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 30. resultLimit and resultOffset go through unchanged, and the room list in the
-		/// response is turned into a RoomInfo[] by identifier29.Convert.
+		/// response is turned into a RoomInfo[] by PlayerIOConvert.Convert.
 		/// </summary>
 		public RoomInfo[] ListRooms(string roomType, Dictionary<string, string> searchCriteria, int resultLimit, int resultOffset, bool onlyDevRooms) {
 			identifier192 response = Call<identifier186,identifier192,PlayerIOError>(30, new identifier186 {
-				identifier187=roomType, identifier188=Internal.identifier29.Convert(searchCriteria), identifier189=resultLimit, identifier190=resultOffset, identifier191=onlyDevRooms
+				identifier187=roomType, identifier188=Internal.PlayerIOConvert.Convert(searchCriteria), identifier189=resultLimit, identifier190=resultOffset, identifier191=onlyDevRooms
 			});
-			return Internal.identifier29.Convert(response.identifier193);
+			return Internal.PlayerIOConvert.Convert(response.identifier193);
 		}
 		public void ListRooms(string roomType, Dictionary<string, string> searchCriteria, int resultLimit, int resultOffset, bool onlyDevRooms, Callback<RoomInfo[]> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier186,identifier192,PlayerIOError>(30, new identifier186 {
-				identifier187=roomType, identifier188=Internal.identifier29.Convert(searchCriteria), identifier189=resultLimit, identifier190=resultOffset, identifier191=onlyDevRooms
-			}, onSuccess==null ? (Callback<identifier192>)null : (response) => {
+				identifier187=roomType, identifier188=Internal.PlayerIOConvert.Convert(searchCriteria), identifier189=resultLimit, identifier190=resultOffset, identifier191=onlyDevRooms
+			}, onSuccess==null ? null : (response) => {
 				// The same conversion as the blocking form is applied, so both forms hand back
 				// RoomInfo[].
-				onSuccess(Internal.identifier29.Convert(response.identifier193));
+				onSuccess(Internal.PlayerIOConvert.Convert(response.identifier193));
 			}, onError);
 		}
 		#endregion
@@ -325,7 +320,7 @@ namespace PlayerIOClient.Internal {
 		public void PartnerPayTrigger(string key, uint count, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier382,identifier385,PlayerIOError>(200, new identifier382 {
 				identifier383=key, identifier384=count
-			}, onSuccess==null ? (Callback<identifier385>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
 		}
@@ -340,7 +335,7 @@ namespace PlayerIOClient.Internal {
 		public void PartnerPaySetTag(string partnerId, Callback onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier387,identifier389,PlayerIOError>(203, new identifier387 {
 				identifier388=partnerId
-			}, onSuccess==null ? (Callback<identifier389>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
 		}
@@ -358,7 +353,7 @@ namespace PlayerIOClient.Internal {
 		public void PayVaultReadHistory(uint page, uint pageSize, Callback<List<identifier314>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier309,identifier312,PlayerIOError>(160, new identifier309 {
 				identifier310=page, identifier311=pageSize
-			}, onSuccess==null ? (Callback<identifier312>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier313);
 			}, onError);
 		}
@@ -375,7 +370,7 @@ namespace PlayerIOClient.Internal {
 		public void PayVaultRefresh(string lastVersion, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier323,identifier325,PlayerIOError>(163, new identifier323 {
 				identifier324=lastVersion
-			}, onSuccess==null ? (Callback<identifier325>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier326);
 			}, onError);
 		}
@@ -392,7 +387,7 @@ namespace PlayerIOClient.Internal {
 		public void PayVaultConsume(List<string> ids, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier337,identifier339,PlayerIOError>(166, new identifier337 {
 				identifier338=ids
-			}, onSuccess==null ? (Callback<identifier339>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier340);
 			}, onError);
 		}
@@ -408,7 +403,7 @@ namespace PlayerIOClient.Internal {
 		public void PayVaultCredit(uint amount, string reason, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier342,identifier345,PlayerIOError>(169, new identifier342 {
 				identifier343=amount, identifier344=reason
-			}, onSuccess==null ? (Callback<identifier345>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier346);
 			}, onError);
 		}
@@ -425,7 +420,7 @@ namespace PlayerIOClient.Internal {
 		public void PayVaultDebit(uint amount, string reason, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier348,identifier351,PlayerIOError>(172, new identifier348 {
 				identifier349=amount, identifier350=reason
-			}, onSuccess==null ? (Callback<identifier351>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier352);
 			}, onError);
 		}
@@ -441,7 +436,7 @@ namespace PlayerIOClient.Internal {
 		public void PayVaultBuy(List<identifier357> items, bool storeItems, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier354,identifier360,PlayerIOError>(175, new identifier354 {
 				identifier355=items, identifier356=storeItems
-			}, onSuccess==null ? (Callback<identifier360>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier361);
 			}, onError);
 		}
@@ -457,7 +452,7 @@ namespace PlayerIOClient.Internal {
 		public void PayVaultGive(List<identifier357> items, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier363,identifier365,PlayerIOError>(178, new identifier363 {
 				identifier364=items
-			}, onSuccess==null ? (Callback<identifier365>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response.identifier366);
 			}, onError);
 		}
@@ -467,30 +462,29 @@ namespace PlayerIOClient.Internal {
 		/// </summary>
 		public Dictionary<string, string> PayVaultPaymentInfo(string provider, Dictionary<string, string> purchaseArguments, List<identifier357> items) {
 			identifier372 response = Call<identifier368,identifier372,PlayerIOError>(181, new identifier368 {
-				identifier369=provider, identifier370=Internal.identifier29.Convert(purchaseArguments), identifier371=items
+				identifier369=provider, identifier370=Internal.PlayerIOConvert.Convert(purchaseArguments), identifier371=items
 			});
-			return Internal.identifier29.Convert(response.identifier373);
+			return Internal.PlayerIOConvert.Convert(response.identifier373);
 		}
 		public void PayVaultPaymentInfo(string provider, Dictionary<string, string> purchaseArguments, List<identifier357> items, Callback<Dictionary<string, string>> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier368,identifier372,PlayerIOError>(181, new identifier368 {
-				identifier369=provider, identifier370=Internal.identifier29.Convert(purchaseArguments), identifier371=items
-			}, onSuccess==null ? (Callback<identifier372>)null : (response) => {
-				onSuccess(Internal.identifier29.Convert(response.identifier373));
+				identifier369=provider, identifier370=Internal.PlayerIOConvert.Convert(purchaseArguments), identifier371=items
+			}, onSuccess==null ? null : (response) => {
+				onSuccess(Internal.PlayerIOConvert.Convert(response.identifier373));
 			}, onError);
 		}
 		/// <summary>
 		/// Method 184 returns the whole response, while most PayVault calls return a single field.
 		/// </summary>
 		public identifier378 PayVaultUsePaymentInfo(string provider, Dictionary<string, string> providerArguments) {
-			identifier378 response = Call<identifier375,identifier378,PlayerIOError>(184, new identifier375 {
-				identifier376=provider, identifier377=Internal.identifier29.Convert(providerArguments)
+			return Call<identifier375,identifier378,PlayerIOError>(184, new identifier375 {
+				identifier376=provider, identifier377=Internal.PlayerIOConvert.Convert(providerArguments)
 			});
-			return response;
 		}
 		public void PayVaultUsePaymentInfo(string provider, Dictionary<string, string> providerArguments, Callback<identifier378> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier375,identifier378,PlayerIOError>(184, new identifier375 {
-				identifier376=provider, identifier377=Internal.identifier29.Convert(providerArguments)
-			}, onSuccess==null ? (Callback<identifier378>)null : (response) => {
+				identifier376=provider, identifier377=Internal.PlayerIOConvert.Convert(providerArguments)
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
 		}
@@ -500,29 +494,26 @@ namespace PlayerIOClient.Internal {
 		/// Method 213 sends lastVersion and returns the whole response.
 		/// </summary>
 		public identifier393 NotificationsRefresh(string lastVersion) {
-			identifier393 response = Call<identifier391,identifier393,PlayerIOError>(213, new identifier391 {
+			return Call<identifier391,identifier393,PlayerIOError>(213, new identifier391 {
 				identifier392=lastVersion
 			});
-			return response;
 		}
 		public void NotificationsRefresh(string lastVersion, Callback<identifier393> onSuccess, Callback<PlayerIOError> onError) {
 			Call<identifier391,identifier393,PlayerIOError>(213, new identifier391 {
 				identifier392=lastVersion
-			}, onSuccess==null ? (Callback<identifier393>)null : (response) => {
+			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 216 sends lastVersion and the endpoints and returns the whole response; the
-		/// callback form is in Connection.cs.
+		/// callback form is in PlayerIOChannel.NotificationCalls.cs.
 		/// </summary>
 		public identifier405 NotificationsRegisterEndpoints(string lastVersion, List<identifier396> endpoints) {
-			identifier405 response = Call<identifier402,identifier405,PlayerIOError>(216, new identifier402 {
+			return Call<identifier402,identifier405,PlayerIOError>(216, new identifier402 {
 				identifier403=lastVersion, identifier404=endpoints
 			});
-			return response;
 		}
 		#endregion
  	}
-	#endregion
 }

@@ -2,21 +2,21 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         /// <summary>
         /// Joins a cluster under method id 504. The ports list and machine details are assigned
         /// unchanged. The hardware figures are uint, so a caller holding them as int has to cast
         /// them.
         /// </summary>
-        public identifier105.identifier650 JoinCluster(
+        public PlayerIOChannel.identifier650 JoinCluster(
             string clusterAccessKey, bool isDevelopmentServer, List<int> ports,
             string machineName, string version, string machineId,
             string os, string cpu, uint cpuCores, uint cpuLogicalCores, uint cpuAddressWidth, uint cpuMaxClockSpeed, uint ramMegabytes, uint ramSpeed)
         {
-            var serverEndpointJoinClusterResponse = Call<identifier105.identifier635, identifier105.identifier650, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier635, PlayerIOChannel.identifier650, PlayerIOError>(
                 504,
-                new identifier105.identifier635()
+                new PlayerIOChannel.identifier635()
                 {
                     identifier636 = clusterAccessKey,
                     identifier637 = isDevelopmentServer,
@@ -35,7 +35,6 @@ namespace PlayerIOClient.Internal
                     identifier649 = ramSpeed
                 }
             );
-            return serverEndpointJoinClusterResponse;
         }
 
         /// <summary>
@@ -46,11 +45,11 @@ namespace PlayerIOClient.Internal
             string clusterAccessKey, bool isDevelopmentServer, List<int> ports,
             string machineName, string version, string machineId,
             string os, string cpu, uint cpuCores, uint cpuLogicalCores, uint cpuAddressWidth, uint cpuMaxClockSpeed, uint ramMegabytes, uint ramSpeed,
-            Callback<identifier105.identifier650> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier650> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier635, identifier105.identifier650, PlayerIOError>(
+            Call<PlayerIOChannel.identifier635, PlayerIOChannel.identifier650, PlayerIOError>(
                 504,
-                new identifier105.identifier635()
+                new PlayerIOChannel.identifier635()
                 {
                     identifier636 = clusterAccessKey,
                     identifier637 = isDevelopmentServer,
@@ -77,14 +76,14 @@ namespace PlayerIOClient.Internal
         /// API request counters are uint, and serverUnixTimeUtc is a long. Casting a negative int
         /// counter to uint wraps it: for example, (uint)-1 is 4294967295.
         /// </summary>
-        public identifier105.AdminGetServerStatusOutput ServerHeartbeat(
-            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<identifier105.identifier687> runningRooms, List<identifier105.identifier693> usedResources,
+        public PlayerIOChannel.AdminGetServerStatusOutput ServerHeartbeat(
+            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<PlayerIOChannel.identifier687> runningRooms, List<PlayerIOChannel.identifier693> usedResources,
             uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime,
             long serverUnixTimeUtc)
         {
-            var serverEndpointHeartbeatResponse = Call<identifier105.identifier669, identifier105.AdminGetServerStatusOutput, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier669, PlayerIOChannel.AdminGetServerStatusOutput, PlayerIOError>(
                 510,
-                new identifier105.identifier669()
+                new PlayerIOChannel.identifier669()
                 {
                     identifier670 = serverId,
                     identifier671 = appDomains,
@@ -107,20 +106,19 @@ namespace PlayerIOClient.Internal
                     identifier686 = serverUnixTimeUtc,
                 }
             );
-            return serverEndpointHeartbeatResponse;
         }
 
         public void ServerHeartbeat(
-            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<identifier105.identifier687> runningRooms, List<identifier105.identifier693> usedResources,
+            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<PlayerIOChannel.identifier687> runningRooms, List<PlayerIOChannel.identifier693> usedResources,
             uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime,
             long serverUnixTimeUtc,
-            Callback<identifier105.AdminGetServerStatusOutput> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.AdminGetServerStatusOutput> onSuccess, Callback<PlayerIOError> onError)
         {
             // The heartbeat uses the same id, 510, and the same fields as the blocking overload.
             // The full response is passed to onSuccess.
-            Call<identifier105.identifier669, identifier105.AdminGetServerStatusOutput, PlayerIOError>(
+            Call<PlayerIOChannel.identifier669, PlayerIOChannel.AdminGetServerStatusOutput, PlayerIOError>(
                 510,
-                new identifier105.identifier669()
+                new PlayerIOChannel.identifier669()
                 {
                     identifier670 = serverId,
                     identifier671 = appDomains,
@@ -153,9 +151,9 @@ namespace PlayerIOClient.Internal
             string clusterAccessKey,
             string gameCodeId, string machineId)
         {
-            var getGameAssemblyUrlResponse = Call<identifier105.AdminGetServerDeploymentInput, identifier105.AdminGetServerDeploymentOutput, PlayerIOError>(
+            var getGameAssemblyUrlResponse = Call<PlayerIOChannel.AdminGetServerDeploymentInput, PlayerIOChannel.AdminGetServerDeploymentOutput, PlayerIOError>(
                 513,
-                new identifier105.AdminGetServerDeploymentInput()
+                new PlayerIOChannel.AdminGetServerDeploymentInput()
                 {
                     ClusterAccessKey = clusterAccessKey, 
                     GameCodeId = gameCodeId, 
@@ -172,15 +170,15 @@ namespace PlayerIOClient.Internal
         {
             // The callback form unwraps the same FileUrls field. A null onSuccess is passed on as
             // null, so no wrapper calls it.
-            Call<identifier105.AdminGetServerDeploymentInput, identifier105.AdminGetServerDeploymentOutput, PlayerIOError>(
+            Call<PlayerIOChannel.AdminGetServerDeploymentInput, PlayerIOChannel.AdminGetServerDeploymentOutput, PlayerIOError>(
                 513,
-                new identifier105.AdminGetServerDeploymentInput()
+                new PlayerIOChannel.AdminGetServerDeploymentInput()
                 {
                     ClusterAccessKey = clusterAccessKey, 
                     GameCodeId = gameCodeId, 
                     MachineId = machineId
                 }
-            , onSuccess == null ? null : new Callback<identifier105.AdminGetServerDeploymentOutput>((success) =>
+            , onSuccess == null ? null : new Callback<PlayerIOChannel.AdminGetServerDeploymentOutput>((success) =>
             {
                 onSuccess(success.FileUrls);
             }), onError);

@@ -2,22 +2,22 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         /// <summary>
-        /// Blocking send that discards the reply. requestData goes through identifier29.Convert
+        /// Blocking send that discards the reply. requestData goes through PlayerIOConvert.Convert
         /// before it is assigned, so the message field is not the caller's Dictionary itself.
         /// requestRecipients is assigned unchanged.
         /// </summary>
         public void GameRequestsSend(
             string requestType, Dictionary<string, string> requestData, List<string> requestRecipients)
         {
-            Call<identifier105.identifier435, identifier105.identifier439, PlayerIOError>(
+            Call<PlayerIOChannel.identifier435, PlayerIOChannel.identifier439, PlayerIOError>(
                 241,
-                new identifier105.identifier435()
+                new PlayerIOChannel.identifier435()
                 {
                     identifier436 = requestType, 
-                    identifier437 = Internal.identifier29.Convert(requestData),
+                    identifier437 = Internal.PlayerIOConvert.Convert(requestData),
                     identifier438 = requestRecipients,
                 }
             );
@@ -28,15 +28,15 @@ namespace PlayerIOClient.Internal
         {
             // A null onSuccess stays null so that no wrapper is built to call it. Otherwise the
             // reply is dropped and the parameterless callback runs.
-            Call<identifier105.identifier435, identifier105.identifier439, PlayerIOError>(
+            Call<PlayerIOChannel.identifier435, PlayerIOChannel.identifier439, PlayerIOError>(
                 241,
-                new identifier105.identifier435()
+                new PlayerIOChannel.identifier435()
                 {
                     identifier436 = requestType, 
-                    identifier437 = Internal.identifier29.Convert(requestData),
+                    identifier437 = Internal.PlayerIOConvert.Convert(requestData),
                     identifier438 = requestRecipients,
                 },
-                onSuccess == null ? null : new Callback<identifier105.identifier439>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.identifier439>((success) => onSuccess()), onError
             );
         }
 
@@ -44,26 +44,25 @@ namespace PlayerIOClient.Internal
         /// Both refresh overloads send method id 244 with only the playCodes list. The blocking
         /// form returns the whole reply message.
         /// </summary>
-        public identifier105.identifier443 GameRequestsRefresh(
+        public PlayerIOChannel.identifier443 GameRequestsRefresh(
             List<string> playCodes)
         {
-            var refreshRequestsOutMessage = Call<identifier105.identifier441, identifier105.identifier443, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier441, PlayerIOChannel.identifier443, PlayerIOError>(
                 244,
-                new identifier105.identifier441()
+                new PlayerIOChannel.identifier441()
                 {
                     identifier442 = playCodes
                 }
             );
-            return refreshRequestsOutMessage;
         }
 
         public void GameRequestsRefresh(
             List<string> playCodes,
-            Callback<identifier105.identifier443> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier443> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier441, identifier105.identifier443, PlayerIOError>(
+            Call<PlayerIOChannel.identifier441, PlayerIOChannel.identifier443, PlayerIOError>(
                 244,
-                new identifier105.identifier441()
+                new PlayerIOChannel.identifier441()
                 {
                     identifier442 = playCodes
                 },
@@ -75,26 +74,25 @@ namespace PlayerIOClient.Internal
         /// Takes request ids and sends them unchanged under method id 247. The blocking form
         /// returns the whole delete reply.
         /// </summary>
-        public identifier105.identifier456 GameRequestsDelete(
+        public PlayerIOChannel.identifier456 GameRequestsDelete(
             List<string> requestIds)
         {
-            var refreshRequestsOutMessage = Call<identifier105.identifier454, identifier105.identifier456, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier454, PlayerIOChannel.identifier456, PlayerIOError>(
                 247,
-                new identifier105.identifier454()
+                new PlayerIOChannel.identifier454()
                 {
                     identifier455 = requestIds
                 }
             );
-            return refreshRequestsOutMessage;
         }
 
         public void GameRequestsDelete(
             List<string> requestIds,
-            Callback<identifier105.identifier456> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier456> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier454, identifier105.identifier456, PlayerIOError>(
+            Call<PlayerIOChannel.identifier454, PlayerIOChannel.identifier456, PlayerIOError>(
                 247,
-                new identifier105.identifier454()
+                new PlayerIOChannel.identifier454()
                 {
                     identifier455 = requestIds
                 },

@@ -2,19 +2,19 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         /// <summary>
         /// Callback form of endpoint registration. lastVersion and the endpoint list go into the
         /// request unchanged, and the whole reply message is passed to onSuccess.
         /// </summary>
         public void NotificationsRegisterEndpoints(
-            string lastVersion, List<identifier105.identifier396> endpoints,
-            Callback<identifier105.identifier405> onSuccess, Callback<PlayerIOError> onError)
+            string lastVersion, List<PlayerIOChannel.identifier396> endpoints,
+            Callback<PlayerIOChannel.identifier405> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier402, identifier105.identifier405, PlayerIOError>(
+            Call<PlayerIOChannel.identifier402, PlayerIOChannel.identifier405, PlayerIOError>(
                 216,
-                new identifier105.identifier402()
+                new PlayerIOChannel.identifier402()
                 {
                     identifier403 = lastVersion,
                     identifier404 = endpoints,
@@ -28,34 +28,34 @@ namespace PlayerIOClient.Internal
         /// to use the callback overload below.
         /// </summary>
         public void NotificationsSend(
-            List<identifier105.identifier411> notifications)
+            List<PlayerIOChannel.identifier411> notifications)
         {
             // The first type argument is always the type of the message built as the second
             // argument, and the second type argument is the reply. Here the message sent is
             // identifier409 and the reply is identifier415, so both overloads must keep this
             // exact pair in this order.
-            Call<identifier105.identifier409, identifier105.identifier415, PlayerIOError>(
+            Call<PlayerIOChannel.identifier409, PlayerIOChannel.identifier415, PlayerIOError>(
                 219,
-                new identifier105.identifier409()
+                new PlayerIOChannel.identifier409()
                 {
                     identifier410 = notifications,
                 }
             );
         }
         public void NotificationsSend(
-            List<identifier105.identifier411> notifications,
+            List<PlayerIOChannel.identifier411> notifications,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
             // A null onSuccess is passed on as null instead of being wrapped. A wrapper around a
             // null delegate would throw NullReferenceException when the reply arrived. When
             // onSuccess is set, the reply is dropped and the parameterless callback runs.
-            Call<identifier105.identifier409, identifier105.identifier415, PlayerIOError>(
+            Call<PlayerIOChannel.identifier409, PlayerIOChannel.identifier415, PlayerIOError>(
                 219,
-                new identifier105.identifier409()
+                new PlayerIOChannel.identifier409()
                 {
                     identifier410 = notifications,
                 },
-                onSuccess == null ? null : new Callback<identifier105.identifier415>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.identifier415>((success) => onSuccess()), onError
             );
         }
 
@@ -63,30 +63,29 @@ namespace PlayerIOClient.Internal
         /// Blocking toggle. One enabled flag is sent for the whole endpoint list, and the full
         /// reply message is returned.
         /// </summary>
-        public identifier105.identifier424 NotificationsToggleEndpoints(
-            string lastVersion, List<identifier105.identifier421> endpoints,
+        public PlayerIOChannel.identifier424 NotificationsToggleEndpoints(
+            string lastVersion, List<PlayerIOChannel.identifier421> endpoints,
             bool enabled)
         {
-            var refreshEndpointsOutMessage = Call<identifier105.identifier417, identifier105.identifier424, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier417, PlayerIOChannel.identifier424, PlayerIOError>(
                 222,
-                new identifier105.identifier417()
+                new PlayerIOChannel.identifier417()
                 {
                     identifier418 = lastVersion, 
                     identifier419 = endpoints,
                     identifier420 = enabled,
                 }
             );
-            return refreshEndpointsOutMessage;
         }
 
         public void NotificationsToggleEndpoints(
-            string lastVersion, List<identifier105.identifier421> endpoints,
+            string lastVersion, List<PlayerIOChannel.identifier421> endpoints,
             bool enabled,
-            Callback<identifier105.identifier424> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier424> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier417, identifier105.identifier424, PlayerIOError>(
+            Call<PlayerIOChannel.identifier417, PlayerIOChannel.identifier424, PlayerIOError>(
                 222,
-                new identifier105.identifier417()
+                new PlayerIOChannel.identifier417()
                 {
                     identifier418 = lastVersion, 
                     identifier419 = endpoints,
@@ -100,18 +99,17 @@ namespace PlayerIOClient.Internal
         /// Deletion uses the same identifier421 type for its list as the toggle call,
         /// so a list built for a toggle can be passed here as it is.
         /// </summary>
-        public identifier105.identifier431 NotificationsDeleteEndpoints(
-            string lastVersion, List<identifier105.identifier421> endpoints)
+        public PlayerIOChannel.identifier431 NotificationsDeleteEndpoints(
+            string lastVersion, List<PlayerIOChannel.identifier421> endpoints)
         {
-            var refreshEndpointsOutMessage = Call<identifier105.identifier428, identifier105.identifier431, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier428, PlayerIOChannel.identifier431, PlayerIOError>(
                 225,
-                new identifier105.identifier428()
+                new PlayerIOChannel.identifier428()
                 {
                     identifier429 = lastVersion, 
                     identifier430 = endpoints
                 }
             );
-            return refreshEndpointsOutMessage;
         }
 
         /// <summary>
@@ -119,12 +117,12 @@ namespace PlayerIOClient.Internal
         /// only in how the reply reaches the caller.
         /// </summary>
         public void NotificationsDeleteEndpoints(
-            string lastVersion, List<identifier105.identifier421> endpoints,
-            Callback<identifier105.identifier431> onSuccess, Callback<PlayerIOError> onError)
+            string lastVersion, List<PlayerIOChannel.identifier421> endpoints,
+            Callback<PlayerIOChannel.identifier431> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier428, identifier105.identifier431, PlayerIOError>(
+            Call<PlayerIOChannel.identifier428, PlayerIOChannel.identifier431, PlayerIOError>(
                 225,
-                new identifier105.identifier428()
+                new PlayerIOChannel.identifier428()
                 {
                     identifier429 = lastVersion, 
                     identifier430 = endpoints

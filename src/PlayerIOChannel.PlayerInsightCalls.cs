@@ -2,30 +2,30 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         /// <summary>
         /// The request message has no fields. The blocking form returns only State
         /// from the reply, not the reply message.
         /// </summary>
-        public identifier105.identifier126 PlayerInsightRefresh()
+        public PlayerIOChannel.identifier126 PlayerInsightRefresh()
         {
-            var playerInsightRefreshResponse = Call<identifier105.GetAchievementStatesInput, identifier105.GetAchievementStatesOutput, PlayerIOError>(
+            var playerInsightRefreshResponse = Call<PlayerIOChannel.GetAchievementStatesInput, PlayerIOChannel.GetAchievementStatesOutput, PlayerIOError>(
                 301,
-                new identifier105.GetAchievementStatesInput()
+                new PlayerIOChannel.GetAchievementStatesInput()
             );
             return playerInsightRefreshResponse.State;
         }
 
         public void PlayerInsightRefresh(
-            Callback<identifier105.identifier126> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier126> onSuccess, Callback<PlayerIOError> onError)
         {
             // The callback form unwraps the same State field. A null onSuccess stays
             // null so no wrapper tries to call it.
-            Call<identifier105.GetAchievementStatesInput, identifier105.GetAchievementStatesOutput, PlayerIOError>(
+            Call<PlayerIOChannel.GetAchievementStatesInput, PlayerIOChannel.GetAchievementStatesOutput, PlayerIOError>(
                 301,
-                new identifier105.GetAchievementStatesInput()
-            , onSuccess == null ? null : new Callback<identifier105.GetAchievementStatesOutput>((success) =>
+                new PlayerIOChannel.GetAchievementStatesInput()
+            , onSuccess == null ? null : new Callback<PlayerIOChannel.GetAchievementStatesOutput>((success) =>
             {
                 onSuccess(success.State);
             }), onError);
@@ -35,12 +35,12 @@ namespace PlayerIOClient.Internal
         /// The segments list is sent as given. The caller gets back the state carried by the reply,
         /// not the list it sent.
         /// </summary>
-        public identifier105.identifier126 PlayerInsightSetSegments(
+        public PlayerIOChannel.identifier126 PlayerInsightSetSegments(
             List<string> segments)
         {
-            var playerInsightSetSegmentsResponse = Call<identifier105.GetCustomNotificationSettingsInput, identifier105.GetCustomNotificationSettingsOutput, PlayerIOError>(
+            var playerInsightSetSegmentsResponse = Call<PlayerIOChannel.GetCustomNotificationSettingsInput, PlayerIOChannel.GetCustomNotificationSettingsOutput, PlayerIOError>(
                 304,
-                new identifier105.GetCustomNotificationSettingsInput()
+                new PlayerIOChannel.GetCustomNotificationSettingsInput()
                 {
                     Segments = segments
                 }
@@ -50,15 +50,15 @@ namespace PlayerIOClient.Internal
 
         public void PlayerInsightSetSegments(
             List<string> segments,
-            Callback<identifier105.identifier126> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier126> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.GetCustomNotificationSettingsInput, identifier105.GetCustomNotificationSettingsOutput, PlayerIOError>(
+            Call<PlayerIOChannel.GetCustomNotificationSettingsInput, PlayerIOChannel.GetCustomNotificationSettingsOutput, PlayerIOError>(
                 304,
-                new identifier105.GetCustomNotificationSettingsInput()
+                new PlayerIOChannel.GetCustomNotificationSettingsInput()
                 {
                     Segments = segments
                 }
-            , onSuccess == null ? null : new Callback<identifier105.GetCustomNotificationSettingsOutput>((success) =>
+            , onSuccess == null ? null : new Callback<PlayerIOChannel.GetCustomNotificationSettingsOutput>((success) =>
             {
                 onSuccess(success.State);
             }), onError);
@@ -70,9 +70,9 @@ namespace PlayerIOClient.Internal
         public void PlayerInsightTrackInvitedBy(
             string invitingUserId, string invitationChannel)
         {
-            Call<identifier105.InviteToFriendsListInput, identifier105.InviteToFriendsListOutput, PlayerIOError>(
+            Call<PlayerIOChannel.InviteToFriendsListInput, PlayerIOChannel.InviteToFriendsListOutput, PlayerIOError>(
                 307,
-                new identifier105.InviteToFriendsListInput()
+                new PlayerIOChannel.InviteToFriendsListInput()
                 {
                     InvitingUserId = invitingUserId, 
                     InvitationChannel = invitationChannel
@@ -84,14 +84,14 @@ namespace PlayerIOClient.Internal
             string invitingUserId, string invitationChannel,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.InviteToFriendsListInput, identifier105.InviteToFriendsListOutput, PlayerIOError>(
+            Call<PlayerIOChannel.InviteToFriendsListInput, PlayerIOChannel.InviteToFriendsListOutput, PlayerIOError>(
                 307,
-                new identifier105.InviteToFriendsListInput()
+                new PlayerIOChannel.InviteToFriendsListInput()
                 {
                     InvitingUserId = invitingUserId, 
                     InvitationChannel = invitationChannel
                 },
-                onSuccess == null ? null : new Callback<identifier105.InviteToFriendsListOutput>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.InviteToFriendsListOutput>((success) => onSuccess()), onError
             );
         }
 
@@ -99,11 +99,11 @@ namespace PlayerIOClient.Internal
         /// The whole events list goes out in one request, and the blocking form drops the reply.
         /// </summary>
         public void PlayerInsightTrackEvents(
-            List<identifier105.ProgressEvent> events)
+            List<PlayerIOChannel.ProgressEvent> events)
         {
-            Call<identifier105.UpdateAchievementProgressInput, identifier105.UpdateAchievementProgressOutput, PlayerIOError>(
+            Call<PlayerIOChannel.UpdateAchievementProgressInput, PlayerIOChannel.UpdateAchievementProgressOutput, PlayerIOError>(
                 311,
-                new identifier105.UpdateAchievementProgressInput()
+                new PlayerIOChannel.UpdateAchievementProgressInput()
                 {
                     Events = events
                 }
@@ -115,16 +115,16 @@ namespace PlayerIOClient.Internal
         /// onSuccess is passed on as null.
         /// </summary>
         public void PlayerInsightTrackEvents(
-            List<identifier105.ProgressEvent> events,
+            List<PlayerIOChannel.ProgressEvent> events,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.UpdateAchievementProgressInput, identifier105.UpdateAchievementProgressOutput, PlayerIOError>(
+            Call<PlayerIOChannel.UpdateAchievementProgressInput, PlayerIOChannel.UpdateAchievementProgressOutput, PlayerIOError>(
                 311,
-                new identifier105.UpdateAchievementProgressInput()
+                new PlayerIOChannel.UpdateAchievementProgressInput()
                 {
                     Events = events
                 },
-                onSuccess == null ? null : new Callback<identifier105.UpdateAchievementProgressOutput>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.UpdateAchievementProgressOutput>((success) => onSuccess()), onError
             );
         }
 
@@ -135,9 +135,9 @@ namespace PlayerIOClient.Internal
         public void PlayerInsightTrackExternalPayment(
             string currency, int amount)
         {
-            Call<identifier105.AdjustCurrencyInput, identifier105.AdjustCurrencyOutput, PlayerIOError>(
+            Call<PlayerIOChannel.AdjustCurrencyInput, PlayerIOChannel.AdjustCurrencyOutput, PlayerIOError>(
                 314,
-                new identifier105.AdjustCurrencyInput()
+                new PlayerIOChannel.AdjustCurrencyInput()
                 {
                     Currency = currency, 
                     Amount = amount
@@ -149,14 +149,14 @@ namespace PlayerIOClient.Internal
             string currency, int amount,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.AdjustCurrencyInput, identifier105.AdjustCurrencyOutput, PlayerIOError>(
+            Call<PlayerIOChannel.AdjustCurrencyInput, PlayerIOChannel.AdjustCurrencyOutput, PlayerIOError>(
                 314,
-                new identifier105.AdjustCurrencyInput()
+                new PlayerIOChannel.AdjustCurrencyInput()
                 {
                     Currency = currency, 
                     Amount = amount
                 },
-                onSuccess == null ? null : new Callback<identifier105.AdjustCurrencyOutput>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.AdjustCurrencyOutput>((success) => onSuccess()), onError
             );
         }
     }

@@ -2,32 +2,31 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         /// <summary>
         /// Blocking username-or-email sign-in. Only clientInfo goes through
-        /// identifier29.Convert. The password and all other fields are assigned to the request
+        /// PlayerIOConvert.Convert. The password and all other fields are assigned to the request
         /// unchanged, and the full result message is returned.
         /// </summary>
-        public identifier105.identifier542 SimpleConnect(
+        public PlayerIOChannel.identifier542 SimpleConnect(
             string gameId, string usernameOrEmail, string password,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<identifier105.identifier535, identifier105.identifier542, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier535, PlayerIOChannel.identifier542, PlayerIOError>(
                 400,
-                new identifier105.identifier535()
+                new PlayerIOChannel.identifier535()
                 {
                     identifier536 = gameId, 
                     identifier537 = usernameOrEmail, 
                     identifier538 = password, 
                     identifier539 = playerInsightSegments,
                     identifier540 = clientAPI,
-                    identifier541 = Internal.identifier29.Convert(clientInfo),
+                    identifier541 = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
-            return simpleConnectResult;
         }
 
         /// <summary>
@@ -39,18 +38,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<identifier105.identifier542> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier542> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier535, identifier105.identifier542, PlayerIOError>(
+            Call<PlayerIOChannel.identifier535, PlayerIOChannel.identifier542, PlayerIOError>(
                 400,
-                new identifier105.identifier535()
+                new PlayerIOChannel.identifier535()
                 {
                     identifier536 = gameId, 
                     identifier537 = usernameOrEmail, 
                     identifier538 = password, 
                     identifier539 = playerInsightSegments,
                     identifier540 = clientAPI,
-                    identifier541 = Internal.identifier29.Convert(clientInfo),
+                    identifier541 = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -59,10 +58,10 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Registration uses PlayerIORegistrationError as its error type, not PlayerIOError, and it
         /// does so in both overloads. Code that handles only PlayerIOError will not match this
-        /// call's errors. extraData and clientInfo both go through identifier29.Convert, and
+        /// call's errors. extraData and clientInfo both go through PlayerIOConvert.Convert, and
         /// partnerId and the captcha fields are sent unchanged.
         /// </summary>
-        public identifier105.identifier562 SimpleRegister(
+        public PlayerIOChannel.identifier562 SimpleRegister(
             string gameId, string username, string password, string email,
             string captchaKey, string captchaValue,
             Dictionary<string, string> extraData, string partnerId,
@@ -70,9 +69,9 @@ namespace PlayerIOClient.Internal
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<identifier105.identifier550, identifier105.identifier562, PlayerIORegistrationError>(
+            return Call<PlayerIOChannel.identifier550, PlayerIOChannel.identifier562, PlayerIORegistrationError>(
                 403,
-                new identifier105.identifier550()
+                new PlayerIOChannel.identifier550()
                 {
                     identifier551 = gameId,
                     identifier552 = username,
@@ -80,14 +79,13 @@ namespace PlayerIOClient.Internal
                     identifier554 = email,
                     identifier555 = captchaKey,
                     identifier556 = captchaValue,
-                    identifier557 = Internal.identifier29.Convert(extraData),
+                    identifier557 = Internal.PlayerIOConvert.Convert(extraData),
                     identifier558 = partnerId,
                     identifier559 = playerInsightSegments,
                     identifier560 = clientAPI,
-                    identifier561 = Internal.identifier29.Convert(clientInfo),
+                    identifier561 = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
-            return simpleConnectResult;
         }
 
         /// <summary>
@@ -101,11 +99,11 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<identifier105.identifier562> onSuccess, Callback<PlayerIORegistrationError> onError)
+            Callback<PlayerIOChannel.identifier562> onSuccess, Callback<PlayerIORegistrationError> onError)
         {
-            Call<identifier105.identifier550, identifier105.identifier562, PlayerIORegistrationError>(
+            Call<PlayerIOChannel.identifier550, PlayerIOChannel.identifier562, PlayerIORegistrationError>(
                 403,
-                new identifier105.identifier550()
+                new PlayerIOChannel.identifier550()
                 {
                     identifier551 = gameId,
                     identifier552 = username,
@@ -113,11 +111,11 @@ namespace PlayerIOClient.Internal
                     identifier554 = email,
                     identifier555 = captchaKey,
                     identifier556 = captchaValue,
-                    identifier557 = Internal.identifier29.Convert(extraData),
+                    identifier557 = Internal.PlayerIOConvert.Convert(extraData),
                     identifier558 = partnerId,
                     identifier559 = playerInsightSegments,
                     identifier560 = clientAPI,
-                    identifier561 = Internal.identifier29.Convert(clientInfo),
+                    identifier561 = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -129,9 +127,9 @@ namespace PlayerIOClient.Internal
         public void SimpleRecoverPassword(
             string gameId, string usernameOrEmail)
         {
-            Call<identifier105.identifier577, identifier105.identifier580, PlayerIOError>(
+            Call<PlayerIOChannel.identifier577, PlayerIOChannel.identifier580, PlayerIOError>(
                 406,
-                new identifier105.identifier577()
+                new PlayerIOChannel.identifier577()
                 {
                     identifier578 = gameId, 
                     identifier579 = usernameOrEmail
@@ -145,41 +143,39 @@ namespace PlayerIOClient.Internal
         {
             // The identifier580 reply is dropped, and success is reported with the parameterless
             // callback. A null onSuccess stays null.
-            Call<identifier105.identifier577, identifier105.identifier580, PlayerIOError>(
+            Call<PlayerIOChannel.identifier577, PlayerIOChannel.identifier580, PlayerIOError>(
                 406,
-                new identifier105.identifier577()
+                new PlayerIOChannel.identifier577()
                 {
                     identifier578 = gameId, 
                     identifier579 = usernameOrEmail
                 },
-                onSuccess == null ? null : new Callback<identifier105.identifier580>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.identifier580>((success) => onSuccess()), onError
             );
         }
 
         /// <summary>
-        /// Sign-in with a Kongregate userId and gameAuthToken, sent unchanged. The variable is
-        /// named simpleConnectResult but holds an identifier589, and that object is what
-        /// gets returned.
+        /// Sign-in with a Kongregate userId and gameAuthToken, sent unchanged. The whole reply is
+        /// returned.
         /// </summary>
-        public identifier105.identifier589 KongregateConnect(
+        public PlayerIOChannel.identifier589 KongregateConnect(
             string gameId, string userId, string gameAuthToken,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<identifier105.identifier582, identifier105.identifier589, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier582, PlayerIOChannel.identifier589, PlayerIOError>(
                 412,
-                new identifier105.identifier582()
+                new PlayerIOChannel.identifier582()
                 {
                     identifier583 = gameId, 
                     identifier584 = userId, 
                     identifier585 = gameAuthToken, 
                     identifier586 = playerInsightSegments,
                     identifier587 = clientAPI,
-                    identifier588 = Internal.identifier29.Convert(clientInfo),
+                    identifier588 = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
-            return simpleConnectResult;
         }
 
         public void KongregateConnect(
@@ -187,18 +183,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<identifier105.identifier589> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier589> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier582, identifier105.identifier589, PlayerIOError>(
+            Call<PlayerIOChannel.identifier582, PlayerIOChannel.identifier589, PlayerIOError>(
                 412,
-                new identifier105.identifier582()
+                new PlayerIOChannel.identifier582()
                 {
                     identifier583 = gameId, 
                     identifier584 = userId, 
                     identifier585 = gameAuthToken, 
                     identifier586 = playerInsightSegments,
                     identifier587 = clientAPI,
-                    identifier588 = Internal.identifier29.Convert(clientInfo),
+                    identifier588 = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -208,28 +204,27 @@ namespace PlayerIOClient.Internal
         /// width and height are sent as given, with no range check in this method. The full captcha
         /// result is returned.
         /// </summary>
-        public identifier105.identifier600 SimpleGetCaptcha(
+        public PlayerIOChannel.identifier600 SimpleGetCaptcha(
             string gameId, int width, int height)
         {
-            var simpleCaptchaResult = Call<identifier105.identifier596, identifier105.identifier600, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier596, PlayerIOChannel.identifier600, PlayerIOError>(
                 415,
-                new identifier105.identifier596()
+                new PlayerIOChannel.identifier596()
                 {
                     identifier597 = gameId, 
                     identifier598 = width, 
                     identifier599 = height
                 }
             );
-            return simpleCaptchaResult;
         }
 
         public void SimpleGetCaptcha(
             string gameId, int width, int height,
-            Callback<identifier105.identifier600> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier600> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier596, identifier105.identifier600, PlayerIOError>(
+            Call<PlayerIOChannel.identifier596, PlayerIOChannel.identifier600, PlayerIOError>(
                 415,
-                new identifier105.identifier596()
+                new PlayerIOChannel.identifier596()
                 {
                     identifier597 = gameId, 
                     identifier598 = width, 
@@ -240,28 +235,26 @@ namespace PlayerIOClient.Internal
         }
 
         /// <summary>
-        /// The accessToken and partnerId are sent unchanged, and only clientInfo is converted. The
-        /// variable named simpleConnectResult holds an identifier611.
+        /// The accessToken and partnerId are sent unchanged, and only clientInfo is converted.
         /// </summary>
-        public identifier105.identifier611 FacebookOAuthConnect(
+        public PlayerIOChannel.identifier611 FacebookOAuthConnect(
             string gameId, string accessToken, string partnerId,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<identifier105.identifier604, identifier105.identifier611, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier604, PlayerIOChannel.identifier611, PlayerIOError>(
                 418,
-                new identifier105.identifier604()
+                new PlayerIOChannel.identifier604()
                 {
                     identifier605 = gameId, 
                     identifier606 = accessToken, 
                     identifier607 = partnerId,
                     identifier608 = playerInsightSegments,
                     identifier609 = clientAPI,
-                    identifier610 = Internal.identifier29.Convert(clientInfo),
+                    identifier610 = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
-            return simpleConnectResult;
         }
 
         public void FacebookOAuthConnect(
@@ -269,18 +262,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<identifier105.identifier611> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier611> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier604, identifier105.identifier611, PlayerIOError>(
+            Call<PlayerIOChannel.identifier604, PlayerIOChannel.identifier611, PlayerIOError>(
                 418,
-                new identifier105.identifier604()
+                new PlayerIOChannel.identifier604()
                 {
                     identifier605 = gameId, 
                     identifier606 = accessToken, 
                     identifier607 = partnerId,
                     identifier608 = playerInsightSegments,
                     identifier609 = clientAPI,
-                    identifier610 = Internal.identifier29.Convert(clientInfo),
+                    identifier610 = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -290,25 +283,24 @@ namespace PlayerIOClient.Internal
         /// steamAppId is a string here, not a number, and it is sent with the session ticket
         /// unchanged under method id 421.
         /// </summary>
-        public identifier105.identifier627 SteamConnect(
+        public PlayerIOChannel.identifier627 SteamConnect(
             string gameId, string steamAppId, string steamSessionTicket,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            var simpleConnectResult = Call<identifier105.identifier620, identifier105.identifier627, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier620, PlayerIOChannel.identifier627, PlayerIOError>(
                 421,
-                new identifier105.identifier620()
+                new PlayerIOChannel.identifier620()
                 {
                     identifier621 = gameId, 
                     identifier622 = steamAppId, 
                     identifier623 = steamSessionTicket,
                     identifier624 = playerInsightSegments,
                     identifier625 = clientAPI,
-                    identifier626 = Internal.identifier29.Convert(clientInfo),
+                    identifier626 = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
-            return simpleConnectResult;
         }
 
         public void SteamConnect(
@@ -316,18 +308,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<identifier105.identifier627> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.identifier627> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier105.identifier620, identifier105.identifier627, PlayerIOError>(
+            Call<PlayerIOChannel.identifier620, PlayerIOChannel.identifier627, PlayerIOError>(
                 421,
-                new identifier105.identifier620()
+                new PlayerIOChannel.identifier620()
                 {
                     identifier621 = gameId, 
                     identifier622 = steamAppId, 
                     identifier623 = steamSessionTicket,
                     identifier624 = playerInsightSegments,
                     identifier625 = clientAPI,
-                    identifier626 = Internal.identifier29.Convert(clientInfo),
+                    identifier626 = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );

@@ -4,7 +4,7 @@ namespace PlayerIOClient.Internal {
   
   using Tag = System.Int32;
   
-  public abstract partial class identifier105
+  public abstract partial class PlayerIOChannel
   {
     
     public partial class AchieveAchievementOutput : IMessage {
@@ -40,7 +40,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireFormat.WireType.LengthDelimited) {
                 // A fresh identifier465 is passed in for the reader to fill, so a repeated tag 1
                 // replaces the previous view rather than merging into it.
-                Achievement = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
+                Achievement = reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465());
               } else {
                 throw new ProtocolErrors.ParseException(1, "Achievement");
               }
@@ -199,9 +199,9 @@ namespace PlayerIOClient.Internal {
     public class DeclareAchievementOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private identifier105.identifier465 achievementField;
+      private PlayerIOChannel.identifier465 achievementField;
       private bool completedNowField;
-      public identifier105.identifier465 Achievement {
+      public PlayerIOChannel.identifier465 Achievement {
         get { return achievementField; }
         set { achievementField = value; }
       }
@@ -229,7 +229,7 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                Achievement = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
+                Achievement = reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465());
               } else {
                 throw new ProtocolErrors.ParseException(1, "Achievement");
               }
@@ -344,8 +344,8 @@ namespace PlayerIOClient.Internal {
     public class GetAchievementStatesOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private identifier105.identifier126 stateField;
-      public identifier105.identifier126 State {
+      private PlayerIOChannel.identifier126 stateField;
+      public PlayerIOChannel.identifier126 State {
         get { return stateField; }
         set { stateField = value; }
       }
@@ -365,7 +365,7 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                State = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
+                State = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
               } else {
                 throw new ProtocolErrors.ParseException(1, "State");
               }
@@ -501,8 +501,8 @@ namespace PlayerIOClient.Internal {
     public class GetCustomNotificationSettingsOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private identifier105.identifier126 stateField;
-      public identifier105.identifier126 State {
+      private PlayerIOChannel.identifier126 stateField;
+      public PlayerIOChannel.identifier126 State {
         get { return stateField; }
         set { stateField = value; }
       }
@@ -522,7 +522,7 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                State = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
+                State = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
               } else {
                 throw new ProtocolErrors.ParseException(1, "State");
               }
@@ -1082,7 +1082,7 @@ namespace PlayerIOClient.Internal {
       private string descriptionField;
       private System.Collections.Generic.List<string> nj;
       private string nk;
-      private System.Collections.Generic.List<identifier105.identifier116> nl;
+      private System.Collections.Generic.List<PlayerIOChannel.identifier116> nl;
       public string identifier536 {
         get { return keyField; }
         set { keyField = value; }

@@ -5,21 +5,21 @@ namespace PlayerIOClient.Internal
     /// <summary>
     /// Converts between the public API's values and the channel's messages.
     /// </summary>
-    internal static class identifier29
+    internal static class PlayerIOConvert
     {
         /// <summary>
         /// A dictionary as key/value pairs; a null dictionary gives null.
         /// </summary>
-        public static List<identifier105.identifier116> Convert(Dictionary<string, string> dictionary)
+        public static List<PlayerIOChannel.identifier116> Convert(Dictionary<string, string> dictionary)
         {
             if (dictionary == null)
             {
                 return null;
             }
-            var result = new List<identifier105.identifier116>();
+            var result = new List<PlayerIOChannel.identifier116>();
             foreach (var entry in dictionary)
             {
-                result.Add(new identifier105.identifier116 { Key = entry.Key, Value = entry.Value });
+                result.Add(new PlayerIOChannel.identifier116 { Key = entry.Key, Value = entry.Value });
             }
             return result;
         }
@@ -27,7 +27,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Key/value pairs as a dictionary; null gives null.
         /// </summary>
-        public static Dictionary<string, string> Convert(List<identifier105.identifier116> pairs)
+        public static Dictionary<string, string> Convert(List<PlayerIOChannel.identifier116> pairs)
         {
             if (pairs == null)
             {
@@ -44,7 +44,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// The rooms of a listing; a reply with no rooms gives an empty array.
         /// </summary>
-        public static RoomInfo[] Convert(List<identifier105.identifier194> rooms)
+        public static RoomInfo[] Convert(List<PlayerIOChannel.identifier194> rooms)
         {
             if (rooms == null)
             {

@@ -4,7 +4,7 @@ using System.IO;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         /// <summary>
         /// Request of SocialRefresh (method 601). Its fields are not known, so it is written with none: nothing is sent and every field read is skipped.
@@ -205,9 +205,9 @@ namespace PlayerIOClient.Internal
             private object cachedSizeId;
             private int cachedSize;
 
-			private List<ServerEndpoint.SocialProfile> profiles;
+			private List<PlayerIOChannel.SocialProfile> profiles;
 
-			public List<ServerEndpoint.SocialProfile> Profiles
+			public List<PlayerIOChannel.SocialProfile> Profiles
 			{
 				get
 				{
@@ -223,7 +223,7 @@ namespace PlayerIOClient.Internal
             {
                 if (this.Profiles != null && this.Profiles.Count > 0)
                 {
-                    foreach (ServerEndpoint.SocialProfile element in Profiles)
+                    foreach (PlayerIOChannel.SocialProfile element in Profiles)
                     {
                         if (element != null)
                         {
@@ -245,8 +245,8 @@ namespace PlayerIOClient.Internal
                         case 1:
 							if (wire == WireFormat.WireType.LengthDelimited)
 							{
-								if (this.Profiles == null) this.Profiles = new List<ServerEndpoint.SocialProfile>();
-								this.Profiles.Add(reader.ReadMessage<ServerEndpoint.SocialProfile>(new ServerEndpoint.SocialProfile()));
+								if (this.Profiles == null) this.Profiles = new List<PlayerIOChannel.SocialProfile>();
+								this.Profiles.Add(reader.ReadMessage<PlayerIOChannel.SocialProfile>(new PlayerIOChannel.SocialProfile()));
 							}
 							else
 							{
@@ -269,7 +269,7 @@ namespace PlayerIOClient.Internal
                 int size = 0;
                 if (this.Profiles != null && this.Profiles.Count > 0)
                 {
-                    foreach (ServerEndpoint.SocialProfile element in Profiles)
+                    foreach (PlayerIOChannel.SocialProfile element in Profiles)
                     {
                         if (element != null)
                         {

@@ -4,7 +4,7 @@ using System.IO;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         public AdminDirectGetPublishKeyOutput DevServerLogin(string username, string password)
         {
@@ -124,7 +124,7 @@ namespace PlayerIOClient.Internal
         /// </summary>
         public abstract class Caller<T>
         {
-            public ServerEndpoint Channel;
+            public PlayerIOChannel Channel;
 
             private bool inUse;
 
@@ -166,7 +166,7 @@ namespace PlayerIOClient.Internal
             {
                 return Convert(Channel.Call<LoginArgs, LoginOutput, PlayerIOError>(10, new LoginArgs
 				{
-					GameId = this.GameId, ConnectionId = this.ConnectionId, UserId = this.UserId, Auth = this.Auth, PartnerId = this.PartnerId, PlayerInsightSegments = this.PlayerInsightSegments, ClientAPI = this.ClientAPI, ClientInfo = Helpers.Convert(this.ClientInfo)
+					GameId = this.GameId, ConnectionId = this.ConnectionId, UserId = this.UserId, Auth = this.Auth, PartnerId = this.PartnerId, PlayerInsightSegments = this.PlayerInsightSegments, ClientAPI = this.ClientAPI, ClientInfo = PlayerIOConvert.Convert(this.ClientInfo)
 				}));
             }
 
@@ -187,7 +187,7 @@ namespace PlayerIOClient.Internal
 
                     Channel.Call<LoginArgs, LoginOutput, PlayerIOError>(10, new LoginArgs
 					{
-						GameId = this.GameId, ConnectionId = this.ConnectionId, UserId = this.UserId, Auth = this.Auth, PartnerId = this.PartnerId, PlayerInsightSegments = this.PlayerInsightSegments, ClientAPI = this.ClientAPI, ClientInfo = Helpers.Convert(this.ClientInfo)
+						GameId = this.GameId, ConnectionId = this.ConnectionId, UserId = this.UserId, Auth = this.Auth, PartnerId = this.PartnerId, PlayerInsightSegments = this.PlayerInsightSegments, ClientAPI = this.ClientAPI, ClientInfo = PlayerIOConvert.Convert(this.ClientInfo)
 					}, success, onError);
                     return;
                 }
@@ -221,7 +221,7 @@ namespace PlayerIOClient.Internal
 			private string partnerId;
 			private List<string> playerInsightSegments;
 			private string clientAPI;
-			private List<ServerEndpoint.identifier116> clientInfo;
+			private List<PlayerIOChannel.identifier116> clientInfo;
 
 			public string GameId
 			{
@@ -307,7 +307,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.identifier116> ClientInfo
+			public List<PlayerIOChannel.identifier116> ClientInfo
 			{
 				get
 				{
@@ -375,7 +375,7 @@ namespace PlayerIOClient.Internal
 					// Each pair is written as a nested length-delimited message. The sizeCacheId
 					// is passed down so the nested size comes from the same sizing pass that
 					// CalculateSize used.
-					foreach (ServerEndpoint.identifier116 element in ClientInfo)
+					foreach (PlayerIOChannel.identifier116 element in ClientInfo)
 					{
 						if (element != null)
 						{
@@ -477,8 +477,8 @@ namespace PlayerIOClient.Internal
 						case 8:
 							if (wire == WireFormat.WireType.LengthDelimited)
 							{
-								if (this.ClientInfo == null) this.ClientInfo = new List<ServerEndpoint.identifier116>();
-								this.ClientInfo.Add(reader.ReadMessage<ServerEndpoint.identifier116>(new ServerEndpoint.identifier116()));
+								if (this.ClientInfo == null) this.ClientInfo = new List<PlayerIOChannel.identifier116>();
+								this.ClientInfo.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
 							}
 							else
 							{
@@ -544,7 +544,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.ClientInfo != null && this.ClientInfo.Count > 0)
 				{
-					foreach (ServerEndpoint.identifier116 element in ClientInfo)
+					foreach (PlayerIOChannel.identifier116 element in ClientInfo)
 					{
 						if (element != null)
 						{
@@ -677,7 +677,7 @@ namespace PlayerIOClient.Internal
 			private bool showBranding;
 			private string gameFSRedirectMap;
 			private string partnerId;
-			private ServerEndpoint.identifier126 playerInsightState;
+			private PlayerIOChannel.identifier126 playerInsightState;
 
 			public string Token
 			{
@@ -739,7 +739,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public ServerEndpoint.identifier126 PlayerInsightState
+			public PlayerIOChannel.identifier126 PlayerInsightState
 			{
 				get
 				{
@@ -852,7 +852,7 @@ namespace PlayerIOClient.Internal
 							{
 								// A second field-6 entry replaces the earlier state rather than
 								// merging with it.
-								this.PlayerInsightState = reader.ReadMessage<ServerEndpoint.identifier126>(new ServerEndpoint.identifier126());
+								this.PlayerInsightState = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
 							}
 							else
 							{
@@ -912,7 +912,7 @@ namespace PlayerIOClient.Internal
             private int cachedSize;
 
 			private int playersOnline;
-			private List<ServerEndpoint.identifier116> segments;
+			private List<PlayerIOChannel.identifier116> segments;
 
 			public int PlayersOnline
 			{
@@ -926,7 +926,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.identifier116> Segments
+			public List<PlayerIOChannel.identifier116> Segments
 			{
 				get
 				{
@@ -950,7 +950,7 @@ namespace PlayerIOClient.Internal
                 }
                 if (this.Segments != null && this.Segments.Count > 0)
                 {
-                    foreach (ServerEndpoint.identifier116 element in Segments)
+                    foreach (PlayerIOChannel.identifier116 element in Segments)
                     {
                         if (element != null)
                         {
@@ -984,8 +984,8 @@ namespace PlayerIOClient.Internal
 							{
 								// Segments stay null when none are sent, so callers must check for
 								// null before iterating.
-								if (this.Segments == null) this.Segments = new List<ServerEndpoint.identifier116>();
-								this.Segments.Add(reader.ReadMessage<ServerEndpoint.identifier116>(new ServerEndpoint.identifier116()));
+								if (this.Segments == null) this.Segments = new List<PlayerIOChannel.identifier116>();
+								this.Segments.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
 							}
 							else
 							{
@@ -1012,7 +1012,7 @@ namespace PlayerIOClient.Internal
                 }
                 if (this.Segments != null && this.Segments.Count > 0)
                 {
-                    foreach (ServerEndpoint.identifier116 element in Segments)
+                    foreach (PlayerIOChannel.identifier116 element in Segments)
                     {
                         if (element != null)
                         {
@@ -1139,10 +1139,10 @@ namespace PlayerIOClient.Internal
 
 			private string gameId;
 			private string connectionId;
-			private List<ServerEndpoint.identifier116> authenticationArguments;
+			private List<PlayerIOChannel.identifier116> authenticationArguments;
 			private List<string> playerInsightSegments;
 			private string clientAPI;
-			private List<ServerEndpoint.identifier116> clientInfo;
+			private List<PlayerIOChannel.identifier116> clientInfo;
 			private List<string> playCodes;
 
 			public string identifier134
@@ -1169,7 +1169,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.identifier116> identifier136
+			public List<PlayerIOChannel.identifier116> identifier136
 			{
 				get
 				{
@@ -1205,7 +1205,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<ServerEndpoint.identifier116> identifier139
+			public List<PlayerIOChannel.identifier116> identifier139
 			{
 				get
 				{

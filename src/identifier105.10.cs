@@ -1,5 +1,5 @@
 namespace PlayerIOClient.Internal {
-	public abstract partial class identifier105 {
+	public abstract partial class PlayerIOChannel {
 		public partial class identifier669 : IMessage {
 			public int identifier677 {
 				get {
@@ -9,7 +9,7 @@ namespace PlayerIOClient.Internal {
 					rv = value;
 				}
 			}
-			public System.Collections.Generic.List<identifier105.identifier687> identifier678 {
+			public System.Collections.Generic.List<PlayerIOChannel.identifier687> identifier678 {
 				get {
 					return rw;
 				}
@@ -17,7 +17,7 @@ namespace PlayerIOClient.Internal {
 					rw = value;
 				}
 			}
-			public System.Collections.Generic.List<identifier105.identifier693> identifier679 {
+			public System.Collections.Generic.List<PlayerIOChannel.identifier693> identifier679 {
 				get {
 					return rx;
 				}
@@ -122,7 +122,7 @@ namespace PlayerIOClient.Internal {
 				// Null entries are skipped here and in CalculateSize alike. Both loops must apply
 				// the same filter, or the computed size will not match the bytes written.
 				if (identifier678 != null && identifier678.Count > 0) {
-					foreach (identifier105.identifier687  i in identifier678) {
+					foreach (PlayerIOChannel.identifier687  i in identifier678) {
 						if (i != null) {
 							writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 							// The same sizeCacheId is passed to nested messages so that the length
@@ -134,7 +134,7 @@ namespace PlayerIOClient.Internal {
 					}
 				}
 				if (identifier679 != null && identifier679.Count > 0) {
-					foreach (identifier105.identifier693  l in identifier679) {
+					foreach (PlayerIOChannel.identifier693  l in identifier679) {
 						if (l != null) {
 							writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(l, sizeCacheId);
@@ -247,11 +247,11 @@ namespace PlayerIOClient.Internal {
 							// Deserializing into an instance that already holds data therefore
 							// accumulates entries instead of replacing them.
 							if (identifier678 == null) {
-								identifier678 = new System.Collections.Generic.List<identifier105.identifier687>();
+								identifier678 = new System.Collections.Generic.List<PlayerIOChannel.identifier687>();
 							}
 							// Each occurrence of tag 11 carries one length-delimited room message.
 							// A report with three rooms holds three separate tag 11 entries.
-							identifier678.Add(reader.ReadMessage(new identifier105.identifier687()));
+							identifier678.Add(reader.ReadMessage(new PlayerIOChannel.identifier687()));
 						} else {
 							throw new ProtocolErrors.ParseException(11, "RunningRooms");
 						}
@@ -259,9 +259,9 @@ namespace PlayerIOClient.Internal {
 					case 12:
 						if (type == WireFormat.WireType.LengthDelimited) {
 							if (identifier679 == null) {
-								identifier679 = new System.Collections.Generic.List<identifier105.identifier693>();
+								identifier679 = new System.Collections.Generic.List<PlayerIOChannel.identifier693>();
 							}
-							identifier679.Add(reader.ReadMessage(new identifier105.identifier693()));
+							identifier679.Add(reader.ReadMessage(new PlayerIOChannel.identifier693()));
 						} else {
 							throw new ProtocolErrors.ParseException(12, "UsedResources");
 						}
@@ -356,14 +356,14 @@ namespace PlayerIOClient.Internal {
 					num += ProtocolSize.GetTagSize(9) + ProtocolSize.GetInt32Size(identifier677);
 				}
 				if (identifier678 != null && identifier678.Count > 0) {
-					foreach (identifier105.identifier687  i in identifier678) {
+					foreach (PlayerIOChannel.identifier687  i in identifier678) {
 						if (i != null) {
 							num += ProtocolSize.GetTagSize(11) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
 					}
 				}
 				if (identifier679 != null && identifier679.Count > 0) {
-					foreach (identifier105.identifier693  l in identifier679) {
+					foreach (PlayerIOChannel.identifier693  l in identifier679) {
 						if (l != null) {
 							num += ProtocolSize.GetTagSize(12) + ProtocolSize.GetMessageSize(l, sizeCacheId);
 						}
@@ -423,8 +423,8 @@ namespace PlayerIOClient.Internal {
 					onlineCount = value;
 				}
 			}
-			private System.Collections.Generic.List<identifier105.identifier116> roomData;
-			public System.Collections.Generic.List<identifier105.identifier116> identifier690 {
+			private System.Collections.Generic.List<PlayerIOChannel.identifier116> roomData;
+			public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier690 {
 				get {
 					return roomData;
 				}
@@ -464,7 +464,7 @@ namespace PlayerIOClient.Internal {
 					writer.WriteInt32(identifier689);
 				}
 				if (identifier690 != null && identifier690.Count > 0) {
-					foreach (identifier105.identifier116  i in identifier690) {
+					foreach (PlayerIOChannel.identifier116  i in identifier690) {
 						if (i != null) {
 							writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -514,9 +514,9 @@ namespace PlayerIOClient.Internal {
 					case 3:
 						if (type == WireFormat.WireType.LengthDelimited) {
 							if (identifier690 == null) {
-								identifier690 = new System.Collections.Generic.List<identifier105.identifier116>();
+								identifier690 = new System.Collections.Generic.List<PlayerIOChannel.identifier116>();
 							}
-							identifier690.Add(reader.ReadMessage(new identifier105.identifier116()));
+							identifier690.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
 						} else {
 							throw new ProtocolErrors.ParseException(3, "RoomData");
 						}
@@ -565,7 +565,7 @@ namespace PlayerIOClient.Internal {
 					num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier689);
 				}
 				if (identifier690 != null && identifier690.Count > 0) {
-					foreach (identifier105.identifier116  i in identifier690) {
+					foreach (PlayerIOChannel.identifier116  i in identifier690) {
 						if (i != null) {
 							num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}

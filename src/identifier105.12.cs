@@ -1,6 +1,6 @@
 namespace PlayerIOClient.Internal {
   
-  public abstract partial class identifier105 {
+  public abstract partial class PlayerIOChannel {
     
     
     /// <summary>
@@ -86,9 +86,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.TableKeys> objectIds;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.TableKeys> objectIds;
       
-      public System.Collections.Generic.List<Internal.identifier105.TableKeys> identifier278 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.TableKeys> identifier278 {
         get {
           return this.objectIds;
         }
@@ -100,7 +100,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier278 != null) 
               && (0 < this.identifier278.Count))) {
-          foreach (identifier105.TableKeys item in this.identifier278) {
+          foreach (PlayerIOChannel.TableKeys item in this.identifier278) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -118,9 +118,9 @@ namespace PlayerIOClient.Internal {
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier278 == null)) {
-                this.identifier278 = new System.Collections.Generic.List<Internal.identifier105.TableKeys>();
+                this.identifier278 = new System.Collections.Generic.List<Internal.PlayerIOChannel.TableKeys>();
               }
-              this.identifier278.Add(reader.ReadMessage<Internal.identifier105.TableKeys>(new Internal.identifier105.TableKeys()));
+              this.identifier278.Add(reader.ReadMessage<Internal.PlayerIOChannel.TableKeys>(new Internal.PlayerIOChannel.TableKeys()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "ObjectIds");
@@ -139,7 +139,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier278 != null) 
               && (0 < this.identifier278.Count))) {
-          foreach (identifier105.TableKeys item in this.identifier278) {
+          foreach (PlayerIOChannel.TableKeys item in this.identifier278) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -195,7 +195,7 @@ namespace PlayerIOClient.Internal {
       
       private string index;
       
-      private System.Collections.Generic.List<Internal.identifier105.RawOutputObject> indexValue;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> indexValue;
       
       private int limit;
       
@@ -217,7 +217,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.RawOutputObject> identifier284 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier284 {
         get {
           return this.indexValue;
         }
@@ -246,7 +246,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier284 != null) 
               && (0 < this.identifier284.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier284) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier284) {
             if ((item != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -285,9 +285,9 @@ namespace PlayerIOClient.Internal {
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier284 == null)) {
-                  this.identifier284 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
+                  this.identifier284 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier284.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
+                this.identifier284.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "IndexValue");
@@ -321,7 +321,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier284 != null) 
               && (0 < this.identifier284.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier284) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier284) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -345,9 +345,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.OutputObject> objects;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> objects;
       
-      public System.Collections.Generic.List<Internal.identifier105.OutputObject> identifier287 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> identifier287 {
         get {
           return this.objects;
         }
@@ -359,7 +359,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier287 != null) 
               && (0 < this.identifier287.Count))) {
-          foreach (identifier105.OutputObject item in this.identifier287) {
+          foreach (PlayerIOChannel.OutputObject item in this.identifier287) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -377,9 +377,9 @@ namespace PlayerIOClient.Internal {
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier287 == null)) {
-                this.identifier287 = new System.Collections.Generic.List<Internal.identifier105.OutputObject>();
+                this.identifier287 = new System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject>();
               }
-              this.identifier287.Add(reader.ReadMessage<Internal.identifier105.OutputObject>(new Internal.identifier105.OutputObject()));
+              this.identifier287.Add(reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Objects");
@@ -398,7 +398,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier287 != null) 
               && (0 < this.identifier287.Count))) {
-          foreach (identifier105.OutputObject item in this.identifier287) {
+          foreach (PlayerIOChannel.OutputObject item in this.identifier287) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -424,9 +424,9 @@ namespace PlayerIOClient.Internal {
       
       private string index;
       
-      private System.Collections.Generic.List<Internal.identifier105.RawOutputObject> startIndexValue;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> startIndexValue;
       
-      private System.Collections.Generic.List<Internal.identifier105.RawOutputObject> stopIndexValue;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> stopIndexValue;
       
       private int limit;
       
@@ -448,7 +448,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.RawOutputObject> identifier292 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier292 {
         get {
           return this.startIndexValue;
         }
@@ -457,7 +457,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.RawOutputObject> identifier293 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier293 {
         get {
           return this.stopIndexValue;
         }
@@ -486,7 +486,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier292 != null) 
               && (0 < this.identifier292.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier292) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier292) {
             if ((item != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -495,7 +495,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier293 != null) 
               && (0 < this.identifier293.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier293) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier293) {
             if ((item != null)) {
               writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -534,9 +534,9 @@ namespace PlayerIOClient.Internal {
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier292 == null)) {
-                  this.identifier292 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
+                  this.identifier292 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier292.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
+                this.identifier292.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "StartIndexValue");
@@ -545,9 +545,9 @@ namespace PlayerIOClient.Internal {
             case 4:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier293 == null)) {
-                  this.identifier293 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
+                  this.identifier293 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier293.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
+                this.identifier293.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(4, "StopIndexValue");
@@ -581,7 +581,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier292 != null) 
               && (0 < this.identifier292.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier292) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier292) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -589,7 +589,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier293 != null) 
               && (0 < this.identifier293.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier293) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier293) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -613,9 +613,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.OutputObject> objects;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> objects;
       
-      public System.Collections.Generic.List<Internal.identifier105.OutputObject> identifier296 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> identifier296 {
         get {
           return this.objects;
         }
@@ -627,7 +627,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier296 != null) 
               && (0 < this.identifier296.Count))) {
-          foreach (identifier105.OutputObject item in this.identifier296) {
+          foreach (PlayerIOChannel.OutputObject item in this.identifier296) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -645,9 +645,9 @@ namespace PlayerIOClient.Internal {
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier296 == null)) {
-                this.identifier296 = new System.Collections.Generic.List<Internal.identifier105.OutputObject>();
+                this.identifier296 = new System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject>();
               }
-              this.identifier296.Add(reader.ReadMessage<Internal.identifier105.OutputObject>(new Internal.identifier105.OutputObject()));
+              this.identifier296.Add(reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Objects");
@@ -666,7 +666,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier296 != null) 
               && (0 < this.identifier296.Count))) {
-          foreach (identifier105.OutputObject item in this.identifier296) {
+          foreach (PlayerIOChannel.OutputObject item in this.identifier296) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -691,9 +691,9 @@ namespace PlayerIOClient.Internal {
       
       private string index;
       
-      private System.Collections.Generic.List<Internal.identifier105.RawOutputObject> startIndexValue;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> startIndexValue;
       
-      private System.Collections.Generic.List<Internal.identifier105.RawOutputObject> stopIndexValue;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> stopIndexValue;
       
       public string identifier299 {
         get {
@@ -713,7 +713,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.RawOutputObject> identifier301 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier301 {
         get {
           return this.startIndexValue;
         }
@@ -722,7 +722,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.RawOutputObject> identifier302 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier302 {
         get {
           return this.stopIndexValue;
         }
@@ -742,7 +742,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier301 != null) 
               && (0 < this.identifier301.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier301) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier301) {
             if ((item != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -751,7 +751,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier302 != null) 
               && (0 < this.identifier302.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier302) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier302) {
             if ((item != null)) {
               writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -786,9 +786,9 @@ namespace PlayerIOClient.Internal {
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier301 == null)) {
-                  this.identifier301 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
+                  this.identifier301 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier301.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
+                this.identifier301.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "StartIndexValue");
@@ -797,9 +797,9 @@ namespace PlayerIOClient.Internal {
             case 4:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier302 == null)) {
-                  this.identifier302 = new System.Collections.Generic.List<Internal.identifier105.RawOutputObject>();
+                  this.identifier302 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier302.Add(reader.ReadMessage<Internal.identifier105.RawOutputObject>(new Internal.identifier105.RawOutputObject()));
+                this.identifier302.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(4, "StopIndexValue");
@@ -825,7 +825,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier301 != null) 
               && (0 < this.identifier301.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier301) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier301) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -833,7 +833,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier302 != null) 
               && (0 < this.identifier302.Count))) {
-          foreach (identifier105.RawOutputObject item in this.identifier302) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.identifier302) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -916,9 +916,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private Internal.identifier105.OutputObject playerObject;
+      private Internal.PlayerIOChannel.OutputObject playerObject;
       
-      public Internal.identifier105.OutputObject identifier307 {
+      public Internal.PlayerIOChannel.OutputObject identifier307 {
         get {
           return this.playerObject;
         }
@@ -942,7 +942,7 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier307 = reader.ReadMessage<Internal.identifier105.OutputObject>(new Internal.identifier105.OutputObject());
+              this.identifier307 = reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "PlayerObject");
@@ -1066,9 +1066,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier314> entries;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier314> entries;
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier314> identifier313 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier314> identifier313 {
         get {
           return this.entries;
         }
@@ -1080,7 +1080,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier313 != null) 
               && (0 < this.identifier313.Count))) {
-          foreach (identifier105.identifier314 item in this.identifier313) {
+          foreach (PlayerIOChannel.identifier314 item in this.identifier313) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -1098,9 +1098,9 @@ namespace PlayerIOClient.Internal {
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier313 == null)) {
-                this.identifier313 = new System.Collections.Generic.List<Internal.identifier105.identifier314>();
+                this.identifier313 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier314>();
               }
-              this.identifier313.Add(reader.ReadMessage<Internal.identifier105.identifier314>(new Internal.identifier105.identifier314()));
+              this.identifier313.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier314>(new Internal.PlayerIOChannel.identifier314()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Entries");
@@ -1119,7 +1119,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier313 != null) 
               && (0 < this.identifier313.Count))) {
-          foreach (identifier105.identifier314 item in this.identifier313) {
+          foreach (PlayerIOChannel.identifier314 item in this.identifier313) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -1233,9 +1233,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private Internal.identifier105.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.identifier327 vaultContents;
       
-      public Internal.identifier105.identifier327 identifier326 {
+      public Internal.PlayerIOChannel.identifier327 identifier326 {
         get {
           return this.vaultContents;
         }
@@ -1259,7 +1259,7 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier326 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
+              this.identifier326 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1400,9 +1400,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private Internal.identifier105.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.identifier327 vaultContents;
       
-      public Internal.identifier105.identifier327 identifier340 {
+      public Internal.PlayerIOChannel.identifier327 identifier340 {
         get {
           return this.vaultContents;
         }
@@ -1426,7 +1426,7 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier340 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
+              this.identifier340 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1550,9 +1550,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private Internal.identifier105.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.identifier327 vaultContents;
       
-      public Internal.identifier105.identifier327 identifier346 {
+      public Internal.PlayerIOChannel.identifier327 identifier346 {
         get {
           return this.vaultContents;
         }
@@ -1576,7 +1576,7 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier346 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
+              this.identifier346 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1700,9 +1700,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private Internal.identifier105.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.identifier327 vaultContents;
       
-      public Internal.identifier105.identifier327 identifier352 {
+      public Internal.PlayerIOChannel.identifier327 identifier352 {
         get {
           return this.vaultContents;
         }
@@ -1726,7 +1726,7 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier352 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
+              this.identifier352 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1761,11 +1761,11 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier357> items;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> items;
       
       private bool storeItems;
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier357> identifier355 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> identifier355 {
         get {
           return this.items;
         }
@@ -1786,7 +1786,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier355 != null) 
               && (0 < this.identifier355.Count))) {
-          foreach (identifier105.identifier357 item in this.identifier355) {
+          foreach (PlayerIOChannel.identifier357 item in this.identifier355) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -1809,9 +1809,9 @@ namespace PlayerIOClient.Internal {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier355 == null)) {
-                  this.identifier355 = new System.Collections.Generic.List<Internal.identifier105.identifier357>();
+                  this.identifier355 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357>();
                 }
-                this.identifier355.Add(reader.ReadMessage<Internal.identifier105.identifier357>(new Internal.identifier105.identifier357()));
+                this.identifier355.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier357>(new Internal.PlayerIOChannel.identifier357()));
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Items");
@@ -1839,7 +1839,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier355 != null) 
               && (0 < this.identifier355.Count))) {
-          foreach (identifier105.identifier357 item in this.identifier355) {
+          foreach (PlayerIOChannel.identifier357 item in this.identifier355) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -1895,9 +1895,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private Internal.identifier105.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.identifier327 vaultContents;
       
-      public Internal.identifier105.identifier327 identifier361 {
+      public Internal.PlayerIOChannel.identifier327 identifier361 {
         get {
           return this.vaultContents;
         }
@@ -1921,7 +1921,7 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier361 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
+              this.identifier361 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1956,9 +1956,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier357> items;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> items;
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier357> identifier364 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> identifier364 {
         get {
           return this.items;
         }
@@ -1970,7 +1970,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier364 != null) 
               && (0 < this.identifier364.Count))) {
-          foreach (identifier105.identifier357 item in this.identifier364) {
+          foreach (PlayerIOChannel.identifier357 item in this.identifier364) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -1988,9 +1988,9 @@ namespace PlayerIOClient.Internal {
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier364 == null)) {
-                this.identifier364 = new System.Collections.Generic.List<Internal.identifier105.identifier357>();
+                this.identifier364 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357>();
               }
-              this.identifier364.Add(reader.ReadMessage<Internal.identifier105.identifier357>(new Internal.identifier105.identifier357()));
+              this.identifier364.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier357>(new Internal.PlayerIOChannel.identifier357()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Items");
@@ -2009,7 +2009,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier364 != null) 
               && (0 < this.identifier364.Count))) {
-          foreach (identifier105.identifier357 item in this.identifier364) {
+          foreach (PlayerIOChannel.identifier357 item in this.identifier364) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2030,9 +2030,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private Internal.identifier105.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.identifier327 vaultContents;
       
-      public Internal.identifier105.identifier327 identifier366 {
+      public Internal.PlayerIOChannel.identifier327 identifier366 {
         get {
           return this.vaultContents;
         }
@@ -2056,7 +2056,7 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier366 = reader.ReadMessage<Internal.identifier105.identifier327>(new Internal.identifier105.identifier327());
+              this.identifier366 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -2094,9 +2094,9 @@ namespace PlayerIOClient.Internal {
       
       private string provider;
       
-      private System.Collections.Generic.List<identifier105.identifier116> purchaseArguments;
+      private System.Collections.Generic.List<PlayerIOChannel.identifier116> purchaseArguments;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier357> items;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> items;
       
       public string identifier369 {
         get {
@@ -2107,7 +2107,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<identifier105.identifier116> identifier370 {
+      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier370 {
         get {
           return this.purchaseArguments;
         }
@@ -2116,7 +2116,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier357> identifier371 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> identifier371 {
         get {
           return this.items;
         }
@@ -2132,7 +2132,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier370 != null) 
               && (0 < this.identifier370.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier370) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier370) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2141,7 +2141,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier371 != null) 
               && (0 < this.identifier371.Count))) {
-          foreach (identifier105.identifier357 item in this.identifier371) {
+          foreach (PlayerIOChannel.identifier357 item in this.identifier371) {
             if ((item != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2168,9 +2168,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier370 == null)) {
-                  this.identifier370 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
+                  this.identifier370 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
                 }
-                this.identifier370.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
+                this.identifier370.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "PurchaseArguments");
@@ -2179,9 +2179,9 @@ namespace PlayerIOClient.Internal {
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier371 == null)) {
-                  this.identifier371 = new System.Collections.Generic.List<Internal.identifier105.identifier357>();
+                  this.identifier371 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357>();
                 }
-                this.identifier371.Add(reader.ReadMessage<Internal.identifier105.identifier357>(new Internal.identifier105.identifier357()));
+                this.identifier371.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier357>(new Internal.PlayerIOChannel.identifier357()));
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "Items");
@@ -2204,7 +2204,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier370 != null) 
               && (0 < this.identifier370.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier370) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier370) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2212,7 +2212,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier371 != null) 
               && (0 < this.identifier371.Count))) {
-          foreach (identifier105.identifier357 item in this.identifier371) {
+          foreach (PlayerIOChannel.identifier357 item in this.identifier371) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2233,9 +2233,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<identifier105.identifier116> providerArguments;
+      private System.Collections.Generic.List<PlayerIOChannel.identifier116> providerArguments;
       
-      public System.Collections.Generic.List<identifier105.identifier116> identifier373 {
+      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier373 {
         get {
           return this.providerArguments;
         }
@@ -2247,7 +2247,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier373 != null) 
               && (0 < this.identifier373.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier373) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier373) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2265,9 +2265,9 @@ namespace PlayerIOClient.Internal {
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier373 == null)) {
-                this.identifier373 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
+                this.identifier373 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
               }
-              this.identifier373.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
+              this.identifier373.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "ProviderArguments");
@@ -2286,7 +2286,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier373 != null) 
               && (0 < this.identifier373.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier373) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier373) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2309,7 +2309,7 @@ namespace PlayerIOClient.Internal {
       
       private string provider;
       
-      private System.Collections.Generic.List<identifier105.identifier116> providerArguments;
+      private System.Collections.Generic.List<PlayerIOChannel.identifier116> providerArguments;
       
       public string identifier376 {
         get {
@@ -2320,7 +2320,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<identifier105.identifier116> identifier377 {
+      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier377 {
         get {
           return this.providerArguments;
         }
@@ -2336,7 +2336,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier377 != null) 
               && (0 < this.identifier377.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier377) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier377) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2363,9 +2363,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier377 == null)) {
-                  this.identifier377 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
+                  this.identifier377 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
                 }
-                this.identifier377.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
+                this.identifier377.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "ProviderArguments");
@@ -2388,7 +2388,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier377 != null) 
               && (0 < this.identifier377.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier377) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier377) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2716,7 +2716,7 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
       
       public string identifier394 {
         get {
@@ -2727,7 +2727,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier396> identifier395 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier395 {
         get {
           return this.endpoints;
         }
@@ -2743,7 +2743,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier395 != null) 
               && (0 < this.identifier395.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier395) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier395) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2770,9 +2770,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier395 == null)) {
-                  this.identifier395 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
+                  this.identifier395 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
                 }
-                this.identifier395.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
+                this.identifier395.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -2795,7 +2795,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier395 != null) 
               && (0 < this.identifier395.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier395) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier395) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2850,7 +2850,7 @@ namespace PlayerIOClient.Internal {
       
       private string lastVersion;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
       
       public string identifier403 {
         get {
@@ -2861,7 +2861,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier396> identifier404 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier404 {
         get {
           return this.endpoints;
         }
@@ -2877,7 +2877,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier404 != null) 
               && (0 < this.identifier404.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier404) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier404) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2904,9 +2904,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier404 == null)) {
-                  this.identifier404 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
+                  this.identifier404 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
                 }
-                this.identifier404.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
+                this.identifier404.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -2929,7 +2929,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier404 != null) 
               && (0 < this.identifier404.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier404) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier404) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2952,7 +2952,7 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
       
       public string identifier406 {
         get {
@@ -2963,7 +2963,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier396> identifier407 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier407 {
         get {
           return this.endpoints;
         }
@@ -2979,7 +2979,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier407 != null) 
               && (0 < this.identifier407.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier407) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier407) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -3006,9 +3006,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier407 == null)) {
-                  this.identifier407 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
+                  this.identifier407 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
                 }
-                this.identifier407.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
+                this.identifier407.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -3031,7 +3031,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier407 != null) 
               && (0 < this.identifier407.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier407) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier407) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -3052,9 +3052,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier411> notifications;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier411> notifications;
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier411> identifier410 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier411> identifier410 {
         get {
           return this.notifications;
         }
@@ -3066,7 +3066,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier410 != null) 
               && (0 < this.identifier410.Count))) {
-          foreach (identifier105.identifier411 item in this.identifier410) {
+          foreach (PlayerIOChannel.identifier411 item in this.identifier410) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -3084,9 +3084,9 @@ namespace PlayerIOClient.Internal {
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier410 == null)) {
-                this.identifier410 = new System.Collections.Generic.List<Internal.identifier105.identifier411>();
+                this.identifier410 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier411>();
               }
-              this.identifier410.Add(reader.ReadMessage<Internal.identifier105.identifier411>(new Internal.identifier105.identifier411()));
+              this.identifier410.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier411>(new Internal.PlayerIOChannel.identifier411()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Notifications");
@@ -3105,7 +3105,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier410 != null) 
               && (0 < this.identifier410.Count))) {
-          foreach (identifier105.identifier411 item in this.identifier410) {
+          foreach (PlayerIOChannel.identifier411 item in this.identifier410) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -3192,7 +3192,7 @@ namespace PlayerIOClient.Internal {
       
       private string lastVersion;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier421> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> endpoints;
       
       private bool enabled;
       
@@ -3205,7 +3205,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier421> identifier419 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> identifier419 {
         get {
           return this.endpoints;
         }
@@ -3230,7 +3230,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier419 != null) 
               && (0 < this.identifier419.Count))) {
-          foreach (identifier105.identifier421 item in this.identifier419) {
+          foreach (PlayerIOChannel.identifier421 item in this.identifier419) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -3261,9 +3261,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier419 == null)) {
-                  this.identifier419 = new System.Collections.Generic.List<Internal.identifier105.identifier421>();
+                  this.identifier419 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421>();
                 }
-                this.identifier419.Add(reader.ReadMessage<Internal.identifier105.identifier421>(new Internal.identifier105.identifier421()));
+                this.identifier419.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier421>(new Internal.PlayerIOChannel.identifier421()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -3294,7 +3294,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier419 != null) 
               && (0 < this.identifier419.Count))) {
-          foreach (identifier105.identifier421 item in this.identifier419) {
+          foreach (PlayerIOChannel.identifier421 item in this.identifier419) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -3352,7 +3352,7 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
       
       public string identifier425 {
         get {
@@ -3363,7 +3363,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier396> identifier426 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier426 {
         get {
           return this.endpoints;
         }
@@ -3379,7 +3379,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier426 != null) 
               && (0 < this.identifier426.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier426) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier426) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -3406,9 +3406,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier426 == null)) {
-                  this.identifier426 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
+                  this.identifier426 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
                 }
-                this.identifier426.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
+                this.identifier426.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -3431,7 +3431,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier426 != null) 
               && (0 < this.identifier426.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier426) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier426) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -3455,7 +3455,7 @@ namespace PlayerIOClient.Internal {
       
       private string lastVersion;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier421> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> endpoints;
       
       public string identifier429 {
         get {
@@ -3466,7 +3466,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier421> identifier430 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> identifier430 {
         get {
           return this.endpoints;
         }
@@ -3482,7 +3482,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier430 != null) 
               && (0 < this.identifier430.Count))) {
-          foreach (identifier105.identifier421 item in this.identifier430) {
+          foreach (PlayerIOChannel.identifier421 item in this.identifier430) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -3509,9 +3509,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier430 == null)) {
-                  this.identifier430 = new System.Collections.Generic.List<Internal.identifier105.identifier421>();
+                  this.identifier430 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421>();
                 }
-                this.identifier430.Add(reader.ReadMessage<Internal.identifier105.identifier421>(new Internal.identifier105.identifier421()));
+                this.identifier430.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier421>(new Internal.PlayerIOChannel.identifier421()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -3534,7 +3534,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier430 != null) 
               && (0 < this.identifier430.Count))) {
-          foreach (identifier105.identifier421 item in this.identifier430) {
+          foreach (PlayerIOChannel.identifier421 item in this.identifier430) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -3558,7 +3558,7 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
       
       public string identifier432 {
         get {
@@ -3569,7 +3569,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier396> identifier433 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier433 {
         get {
           return this.endpoints;
         }
@@ -3585,7 +3585,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier433 != null) 
               && (0 < this.identifier433.Count))) {
-          foreach (identifier105.identifier396 item in this.identifier433) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier433) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);

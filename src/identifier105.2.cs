@@ -8,7 +8,7 @@ using ThreadPriority = System.Threading.ThreadPriority;
 
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class identifier105
+    public abstract partial class PlayerIOChannel
     {
         public partial class identifier133 : IMessage
         {
@@ -33,7 +33,7 @@ namespace PlayerIOClient.Internal
                 // items writes n tags. Null items are dropped, and the receiver's list will be
                 // shorter by that many.
                 if (identifier136 != null && identifier136.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier136) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier136) {
                         if (item != null) {
                             writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                             // The same sizeCacheId is passed down so that the nested message's
@@ -59,7 +59,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier139 != null && identifier139.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier139) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier139) {
                         if (item != null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -110,11 +110,11 @@ namespace PlayerIOClient.Internal
                                 // message with no field 3 entries leaves this property null, not
                                 // empty, and callers must allow for that.
                                 if (identifier136 == null) {
-                                    identifier136 = new List<identifier105.identifier116>();
+                                    identifier136 = new List<PlayerIOChannel.identifier116>();
                                 }
                                 // This adds to any list already present, so decoding into a reused
                                 // instance accumulates elements from both inputs.
-                                identifier136.Add(reader.ReadMessage(new identifier105.identifier116()));
+                                identifier136.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "AuthenticationArguments");
                             }
@@ -139,9 +139,9 @@ namespace PlayerIOClient.Internal
                         case 6:
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 if (identifier139 == null) {
-                                    identifier139 = new List<identifier105.identifier116>();
+                                    identifier139 = new List<PlayerIOChannel.identifier116>();
                                 }
-                                identifier139.Add(reader.ReadMessage(new identifier105.identifier116()));
+                                identifier139.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
                             } else {
                                 throw new ProtocolErrors.ParseException(6, "ClientInfo");
                             }
@@ -189,7 +189,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier136 != null && identifier136.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier136) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier136) {
                         if (item != null) {
                             // Nested messages are sized with the same id, so their own caches fill
                             // in this pass and are reused when they are written.
@@ -211,7 +211,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier139 != null && identifier139.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier139) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier139) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -301,8 +301,8 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// The PlayerInsight state for this user.
             /// </summary>
-            private identifier105.identifier126 playerInsightState;
-            public identifier105.identifier126 identifier146
+            private PlayerIOChannel.identifier126 playerInsightState;
+            public PlayerIOChannel.identifier126 identifier146
             {
                 get
                 {
@@ -314,8 +314,8 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            private List<identifier105.identifier150> startDialogs;
-            public List<identifier105.identifier150> identifier147
+            private List<PlayerIOChannel.identifier150> startDialogs;
+            public List<PlayerIOChannel.identifier150> identifier147
             {
                 get
                 {
@@ -387,7 +387,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier147 != null && identifier147.Count > 0) {
-                    foreach (identifier105.identifier150 item in identifier147) {
+                    foreach (PlayerIOChannel.identifier150 item in identifier147) {
                         if (item != null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -448,7 +448,7 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // A second field 5 entry replaces the earlier message instead of
                                 // merging with it.
-                                identifier146 = reader.ReadMessage(new identifier105.identifier126());
+                                identifier146 = reader.ReadMessage(new PlayerIOChannel.identifier126());
                             } else {
                                 throw new ProtocolErrors.ParseException(5, "PlayerInsightState");
                             }
@@ -457,9 +457,9 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // The start dialog list stays null when the reply has none.
                                 if (identifier147 == null) {
-                                    identifier147 = new List<identifier105.identifier150>();
+                                    identifier147 = new List<PlayerIOChannel.identifier150>();
                                 }
-                                identifier147.Add(reader.ReadMessage(new identifier105.identifier150()));
+                                identifier147.Add(reader.ReadMessage(new PlayerIOChannel.identifier150()));
                             } else {
                                 throw new ProtocolErrors.ParseException(6, "StartDialogs");
                             }
@@ -523,7 +523,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier147 != null && identifier147.Count > 0) {
-                    foreach (identifier105.identifier150 item in identifier147) {
+                    foreach (PlayerIOChannel.identifier150 item in identifier147) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -566,8 +566,8 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            private List<identifier105.identifier116> arguments;
-            public List<identifier105.identifier116> identifier152
+            private List<PlayerIOChannel.identifier116> arguments;
+            public List<PlayerIOChannel.identifier116> identifier152
             {
                 get
                 {
@@ -588,7 +588,7 @@ namespace PlayerIOClient.Internal
 
                 // Each argument is written as a separate field 2 entry. Null entries are skipped.
                 if (identifier152 != null && identifier152.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier152) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier152) {
                         if (item != null) {
                             writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -614,9 +614,9 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // A dialog without arguments decodes with a null argument list.
                                 if (identifier152 == null) {
-                                    identifier152 = new List<identifier105.identifier116>();
+                                    identifier152 = new List<PlayerIOChannel.identifier116>();
                                 }
-                                identifier152.Add(reader.ReadMessage(new identifier105.identifier116()));
+                                identifier152.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "Arguments");
                             }
@@ -641,7 +641,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier152 != null && identifier152.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier152) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier152) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -660,7 +660,7 @@ namespace PlayerIOClient.Internal
         /// </summary>
         public abstract class identifier153<T>
         {
-            public identifier105 Channel;
+            public PlayerIOChannel Channel;
             private bool inUse;
             private Callback<T> onSuccess;
             public string GameId;
@@ -680,7 +680,7 @@ namespace PlayerIOClient.Internal
             /// Maps the sign-in reply to the caller's result type. It is used by both the blocking
             /// and the callback path.
             /// </summary>
-            public abstract T Convert(identifier105.identifier141 output);
+            public abstract T Convert(PlayerIOChannel.identifier141 output);
             /// <summary>
             /// Blocking path. It does not check or set inUse, so it can run while an async call on
             /// the same instance is pending.
@@ -689,13 +689,13 @@ namespace PlayerIOClient.Internal
             {
                 // The dictionaries are converted into lists of key/value entries just before
                 // sending. Changes made to the fields after this point do not affect this request.
-                return Convert(Channel.Call<identifier105.identifier133, identifier105.identifier141, PlayerIOError>(13, new identifier105.identifier133() {
+                return Convert(Channel.Call<PlayerIOChannel.identifier133, PlayerIOChannel.identifier141, PlayerIOError>(13, new PlayerIOChannel.identifier133() {
                     identifier134 = this.GameId, 
                     identifier135 = this.ConnectionId, 
-                    identifier136 = identifier29.Convert(AuthenticationArguments), 
+                    identifier136 = PlayerIOConvert.Convert(AuthenticationArguments), 
                     identifier137 = this.PlayerInsightSegments, 
                     identifier138 = this.ClientAPI, 
-                    identifier139 = identifier29.Convert(ClientInfo), 
+                    identifier139 = PlayerIOConvert.Convert(ClientInfo), 
                     identifier140 = this.PlayCodes
                 }));
             }
@@ -716,13 +716,13 @@ namespace PlayerIOClient.Internal
                 this.onSuccess = onSuccess;
                 // onError is passed straight to the channel, while success goes through Convert
                 // first.
-                Channel.Call<identifier105.identifier133, identifier105.identifier141, PlayerIOError>(13, new identifier105.identifier133() {
+                Channel.Call<PlayerIOChannel.identifier133, PlayerIOChannel.identifier141, PlayerIOError>(13, new PlayerIOChannel.identifier133() {
                     identifier134 = this.GameId, 
                     identifier135 = this.ConnectionId, 
-                    identifier136 = identifier29.Convert(AuthenticationArguments), 
+                    identifier136 = PlayerIOConvert.Convert(AuthenticationArguments), 
                     identifier137 = this.PlayerInsightSegments, 
                     identifier138 = this.ClientAPI, 
-                    identifier139 = identifier29.Convert(ClientInfo), 
+                    identifier139 = PlayerIOConvert.Convert(ClientInfo), 
                     identifier140 = this.PlayCodes
                 }, success, onError);
             }
@@ -730,7 +730,7 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Convert runs even when no success callback was given. The result is then discarded.
             /// </summary>
-            private void success(identifier105.identifier141 output)
+            private void success(PlayerIOChannel.identifier141 output)
             {
                 var ret = Convert(output);
                 if (onSuccess != null) {
@@ -796,8 +796,8 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Custom data for the room.
             /// </summary>
-            private List<identifier105.identifier116> roomData;
-            public List<identifier105.identifier116> identifier158
+            private List<PlayerIOChannel.identifier116> roomData;
+            public List<PlayerIOChannel.identifier116> identifier158
             {
                 get
                 {
@@ -844,7 +844,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier158 != null && identifier158.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier158) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier158) {
                         if (item != null) {
                             writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -890,9 +890,9 @@ namespace PlayerIOClient.Internal
                                 // Room data arrives as separate field 4 entries and is collected
                                 // into a list that is created on first use.
                                 if (identifier158 == null) {
-                                    identifier158 = new List<identifier105.identifier116>();
+                                    identifier158 = new List<PlayerIOChannel.identifier116>();
                                 }
-                                identifier158.Add(reader.ReadMessage(new identifier105.identifier116()));
+                                identifier158.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
                             } else {
                                 throw new ProtocolErrors.ParseException(4, "RoomData");
                             }
@@ -932,7 +932,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier158 != null && identifier158.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier158) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier158) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -1025,7 +1025,7 @@ namespace PlayerIOClient.Internal
         /// </summary>
         public abstract class identifier162<T>
         {
-            public identifier105 Channel;
+            public PlayerIOChannel Channel;
             private bool inUse;
             private Callback<T> onSuccess;
             /// <summary>
@@ -1052,16 +1052,16 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Maps the create room reply to the caller's result type.
             /// </summary>
-            public abstract T Convert(identifier105.identifier160 output);
+            public abstract T Convert(PlayerIOChannel.identifier160 output);
             public T Call()
             {
                 // RoomData is converted into entry messages when the call is made. Visible and
                 // IsDevRoom are copied as they are.
-                return Convert(Channel.Call<identifier105.identifier154, identifier105.identifier160, PlayerIOError>(21, new identifier105.identifier154() {
+                return Convert(Channel.Call<PlayerIOChannel.identifier154, PlayerIOChannel.identifier160, PlayerIOError>(21, new PlayerIOChannel.identifier154() {
                     identifier155 = this.RoomId, 
                     identifier156 = this.RoomType, 
                     identifier157 = this.Visible, 
-                    identifier158 = identifier29.Convert(RoomData), 
+                    identifier158 = PlayerIOConvert.Convert(RoomData), 
                     identifier159 = this.IsDevRoom
                 }));
             }
@@ -1075,11 +1075,11 @@ namespace PlayerIOClient.Internal
                 }
                 inUse = true;
                 this.onSuccess = onSuccess;
-                Channel.Call<identifier105.identifier154, identifier105.identifier160, PlayerIOError>(21, new identifier105.identifier154() {
+                Channel.Call<PlayerIOChannel.identifier154, PlayerIOChannel.identifier160, PlayerIOError>(21, new PlayerIOChannel.identifier154() {
                     identifier155 = this.RoomId, 
                     identifier156 = this.RoomType, 
                     identifier157 = this.Visible, 
-                    identifier158 = identifier29.Convert(RoomData), 
+                    identifier158 = PlayerIOConvert.Convert(RoomData), 
                     identifier159 = this.IsDevRoom
                 }, success, onError);
             }
@@ -1087,7 +1087,7 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Converts the reply and then hands it to the stored callback, if there is one.
             /// </summary>
-            private void success(identifier105.identifier160 output)
+            private void success(PlayerIOChannel.identifier160 output)
             {
                 var ret = Convert(output);
                 if (onSuccess != null) {
@@ -1115,8 +1115,8 @@ namespace PlayerIOClient.Internal
             }
 
 
-            private List<identifier105.identifier116> joinData;
-            public List<identifier105.identifier116> identifier165
+            private List<PlayerIOChannel.identifier116> joinData;
+            public List<PlayerIOChannel.identifier116> identifier165
             {
                 get
                 {
@@ -1149,7 +1149,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier165 != null && identifier165.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier165) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier165) {
                         if (item != null) {
                             writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -1181,9 +1181,9 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // Join data with no entries decodes as a null list.
                                 if (identifier165 == null) {
-                                    identifier165 = new List<identifier105.identifier116>();
+                                    identifier165 = new List<PlayerIOChannel.identifier116>();
                                 }
-                                identifier165.Add(reader.ReadMessage(new identifier105.identifier116()));
+                                identifier165.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "JoinData");
                             }
@@ -1219,7 +1219,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier165 != null && identifier165.Count > 0) {
-                    foreach (identifier105.identifier116 item in identifier165) {
+                    foreach (PlayerIOChannel.identifier116 item in identifier165) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -1245,7 +1245,7 @@ namespace PlayerIOClient.Internal
             private int cachedSize;
             private string ev;
 
-            private List<identifier105.identifier170> ew;
+            private List<PlayerIOChannel.identifier170> ew;
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-	abstract public partial class identifier105
+	abstract public partial class PlayerIOChannel
 	{
 		public partial class identifier167 : IMessage
 		{
@@ -14,7 +14,7 @@ namespace PlayerIOClient.Internal
 				get { return this.ev; }
 				set { this.ev = value; }
 			}
-			public List<identifier105.identifier170> identifier169
+			public List<PlayerIOChannel.identifier170> identifier169
 			{
 				get { return this.ew; }
 				set { this.ew = value; }
@@ -36,7 +36,7 @@ namespace PlayerIOClient.Internal
 				// first element arrives.
 				if (this.identifier169 != null && this.identifier169.Count > 0)
 				{
-					foreach (identifier105.identifier170 identifier170_val in this.identifier169)
+					foreach (PlayerIOChannel.identifier170 identifier170_val in this.identifier169)
 					{
 						// Null entries are dropped silently, so the decoded list can be shorter
 						// than the one that was sent. CalculateSize skips the same entries so the
@@ -76,9 +76,9 @@ namespace PlayerIOClient.Internal
 								// instance that already holds elements keeps them and adds the new
 								// ones.
 								if (this.identifier169 == null) {
-									this.identifier169 = new List<identifier105.identifier170>();
+									this.identifier169 = new List<PlayerIOChannel.identifier170>();
 								}
-								this.identifier169.Add(reader.ReadMessage(new identifier105.identifier170()));
+								this.identifier169.Add(reader.ReadMessage(new PlayerIOChannel.identifier170()));
 							} else {
 								throw new ProtocolErrors.ParseException(2, "Endpoints");
 							}
@@ -108,7 +108,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier169 != null && this.identifier169.Count > 0)
 				{
-					foreach (identifier105.identifier170 identifier170_val in this.identifier169)
+					foreach (PlayerIOChannel.identifier170 identifier170_val in this.identifier169)
 					{
 						if (identifier170_val != null) {
 							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(identifier170_val, sizeCacheId);
@@ -213,8 +213,8 @@ namespace PlayerIOClient.Internal
 		/// </summary>
 		abstract public class identifier173<T>
 		{
-			public abstract T Convert(identifier105.identifier167 output);
-			public identifier105 Channel;
+			public abstract T Convert(PlayerIOChannel.identifier167 output);
+			public PlayerIOChannel Channel;
 			private bool inUse = false;
 			private Callback<T> onSuccess;
 			public string RoomId;
@@ -223,9 +223,9 @@ namespace PlayerIOClient.Internal
 			public T Call()
 			{
 				// The request is built from the field values at the moment of the call. JoinData
-				// is converted through identifier29.Convert on every call. This blocking path does
+				// is converted through PlayerIOConvert.Convert on every call. This blocking path does
 				// not check or set inUse.
-				return Convert(Channel.Call<identifier105.identifier163, identifier105.identifier167, PlayerIOError>(24, new identifier105.identifier163{identifier164 = this.RoomId,identifier165 = identifier29.Convert(this.JoinData),identifier166 = this.IsDevRoom}));
+				return Convert(Channel.Call<PlayerIOChannel.identifier163, PlayerIOChannel.identifier167, PlayerIOError>(24, new PlayerIOChannel.identifier163{identifier164 = this.RoomId,identifier165 = PlayerIOConvert.Convert(this.JoinData),identifier166 = this.IsDevRoom}));
 			}
 			public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError)
 			{
@@ -244,10 +244,10 @@ namespace PlayerIOClient.Internal
 					this.onSuccess = onSuccess;
 					// Errors go straight to onError without passing through this class, and
 					// Convert is not run for them.
-					Channel.Call<identifier105.identifier163, identifier105.identifier167, PlayerIOError>(24, new identifier105.identifier163{identifier164 = this.RoomId,identifier165 = identifier29.Convert(this.JoinData),identifier166 = this.IsDevRoom}, success, onError);
+					Channel.Call<PlayerIOChannel.identifier163, PlayerIOChannel.identifier167, PlayerIOError>(24, new PlayerIOChannel.identifier163{identifier164 = this.RoomId,identifier165 = PlayerIOConvert.Convert(this.JoinData),identifier166 = this.IsDevRoom}, success, onError);
 				}
 			}
-			private void success(identifier105.identifier167 output)
+			private void success(PlayerIOChannel.identifier167 output)
 			{
 				// Convert runs even when no success callback was supplied. Any exception it throws
 				// surfaces on whatever thread delivers the response, not to the caller of
@@ -280,14 +280,14 @@ namespace PlayerIOClient.Internal
 				get { return this.visible; }
 				set { this.visible = value; }
 			}
-			private List<identifier105.identifier116> roomData;
-			public List<identifier105.identifier116> identifier178
+			private List<PlayerIOChannel.identifier116> roomData;
+			public List<PlayerIOChannel.identifier116> identifier178
 			{
 				get { return this.roomData; }
 				set { this.roomData = value; }
 			}
-			private List<identifier105.identifier116> joinData;
-			public List<identifier105.identifier116> identifier179
+			private List<PlayerIOChannel.identifier116> joinData;
+			public List<PlayerIOChannel.identifier116> identifier179
 			{
 				get { return this.joinData; }
 				set { this.joinData = value; }
@@ -321,7 +321,7 @@ namespace PlayerIOClient.Internal
 				// lists apart, so those numbers must not be swapped or reused.
 				if (this.identifier178 != null && this.identifier178.Count > 0)
 				{
-					foreach (identifier105.identifier116 identifier116_val in this.identifier178)
+					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier178)
 					{
 						if (identifier116_val != null) {
 							writer.WriteTag( 4, WireFormat.WireType.LengthDelimited );
@@ -331,7 +331,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier179 != null && this.identifier179.Count > 0)
 				{
-					foreach (identifier105.identifier116 identifier116_val in this.identifier179)
+					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier179)
 					{
 						if (identifier116_val != null) {
 							writer.WriteTag( 5, WireFormat.WireType.LengthDelimited );
@@ -386,9 +386,9 @@ namespace PlayerIOClient.Internal
 								// Each tag 4 entry adds one element. The decoded list keeps the
 								// order of the entries on the wire.
 								if (this.identifier178 == null) {
-									this.identifier178 = new List<identifier105.identifier116>();
+									this.identifier178 = new List<PlayerIOChannel.identifier116>();
 								}
-								this.identifier178.Add(reader.ReadMessage(new identifier105.identifier116()));
+								this.identifier178.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
 							} else {
 								throw new ProtocolErrors.ParseException(4, "RoomData");
 							}
@@ -398,9 +398,9 @@ namespace PlayerIOClient.Internal
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier179 == null) {
-									this.identifier179 = new List<identifier105.identifier116>();
+									this.identifier179 = new List<PlayerIOChannel.identifier116>();
 								}
-								this.identifier179.Add(reader.ReadMessage(new identifier105.identifier116()));
+								this.identifier179.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
 							} else {
 								throw new ProtocolErrors.ParseException(5, "JoinData");
 							}
@@ -443,7 +443,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier178 != null && this.identifier178.Count > 0)
 				{
-					foreach (identifier105.identifier116 identifier116_val in this.identifier178)
+					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier178)
 					{
 						if (identifier116_val != null) {
 							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
@@ -452,7 +452,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier179 != null && this.identifier179.Count > 0)
 				{
-					foreach (identifier105.identifier116 identifier116_val in this.identifier179)
+					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier179)
 					{
 						if (identifier116_val != null) {
 							size_val += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
@@ -485,8 +485,8 @@ namespace PlayerIOClient.Internal
 				get { return this.joinKey; }
 				set { this.joinKey = value; }
 			}
-			private List<identifier105.identifier170> endpoints;
-			public List<identifier105.identifier170> identifier184
+			private List<PlayerIOChannel.identifier170> endpoints;
+			public List<PlayerIOChannel.identifier170> identifier184
 			{
 				get { return this.endpoints; }
 				set { this.endpoints = value; }
@@ -507,7 +507,7 @@ namespace PlayerIOClient.Internal
 				// empty or null list adds no bytes.
 				if (this.identifier184 != null && this.identifier184.Count > 0)
 				{
-					foreach (identifier105.identifier170 identifier170_val in this.identifier184)
+					foreach (PlayerIOChannel.identifier170 identifier170_val in this.identifier184)
 					{
 						if (identifier170_val != null) {
 							writer.WriteTag( 3, WireFormat.WireType.LengthDelimited );
@@ -545,9 +545,9 @@ namespace PlayerIOClient.Internal
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier184 == null) {
-									this.identifier184 = new List<identifier105.identifier170>();
+									this.identifier184 = new List<PlayerIOChannel.identifier170>();
 								}
-								this.identifier184.Add(reader.ReadMessage(new identifier105.identifier170()));
+								this.identifier184.Add(reader.ReadMessage(new PlayerIOChannel.identifier170()));
 							} else {
 								throw new ProtocolErrors.ParseException(3, "Endpoints");
 							}
@@ -575,7 +575,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier184 != null && this.identifier184.Count > 0)
 				{
-					foreach (identifier105.identifier170 identifier170_val in this.identifier184)
+					foreach (PlayerIOChannel.identifier170 identifier170_val in this.identifier184)
 					{
 						if (identifier170_val != null) {
 							size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(identifier170_val, sizeCacheId);
@@ -595,8 +595,8 @@ namespace PlayerIOClient.Internal
 		/// </summary>
 		abstract public class identifier185<T>
 		{
-			public abstract T Convert(identifier105.identifier181 output);
-			public identifier105 Channel;
+			public abstract T Convert(PlayerIOChannel.identifier181 output);
+			public PlayerIOChannel Channel;
 			private bool inUse = false;
 			private Callback<T> onSuccess;
 			public string RoomId;
@@ -609,7 +609,7 @@ namespace PlayerIOClient.Internal
 			{
 				// Visible and IsDevRoom are copied as they are. When they are false they are not
 				// sent at all, because the request's Serialize skips default booleans.
-				return Convert(Channel.Call<identifier105.identifier174, identifier105.identifier181, PlayerIOError>(27, new identifier105.identifier174{identifier175 = this.RoomId,identifier176 = this.RoomType,identifier177 = this.Visible,identifier178 = identifier29.Convert(this.RoomData),identifier179 = identifier29.Convert(this.JoinData),identifier180 = this.IsDevRoom}));
+				return Convert(Channel.Call<PlayerIOChannel.identifier174, PlayerIOChannel.identifier181, PlayerIOError>(27, new PlayerIOChannel.identifier174{identifier175 = this.RoomId,identifier176 = this.RoomType,identifier177 = this.Visible,identifier178 = PlayerIOConvert.Convert(this.RoomData),identifier179 = PlayerIOConvert.Convert(this.JoinData),identifier180 = this.IsDevRoom}));
 			}
 			public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError)
 			{
@@ -623,10 +623,10 @@ namespace PlayerIOClient.Internal
 					// instance for each asynchronous request.
 					inUse = true;
 					this.onSuccess = onSuccess;
-					Channel.Call<identifier105.identifier174, identifier105.identifier181, PlayerIOError>(27, new identifier105.identifier174{identifier175 = this.RoomId,identifier176 = this.RoomType,identifier177 = this.Visible,identifier178 = identifier29.Convert(this.RoomData),identifier179 = identifier29.Convert(this.JoinData),identifier180 = this.IsDevRoom}, success, onError);
+					Channel.Call<PlayerIOChannel.identifier174, PlayerIOChannel.identifier181, PlayerIOError>(27, new PlayerIOChannel.identifier174{identifier175 = this.RoomId,identifier176 = this.RoomType,identifier177 = this.Visible,identifier178 = PlayerIOConvert.Convert(this.RoomData),identifier179 = PlayerIOConvert.Convert(this.JoinData),identifier180 = this.IsDevRoom}, success, onError);
 				}
 			}
-			private void success(identifier105.identifier181 output)
+			private void success(PlayerIOChannel.identifier181 output)
 			{
 				var result = Convert(output);
 				if(onSuccess != null)
@@ -644,8 +644,8 @@ namespace PlayerIOClient.Internal
 				get { return this.roomType; }
 				set { this.roomType = value; }
 			}
-			private List<identifier105.identifier116> searchCriteria;
-			public List<identifier105.identifier116> identifier188
+			private List<PlayerIOChannel.identifier116> searchCriteria;
+			public List<PlayerIOChannel.identifier116> identifier188
 			{
 				get { return this.searchCriteria; }
 				set { this.searchCriteria = value; }
@@ -677,7 +677,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier188 != null && this.identifier188.Count > 0)
 				{
-					foreach (identifier105.identifier116 identifier116_val in this.identifier188)
+					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier188)
 					{
 						if (identifier116_val != null) {
 							writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
@@ -728,9 +728,9 @@ namespace PlayerIOClient.Internal
 								// Search criteria arrive as repeated tag 2 entries and are
 								// appended in wire order.
 								if (this.identifier188 == null) {
-									this.identifier188 = new List<identifier105.identifier116>();
+									this.identifier188 = new List<PlayerIOChannel.identifier116>();
 								}
-								this.identifier188.Add(reader.ReadMessage(new identifier105.identifier116()));
+								this.identifier188.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
 							} else {
 								throw new ProtocolErrors.ParseException(2, "SearchCriteria");
 							}
@@ -781,7 +781,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier188 != null && this.identifier188.Count > 0)
 				{
-					foreach (identifier105.identifier116 identifier116_val in this.identifier188)
+					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier188)
 					{
 						if (identifier116_val != null) {
 							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
@@ -810,8 +810,8 @@ namespace PlayerIOClient.Internal
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
-			private List<identifier105.identifier194> rooms;
-			public List<identifier105.identifier194> identifier193
+			private List<PlayerIOChannel.identifier194> rooms;
+			public List<PlayerIOChannel.identifier194> identifier193
 			{
 				get { return this.rooms; }
 				set { this.rooms = value; }
@@ -822,7 +822,7 @@ namespace PlayerIOClient.Internal
 				// list left null, not empty, so callers must check for null before iterating.
 				if (this.identifier193 != null && this.identifier193.Count > 0)
 				{
-					foreach (identifier105.identifier194 identifier194_val in this.identifier193)
+					foreach (PlayerIOChannel.identifier194 identifier194_val in this.identifier193)
 					{
 						if (identifier194_val != null) {
 							writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
@@ -842,9 +842,9 @@ namespace PlayerIOClient.Internal
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier193 == null) {
-									this.identifier193 = new List<identifier105.identifier194>();
+									this.identifier193 = new List<PlayerIOChannel.identifier194>();
 								}
-								this.identifier193.Add(reader.ReadMessage(new identifier105.identifier194()));
+								this.identifier193.Add(reader.ReadMessage(new PlayerIOChannel.identifier194()));
 							} else {
 								throw new ProtocolErrors.ParseException(1, "Rooms");
 							}
@@ -864,7 +864,7 @@ namespace PlayerIOClient.Internal
 				int size_val = 0;
 				if (this.identifier193 != null && this.identifier193.Count > 0)
 				{
-					foreach (identifier105.identifier194 identifier194_val in this.identifier193)
+					foreach (PlayerIOChannel.identifier194 identifier194_val in this.identifier193)
 					{
 						if (identifier194_val != null) {
 							size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(identifier194_val, sizeCacheId);
@@ -899,8 +899,8 @@ namespace PlayerIOClient.Internal
 				get { return this.onlineUsers; }
 				set { this.onlineUsers = value; }
 			}
-			private List<identifier105.identifier116> roomData;
-			public List<identifier105.identifier116> identifier198
+			private List<PlayerIOChannel.identifier116> roomData;
+			public List<PlayerIOChannel.identifier116> identifier198
 			{
 				get { return this.roomData; }
 				set { this.roomData = value; }
@@ -925,7 +925,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier198 != null && this.identifier198.Count > 0)
 				{
-					foreach (identifier105.identifier116 identifier116_val in this.identifier198)
+					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier198)
 					{
 						if (identifier116_val != null) {
 							writer.WriteTag( 4, WireFormat.WireType.LengthDelimited );
@@ -972,9 +972,9 @@ namespace PlayerIOClient.Internal
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier198 == null) {
-									this.identifier198 = new List<identifier105.identifier116>();
+									this.identifier198 = new List<PlayerIOChannel.identifier116>();
 								}
-								this.identifier198.Add(reader.ReadMessage(new identifier105.identifier116()));
+								this.identifier198.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
 							} else {
 								throw new ProtocolErrors.ParseException(4, "RoomData");
 							}
@@ -1006,7 +1006,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier198 != null && this.identifier198.Count > 0)
 				{
-					foreach (identifier105.identifier116 identifier116_val in this.identifier198)
+					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier198)
 					{
 						if (identifier116_val != null) {
 							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
@@ -1021,8 +1021,8 @@ namespace PlayerIOClient.Internal
 
 		abstract public partial class identifier199<T>
 		{
-			public abstract T Convert(identifier105.identifier192 output);
-			public identifier105 Channel;
+			public abstract T Convert(PlayerIOChannel.identifier192 output);
+			public PlayerIOChannel Channel;
 			private bool inUse = false;
 			private Callback<T> onSuccess;
 			public string RoomType;
@@ -1035,7 +1035,7 @@ namespace PlayerIOClient.Internal
 				// Only a blocking call is defined on this wrapper. The request copies RoomType,
 				// the three scalar fields and the converted SearchCriteria at the moment of the
 				// call.
-				return Convert(Channel.Call<identifier105.identifier186, identifier105.identifier192, PlayerIOError>(30, new identifier105.identifier186{identifier187 = this.RoomType,identifier188 = identifier29.Convert(this.SearchCriteria),identifier189 = this.ResultLimit,identifier190 = this.ResultOffset,identifier191 = this.OnlyDevRooms}));
+				return Convert(Channel.Call<PlayerIOChannel.identifier186, PlayerIOChannel.identifier192, PlayerIOError>(30, new PlayerIOChannel.identifier186{identifier187 = this.RoomType,identifier188 = PlayerIOConvert.Convert(this.SearchCriteria),identifier189 = this.ResultLimit,identifier190 = this.ResultOffset,identifier191 = this.OnlyDevRooms}));
 			}
 		}
 	}

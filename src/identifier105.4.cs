@@ -1,6 +1,6 @@
 namespace PlayerIOClient.Internal {
   
-  public abstract partial class identifier105 {
+  public abstract partial class PlayerIOChannel {
     
     
     public partial class identifier431 : IMessage {
@@ -27,11 +27,11 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier433 == null)) {
-                  this.identifier433 = new System.Collections.Generic.List<Internal.identifier105.identifier396>();
+                  this.identifier433 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
                 }
                 // Each occurrence of field 2 carries one element; the list is created lazily, so
                 // it stays null (not empty) when the message has no endpoints.
-                this.identifier433.Add(reader.ReadMessage<Internal.identifier105.identifier396>(new Internal.identifier105.identifier396()));
+                this.identifier433.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -61,7 +61,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier433.Count))) {
           // Null entries are left out of the size, matching Serialize, which also skips them; they
           // are therefore dropped on the wire rather than encoded as empty.
-          foreach (identifier105.identifier396 item in this.identifier433) {
+          foreach (PlayerIOChannel.identifier396 item in this.identifier433) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -81,7 +81,7 @@ namespace PlayerIOClient.Internal {
     /// </summary>
     public abstract class identifier434<T> {
       
-      public identifier105 Channel;
+      public PlayerIOChannel Channel;
       
       private bool inUse;
       
@@ -89,14 +89,14 @@ namespace PlayerIOClient.Internal {
       
       public string LastVersion;
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier421> Endpoints;
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> Endpoints;
       
-      public abstract T Convert(Internal.identifier105.identifier431 output);
+      public abstract T Convert(Internal.PlayerIOChannel.identifier431 output);
       
       public T Call() {
         // The blocking form passes no callbacks and converts the returned message directly; errors
         // surface as whatever the channel throws for PlayerIOError.
-        return this.Convert(this.Channel.Call<identifier105.identifier428, identifier105.identifier431, PlayerIOError>(225, new identifier105.identifier428 {
+        return this.Convert(this.Channel.Call<PlayerIOChannel.identifier428, PlayerIOChannel.identifier431, PlayerIOError>(225, new PlayerIOChannel.identifier428 {
               identifier429 = this.LastVersion,
               identifier430 = this.Endpoints}));
       }
@@ -108,9 +108,9 @@ namespace PlayerIOClient.Internal {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<identifier105.identifier428, identifier105.identifier431, PlayerIOError>(225, new identifier105.identifier428 {
+          this.Channel.Call<PlayerIOChannel.identifier428, PlayerIOChannel.identifier431, PlayerIOError>(225, new PlayerIOChannel.identifier428 {
                 identifier429 = this.LastVersion,
-                identifier430 = this.Endpoints}, new Callback<identifier105.identifier431>(this.success), onError);
+                identifier430 = this.Endpoints}, new Callback<PlayerIOChannel.identifier431>(this.success), onError);
         }
         else {
           // Reusing an instance for a second CallAsync lands here; create a new caller object for
@@ -119,7 +119,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      private void success(identifier105.identifier431 output) {
+      private void success(PlayerIOChannel.identifier431 output) {
         // Convert runs before the null check, so the conversion happens (and may throw) even when
         // no success callback was supplied.
         T res = this.Convert(output);
@@ -141,7 +141,7 @@ namespace PlayerIOClient.Internal {
       
       private string requestType;
       
-      private System.Collections.Generic.List<identifier105.identifier116> requestData;
+      private System.Collections.Generic.List<PlayerIOChannel.identifier116> requestData;
       
       private System.Collections.Generic.List<string> requestRecipients;
       
@@ -154,7 +154,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<identifier105.identifier116> identifier437 {
+      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier437 {
         get {
           return this.requestData;
         }
@@ -185,7 +185,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier437.Count))) {
           // Null items are skipped here and in CalculateSize alike, keeping the written length
           // equal to the computed one.
-          foreach (identifier105.identifier116 item in this.identifier437) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier437) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -221,9 +221,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier437 == null)) {
-                  this.identifier437 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
+                  this.identifier437 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
                 }
-                this.identifier437.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
+                this.identifier437.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "RequestData");
@@ -257,7 +257,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier437 != null) 
               && (0 < this.identifier437.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier437) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier437) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -317,7 +317,7 @@ namespace PlayerIOClient.Internal {
     /// </summary>
     public class identifier440 {
       
-      public identifier105 Channel;
+      public PlayerIOChannel Channel;
       
       private bool inUse;
       
@@ -330,9 +330,9 @@ namespace PlayerIOClient.Internal {
       public System.Collections.Generic.List<string> RequestRecipients;
       
       public void Call() {
-        this.Channel.Call<identifier105.identifier435, identifier105.identifier439, PlayerIOError>(241, new identifier105.identifier435 {
+        this.Channel.Call<PlayerIOChannel.identifier435, PlayerIOChannel.identifier439, PlayerIOError>(241, new PlayerIOChannel.identifier435 {
               identifier436 = this.RequestType,
-              identifier437 = identifier29.Convert(this.RequestData),
+              identifier437 = PlayerIOConvert.Convert(this.RequestData),
               identifier438 = this.RequestRecipients});
       }
       
@@ -340,17 +340,17 @@ namespace PlayerIOClient.Internal {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<identifier105.identifier435, identifier105.identifier439, PlayerIOError>(241, new identifier105.identifier435 {
+          this.Channel.Call<PlayerIOChannel.identifier435, PlayerIOChannel.identifier439, PlayerIOError>(241, new PlayerIOChannel.identifier435 {
                 identifier436 = this.RequestType,
-                identifier437 = identifier29.Convert(this.RequestData),
-                identifier438 = this.RequestRecipients}, new Callback<identifier105.identifier439>(this.success), onError);
+                identifier437 = PlayerIOConvert.Convert(this.RequestData),
+                identifier438 = this.RequestRecipients}, new Callback<PlayerIOChannel.identifier439>(this.success), onError);
         }
         else {
           throw new System.Exception("Caller already in use");
         }
       }
       
-      private void success(identifier105.identifier439 output) {
+      private void success(PlayerIOChannel.identifier439 output) {
         if ((this.onSuccess != null)) {
           this.onSuccess();
         }
@@ -444,13 +444,13 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier447> requests;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447> requests;
       
       private bool moreRequestsWaiting;
       
       private System.Collections.Generic.List<string> newPlayCodes;
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier447> identifier444 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447> identifier444 {
         get {
           return this.requests;
         }
@@ -480,7 +480,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier444 != null) 
               && (0 < this.identifier444.Count))) {
-          foreach (identifier105.identifier447 item in this.identifier444) {
+          foreach (PlayerIOChannel.identifier447 item in this.identifier444) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -516,9 +516,9 @@ namespace PlayerIOClient.Internal {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier444 == null)) {
-                  this.identifier444 = new System.Collections.Generic.List<Internal.identifier105.identifier447>();
+                  this.identifier444 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447>();
                 }
-                this.identifier444.Add(reader.ReadMessage<Internal.identifier105.identifier447>(new Internal.identifier105.identifier447()));
+                this.identifier444.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier447>(new Internal.PlayerIOChannel.identifier447()));
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Requests");
@@ -557,7 +557,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier444 != null) 
               && (0 < this.identifier444.Count))) {
-          foreach (identifier105.identifier447 item in this.identifier444) {
+          foreach (PlayerIOChannel.identifier447 item in this.identifier444) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -600,7 +600,7 @@ namespace PlayerIOClient.Internal {
       
       private long created;
       
-      private System.Collections.Generic.List<identifier105.identifier116> data;
+      private System.Collections.Generic.List<PlayerIOChannel.identifier116> data;
       
       public string identifier448 {
         get {
@@ -638,7 +638,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<identifier105.identifier116> identifier452 {
+      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier452 {
         get {
           return this.data;
         }
@@ -668,7 +668,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier452 != null) 
               && (0 < this.identifier452.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier452) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier452) {
             if ((item != null)) {
               writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -719,9 +719,9 @@ namespace PlayerIOClient.Internal {
             case 5:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier452 == null)) {
-                  this.identifier452 = new System.Collections.Generic.List<Internal.identifier105.identifier116>();
+                  this.identifier452 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
                 }
-                this.identifier452.Add(reader.ReadMessage<Internal.identifier105.identifier116>(new Internal.identifier105.identifier116()));
+                this.identifier452.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
               }
               else {
                 throw new ProtocolErrors.ParseException(5, "Data");
@@ -755,7 +755,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier452 != null) 
               && (0 < this.identifier452.Count))) {
-          foreach (identifier105.identifier116 item in this.identifier452) {
+          foreach (PlayerIOChannel.identifier116 item in this.identifier452) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -772,7 +772,7 @@ namespace PlayerIOClient.Internal {
     /// </summary>
     public abstract class identifier453<T> {
       
-      public identifier105 Channel;
+      public PlayerIOChannel Channel;
       
       private bool inUse;
       
@@ -780,10 +780,10 @@ namespace PlayerIOClient.Internal {
       
       public System.Collections.Generic.List<string> PlayCodes;
       
-      public abstract T Convert(Internal.identifier105.identifier443 output);
+      public abstract T Convert(Internal.PlayerIOChannel.identifier443 output);
       
       public T Call() {
-        return this.Convert(this.Channel.Call<identifier105.identifier441, identifier105.identifier443, PlayerIOError>(244, new identifier105.identifier441 {
+        return this.Convert(this.Channel.Call<PlayerIOChannel.identifier441, PlayerIOChannel.identifier443, PlayerIOError>(244, new PlayerIOChannel.identifier441 {
               identifier442 = this.PlayCodes}));
       }
       
@@ -791,15 +791,15 @@ namespace PlayerIOClient.Internal {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<identifier105.identifier441, identifier105.identifier443, PlayerIOError>(244, new identifier105.identifier441 {
-                identifier442 = this.PlayCodes}, new Callback<identifier105.identifier443>(this.success), onError);
+          this.Channel.Call<PlayerIOChannel.identifier441, PlayerIOChannel.identifier443, PlayerIOError>(244, new PlayerIOChannel.identifier441 {
+                identifier442 = this.PlayCodes}, new Callback<PlayerIOChannel.identifier443>(this.success), onError);
         }
         else {
           throw new System.Exception("Caller already in use");
         }
       }
       
-      private void success(identifier105.identifier443 output) {
+      private void success(PlayerIOChannel.identifier443 output) {
         T res = this.Convert(output);
         if ((this.onSuccess != null)) {
           this.onSuccess(res);
@@ -892,11 +892,11 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier447> requests;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447> requests;
       
       private bool moreRequestsWaiting;
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier447> identifier457 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447> identifier457 {
         get {
           return this.requests;
         }
@@ -917,7 +917,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier457 != null) 
               && (0 < this.identifier457.Count))) {
-          foreach (identifier105.identifier447 item in this.identifier457) {
+          foreach (PlayerIOChannel.identifier447 item in this.identifier457) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -940,9 +940,9 @@ namespace PlayerIOClient.Internal {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier457 == null)) {
-                  this.identifier457 = new System.Collections.Generic.List<Internal.identifier105.identifier447>();
+                  this.identifier457 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447>();
                 }
-                this.identifier457.Add(reader.ReadMessage<Internal.identifier105.identifier447>(new Internal.identifier105.identifier447()));
+                this.identifier457.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier447>(new Internal.PlayerIOChannel.identifier447()));
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Requests");
@@ -970,7 +970,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier457 != null) 
               && (0 < this.identifier457.Count))) {
-          foreach (identifier105.identifier447 item in this.identifier457) {
+          foreach (PlayerIOChannel.identifier447 item in this.identifier457) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -991,7 +991,7 @@ namespace PlayerIOClient.Internal {
     /// </summary>
     public abstract class identifier459<T> {
       
-      public identifier105 Channel;
+      public PlayerIOChannel Channel;
       
       private bool inUse;
       
@@ -999,10 +999,10 @@ namespace PlayerIOClient.Internal {
       
       public System.Collections.Generic.List<string> RequestIds;
       
-      public abstract T Convert(Internal.identifier105.identifier456 output);
+      public abstract T Convert(Internal.PlayerIOChannel.identifier456 output);
       
       public T Call() {
-        return this.Convert(this.Channel.Call<identifier105.identifier454, identifier105.identifier456, PlayerIOError>(247, new identifier105.identifier454 {
+        return this.Convert(this.Channel.Call<PlayerIOChannel.identifier454, PlayerIOChannel.identifier456, PlayerIOError>(247, new PlayerIOChannel.identifier454 {
               identifier455 = this.RequestIds}));
       }
       
@@ -1010,15 +1010,15 @@ namespace PlayerIOClient.Internal {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<identifier105.identifier454, identifier105.identifier456, PlayerIOError>(247, new identifier105.identifier454 {
-                identifier455 = this.RequestIds}, new Callback<identifier105.identifier456>(this.success), onError);
+          this.Channel.Call<PlayerIOChannel.identifier454, PlayerIOChannel.identifier456, PlayerIOError>(247, new PlayerIOChannel.identifier454 {
+                identifier455 = this.RequestIds}, new Callback<PlayerIOChannel.identifier456>(this.success), onError);
         }
         else {
           throw new System.Exception("Caller already in use");
         }
       }
       
-      private void success(identifier105.identifier456 output) {
+      private void success(PlayerIOChannel.identifier456 output) {
         T res = this.Convert(output);
         if ((this.onSuccess != null)) {
           this.onSuccess(res);
@@ -1096,7 +1096,7 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.identifier105.identifier465> achievements;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier465> achievements;
       
       public string identifier463 {
         get {
@@ -1107,7 +1107,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.identifier105.identifier465> identifier464 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier465> identifier464 {
         get {
           return this.achievements;
         }
@@ -1127,7 +1127,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier464 != null) 
               && (0 < this.identifier464.Count))) {
-          foreach (identifier105.identifier465 item in this.identifier464) {
+          foreach (PlayerIOChannel.identifier465 item in this.identifier464) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -1156,9 +1156,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier464 == null)) {
-                  this.identifier464 = new System.Collections.Generic.List<Internal.identifier105.identifier465>();
+                  this.identifier464 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier465>();
                 }
-                this.identifier464.Add(reader.ReadMessage<Internal.identifier105.identifier465>(new Internal.identifier105.identifier465()));
+                this.identifier464.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier465>(new Internal.PlayerIOChannel.identifier465()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Achievements");

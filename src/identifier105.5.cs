@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace PlayerIOClient.Internal
 {
-	public abstract partial class identifier105
+	public abstract partial class PlayerIOChannel
 	{
 		public partial class identifier462 : IMessage
 		{
@@ -22,7 +22,7 @@ namespace PlayerIOClient.Internal
 				// Null entries in the list are skipped here and in the matching writer, so size
 				// and written bytes stay in step. An empty list adds nothing.
 				if (identifier464 != null && identifier464.Count > 0)
-					foreach (identifier105.identifier465 item in identifier464)
+					foreach (PlayerIOChannel.identifier465 item in identifier464)
 						if (item != null)
 							size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
@@ -234,20 +234,20 @@ namespace PlayerIOClient.Internal
 		/// </summary>
 		public abstract class identifier473<T>
 		{
-			public identifier105 Channel;
+			public PlayerIOChannel Channel;
 
 			private bool inUse;
 			private Callback<T> callback;
 			public String LastVersion;
 
-			public abstract T Convert(identifier105.identifier462 output);
+			public abstract T Convert(PlayerIOChannel.identifier462 output);
 
 			public T Call()
 			{
 				// Synchronous form of the request below; it blocks on the channel and converts the
 				// reply. It does not touch inUse, so it can run while an async call is pending. Id
 				// 271 must match what the backend expects for this request.
-				return Convert(Channel.Call<identifier105.identifier460, identifier105.identifier462, PlayerIOError>(271, new identifier105.identifier460() { identifier461 = LastVersion }));
+				return Convert(Channel.Call<PlayerIOChannel.identifier460, PlayerIOChannel.identifier462, PlayerIOError>(271, new PlayerIOChannel.identifier460() { identifier461 = LastVersion }));
 			}
 
 			public void CallAsync(Callback<T> callback, Callback<PlayerIOError> errorCallback)
@@ -260,20 +260,20 @@ namespace PlayerIOClient.Internal
 				{
 					inUse = true;
 					this.callback = callback;
-					identifier105 channel = this.Channel;
+					PlayerIOChannel channel = this.Channel;
 					int id = 271;
-					identifier105.identifier460 input = new identifier105.identifier460();
+					PlayerIOChannel.identifier460 input = new PlayerIOChannel.identifier460();
 					input.identifier461 = this.LastVersion;
 					// Only success is wrapped. Errors go straight to errorCallback, so Convert
 					// never sees a failed reply, and a null errorCallback is handed to the channel
 					// as it is.
-					channel.Call<identifier105.identifier460, identifier105.identifier462, PlayerIOError>(id, input, new Callback<identifier105.identifier462>(success), errorCallback);
+					channel.Call<PlayerIOChannel.identifier460, PlayerIOChannel.identifier462, PlayerIOError>(id, input, new Callback<PlayerIOChannel.identifier462>(success), errorCallback);
 				}
 				else
 					throw new Exception("Caller already in use");
 			}
 
-			private void success(identifier105.identifier462 output)
+			private void success(PlayerIOChannel.identifier462 output)
 			{
 				// Convert runs even when no callback was given, so any side effects in a subclass
 				// still happen. The null check only skips delivering the result.
@@ -366,9 +366,9 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private System.Collections.Generic.List<identifier105.identifier478> userAchievements;
+			private System.Collections.Generic.List<PlayerIOChannel.identifier478> userAchievements;
 
-			public System.Collections.Generic.List<identifier105.identifier478> identifier477
+			public System.Collections.Generic.List<PlayerIOChannel.identifier478> identifier477
 			{
 				get { return userAchievements; }
 				set { userAchievements = value; }
@@ -377,7 +377,7 @@ namespace PlayerIOClient.Internal
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
 				if (identifier477 != null && identifier477.Count > 0)
-					foreach (identifier105.identifier478 item in identifier477)
+					foreach (PlayerIOChannel.identifier478 item in identifier477)
 						if (item != null)
 						{
 							writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
@@ -397,10 +397,10 @@ namespace PlayerIOClient.Internal
 							if (wireType == WireFormat.WireType.LengthDelimited)
 							{
 								if (identifier477 == null)
-									identifier477 = new System.Collections.Generic.List<identifier105.identifier478>();
+									identifier477 = new System.Collections.Generic.List<PlayerIOChannel.identifier478>();
 								// Each entry is read into a new instance, so entries never share
 								// state.
-								identifier477.Add(reader.ReadMessage<identifier105.identifier478>(new identifier105.identifier478()));
+								identifier477.Add(reader.ReadMessage<PlayerIOChannel.identifier478>(new PlayerIOChannel.identifier478()));
 							}
 							else
 								throw new ProtocolErrors.ParseException(1, "UserAchievements");
@@ -419,7 +419,7 @@ namespace PlayerIOClient.Internal
 
 				int size = 0;
 				if (identifier477 != null && identifier477.Count > 0)
-					foreach (identifier105.identifier478 item in identifier477)
+					foreach (PlayerIOChannel.identifier478 item in identifier477)
 						if (item != null)
 							size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
@@ -438,14 +438,14 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 			private String userId;
-			private System.Collections.Generic.List<identifier105.identifier465> achievements;
+			private System.Collections.Generic.List<PlayerIOChannel.identifier465> achievements;
 
 			public String identifier479
 			{
 				get { return userId; }
 				set { userId = value; }
 			}
-			public System.Collections.Generic.List<identifier105.identifier465> identifier480
+			public System.Collections.Generic.List<PlayerIOChannel.identifier465> identifier480
 			{
 				get { return achievements; }
 				set { achievements = value; }
@@ -459,7 +459,7 @@ namespace PlayerIOClient.Internal
 					writer.WriteString(identifier479);
 				}
 				if (identifier480 != null && identifier480.Count > 0)
-					foreach (identifier105.identifier465 item in identifier480)
+					foreach (PlayerIOChannel.identifier465 item in identifier480)
 						if (item != null)
 						{
 							writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
@@ -485,8 +485,8 @@ namespace PlayerIOClient.Internal
 							if (wireType == WireFormat.WireType.LengthDelimited)
 							{
 								if (identifier480 == null)
-									identifier480 = new System.Collections.Generic.List<identifier105.identifier465>();
-								identifier480.Add(reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465()));
+									identifier480 = new System.Collections.Generic.List<PlayerIOChannel.identifier465>();
+								identifier480.Add(reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465()));
 							}
 							else
 								throw new ProtocolErrors.ParseException(2, "Achievements");
@@ -507,7 +507,7 @@ namespace PlayerIOClient.Internal
 				if (identifier479 != null)
 					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier479);
 				if (identifier480 != null && identifier480.Count > 0)
-					foreach (identifier105.identifier465 item in identifier480)
+					foreach (PlayerIOChannel.identifier465 item in identifier480)
 						if (item != null)
 							size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
@@ -524,17 +524,17 @@ namespace PlayerIOClient.Internal
 		/// </summary>
 		public abstract class identifier481<T>
 		{
-			public identifier105 Channel;
+			public PlayerIOChannel Channel;
 
 			private bool inUse;
 			private Callback<T> callback;
 			public System.Collections.Generic.List<String> UserIds;
 
-			public abstract T Convert(identifier105.identifier476 output);
+			public abstract T Convert(PlayerIOChannel.identifier476 output);
 
 			public T Call()
 			{
-				return Convert(Channel.Call<identifier105.identifier474, identifier105.identifier476, PlayerIOError>(274, new identifier105.identifier474() { identifier475 = UserIds }));
+				return Convert(Channel.Call<PlayerIOChannel.identifier474, PlayerIOChannel.identifier476, PlayerIOError>(274, new PlayerIOChannel.identifier474() { identifier475 = UserIds }));
 			}
 
 			public void CallAsync(Callback<T> callback, Callback<PlayerIOError> errorCallback)
@@ -543,17 +543,17 @@ namespace PlayerIOClient.Internal
 				{
 					inUse = true;
 					this.callback = callback;
-					identifier105 channel = this.Channel;
+					PlayerIOChannel channel = this.Channel;
 					int id = 274;
-					identifier105.identifier474 input = new identifier105.identifier474();
+					PlayerIOChannel.identifier474 input = new PlayerIOChannel.identifier474();
 					input.identifier475 = this.UserIds;
-					channel.Call<identifier105.identifier474, identifier105.identifier476, PlayerIOError>(id, input, new Callback<identifier105.identifier476>(success), errorCallback);
+					channel.Call<PlayerIOChannel.identifier474, PlayerIOChannel.identifier476, PlayerIOError>(id, input, new Callback<PlayerIOChannel.identifier476>(success), errorCallback);
 				}
 				else
 					throw new Exception("Caller already in use");
 			}
 
-			private void success(identifier105.identifier476 output)
+			private void success(PlayerIOChannel.identifier476 output)
 			{
 				T result = this.Convert(output);
 
@@ -653,10 +653,10 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private identifier105.identifier465 achievement;
+			private PlayerIOChannel.identifier465 achievement;
 			private bool completedNow;
 
-			public identifier105.identifier465 identifier486
+			public PlayerIOChannel.identifier465 identifier486
 			{
 				get { return achievement; }
 				set { achievement = value; }
@@ -691,7 +691,7 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier486 = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
+								identifier486 = reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465());
 							else
 								throw new ProtocolErrors.ParseException(1, "Achievement");
 							break;
@@ -731,18 +731,18 @@ namespace PlayerIOClient.Internal
 		/// </summary>
 		public abstract class identifier488<T>
 		{
-			public identifier105 Channel;
+			public PlayerIOChannel Channel;
 
 			private bool inUse;
 			private Callback<T> callback;
 			public String AchievementId;
 			public int Progress;
 
-			public abstract T Convert(identifier105.identifier485 output);
+			public abstract T Convert(PlayerIOChannel.identifier485 output);
 
 			public T Call()
 			{
-				return Convert(Channel.Call<identifier105.identifier482, identifier105.identifier485, PlayerIOError>(277, new identifier105.identifier482() { identifier483 = AchievementId, identifier484 = Progress }));
+				return Convert(Channel.Call<PlayerIOChannel.identifier482, PlayerIOChannel.identifier485, PlayerIOError>(277, new PlayerIOChannel.identifier482() { identifier483 = AchievementId, identifier484 = Progress }));
 			}
 
 			public void CallAsync(Callback<T> callback, Callback<PlayerIOError> errorCallback)
@@ -751,18 +751,18 @@ namespace PlayerIOClient.Internal
 				{
 					inUse = true;
 					this.callback = callback;
-					identifier105 channel = this.Channel;
+					PlayerIOChannel channel = this.Channel;
 					int id = 277;
-					identifier105.identifier482 input = new identifier105.identifier482();
+					PlayerIOChannel.identifier482 input = new PlayerIOChannel.identifier482();
 					input.identifier483 = this.AchievementId;
 					input.identifier484 = this.Progress;
-					channel.Call<identifier105.identifier482, identifier105.identifier485, PlayerIOError>(id, input, new Callback<identifier105.identifier485>(success), errorCallback);
+					channel.Call<PlayerIOChannel.identifier482, PlayerIOChannel.identifier485, PlayerIOError>(id, input, new Callback<PlayerIOChannel.identifier485>(success), errorCallback);
 				}
 				else
 					throw new Exception("Caller already in use");
 			}
 
-			private void success(identifier105.identifier485 output)
+			private void success(PlayerIOChannel.identifier485 output)
 			{
 				T result = this.Convert(output);
 
@@ -856,10 +856,10 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private identifier105.identifier465 achievement;
+			private PlayerIOChannel.identifier465 achievement;
 			private bool completedNow;
 
-			public identifier105.identifier465 identifier493
+			public PlayerIOChannel.identifier465 identifier493
 			{
 				get { return achievement; }
 				set { achievement = value; }
@@ -894,7 +894,7 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier493 = reader.ReadMessage<identifier105.identifier465>(new identifier105.identifier465());
+								identifier493 = reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465());
 							else
 								throw new ProtocolErrors.ParseException(1, "Achievement");
 							break;
@@ -934,18 +934,18 @@ namespace PlayerIOClient.Internal
 		/// </summary>
 		public abstract class identifier495<T>
 		{
-			public identifier105 Channel;
+			public PlayerIOChannel Channel;
 
 			private bool inUse;
 			private Callback<T> callback;
 			public String AchievementId;
 			public int ProgressDelta;
 
-			public abstract T Convert(identifier105.identifier492 output);
+			public abstract T Convert(PlayerIOChannel.identifier492 output);
 
 			public T Call()
 			{
-				return Convert(Channel.Call<identifier105.identifier489, identifier105.identifier492, PlayerIOError>(280, new identifier105.identifier489() { identifier490 = AchievementId, identifier491 = ProgressDelta }));
+				return Convert(Channel.Call<PlayerIOChannel.identifier489, PlayerIOChannel.identifier492, PlayerIOError>(280, new PlayerIOChannel.identifier489() { identifier490 = AchievementId, identifier491 = ProgressDelta }));
 			}
 
 			public void CallAsync(Callback<T> callback, Callback<PlayerIOError> errorCallback)
@@ -954,18 +954,18 @@ namespace PlayerIOClient.Internal
 				{
 					inUse = true;
 					this.callback = callback;
-					identifier105 channel = this.Channel;
+					PlayerIOChannel channel = this.Channel;
 					int id = 280;
-					identifier105.identifier489 input = new identifier105.identifier489();
+					PlayerIOChannel.identifier489 input = new PlayerIOChannel.identifier489();
 					input.identifier490 = this.AchievementId;
 					input.identifier491 = this.ProgressDelta;
-					channel.Call<identifier105.identifier489, identifier105.identifier492, PlayerIOError>(id, input, new Callback<identifier105.identifier492>(success), errorCallback);
+					channel.Call<PlayerIOChannel.identifier489, PlayerIOChannel.identifier492, PlayerIOError>(id, input, new Callback<PlayerIOChannel.identifier492>(success), errorCallback);
 				}
 				else
 					throw new Exception("Caller already in use");
 			}
 
-			private void success(identifier105.identifier492 output)
+			private void success(PlayerIOChannel.identifier492 output)
 			{
 				T result = this.Convert(output);
 
@@ -1059,10 +1059,10 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private identifier105.identifier465 achievement;
+			private PlayerIOChannel.identifier465 achievement;
 			private bool completedNow;
 
-			public identifier105.identifier465 Achievement
+			public PlayerIOChannel.identifier465 Achievement
 			{
 				get { return achievement; }
 				set { achievement = value; }

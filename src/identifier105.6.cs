@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using PlayerIOClient.Internal;
 namespace PlayerIOClient.Internal {
-	public abstract partial class identifier105 {
+	public abstract partial class PlayerIOChannel {
 		public partial class identifier535 : IMessage {
 			public List<string> identifier539 {
 				get { return nj; }
@@ -13,7 +13,7 @@ namespace PlayerIOClient.Internal {
 				get { return nk; }
 				set { nk = value; }
 			}
-			public List<identifier105.identifier116> identifier541 {
+			public List<PlayerIOChannel.identifier116> identifier541 {
 				get { return nl; }
 				set { nl = value; }
 			}
@@ -55,7 +55,7 @@ namespace PlayerIOClient.Internal {
 				// entry's cached size is then reused from the CalculateSize pass with that id
 				// rather than computed again.
 				if (identifier541 != null) {
-					foreach ( identifier105.identifier116 i in identifier541 ) {
+					foreach ( PlayerIOChannel.identifier116 i in identifier541 ) {
 						if (i != null) {
 							writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -128,9 +128,9 @@ namespace PlayerIOClient.Internal {
 		                        // Deserialize calls on one instance keep appending to an existing
 		                        // list.
 		                        if (identifier541 == null) {
-			                        identifier541 = new List<identifier105.identifier116>();
+			                        identifier541 = new List<PlayerIOChannel.identifier116>();
 		                        }
-		                        identifier541.Add(reader.ReadMessage( new identifier105.identifier116() ));
+		                        identifier541.Add(reader.ReadMessage( new PlayerIOChannel.identifier116() ));
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(6, "ClientInfo");
 		                    }
@@ -177,7 +177,7 @@ namespace PlayerIOClient.Internal {
 					_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier540);
 				}
 				if (identifier541 != null) {
-					foreach ( identifier105.identifier116 i in identifier541 ) {
+					foreach ( PlayerIOChannel.identifier116 i in identifier541 ) {
 						if (i != null) {
 							_size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -202,7 +202,7 @@ namespace PlayerIOClient.Internal {
 			private bool showBranding;
 			private string gameFSRedirectMap;
 			private string partnerId;
-			private identifier105.identifier126 playerInsightState;
+			private PlayerIOChannel.identifier126 playerInsightState;
 	
 			public string identifier543 {
 				get { return token; }
@@ -224,7 +224,7 @@ namespace PlayerIOClient.Internal {
 				get { return partnerId; }
 				set { partnerId = value; }
 			}
-			public identifier105.identifier126 identifier548 {
+			public PlayerIOChannel.identifier126 identifier548 {
 				get { return playerInsightState; }
 				set { playerInsightState = value; }
 			}
@@ -312,7 +312,7 @@ namespace PlayerIOClient.Internal {
 	                    }
 	                    case 6: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
-		                        playerInsightState = reader.ReadMessage( new identifier105.identifier126() );
+		                        playerInsightState = reader.ReadMessage( new PlayerIOChannel.identifier126() );
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
 		                    }
@@ -361,7 +361,7 @@ namespace PlayerIOClient.Internal {
 		/// the next request.
 		/// </summary>
 		public abstract class identifier549<T> {
-			public identifier105 Channel;
+			public PlayerIOChannel Channel;
 			private bool inUse;
 			private Callback<T> onSuccess;
 			public string GameId;
@@ -376,7 +376,7 @@ namespace PlayerIOClient.Internal {
 			/// exception thrown here reaches the caller of Call, or whoever delivers the success
 			/// callback.
 			/// </summary>
-			public abstract T Convert(identifier105.identifier542 output);
+			public abstract T Convert(PlayerIOChannel.identifier542 output);
 
 			/// <summary>
 			/// Does not check or set inUse. A synchronous call can therefore run even while a
@@ -387,13 +387,13 @@ namespace PlayerIOClient.Internal {
 				// Both paths send the same request number and build the request the same way. Keep
 				// the two in step when adding a field. The PlayerInsightSegments list is passed by
 				// reference, not copied.
-				return Convert(Channel.Call<identifier105.identifier535, identifier105.identifier542, PlayerIOError>(400, new identifier105.identifier535() {
+				return Convert(Channel.Call<PlayerIOChannel.identifier535, PlayerIOChannel.identifier542, PlayerIOError>(400, new PlayerIOChannel.identifier535() {
 							identifier536 = GameId,
 							identifier537 = UsernameOrEmail,
 							identifier538 = Password,
 							identifier539 = PlayerInsightSegments,
 							identifier540 = ClientAPI,
-							identifier541 = identifier29.Convert(ClientInfo)
+							identifier541 = PlayerIOConvert.Convert(ClientInfo)
 				}));
 			}
 
@@ -409,14 +409,14 @@ namespace PlayerIOClient.Internal {
 					// finds onSuccess stored.
 					inUse = true;
 					this.onSuccess = onSuccess;
-					Channel.Call<identifier105.identifier535, identifier105.identifier542, PlayerIOError>(400, new identifier105.identifier535() {
+					Channel.Call<PlayerIOChannel.identifier535, PlayerIOChannel.identifier542, PlayerIOError>(400, new PlayerIOChannel.identifier535() {
 							identifier536 = GameId,
 							identifier537 = UsernameOrEmail,
 							identifier538 = Password,
 							identifier539 = PlayerInsightSegments,
 							identifier540 = ClientAPI,
-							identifier541 = identifier29.Convert(ClientInfo)
-					}, new Callback<identifier105.identifier542>(success), onError);
+							identifier541 = PlayerIOConvert.Convert(ClientInfo)
+					}, new Callback<PlayerIOChannel.identifier542>(success), onError);
 				}
 			}
 
@@ -424,7 +424,7 @@ namespace PlayerIOClient.Internal {
 			/// Convert always runs, even with no success callback. A null onSuccess just drops the
 			/// result.
 			/// </summary>
-			private void success(identifier105.identifier542 output) {
+			private void success(PlayerIOChannel.identifier542 output) {
 				T result = Convert(output);
 				if (onSuccess != null) onSuccess(result);
 			}
@@ -443,11 +443,11 @@ namespace PlayerIOClient.Internal {
 			private string email;
 			private string captchaKey;
 			private string captchaValue;
-			private List<identifier105.identifier116> extraData;
+			private List<PlayerIOChannel.identifier116> extraData;
 			private string partnerId;
 			private List<string> playerInsightSegments;
 			private string clientAPI;
-			private List<identifier105.identifier116> clientInfo;
+			private List<PlayerIOChannel.identifier116> clientInfo;
 	
 			public string identifier551 {
 				get { return gameId; }
@@ -473,7 +473,7 @@ namespace PlayerIOClient.Internal {
 				get { return captchaValue; }
 				set { captchaValue = value; }
 			}
-			public List<identifier105.identifier116> identifier557 {
+			public List<PlayerIOChannel.identifier116> identifier557 {
 				get { return extraData; }
 				set { extraData = value; }
 			}
@@ -489,7 +489,7 @@ namespace PlayerIOClient.Internal {
 				get { return clientAPI; }
 				set { clientAPI = value; }
 			}
-			public List<identifier105.identifier116> identifier561 {
+			public List<PlayerIOChannel.identifier116> identifier561 {
 				get { return clientInfo; }
 				set { clientInfo = value; }
 			}
@@ -525,7 +525,7 @@ namespace PlayerIOClient.Internal {
 				// Each non-null entry becomes its own field 5 record. Null entries are dropped
 				// here and in CalculateSize alike.
 				if (extraData != null) {
-					foreach ( identifier105.identifier116 i in extraData ) {
+					foreach ( PlayerIOChannel.identifier116 i in extraData ) {
 						if (i != null) {
 							writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -551,7 +551,7 @@ namespace PlayerIOClient.Internal {
 					writer.WriteString(clientAPI);
 				}
 				if (clientInfo != null) {
-					foreach ( identifier105.identifier116 i in clientInfo ) {
+					foreach ( PlayerIOChannel.identifier116 i in clientInfo ) {
 						if (i != null) {
 							writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -621,9 +621,9 @@ namespace PlayerIOClient.Internal {
 	                    case 5: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        if (extraData == null) {
-			                        extraData = new List<identifier105.identifier116>();
+			                        extraData = new List<PlayerIOChannel.identifier116>();
 		                        }
-		                        extraData.Add(reader.ReadMessage( new identifier105.identifier116() ));
+		                        extraData.Add(reader.ReadMessage( new PlayerIOChannel.identifier116() ));
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(5, "ExtraData");
 		                    }
@@ -659,9 +659,9 @@ namespace PlayerIOClient.Internal {
 	                    case 11: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        if (clientInfo == null) {
-			                        clientInfo = new List<identifier105.identifier116>();
+			                        clientInfo = new List<PlayerIOChannel.identifier116>();
 		                        }
-		                        clientInfo.Add(reader.ReadMessage( new identifier105.identifier116() ));
+		                        clientInfo.Add(reader.ReadMessage( new PlayerIOChannel.identifier116() ));
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(11, "ClientInfo");
 		                    }
@@ -704,7 +704,7 @@ namespace PlayerIOClient.Internal {
 					_size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetStringSize(captchaValue);
 				}
 				if (extraData != null) {
-					foreach ( identifier105.identifier116 i in extraData ) {
+					foreach ( PlayerIOChannel.identifier116 i in extraData ) {
 						if (i != null) {
 							_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -724,7 +724,7 @@ namespace PlayerIOClient.Internal {
 					_size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(clientAPI);
 				}
 				if (clientInfo != null) {
-					foreach ( identifier105.identifier116 i in clientInfo ) {
+					foreach ( PlayerIOChannel.identifier116 i in clientInfo ) {
 						if (i != null) {
 							_size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -747,7 +747,7 @@ namespace PlayerIOClient.Internal {
 			private bool showBranding;
 			private string gameFSRedirectMap;
 			private string partnerId;
-			private identifier105.identifier126 playerInsightState;
+			private PlayerIOChannel.identifier126 playerInsightState;
 	
 			public string identifier563 {
 				get { return token; }
@@ -769,7 +769,7 @@ namespace PlayerIOClient.Internal {
 				get { return partnerId; }
 				set { partnerId = value; }
 			}
-			public identifier105.identifier126 identifier568 {
+			public PlayerIOChannel.identifier126 identifier568 {
 				get { return playerInsightState; }
 				set { playerInsightState = value; }
 			}
@@ -851,7 +851,7 @@ namespace PlayerIOClient.Internal {
 	                    }
 	                    case 6: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
-		                        playerInsightState = reader.ReadMessage( new identifier105.identifier126() );
+		                        playerInsightState = reader.ReadMessage( new PlayerIOChannel.identifier126() );
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
 		                    }

@@ -8,7 +8,7 @@ using PlayerIOClient;
 
 namespace PlayerIOClient.Internal
 {
-public abstract partial class identifier105
+public abstract partial class PlayerIOChannel
 {
 	public partial class identifier569 : IMessage
 	{
@@ -167,7 +167,7 @@ public abstract partial class identifier105
 	/// </summary>
 	public abstract class identifier576<T>
 	{
-		public identifier105 Channel;
+		public PlayerIOChannel Channel;
 		private bool inUse;
 		private Callback<T> onSuccess;
 		public string GameId;
@@ -181,14 +181,14 @@ public abstract partial class identifier105
 		public List<string> PlayerInsightSegments;
 		public string ClientAPI;
 		public Dictionary<string, string> ClientInfo;
-		public abstract T Convert(identifier105.identifier562 output);
+		public abstract T Convert(PlayerIOChannel.identifier562 output);
 		/// <summary>
 		/// Blocking variant. The reply is converted on the calling thread and any Convert failure
 		/// surfaces to the caller directly.
 		/// </summary>
 		public T Call()
 		{
-			identifier562 output = Channel.Call<identifier105.identifier550, identifier105.identifier562, PlayerIORegistrationError>(403, new identifier105.identifier550
+			identifier562 output = Channel.Call<PlayerIOChannel.identifier550, PlayerIOChannel.identifier562, PlayerIORegistrationError>(403, new PlayerIOChannel.identifier550
 			{
 				identifier551 = GameId,
 				identifier552 = Username,
@@ -196,11 +196,11 @@ public abstract partial class identifier105
 				identifier554 = Email,
 				identifier555 = CaptchaKey,
 				identifier556 = CaptchaValue,
-				identifier557 = identifier29.Convert(ExtraData),
+				identifier557 = PlayerIOConvert.Convert(ExtraData),
 				identifier558 = PartnerId,
 				identifier559 = PlayerInsightSegments,
 				identifier560 = ClientAPI,
-				identifier561 = identifier29.Convert(ClientInfo)
+				identifier561 = PlayerIOConvert.Convert(ClientInfo)
 			});
 			return Convert(output);
 		}
@@ -216,7 +216,7 @@ public abstract partial class identifier105
 				this.onSuccess = onSuccess;
 				// The request object is built from the public fields at this moment, so changing
 				// them after this point does not affect what is sent.
-				Channel.Call<identifier105.identifier550, identifier105.identifier562, PlayerIORegistrationError>(403, new identifier105.identifier550
+				Channel.Call<PlayerIOChannel.identifier550, PlayerIOChannel.identifier562, PlayerIORegistrationError>(403, new PlayerIOChannel.identifier550
 				{
 					identifier551 = GameId,
 					identifier552 = Username,
@@ -224,11 +224,11 @@ public abstract partial class identifier105
 					identifier554 = Email,
 					identifier555 = CaptchaKey,
 					identifier556 = CaptchaValue,
-					identifier557 = identifier29.Convert(ExtraData),
+					identifier557 = PlayerIOConvert.Convert(ExtraData),
 					identifier558 = PartnerId,
 					identifier559 = PlayerInsightSegments,
 					identifier560 = ClientAPI,
-					identifier561 = identifier29.Convert(ClientInfo)
+					identifier561 = PlayerIOConvert.Convert(ClientInfo)
 				}, new Callback<identifier562>(success), onError);
 			} else {
 				throw new Exception("Caller already in use");
@@ -238,7 +238,7 @@ public abstract partial class identifier105
 		/// Convert runs before the user callback. A null onSuccess still performs the conversion,
 		/// and its result is then dropped.
 		/// </summary>
-		private void success(identifier105.identifier562 output)
+		private void success(PlayerIOChannel.identifier562 output)
 		{
 			T ret = Convert(output);
 			if (onSuccess != null) onSuccess(ret);
@@ -367,7 +367,7 @@ public abstract partial class identifier105
 	/// </summary>
 	public class identifier581
 	{
-		public identifier105 Channel;
+		public PlayerIOChannel Channel;
 		private bool inUse;
 		private Callback onSuccess;
 		public string GameId;
@@ -376,7 +376,7 @@ public abstract partial class identifier105
 		{
 			// The empty reply is not used further. Reaching this line without an exception is the
 			// only result.
-			identifier105.identifier580 output = Channel.Call<identifier105.identifier577, identifier105.identifier580, PlayerIOError>(406, new identifier105.identifier577
+			PlayerIOChannel.identifier580 output = Channel.Call<PlayerIOChannel.identifier577, PlayerIOChannel.identifier580, PlayerIOError>(406, new PlayerIOChannel.identifier577
 			{
 				identifier578 = GameId,
 				identifier579 = UsernameOrEmail
@@ -387,7 +387,7 @@ public abstract partial class identifier105
 			if (inUse == false) {
 				inUse = true;
 				this.onSuccess = onSuccess;
-				Channel.Call<identifier105.identifier577, identifier105.identifier580, PlayerIOError>(406, new identifier105.identifier577
+				Channel.Call<PlayerIOChannel.identifier577, PlayerIOChannel.identifier580, PlayerIOError>(406, new PlayerIOChannel.identifier577
 				{
 					identifier578 = GameId,
 					identifier579 = UsernameOrEmail
@@ -399,7 +399,7 @@ public abstract partial class identifier105
 		/// <summary>
 		/// The reply message carries nothing, so it is ignored and only the completion is reported.
 		/// </summary>
-		private void success(identifier105.identifier580 output)
+		private void success(PlayerIOChannel.identifier580 output)
 		{
 			if (onSuccess != null) onSuccess();
 		}
@@ -431,7 +431,7 @@ public abstract partial class identifier105
 			get { return clientApi; }
 			set { clientApi = value; }
 		}
-		public List<identifier105.identifier116> identifier588
+		public List<PlayerIOChannel.identifier116> identifier588
 		{
 			get { return clientInfo; }
 			set { clientInfo = value; }
@@ -541,10 +541,10 @@ public abstract partial class identifier105
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited) {
 							if (identifier588 == null)
-								identifier588 = new List<identifier105.identifier116>();
+								identifier588 = new List<PlayerIOChannel.identifier116>();
 							// Each ClientInfo entry arrives as its own length-delimited submessage
 							// and is parsed into a fresh instance before being appended.
-							identifier588.Add(reader.ReadMessage<identifier105.identifier116>(new identifier105.identifier116()));
+							identifier588.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
 						} else {
 							throw new ProtocolErrors.ParseException(6, "ClientInfo");
 						}
@@ -697,7 +697,7 @@ public abstract partial class identifier105
 					case 5:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier594 = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
+							identifier594 = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
 						else {
 							throw new ProtocolErrors.ParseException(5, "PlayerInsightState");
 						}
@@ -742,7 +742,7 @@ public abstract partial class identifier105
 	/// </summary>
 	public abstract class identifier595<T>
 	{
-		public identifier105 Channel;
+		public PlayerIOChannel Channel;
 		private bool inUse;
 		private Callback<T> onSuccess;
 		public string GameId;
@@ -751,17 +751,17 @@ public abstract partial class identifier105
 		public List<string> PlayerInsightSegments;
 		public string ClientAPI;
 		public Dictionary<string, string> ClientInfo;
-		public abstract T Convert(identifier105.identifier589 output);
+		public abstract T Convert(PlayerIOChannel.identifier589 output);
 		public T Call()
 		{
-			identifier589 output = Channel.Call<identifier105.identifier582, identifier105.identifier589, PlayerIOError>(412, new identifier105.identifier582
+			identifier589 output = Channel.Call<PlayerIOChannel.identifier582, PlayerIOChannel.identifier589, PlayerIOError>(412, new PlayerIOChannel.identifier582
 			{
 				identifier583 = GameId,
 				identifier584 = UserId,
 				identifier585 = GameAuthToken,
 				identifier586 = PlayerInsightSegments,
 				identifier587 = ClientAPI,
-				identifier588 = identifier29.Convert(ClientInfo)
+				identifier588 = PlayerIOConvert.Convert(ClientInfo)
 			});
 			return Convert(output);
 		}
@@ -774,20 +774,20 @@ public abstract partial class identifier105
 			if (inUse == false) {
 				inUse = true;
 				this.onSuccess = onSuccess;
-				Channel.Call<identifier105.identifier582, identifier105.identifier589, PlayerIOError>(412, new identifier105.identifier582
+				Channel.Call<PlayerIOChannel.identifier582, PlayerIOChannel.identifier589, PlayerIOError>(412, new PlayerIOChannel.identifier582
 				{
 					identifier583 = GameId,
 					identifier584 = UserId,
 					identifier585 = GameAuthToken,
 					identifier586 = PlayerInsightSegments,
 					identifier587 = ClientAPI,
-					identifier588 = identifier29.Convert(ClientInfo)
+					identifier588 = PlayerIOConvert.Convert(ClientInfo)
 				}, new Callback<identifier589>(success), onError);
 			} else {
 				throw new Exception("Caller already in use");
 			}
 		}
-		private void success(identifier105.identifier589 output)
+		private void success(PlayerIOChannel.identifier589 output)
 		{
 			T ret = Convert(output);
 			if (onSuccess != null) onSuccess(ret);
@@ -974,16 +974,16 @@ public abstract partial class identifier105
 	/// </summary>
 	public abstract class identifier603<T>
 	{
-		public identifier105 Channel;
+		public PlayerIOChannel Channel;
 		private bool inUse;
 		private Callback<T> onSuccess;
 		public string GameId;
 		public int Width;
 		public int Height;
-		public abstract T Convert(identifier105.identifier600 output);
+		public abstract T Convert(PlayerIOChannel.identifier600 output);
 		public T Call()
 		{
-			identifier600 output = Channel.Call<identifier105.identifier596, identifier105.identifier600, PlayerIOError>(415, new identifier105.identifier596
+			identifier600 output = Channel.Call<PlayerIOChannel.identifier596, PlayerIOChannel.identifier600, PlayerIOError>(415, new PlayerIOChannel.identifier596
 			{
 				identifier597 = GameId,
 				identifier598 = Width,
@@ -1000,7 +1000,7 @@ public abstract partial class identifier105
 			if (inUse == false) {
 				inUse = true;
 				this.onSuccess = onSuccess;
-				Channel.Call<identifier105.identifier596, identifier105.identifier600, PlayerIOError>(415, new identifier105.identifier596
+				Channel.Call<PlayerIOChannel.identifier596, PlayerIOChannel.identifier600, PlayerIOError>(415, new PlayerIOChannel.identifier596
 				{
 					identifier597 = GameId,
 					identifier598 = Width,
@@ -1014,7 +1014,7 @@ public abstract partial class identifier105
 		/// Conversion happens even without a success callback. Any exception from Convert is raised
 		/// here inside the completion path, not to the original caller.
 		/// </summary>
-		private void success(identifier105.identifier600 output)
+		private void success(PlayerIOChannel.identifier600 output)
 		{
 			T ret = Convert(output);
 			if (onSuccess != null) onSuccess(ret);

@@ -1,5 +1,5 @@
 namespace PlayerIOClient.Internal {
-    public abstract partial class identifier105 {
+    public abstract partial class PlayerIOChannel {
         public partial class identifier604 : IMessage {
             public string identifier606 {
                 get { return pl; }
@@ -17,7 +17,7 @@ namespace PlayerIOClient.Internal {
                 get { return po; }
                 set { po = value; }
             }
-            public System.Collections.Generic.List<identifier105.identifier116> identifier610 {
+            public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier610 {
                 get { return pp; }
                 set { pp = value; }
             }
@@ -59,7 +59,7 @@ namespace PlayerIOClient.Internal {
                     writer.WriteString(identifier609);
                 }
                 if (identifier610!=null&&identifier610.Count>0) {
-                    foreach (identifier105.identifier116 info in identifier610) {
+                    foreach (PlayerIOChannel.identifier116 info in identifier610) {
                         if (info!=null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             // The nested message is written with the same sizeCacheId, so its
@@ -130,9 +130,9 @@ namespace PlayerIOClient.Internal {
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 if (identifier610==null) {
-                                    identifier610 = new System.Collections.Generic.List<identifier105.identifier116>();
+                                    identifier610 = new System.Collections.Generic.List<PlayerIOChannel.identifier116>();
                                 }
-                                identifier610.Add(reader.ReadMessage<identifier105.identifier116>(new identifier105.identifier116()));
+                                identifier610.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "ClientInfo");
@@ -179,7 +179,7 @@ namespace PlayerIOClient.Internal {
                     size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier609);
                 }
                 if (identifier610!=null&&identifier610.Count>0) {
-                    foreach (identifier105.identifier116 info in identifier610) {
+                    foreach (PlayerIOChannel.identifier116 info in identifier610) {
                         if (info!=null) {
                             size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(info, sizeCacheId);
                         }
@@ -205,7 +205,7 @@ namespace PlayerIOClient.Internal {
             private string gameFSRedirectMap;
             private string facebookUserId;
             private string partnerId;
-            private identifier105.identifier126 playerInsightState;
+            private PlayerIOChannel.identifier126 playerInsightState;
             public string identifier612 {
                 get { return token; }
                 set { token = value; }
@@ -230,7 +230,7 @@ namespace PlayerIOClient.Internal {
                 get { return partnerId; }
                 set { partnerId = value; }
             }
-            public identifier105.identifier126 identifier618 {
+            public PlayerIOChannel.identifier126 identifier618 {
                 get { return playerInsightState; }
                 set { playerInsightState = value; }
             }
@@ -325,7 +325,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 7:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier618 = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
+                                identifier618 = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(7, "PlayerInsightState");
@@ -375,7 +375,7 @@ namespace PlayerIOClient.Internal {
         /// CallAsync. A subclass decides, through Convert, what result type T the reply becomes.
         /// </summary>
         public abstract class identifier619<T> {
-            public identifier105 Channel;
+            public PlayerIOChannel Channel;
             private bool inUse;
             private Callback<T> onSuccess;
             public string GameId;
@@ -389,12 +389,12 @@ namespace PlayerIOClient.Internal {
             /// inUse, so it can run even while an async call is still pending.
             /// </summary>
             public T Call() {
-                // ClientInfo is converted with identifier29.Convert before it is sent. The
+                // ClientInfo is converted with PlayerIOConvert.Convert before it is sent. The
                 // PlayerInsightSegments list is handed over as the same reference, so changing
                 // that list before serialization changes what gets sent.
-                return Convert(Channel.Call<identifier105.identifier604, identifier105.identifier611, PlayerIOError>(418, new identifier105.identifier604 {identifier605=GameId, identifier606=AccessToken, identifier607=PartnerId, identifier608=PlayerInsightSegments, identifier609=ClientAPI, identifier610=identifier29.Convert(ClientInfo)}));
+                return Convert(Channel.Call<PlayerIOChannel.identifier604, PlayerIOChannel.identifier611, PlayerIOError>(418, new PlayerIOChannel.identifier604 {identifier605=GameId, identifier606=AccessToken, identifier607=PartnerId, identifier608=PlayerInsightSegments, identifier609=ClientAPI, identifier610=PlayerIOConvert.Convert(ClientInfo)}));
             }
-            public abstract T Convert(identifier105.identifier611 output);
+            public abstract T Convert(PlayerIOChannel.identifier611 output);
             /// <summary>
             /// One-shot guard: once CallAsync has started, a second call throws. Nothing shown here
             /// ever resets inUse, so each instance can run at most one asynchronous login.
@@ -405,12 +405,12 @@ namespace PlayerIOClient.Internal {
                     // The callback is stored before the call is issued, so it is already in place
                     // if the channel completes and invokes success right away.
                     this.onSuccess = onSuccess;
-                    identifier105 channel = Channel;
+                    PlayerIOChannel channel = Channel;
                     int methodId = 418;
-                    identifier105.identifier604 args = new identifier105.identifier604 {identifier605=GameId, identifier606=AccessToken, identifier607=PartnerId, identifier608=PlayerInsightSegments, identifier609=ClientAPI, identifier610=identifier29.Convert(ClientInfo)};
+                    PlayerIOChannel.identifier604 args = new PlayerIOChannel.identifier604 {identifier605=GameId, identifier606=AccessToken, identifier607=PartnerId, identifier608=PlayerInsightSegments, identifier609=ClientAPI, identifier610=PlayerIOConvert.Convert(ClientInfo)};
                     // On success, the private success method converts the reply first. onError
                     // goes straight to the channel, so errors never pass through Convert.
-                    channel.Call<identifier105.identifier604, identifier105.identifier611, PlayerIOError>(methodId, args, new Callback<identifier105.identifier611>(success), onError);
+                    channel.Call<PlayerIOChannel.identifier604, PlayerIOChannel.identifier611, PlayerIOError>(methodId, args, new Callback<PlayerIOChannel.identifier611>(success), onError);
                     return;
                 }
                 throw new System.Exception("Caller already in use");
@@ -419,7 +419,7 @@ namespace PlayerIOClient.Internal {
             /// Convert always runs, even when onSuccess is null. That means any side effects in a
             /// subclass's conversion still happen when the caller passes no callback.
             /// </summary>
-            private void success(identifier105.identifier611 output) {
+            private void success(PlayerIOChannel.identifier611 output) {
                 T result = Convert(output);
                 if (onSuccess!=null) {
                     onSuccess.Invoke(result);
@@ -439,7 +439,7 @@ namespace PlayerIOClient.Internal {
             private string steamSessionTicket;
             private System.Collections.Generic.List<string> playerInsightSegments;
             private string clientAPI;
-            private System.Collections.Generic.List<identifier105.identifier116> clientInfo;
+            private System.Collections.Generic.List<PlayerIOChannel.identifier116> clientInfo;
             public string identifier621 {
                 get { return gameId; }
                 set { gameId = value; }
@@ -460,7 +460,7 @@ namespace PlayerIOClient.Internal {
                 get { return clientAPI; }
                 set { clientAPI = value; }
             }
-            public System.Collections.Generic.List<identifier105.identifier116> identifier626 {
+            public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier626 {
                 get { return clientInfo; }
                 set { clientInfo = value; }
             }
@@ -493,7 +493,7 @@ namespace PlayerIOClient.Internal {
                     writer.WriteString(identifier625);
                 }
                 if (identifier626!=null&&identifier626.Count>0) {
-                    foreach (identifier105.identifier116 info in identifier626) {
+                    foreach (PlayerIOChannel.identifier116 info in identifier626) {
                         if (info!=null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(info, sizeCacheId);
@@ -552,12 +552,12 @@ namespace PlayerIOClient.Internal {
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 if (identifier626==null) {
-                                    identifier626 = new System.Collections.Generic.List<identifier105.identifier116>();
+                                    identifier626 = new System.Collections.Generic.List<PlayerIOChannel.identifier116>();
                                 }
                                 // Each ClientInfo entry is parsed into a new instance and
                                 // appended, so the entries keep the order in which they arrived on
                                 // the wire.
-                                identifier626.Add(reader.ReadMessage<identifier105.identifier116>(new identifier105.identifier116()));
+                                identifier626.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "ClientInfo");
@@ -598,7 +598,7 @@ namespace PlayerIOClient.Internal {
                     size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier625);
                 }
                 if (identifier626!=null&&identifier626.Count>0) {
-                    foreach (identifier105.identifier116 info in identifier626) {
+                    foreach (PlayerIOChannel.identifier116 info in identifier626) {
                         if (info!=null) {
                             size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(info, sizeCacheId);
                         }
@@ -622,7 +622,7 @@ namespace PlayerIOClient.Internal {
             private bool showBranding;
             private string gameFSRedirectMap;
             private string partnerId;
-            private identifier105.identifier126 playerInsightState;
+            private PlayerIOChannel.identifier126 playerInsightState;
             public string identifier628 {
                 get { return token; }
                 set { token = value; }
@@ -643,7 +643,7 @@ namespace PlayerIOClient.Internal {
                 get { return partnerId; }
                 set { partnerId = value; }
             }
-            public identifier105.identifier126 identifier633 {
+            public PlayerIOChannel.identifier126 identifier633 {
                 get { return playerInsightState; }
                 set { playerInsightState = value; }
             }
@@ -724,7 +724,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier633 = reader.ReadMessage<identifier105.identifier126>(new identifier105.identifier126());
+                                identifier633 = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
@@ -769,7 +769,7 @@ namespace PlayerIOClient.Internal {
         /// same Convert hook as the method-418 caller.
         /// </summary>
         public abstract class identifier634<T> {
-            public identifier105 Channel;
+            public PlayerIOChannel Channel;
             private bool inUse;
             private Callback<T> onSuccess;
             public string GameId;
@@ -782,9 +782,9 @@ namespace PlayerIOClient.Internal {
             /// A blocking variant that, like the other caller, ignores the inUse guard.
             /// </summary>
             public T Call() {
-                return Convert(Channel.Call<identifier105.identifier620, identifier105.identifier627, PlayerIOError>(421, new identifier105.identifier620 {identifier621=GameId, identifier622=SteamAppId, identifier623=SteamSessionTicket, identifier624=PlayerInsightSegments, identifier625=ClientAPI, identifier626=identifier29.Convert(ClientInfo)}));
+                return Convert(Channel.Call<PlayerIOChannel.identifier620, PlayerIOChannel.identifier627, PlayerIOError>(421, new PlayerIOChannel.identifier620 {identifier621=GameId, identifier622=SteamAppId, identifier623=SteamSessionTicket, identifier624=PlayerInsightSegments, identifier625=ClientAPI, identifier626=PlayerIOConvert.Convert(ClientInfo)}));
             }
-            public abstract T Convert(identifier105.identifier627 output);
+            public abstract T Convert(PlayerIOChannel.identifier627 output);
             /// <summary>
             /// Throws "Caller already in use" on a second call, because inUse is never cleared on
             /// either the success path or the error path.
@@ -793,12 +793,12 @@ namespace PlayerIOClient.Internal {
                 if (!inUse) {
                     inUse = true;
                     this.onSuccess = onSuccess;
-                    identifier105 channel = Channel;
+                    PlayerIOChannel channel = Channel;
                     int methodId = 421;
-                    identifier105.identifier620 args = new identifier105.identifier620 {identifier621=GameId, identifier622=SteamAppId, identifier623=SteamSessionTicket, identifier624=PlayerInsightSegments, identifier625=ClientAPI, identifier626=identifier29.Convert(ClientInfo)};
+                    PlayerIOChannel.identifier620 args = new PlayerIOChannel.identifier620 {identifier621=GameId, identifier622=SteamAppId, identifier623=SteamSessionTicket, identifier624=PlayerInsightSegments, identifier625=ClientAPI, identifier626=PlayerIOConvert.Convert(ClientInfo)};
                     // The channel gets success as its callback, so Convert runs before the user's
                     // onSuccess. onError is passed through unchanged.
-                    channel.Call<identifier105.identifier620, identifier105.identifier627, PlayerIOError>(methodId, args, new Callback<identifier105.identifier627>(success), onError);
+                    channel.Call<PlayerIOChannel.identifier620, PlayerIOChannel.identifier627, PlayerIOError>(methodId, args, new Callback<PlayerIOChannel.identifier627>(success), onError);
                     return;
                 }
                 throw new System.Exception("Caller already in use");
@@ -807,7 +807,7 @@ namespace PlayerIOClient.Internal {
             /// When onSuccess is null, the converted result is thrown away, but Convert has still
             /// run.
             /// </summary>
-            private void success(identifier105.identifier627 output) {
+            private void success(PlayerIOChannel.identifier627 output) {
                 T result = Convert(output);
                 if (onSuccess!=null) {
                     onSuccess.Invoke(result);

@@ -8,7 +8,7 @@ namespace PlayerIOClient.Internal
 	/// Do not change it manually since any changes will be lost when the tool runs again.
 	/// If you do have to change this class then change the tool for it instead.
 	/// </summary>
-	public abstract partial class identifier105
+	public abstract partial class PlayerIOChannel
 	{
 		public partial class identifier635 : IMessage
 		{
@@ -431,7 +431,7 @@ namespace PlayerIOClient.Internal
 	/// Do not change it manually since any changes will be lost when the tool runs again.
 	/// If you do have to change this class then change the tool for it instead.
 	/// </summary>
-	public abstract partial class identifier105
+	public abstract partial class PlayerIOChannel
 	{
 		/// <summary>
 		/// Reply message. The backing fields are named, but the public properties are the ones
@@ -451,7 +451,7 @@ namespace PlayerIOClient.Internal
 			private uint maxRoomMB;
 			private bool codescanGameCode;
 			private byte[] encryptionKey;
-			private List<identifier105.identifier170> validEndpoints;
+			private List<PlayerIOChannel.identifier170> validEndpoints;
 			private string developmentServerRequiredVersion;
 			private string developmentServerLatestVersion;
 			private string developmentServerDownloadUrl;
@@ -497,7 +497,7 @@ namespace PlayerIOClient.Internal
 				get { return encryptionKey; }
 				set { encryptionKey = value; }
 			}
-			public List<identifier105.identifier170> identifier658
+			public List<PlayerIOChannel.identifier170> identifier658
 			{
 				get { return validEndpoints; }
 				set { validEndpoints = value; }
@@ -590,7 +590,7 @@ namespace PlayerIOClient.Internal
 				// entries, or the precomputed size will disagree with the bytes written.
 				if (identifier658 != null && identifier658.Count > 0)
 				{
-					foreach (identifier105.identifier170 element in identifier658)
+					foreach (PlayerIOChannel.identifier170 element in identifier658)
 					{
 						if (element == null)
 						{
@@ -766,10 +766,10 @@ namespace PlayerIOClient.Internal
 							{
 								if (identifier658 == null)
 								{
-									identifier658 = new List<identifier105.identifier170>();
+									identifier658 = new List<PlayerIOChannel.identifier170>();
 								}
 								
-								identifier658.Add(reader.ReadMessage(new identifier105.identifier170()));
+								identifier658.Add(reader.ReadMessage(new PlayerIOChannel.identifier170()));
 							}
 							else
 							{
@@ -943,7 +943,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (identifier658 != null && identifier658.Count > 0)
 				{
-					foreach (identifier105.identifier170 element in identifier658)
+					foreach (PlayerIOChannel.identifier170 element in identifier658)
 					{
 						if (element == null)
 						{
@@ -1012,7 +1012,7 @@ namespace PlayerIOClient.Internal
 	/// Do not change it manually since any changes will be lost when the tool runs again.
 	/// If you do have to change this class then change the tool for it instead.
 	/// </summary>
-	public abstract partial class identifier105
+	public abstract partial class PlayerIOChannel
 	{
 		/// <summary>
 		/// Base for the request caller. The public fields mirror the request fields one for one,
@@ -1020,7 +1020,7 @@ namespace PlayerIOClient.Internal
 		/// </summary>
 		public abstract class identifier668<T>
 		{
-			public identifier105 Channel;
+			public PlayerIOChannel Channel;
 			private bool inUse;
 			private Callback<T> onSuccess;
 			public string ClusterAccessKey;
@@ -1101,7 +1101,7 @@ namespace PlayerIOClient.Internal
 	/// Do not change it manually since any changes will be lost when the tool runs again.
 	/// If you do have to change this class then change the tool for it instead.
 	/// </summary>
-	public abstract partial class identifier105
+	public abstract partial class PlayerIOChannel
 	{
 		public partial class identifier669 : IMessage
 		{
@@ -1122,8 +1122,8 @@ namespace PlayerIOClient.Internal
 			private int rt;
 			private int ru;
 			private int rv;
-			private List<identifier105.identifier687> rw;
-			private List<identifier105.identifier693> rx;
+			private List<PlayerIOChannel.identifier687> rw;
+			private List<PlayerIOChannel.identifier693> rx;
 			private uint ry;
 			private uint rz;
 			private uint sa;

@@ -24,7 +24,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// The properties as they were last loaded or saved.
         /// </summary>
-        public List<identifier105.ObjectProperty> ServerState;
+        public List<PlayerIOChannel.ObjectProperty> ServerState;
 
         public static identifier859<string> GetCore(DatabaseObject databaseObject)
         {
@@ -158,7 +158,7 @@ namespace PlayerIOClient.Internal
     /// </summary>
     public class identifier861 : identifier859<string>
     {
-        public identifier861(List<identifier105.ObjectProperty> properties)
+        public identifier861(List<PlayerIOChannel.ObjectProperty> properties)
         {
             foreach (var property in properties)
             {
@@ -166,46 +166,46 @@ namespace PlayerIOClient.Internal
             }
         }
 
-        public static identifier863 FromRaw(identifier105.RawOutputObject raw)
+        public static identifier863 FromRaw(PlayerIOChannel.RawOutputObject raw)
         {
             switch (raw.valueType_)
             {
-                case identifier105.ValueKind.Int:
+                case PlayerIOChannel.ValueKind.Int:
                     return new identifier863.identifier868(raw.int_);
-                case identifier105.ValueKind.UInt:
+                case PlayerIOChannel.ValueKind.UInt:
                     return new identifier863.identifier869(raw.uint_);
-                case identifier105.ValueKind.Long:
+                case PlayerIOChannel.ValueKind.Long:
                     return new identifier863.identifier870(raw.long_);
-                case identifier105.ValueKind.Bool:
+                case PlayerIOChannel.ValueKind.Bool:
                     return new identifier863.identifier871(raw.bool_);
-                case identifier105.ValueKind.Float:
+                case PlayerIOChannel.ValueKind.Float:
                     return new identifier863.identifier872(raw.float_);
-                case identifier105.ValueKind.Double:
+                case PlayerIOChannel.ValueKind.Double:
                     return new identifier863.identifier873(raw.double_);
-                case identifier105.ValueKind.DateTime:
+                case PlayerIOChannel.ValueKind.DateTime:
                     return new identifier863.identifier874(identifier863.identifier874.FromUnixMilliseconds(raw.dateTime_));
-                case identifier105.ValueKind.ByteArray:
+                case PlayerIOChannel.ValueKind.ByteArray:
                     return new identifier863.identifier875(raw.data ?? new byte[0]);
-                case identifier105.ValueKind.Array:
+                case PlayerIOChannel.ValueKind.Array:
                     var array = new DatabaseArray();
-                    foreach (var element in raw.arrays_ ?? new List<identifier105.RawOutputObjectArrayProperty>())
+                    foreach (var element in raw.arrays_ ?? new List<PlayerIOChannel.RawOutputObjectArrayProperty>())
                     {
                         array.Core.identifier860[element.index_] = FromRaw(element.value_);
                     }
                     return new identifier863.identifier877(array);
-                case identifier105.ValueKind.Object:
-                    return new identifier863.identifier876(new DatabaseObjectShared(new identifier861(raw.objects_ ?? new List<identifier105.ObjectProperty>())));
+                case PlayerIOChannel.ValueKind.Object:
+                    return new identifier863.identifier876(new DatabaseObjectShared(new identifier861(raw.objects_ ?? new List<PlayerIOChannel.ObjectProperty>())));
                 default:
                     return new identifier863.identifier867(raw.string_);
             }
         }
 
-        public static List<identifier105.ObjectProperty> ToProperties(identifier859<string> core)
+        public static List<PlayerIOChannel.ObjectProperty> ToProperties(identifier859<string> core)
         {
-            var properties = new List<identifier105.ObjectProperty>();
+            var properties = new List<PlayerIOChannel.ObjectProperty>();
             foreach (var entry in core.identifier860)
             {
-                properties.Add(new identifier105.ObjectProperty { name_ = entry.Key, value_ = entry.Value.ToRaw() });
+                properties.Add(new PlayerIOChannel.ObjectProperty { name_ = entry.Key, value_ = entry.Value.ToRaw() });
             }
             return properties;
         }

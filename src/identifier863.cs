@@ -14,7 +14,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// The value as the API sends it.
         /// </summary>
-        public abstract identifier105.RawOutputObject ToRaw();
+        public abstract PlayerIOChannel.RawOutputObject ToRaw();
 
         private PlayerIOError WrongType(string wanted)
         {
@@ -57,49 +57,49 @@ namespace PlayerIOClient.Internal
         {
             public identifier867(string value) : base(value) { }
             public override string GetString() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.String, string_ = Value }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.String, string_ = Value }; }
         }
 
         public class identifier868 : Typed<int>
         {
             public identifier868(int value) : base(value) { }
             public override int GetInt() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Int, int_ = Value }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Int, int_ = Value }; }
         }
 
         public class identifier869 : Typed<uint>
         {
             public identifier869(uint value) : base(value) { }
             public override uint GetUInt() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.UInt, uint_ = Value }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.UInt, uint_ = Value }; }
         }
 
         public class identifier870 : Typed<long>
         {
             public identifier870(long value) : base(value) { }
             public override long GetLong() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Long, long_ = Value }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Long, long_ = Value }; }
         }
 
         public class identifier871 : Typed<bool>
         {
             public identifier871(bool value) : base(value) { }
             public override bool GetBool() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Bool, bool_ = Value }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Bool, bool_ = Value }; }
         }
 
         public class identifier872 : Typed<float>
         {
             public identifier872(float value) : base(value) { }
             public override float GetFloat() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Float, float_ = Value }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Float, float_ = Value }; }
         }
 
         public class identifier873 : Typed<double>
         {
             public identifier873(double value) : base(value) { }
             public override double GetDouble() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Double, double_ = Value }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Double, double_ = Value }; }
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace PlayerIOClient.Internal
         {
             public identifier874(DateTime value) : base(value) { }
             public override DateTime GetDateTime() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.DateTime, dateTime_ = new DateTimeOffset(Value.ToUniversalTime()).ToUnixTimeMilliseconds() }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.DateTime, dateTime_ = new DateTimeOffset(Value.ToUniversalTime()).ToUnixTimeMilliseconds() }; }
 
             public static DateTime FromUnixMilliseconds(long milliseconds)
             {
@@ -121,7 +121,7 @@ namespace PlayerIOClient.Internal
         {
             public identifier875(byte[] value) : base(value) { }
             public override byte[] GetBytes() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.ByteArray, data = Value }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.ByteArray, data = Value }; }
             public override string ToString() { return Convert.ToBase64String(Value); }
         }
 
@@ -129,7 +129,7 @@ namespace PlayerIOClient.Internal
         {
             public identifier876(DatabaseObject value) : base(value) { }
             public override DatabaseObject GetObject() { return Value; }
-            public override identifier105.RawOutputObject ToRaw() { return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Object, objects_ = identifier861.ToProperties(Value.Core) }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Object, objects_ = identifier861.ToProperties(Value.Core) }; }
         }
 
         public class identifier877 : Typed<DatabaseArray>
@@ -137,14 +137,14 @@ namespace PlayerIOClient.Internal
             public identifier877(DatabaseArray value) : base(value) { }
             public override DatabaseArray GetArray() { return Value; }
 
-            public override identifier105.RawOutputObject ToRaw()
+            public override PlayerIOChannel.RawOutputObject ToRaw()
             {
-                var elements = new List<identifier105.RawOutputObjectArrayProperty>();
+                var elements = new List<PlayerIOChannel.RawOutputObjectArrayProperty>();
                 foreach (var entry in Value.Core.identifier860)
                 {
-                    elements.Add(new identifier105.RawOutputObjectArrayProperty { index_ = entry.Key, value_ = entry.Value.ToRaw() });
+                    elements.Add(new PlayerIOChannel.RawOutputObjectArrayProperty { index_ = entry.Key, value_ = entry.Value.ToRaw() });
                 }
-                return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Array, arrays_ = elements };
+                return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Array, arrays_ = elements };
             }
         }
     }

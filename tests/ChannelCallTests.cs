@@ -30,9 +30,9 @@ namespace Tests
             }
         }
 
-        private class LoginCaller : identifier105.Caller<string>
+        private class LoginCaller : PlayerIOChannel.Caller<string>
         {
-            public override string Convert(identifier105.LoginOutput output)
+            public override string Convert(PlayerIOChannel.LoginOutput output)
             {
                 return output.Token;
             }
@@ -64,7 +64,7 @@ namespace Tests
         [MemberData(nameof(Wrappers))]
         public void EveryWrapperSendsItsArgumentsAndReturnsTheReply(string name, int methodId)
         {
-            var method = typeof(identifier105).GetMethods().Single(m => m.Name == name
+            var method = typeof(PlayerIOChannel).GetMethods().Single(m => m.Name == name
                 && !m.GetParameters().Any(p => p.ParameterType.Name.StartsWith("Callback")));
             var channel = new ObservedChannel(server.Url);
             var args = method.GetParameters().Select(p => Samples.Value(p.ParameterType)).ToArray();
@@ -95,12 +95,12 @@ namespace Tests
         public void CallbackFormDeliversTheReplyAndAllowsNoSuccessCallback()
         {
             var channel = new HttpChannel(server.Url);
-            server.SetReply(21, new identifier105.identifier160 { identifier161 = "room7" });
+            server.SetReply(21, new PlayerIOChannel.identifier160 { identifier161 = "room7" });
             Assert.Equal("room7", Wait<string>(done => channel.CreateRoom("room7", "lobby", true, null, false, done, null)));
 
             var failed = new ManualResetEventSlim();
             channel.CreateRoom("room8", "lobby", true, null, false, null, error => failed.Set());
-            SpinWait.SpinUntil(() => server.LastRequest(21)?.Decode<identifier105.identifier154>().identifier155 == "room8", 10000);
+            SpinWait.SpinUntil(() => server.LastRequest(21)?.Decode<PlayerIOChannel.identifier154>().identifier155 == "room8", 10000);
             Assert.False(failed.Wait(200));
         }
 
@@ -127,11 +127,11 @@ namespace Tests
         [Fact]
         public void PlayerTokenGoesOutAndIsReplacedByTheOneHandedBack()
         {
-            var channel = new HttpChannel(server.Url) { identifier106 = "token1" };
+            var channel = new HttpChannel(server.Url) { PlayerToken = "token1" };
             server.NewToken = "token2";
             channel.CreateRoom("r", "t", true, null, false);
             Assert.Equal("token1", server.LastRequest(21).PlayerToken);
-            Assert.Equal("token2", channel.identifier106);
+            Assert.Equal("token2", channel.PlayerToken);
             channel.CreateRoom("r", "t", true, null, false);
             Assert.Equal("token2", server.LastRequest(21).PlayerToken);
         }
@@ -139,10 +139,10 @@ namespace Tests
         [Fact]
         public void CallerWorksOnceAsynchronously()
         {
-            server.SetReply(10, new identifier105.LoginOutput { Token = "tok" });
+            server.SetReply(10, new PlayerIOChannel.LoginOutput { Token = "tok" });
             var caller = new LoginCaller { Channel = new HttpChannel(server.Url), GameId = "game", ClientInfo = new Dictionary<string, string> { { "os", "test" } } };
             Assert.Equal("tok", caller.Call());
-            Assert.Equal("game", server.LastRequest(10).Decode<identifier105.LoginArgs>().GameId);
+            Assert.Equal("game", server.LastRequest(10).Decode<PlayerIOChannel.LoginArgs>().GameId);
             Assert.Equal("tok", Wait<string>(done => caller.CallAsync(done, null)));
             Assert.Throws<Exception>(() => caller.CallAsync(null, null));
         }

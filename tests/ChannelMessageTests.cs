@@ -12,7 +12,7 @@ namespace Tests
     {
         public static IEnumerable<object[]> MessageTypes()
         {
-            return typeof(identifier105).GetNestedTypes()
+            return typeof(PlayerIOChannel).GetNestedTypes()
                 .Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => new object[] { t.Name });
         }
@@ -21,7 +21,7 @@ namespace Tests
         [MemberData(nameof(MessageTypes))]
         public void EveryMessageRoundTrips(string name)
         {
-            var type = typeof(identifier105).GetNestedType(name);
+            var type = typeof(PlayerIOChannel).GetNestedType(name);
             var message = Samples.Fill(type);
             var bytes = Samples.Write(message);
             Assert.Equal(((IMessage)message).CalculateSize(new object()), bytes.Length);
@@ -39,28 +39,28 @@ namespace Tests
         [Fact]
         public void JoinedSeamsReadBackBothHalves()
         {
-            var auth = (identifier105.identifier133)Samples.Read(typeof(identifier105.identifier133), Samples.Write(new identifier105.identifier133
+            var auth = (PlayerIOChannel.identifier133)Samples.Read(typeof(PlayerIOChannel.identifier133), Samples.Write(new PlayerIOChannel.identifier133
             {
-                identifier134 = "game", identifier136 = identifier29.Convert(new Dictionary<string, string> { { "k", "v" } }), identifier140 = new List<string> { "code" },
+                identifier134 = "game", identifier136 = PlayerIOConvert.Convert(new Dictionary<string, string> { { "k", "v" } }), identifier140 = new List<string> { "code" },
             }));
             Assert.Equal("game", auth.identifier134);
             Assert.Equal("v", auth.identifier136.Single().Value);
             Assert.Equal("code", auth.identifier140.Single());
 
-            var achieved = (identifier105.AchieveAchievementOutput)Samples.Read(typeof(identifier105.AchieveAchievementOutput), Samples.Write(new identifier105.AchieveAchievementOutput
+            var achieved = (PlayerIOChannel.AchieveAchievementOutput)Samples.Read(typeof(PlayerIOChannel.AchieveAchievementOutput), Samples.Write(new PlayerIOChannel.AchieveAchievementOutput
             {
-                Achievement = new identifier105.identifier465(), CompletedNow = true,
+                Achievement = new PlayerIOChannel.identifier465(), CompletedNow = true,
             }));
             Assert.NotNull(achieved.Achievement);
             Assert.True(achieved.CompletedNow);
 
-            var connect = (identifier105.identifier535)Samples.Read(typeof(identifier105.identifier535), Samples.Write(new identifier105.identifier535
+            var connect = (PlayerIOChannel.identifier535)Samples.Read(typeof(PlayerIOChannel.identifier535), Samples.Write(new PlayerIOChannel.identifier535
             {
                 identifier536 = "game", identifier537 = "user", identifier538 = "secret",
             }));
             Assert.Equal(new[] { "game", "user", "secret" }, new[] { connect.identifier536, connect.identifier537, connect.identifier538 });
 
-            var used = (identifier105.identifier693)Samples.Read(typeof(identifier105.identifier693), Samples.Write(new identifier105.identifier693
+            var used = (PlayerIOChannel.identifier693)Samples.Read(typeof(PlayerIOChannel.identifier693), Samples.Write(new PlayerIOChannel.identifier693
             {
                 identifier694 = 5, identifier695 = 6, identifier698 = 3, identifier709 = 9,
             }));
@@ -71,12 +71,12 @@ namespace Tests
         public void ConvertTurnsDictionariesAndRoomsAround()
         {
             var data = new Dictionary<string, string> { { "a", "1" }, { "b", "" } };
-            Assert.Equal(data, identifier29.Convert(identifier29.Convert(data)));
-            Assert.Null(identifier29.Convert((Dictionary<string, string>)null));
+            Assert.Equal(data, PlayerIOConvert.Convert(PlayerIOConvert.Convert(data)));
+            Assert.Null(PlayerIOConvert.Convert((Dictionary<string, string>)null));
 
-            var rooms = identifier29.Convert(new List<identifier105.identifier194>
+            var rooms = PlayerIOConvert.Convert(new List<PlayerIOChannel.identifier194>
             {
-                new identifier105.identifier194 { identifier195 = "room1", identifier196 = "lobby", identifier197 = 4, identifier198 = identifier29.Convert(data) },
+                new PlayerIOChannel.identifier194 { identifier195 = "room1", identifier196 = "lobby", identifier197 = 4, identifier198 = PlayerIOConvert.Convert(data) },
             });
             var room = Assert.Single(rooms);
             Assert.Equal("room1", room.Id);

@@ -99,19 +99,19 @@ namespace Tests
             Assert.False(new DatabaseObject().ExistsInDatabase);
         }
 
-        private static identifier105.ObjectProperty Property(string name, identifier105.RawOutputObject value)
+        private static PlayerIOChannel.ObjectProperty Property(string name, PlayerIOChannel.RawOutputObject value)
         {
-            return new identifier105.ObjectProperty { name_ = name, value_ = value };
+            return new PlayerIOChannel.ObjectProperty { name_ = name, value_ = value };
         }
 
-        private static identifier105.RawOutputObject Text(string value)
+        private static PlayerIOChannel.RawOutputObject Text(string value)
         {
-            return new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.String, string_ = value };
+            return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.String, string_ = value };
         }
 
-        private static identifier105.SaveInputChangeset LastChangeset(ApiServerStub server)
+        private static PlayerIOChannel.SaveInputChangeset LastChangeset(ApiServerStub server)
         {
-            return server.LastRequest(88).Decode<identifier105.SaveInput>().changesets_.Single();
+            return server.LastRequest(88).Decode<PlayerIOChannel.SaveInput>().changesets_.Single();
         }
 
         [Fact]
@@ -119,32 +119,32 @@ namespace Tests
         {
             using (var server = new ApiServerStub())
             {
-                server.SetReply(85, new identifier105.LoadByIdsOutput
+                server.SetReply(85, new PlayerIOChannel.LoadByIdsOutput
                 {
-                    objects_ = new List<identifier105.OutputObject>
+                    objects_ = new List<PlayerIOChannel.OutputObject>
                     {
-                        new identifier105.OutputObject
+                        new PlayerIOChannel.OutputObject
                         {
                             key_ = "player1", version_ = "v1",
-                            properties_ = new List<identifier105.ObjectProperty>
+                            properties_ = new List<PlayerIOChannel.ObjectProperty>
                             {
                                 Property("name", Text("Ann")),
-                                Property("score", new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Int, int_ = 12 }),
-                                Property("when", new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.DateTime, dateTime_ = 1715000000000 }),
-                                Property("stats", new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Object, objects_ = new List<identifier105.ObjectProperty> { Property("level", Text("two")) } }),
-                                Property("items", new identifier105.RawOutputObject { valueType_ = identifier105.ValueKind.Array, arrays_ = new List<identifier105.RawOutputObjectArrayProperty>
+                                Property("score", new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Int, int_ = 12 }),
+                                Property("when", new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.DateTime, dateTime_ = 1715000000000 }),
+                                Property("stats", new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Object, objects_ = new List<PlayerIOChannel.ObjectProperty> { Property("level", Text("two")) } }),
+                                Property("items", new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Array, arrays_ = new List<PlayerIOChannel.RawOutputObjectArrayProperty>
                                 {
-                                    new identifier105.RawOutputObjectArrayProperty { index_ = 0, value_ = Text("sword") },
+                                    new PlayerIOChannel.RawOutputObjectArrayProperty { index_ = 0, value_ = Text("sword") },
                                 } }),
                             },
                         },
                     },
                 });
-                server.SetReply(88, new identifier105.identifier273 { identifier274 = new List<string> { "v2" } });
+                server.SetReply(88, new PlayerIOChannel.identifier273 { identifier274 = new List<string> { "v2" } });
                 var bigDB = new BigDB(new HttpChannel(server.Url));
 
                 var obj = bigDB.Load("PlayerObjects", "player1");
-                var ids = server.LastRequest(85).Decode<identifier105.LoadByIdsInput>().objectIds_.Single();
+                var ids = server.LastRequest(85).Decode<PlayerIOChannel.LoadByIdsInput>().objectIds_.Single();
                 Assert.Equal("PlayerObjects", ids.table_);
                 Assert.Equal("player1", ids.keys_.Single());
                 Assert.True(obj.ExistsInDatabase);
@@ -164,7 +164,7 @@ namespace Tests
                 Assert.Equal(new[] { "score", "stats", "name" }, changes.properties_.Select(p => p.name_));
                 Assert.Equal(13, changes.properties_[0].value_.int_);
                 Assert.Null(changes.properties_[2].value_);
-                Assert.Equal(identifier105.LockType.OptimisticLock, server.LastRequest(88).Decode<identifier105.SaveInput>().lockType_);
+                Assert.Equal(PlayerIOChannel.LockType.OptimisticLock, server.LastRequest(88).Decode<PlayerIOChannel.SaveInput>().lockType_);
                 Assert.Equal("v2", obj.Version);
 
                 obj.Set("score", 14);
@@ -185,7 +185,7 @@ namespace Tests
         {
             using (var server = new ApiServerStub())
             {
-                server.SetReply(85, new identifier105.LoadByIdsOutput { objects_ = new List<identifier105.OutputObject> { new identifier105.OutputObject { key_ = "k" } } });
+                server.SetReply(85, new PlayerIOChannel.LoadByIdsOutput { objects_ = new List<PlayerIOChannel.OutputObject> { new PlayerIOChannel.OutputObject { key_ = "k" } } });
                 var obj = new BigDB(new HttpChannel(server.Url)).Load("T", "k");
                 obj.Set("a", 1);
 

@@ -11,9 +11,9 @@ namespace PlayerIOClient
     /// </summary>
     public class BigDB
     {
-        private readonly identifier105 channel;
+        private readonly PlayerIOChannel channel;
 
-        public BigDB(identifier105 channel)
+        public BigDB(PlayerIOChannel channel)
         {
             this.channel = channel;
         }
@@ -23,15 +23,15 @@ namespace PlayerIOClient
         /// </summary>
         public DatabaseObject Load(string table, string key)
         {
-            var found = channel.LoadObjects(new List<identifier105.TableKeys>
+            var found = channel.LoadObjects(new List<PlayerIOChannel.TableKeys>
             {
-                new identifier105.TableKeys { table_ = table, keys_ = new List<string> { key } },
+                new PlayerIOChannel.TableKeys { table_ = table, keys_ = new List<string> { key } },
             });
             if (found == null || found.Count == 0 || found[0] == null)
             {
                 return null;
             }
-            return new DatabaseObjectShared(this, table, found[0].key_, found[0].version_, found[0].properties_ ?? new List<identifier105.ObjectProperty>(), false);
+            return new DatabaseObjectShared(this, table, found[0].key_, found[0].version_, found[0].properties_ ?? new List<PlayerIOChannel.ObjectProperty>(), false);
         }
 
         /// <summary>
@@ -41,13 +41,13 @@ namespace PlayerIOClient
         /// </summary>
         internal void InternalDoSaveChanges(bool useOptimisticLock, bool fullOverwrite, bool createIfMissing, DatabaseObject[] objects, Callback successCallback, Callback<PlayerIOError> errorCallback)
         {
-            var changesets = new List<identifier105.SaveInputChangeset>();
-            var saved = new List<List<identifier105.ObjectProperty>>();
+            var changesets = new List<PlayerIOChannel.SaveInputChangeset>();
+            var saved = new List<List<PlayerIOChannel.ObjectProperty>>();
             foreach (var databaseObject in objects)
             {
                 var current = identifier861.ToProperties(databaseObject.Core);
                 saved.Add(current);
-                changesets.Add(new identifier105.SaveInputChangeset
+                changesets.Add(new PlayerIOChannel.SaveInputChangeset
                 {
                     type_ = databaseObject.Table,
                     key_ = databaseObject.Key,
@@ -56,7 +56,7 @@ namespace PlayerIOClient
                     fullOverwrite_ = fullOverwrite,
                 });
             }
-            var lockType = useOptimisticLock ? identifier105.LockType.OptimisticLock : identifier105.LockType.NoLock;
+            var lockType = useOptimisticLock ? PlayerIOChannel.LockType.OptimisticLock : PlayerIOChannel.LockType.NoLock;
 
             Callback<List<string>> done = versions =>
             {
@@ -87,14 +87,14 @@ namespace PlayerIOClient
         /// <summary>
         /// The properties that differ from the server's state, and the removed ones with no value.
         /// </summary>
-        private static List<identifier105.ObjectProperty> Changes(List<identifier105.ObjectProperty> serverState, List<identifier105.ObjectProperty> current)
+        private static List<PlayerIOChannel.ObjectProperty> Changes(List<PlayerIOChannel.ObjectProperty> serverState, List<PlayerIOChannel.ObjectProperty> current)
         {
             var before = new Dictionary<string, byte[]>();
             foreach (var property in serverState)
             {
                 before[property.name_] = Bytes(identifier861.FromRaw(property.value_).ToRaw());
             }
-            var changes = new List<identifier105.ObjectProperty>();
+            var changes = new List<PlayerIOChannel.ObjectProperty>();
             foreach (var property in current)
             {
                 byte[] old;
@@ -106,12 +106,12 @@ namespace PlayerIOClient
             }
             foreach (var removed in before.Keys)
             {
-                changes.Add(new identifier105.ObjectProperty { name_ = removed });
+                changes.Add(new PlayerIOChannel.ObjectProperty { name_ = removed });
             }
             return changes;
         }
 
-        private static byte[] Bytes(identifier105.RawOutputObject value)
+        private static byte[] Bytes(PlayerIOChannel.RawOutputObject value)
         {
             var stream = new MemoryStream();
             ProtocolSerializer.Serialize(stream, value);

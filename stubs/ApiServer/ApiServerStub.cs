@@ -86,12 +86,12 @@ namespace ApiServer
 
         public void SetError(int methodId, ErrorCode code, string message)
         {
-            SetRaw(methodId, 0, new identifier105.LoginErrorOutput { ErrorCode = (int)code, Message = message });
+            SetRaw(methodId, 0, new PlayerIOChannel.LoginErrorOutput { ErrorCode = (int)code, Message = message });
         }
 
         public void SetRegistrationError(int methodId, ErrorCode code, string message, string usernameError, string passwordError, string emailError, string captchaError)
         {
-            SetRaw(methodId, 0, new identifier105.identifier569
+            SetRaw(methodId, 0, new PlayerIOChannel.identifier569
             {
                 identifier570 = (int)code, identifier571 = message, identifier572 = usernameError,
                 identifier573 = passwordError, identifier574 = emailError, identifier575 = captchaError,

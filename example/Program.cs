@@ -30,7 +30,7 @@ using (var server = new ApiServerStub())
     {
         identifier193 = new List<PlayerIOChannel.identifier194>
         {
-            new PlayerIOChannel.identifier194 { identifier195 = "room-1", identifier196 = "lobby", identifier197 = 3, identifier198 = new List<PlayerIOChannel.identifier116> { new PlayerIOChannel.identifier116 { Key = "map", Value = "forest" } } },
+            new PlayerIOChannel.identifier194 { identifier195 = "room-1", identifier196 = "lobby", identifier197 = 3, identifier198 = new List<PlayerIOChannel.KeyValuePair> { new PlayerIOChannel.KeyValuePair { Key = "map", Value = "forest" } } },
             new PlayerIOChannel.identifier194 { identifier195 = "room-2", identifier196 = "lobby", identifier197 = 0 },
         },
     });
@@ -42,7 +42,7 @@ using (var server = new ApiServerStub())
 
     server.SetReply(181, new PlayerIOChannel.identifier372
     {
-        identifier373 = new List<PlayerIOChannel.identifier116> { new PlayerIOChannel.identifier116 { Key = "checkoutUrl", Value = "checkout-1" } },
+        identifier373 = new List<PlayerIOChannel.KeyValuePair> { new PlayerIOChannel.KeyValuePair { Key = "checkoutUrl", Value = "checkout-1" } },
     });
     foreach (var entry in channel.PayVaultPaymentInfo("provider-1", new Dictionary<string, string> { { "coinamount", "100" } }, null))
     {

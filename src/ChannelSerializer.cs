@@ -5,7 +5,7 @@ using PlayerIOClient.Internal;
 namespace PlayerIOClient.Internal {
     public abstract partial class PlayerIOChannel {
     
-        public partial class identifier693 : IMessage { 
+        public partial class AdminGetServerStatusInputUsedResource : IMessage { 
             
             /// <summary>
             /// The cache returns the stored count for a repeated sizeCacheId, compared by
@@ -20,59 +20,59 @@ namespace PlayerIOClient.Internal {
                 }
                 
                 // Only non-zero counters are counted, so a resource with every counter at zero
-                // sizes to 0 bytes. With protobuf varints, identifier694 7, identifier698 3 and
-                // identifier704 1 give (1+1) + (1+1) + (2+1) = 7 bytes.
+                // sizes to 0 bytes. With protobuf varints, GameId 7, ServerToClientMessagesSent 3 and
+                // ServerToWebserviceRequestsFailed 1 give (1+1) + (1+1) + (2+1) = 7 bytes.
                 int numBytes = 0;
-                if (identifier694 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(identifier694);
+                if (GameId != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(GameId);
                 }
-                if (identifier695 != 0L) {
-                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt64Size(identifier695);
+                if (CodeTicks != 0L) {
+                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt64Size(CodeTicks);
                 }
-                if (identifier696 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(3) + ProtocolSize.GetUInt32Size(identifier696);
+                if (ServerToClientBytesSent != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(3) + ProtocolSize.GetUInt32Size(ServerToClientBytesSent);
                 }
-                if (identifier697 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(4) + ProtocolSize.GetUInt32Size(identifier697);
+                if (ServerToClientBytesReceived != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(4) + ProtocolSize.GetUInt32Size(ServerToClientBytesReceived);
                 }
-                if (identifier698 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(10) + ProtocolSize.GetUInt32Size(identifier698);
+                if (ServerToClientMessagesSent != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(10) + ProtocolSize.GetUInt32Size(ServerToClientMessagesSent);
                 }
-                if (identifier699 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(11) + ProtocolSize.GetUInt32Size(identifier699);
+                if (ServerToClientMessagesReceived != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(11) + ProtocolSize.GetUInt32Size(ServerToClientMessagesReceived);
                 }
-                if (identifier700 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(identifier700);
+                if (ServerToWebserviceBytesSent != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(ServerToWebserviceBytesSent);
                 }
-                if (identifier701 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(6) + ProtocolSize.GetUInt32Size(identifier701);
+                if (ServerToWebserviceBytesReceived != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(6) + ProtocolSize.GetUInt32Size(ServerToWebserviceBytesReceived);
                 }
-                if (identifier702 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(identifier702);
+                if (ServerToWebserviceRequests != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(ServerToWebserviceRequests);
                 }
-                if (identifier703 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(identifier703);
+                if (ServerToWebserviceRequestsError != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(ServerToWebserviceRequestsError);
                 }
-                if (identifier704 != 0u) {
+                if (ServerToWebserviceRequestsFailed != 0u) {
                     // Under the usual protobuf tag layout, tags 1 to 15 take one byte and 16
-                    // upward take two. So identifier704 and identifier705 cost one byte more per
-                    // field than identifier702 or identifier703.
-                    numBytes += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(identifier704);
+                    // upward take two. So ServerToWebserviceRequestsFailed and ServerToWebserviceRequestsTime cost one byte more per
+                    // field than ServerToWebserviceRequests or ServerToWebserviceRequestsError.
+                    numBytes += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(ServerToWebserviceRequestsFailed);
                 }
-                if (identifier705 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(identifier705);
+                if (ServerToWebserviceRequestsTime != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(ServerToWebserviceRequestsTime);
                 }
-                if (identifier706 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(7) + ProtocolSize.GetUInt32Size(identifier706);
+                if (ServerToExternalSiteBytesSent != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(7) + ProtocolSize.GetUInt32Size(ServerToExternalSiteBytesSent);
                 }
-                if (identifier707 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(8) + ProtocolSize.GetUInt32Size(identifier707);
+                if (ServerToExternalSiteBytesReceived != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(8) + ProtocolSize.GetUInt32Size(ServerToExternalSiteBytesReceived);
                 }
-                if (identifier708 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(12) + ProtocolSize.GetUInt32Size(identifier708);
+                if (ServerToExternalSiteRequests != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(12) + ProtocolSize.GetUInt32Size(ServerToExternalSiteRequests);
                 }
-                if (identifier709 != 0u) {
-                    numBytes += ProtocolSize.GetTagSize(9) + ProtocolSize.GetUInt32Size(identifier709);
+                if (ServerCPUAborts != 0u) {
+                    numBytes += ProtocolSize.GetTagSize(9) + ProtocolSize.GetUInt32Size(ServerCPUAborts);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -101,7 +101,7 @@ namespace PlayerIOClient.Internal {
             /// sizeCacheId is not used here because no field is a nested message.
             /// </summary>
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (m_State != (string)null) {
+                if (m_State != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m_State);
                 }
@@ -171,7 +171,7 @@ namespace PlayerIOClient.Internal {
                 }
                 
                 int numBytes = 0;
-                if (m_State != (string)null) {
+                if (m_State != null) {
                     numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_State);
                 }
                 if (m_APIEndpoints != null && m_APIEndpoints.Count > 0) {
@@ -213,7 +213,7 @@ namespace PlayerIOClient.Internal {
             public int AvaliableMemory;
             public int FreeMemory;
             public List<identifier687> RunningRooms;
-            public List<identifier693> UsedResources;
+            public List<AdminGetServerStatusInputUsedResource> UsedResources;
             public uint APIRequests;
             public uint APIRequestsError;
             public uint APIRequestsFailed;
@@ -297,42 +297,42 @@ namespace PlayerIOClient.Internal {
         /// back as null.
         /// </summary>
         public class AdminGetServerDeploymentInput : IMessage { 
-            private string m___cache_ClusterAccessKey;
-            private string m___cache_GameCodeId;
-            private string m___cache_MachineId;
+            private string m_ClusterAccessKey;
+            private string m_GameCodeId;
+            private string m_MachineId;
             private int cachedSize;
             private object cachedSizeId;
 
             public string ClusterAccessKey {
-                get { return m___cache_ClusterAccessKey; }
-                set { m___cache_ClusterAccessKey = value; }
+                get { return m_ClusterAccessKey; }
+                set { m_ClusterAccessKey = value; }
             }
 
             public string GameCodeId {
-                get { return m___cache_GameCodeId; }
-                set { m___cache_GameCodeId = value; }
+                get { return m_GameCodeId; }
+                set { m_GameCodeId = value; }
             }
 
             public string MachineId {
-                get { return m___cache_MachineId; }
-                set { m___cache_MachineId = value; }
+                get { return m_MachineId; }
+                set { m_MachineId = value; }
             }
 
             /// <summary>
             /// Fields are written in tag order. No field is nested, so sizeCacheId is not used.
             /// </summary>
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (m___cache_ClusterAccessKey != (string)null) {
+                if (m_ClusterAccessKey != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(m___cache_ClusterAccessKey);
+                    writer.WriteString(m_ClusterAccessKey);
                 }
-                if (m___cache_GameCodeId != (string)null) {
+                if (m_GameCodeId != null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(m___cache_GameCodeId);
+                    writer.WriteString(m_GameCodeId);
                 }
-                if (m___cache_MachineId != (string)null) {
+                if (m_MachineId != null) {
                     writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(m___cache_MachineId);
+                    writer.WriteString(m_MachineId);
                 }
             }
 
@@ -376,14 +376,14 @@ namespace PlayerIOClient.Internal {
                 }
                 
                 int numBytes = 0;
-                if (m___cache_ClusterAccessKey != (string)null) {
-                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m___cache_ClusterAccessKey);
+                if (m_ClusterAccessKey != null) {
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_ClusterAccessKey);
                 }
-                if (m___cache_GameCodeId != (string)null) {
-                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(m___cache_GameCodeId);
+                if (m_GameCodeId != null) {
+                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(m_GameCodeId);
                 }
-                if (m___cache_MachineId != (string)null) {
-                    numBytes += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(m___cache_MachineId);
+                if (m_MachineId != null) {
+                    numBytes += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(m_MachineId);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -506,29 +506,29 @@ namespace PlayerIOClient.Internal {
         /// null value is left out.
         /// </summary>
         public class AdminDirectGetPublishKeyInput : IMessage { 
-            private string m___cache_Username;
-            private string m___cache_Password;
+            private string m_Username;
+            private string m_Password;
             private int cachedSize;
             private object cachedSizeId;
 
             public string Username {
-                get { return m___cache_Username; }
-                set { m___cache_Username = value; }
+                get { return m_Username; }
+                set { m_Username = value; }
             }
 
             public string Password {
-                get { return m___cache_Password; }
-                set { m___cache_Password = value; }
+                get { return m_Password; }
+                set { m_Password = value; }
             }
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (m___cache_Username != (string)null) {
+                if (m_Username != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(m___cache_Username);
+                    writer.WriteString(m_Username);
                 }
-                if (m___cache_Password != (string)null) {
+                if (m_Password != null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(m___cache_Password);
+                    writer.WriteString(m_Password);
                 }
             }
 
@@ -565,11 +565,11 @@ namespace PlayerIOClient.Internal {
                 }
                 
                 int numBytes = 0;
-                if (m___cache_Username != (string)null) {
-                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m___cache_Username);
+                if (m_Username != null) {
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_Username);
                 }
-                if (m___cache_Password != (string)null) {
-                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(m___cache_Password);
+                if (m_Password != null) {
+                    numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(m_Password);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;
@@ -599,11 +599,11 @@ namespace PlayerIOClient.Internal {
             }
             
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (m_ClusterAccessKey != (string)null) {
+                if (m_ClusterAccessKey != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m_ClusterAccessKey);
                 }
-                if (m_Username != (string)null) {
+                if (m_Username != null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m_Username);
                 }
@@ -642,10 +642,10 @@ namespace PlayerIOClient.Internal {
                 }
                 
                 int numBytes = 0;
-                if (m_ClusterAccessKey != (string)null) {
+                if (m_ClusterAccessKey != null) {
                     numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_ClusterAccessKey);
                 }
-                if (m_Username != (string)null) {
+                if (m_Username != null) {
                     numBytes += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(m_Username);
                 }
                 // Set cache
@@ -744,7 +744,7 @@ namespace PlayerIOClient.Internal {
             }
             
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (m_Message != (string)null) {
+                if (m_Message != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
                     writer.WriteString(m_Message);
                 }
@@ -776,7 +776,7 @@ namespace PlayerIOClient.Internal {
                 }
                 
                 int numBytes = 0;
-                if (m_Message != (string)null) {
+                if (m_Message != null) {
                     numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_Message);
                 }
                 // Set cache
@@ -822,19 +822,19 @@ namespace PlayerIOClient.Internal {
         /// Only MachineId, under tag 1. A null MachineId sends an empty message.
         /// </summary>
         public class ClusterGetServerStatusInput : IMessage { 
-            private string m___cache_MachineId;
+            private string m_MachineId;
             private int cachedSize;
             private object cachedSizeId;
 
             public string MachineId {
-                get { return m___cache_MachineId; }
-                set { m___cache_MachineId = value; }
+                get { return m_MachineId; }
+                set { m_MachineId = value; }
             }
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (m___cache_MachineId != (string)null) {
+                if (m_MachineId != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(m___cache_MachineId);
+                    writer.WriteString(m_MachineId);
                 }
             }
 
@@ -864,8 +864,8 @@ namespace PlayerIOClient.Internal {
                 }
                 
                 int numBytes = 0;
-                if (m___cache_MachineId != (string)null) {
-                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m___cache_MachineId);
+                if (m_MachineId != null) {
+                    numBytes += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(m_MachineId);
                 }
                 // Set cache
                 cachedSizeId = sizeCacheId;

@@ -400,9 +400,9 @@ public abstract partial class PlayerIOChannel {
 	}
 
 	/// <summary>
-	/// Head of RawOutputObject: the size cache, the backing fields and the value properties that
-	/// its Serialize, Deserialize and CalculateSize (in CrapSerializer.cs) use. valueType_ tells
-	/// which of the value fields holds the value.
+	/// The size cache, the backing fields and the value properties of RawOutputObject that its
+	/// Serialize, Deserialize and CalculateSize (in PlayerIOChannel.BigDBOutputMessages.cs) use.
+	/// valueType_ tells which of the value fields holds the value.
 	/// </summary>
 	public partial class RawOutputObject : IMessage {
 
@@ -412,53 +412,53 @@ public abstract partial class PlayerIOChannel {
 
 		int cachedSize;
 
-		ValueKind gk;
+		ValueKind _valueType;
 
-		string gl;
+		string _string;
 
-		int gm;
+		int _int;
 
-		uint gn;
+		uint _uint;
 
-		long go;
+		long _long;
 
-		bool gp;
+		bool _bool;
 
-		float gq;
+		float _float;
 
-		double gr;
+		double _double;
 
-		byte[] gs;
+		byte[] _data;
 
-		long gt;
+		long _dateTime;
 
-		List<RawOutputObjectArrayProperty> gu;
+		List<RawOutputObjectArrayProperty> _arrays;
 
-		List<ObjectProperty> gv;
+		List<ObjectProperty> _objects;
 
 		/// <summary>Gets or sets the value of valueType_</summary>
-		public ValueKind valueType_ { get { return gk; } set { gk = value; } }
+		public ValueKind valueType_ { get { return _valueType; } set { _valueType = value; } }
 
 		/// <summary>Gets or sets the value of string_</summary>
-		public string string_ { get { return gl; } set { gl = value; } }
+		public string string_ { get { return _string; } set { _string = value; } }
 
 		/// <summary>Gets or sets the value of int_</summary>
-		public int int_ { get { return gm; } set { gm = value; } }
+		public int int_ { get { return _int; } set { _int = value; } }
 
 		/// <summary>Gets or sets the value of uint_</summary>
-		public uint uint_ { get { return gn; } set { gn = value; } }
+		public uint uint_ { get { return _uint; } set { _uint = value; } }
 
 		/// <summary>Gets or sets the value of long_</summary>
-		public long long_ { get { return go; } set { go = value; } }
+		public long long_ { get { return _long; } set { _long = value; } }
 
 		/// <summary>Gets or sets the value of bool_</summary>
-		public bool bool_ { get { return gp; } set { gp = value; } }
+		public bool bool_ { get { return _bool; } set { _bool = value; } }
 
 		/// <summary>Gets or sets the value of float_</summary>
-		public float float_ { get { return gq; } set { gq = value; } }
+		public float float_ { get { return _float; } set { _float = value; } }
 
 		/// <summary>Gets or sets the value of double_</summary>
-		public double double_ { get { return gr; } set { gr = value; } }
+		public double double_ { get { return _double; } set { _double = value; } }
 
 		#endregion
 	}
@@ -482,8 +482,8 @@ public abstract partial class PlayerIOChannel {
 	}
 
 	/// <summary>
-	/// Tail of SaveInputChangeset (head in CrapSerializer.2.cs): the remaining properties over the
-	/// head's fields, and the methods for all five fields.
+	/// The properties of SaveInputChangeset over the fields declared in
+	/// PlayerIOChannel.BigDBLoadAndSaveMessages.cs, and the methods for all five fields.
 	/// </summary>
 	public partial class SaveInputChangeset : IMessage {
 

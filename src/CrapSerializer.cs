@@ -12,16 +12,16 @@ public abstract partial class PlayerIOChannel {
 		#region [Fields and Properties]
 
 		/// <summary>Gets or sets the value of data</summary>
-		public byte[] data { get { return gs; } set { gs = value; } }
+		public byte[] data { get { return _data; } set { _data = value; } }
 
 		/// <summary>Gets or sets the value of dateTime_</summary>
-		public long dateTime_ { get { return gt; } set { gt = value; } }
+		public long dateTime_ { get { return _dateTime; } set { _dateTime = value; } }
 
 		/// <summary>Gets or sets the value of arrays_</summary>
-		public List<RawOutputObjectArrayProperty> arrays_ { get { return gu; } set { gu = value; } }
+		public List<RawOutputObjectArrayProperty> arrays_ { get { return _arrays; } set { _arrays = value; } }
 
 		/// <summary>Gets or sets the value of objects_</summary>
-		public List<ObjectProperty> objects_ { get { return gv; } set { gv = value; } }
+		public List<ObjectProperty> objects_ { get { return _objects; } set { _objects = value; } }
 
 		#endregion
 
@@ -464,10 +464,10 @@ public abstract partial class PlayerIOChannel {
 		public void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
 			// Serialize field:  index_
-			if((int) index_ != 0)
+			if(index_ != 0)
 			{
 				writer.WriteTag(1, WireFormat.WireType.Varint);
-				writer.WriteInt32((int) index_);
+				writer.WriteInt32(index_);
 			}
 
 			// Serialize field:  value_
@@ -529,10 +529,10 @@ public abstract partial class PlayerIOChannel {
 			int size = 0;
 
 			// Field: index_
-			if((int) index_ != 0)
+			if(index_ != 0)
 			{
 				size += ProtocolSize.GetTagSize(1);
-				size += ProtocolSize.GetInt32Size((int) index_);
+				size += ProtocolSize.GetInt32Size(index_);
 			}
 
 			// Field: value_

@@ -170,13 +170,13 @@ namespace PlayerIOClient.Internal {
 		/// PlayerIOConvert.Convert, and playCodes and playerInsightSegments go through as lists.
 		/// </summary>
 		public identifier141 Authenticate(string gameId, string connectionId, Dictionary<string, string> authenticationArguments, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, List<string> playCodes) {
-			return Call<identifier133,identifier141,PlayerIOError>(13, new identifier133 {
-				identifier134=gameId, identifier135=connectionId, identifier136=Internal.PlayerIOConvert.Convert(authenticationArguments), identifier137=playerInsightSegments, identifier138=clientAPI, identifier139=Internal.PlayerIOConvert.Convert(clientInfo), identifier140=playCodes
+			return Call<AuthenticateArgs,identifier141,PlayerIOError>(13, new AuthenticateArgs {
+				GameId=gameId, ConnectionId=connectionId, AuthenticationArguments=Internal.PlayerIOConvert.Convert(authenticationArguments), PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.PlayerIOConvert.Convert(clientInfo), PlayCodes=playCodes
 			});
 		}
 		public void Authenticate(string gameId, string connectionId, Dictionary<string, string> authenticationArguments, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, List<string> playCodes, Callback<identifier141> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier133,identifier141,PlayerIOError>(13, new identifier133 {
-				identifier134=gameId, identifier135=connectionId, identifier136=Internal.PlayerIOConvert.Convert(authenticationArguments), identifier137=playerInsightSegments, identifier138=clientAPI, identifier139=Internal.PlayerIOConvert.Convert(clientInfo), identifier140=playCodes
+			Call<AuthenticateArgs,identifier141,PlayerIOError>(13, new AuthenticateArgs {
+				GameId=gameId, ConnectionId=connectionId, AuthenticationArguments=Internal.PlayerIOConvert.Convert(authenticationArguments), PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.PlayerIOConvert.Convert(clientInfo), PlayCodes=playCodes
 			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);

@@ -8,7 +8,7 @@ namespace PlayerIOClient.Internal
         /// The request message has no fields. The blocking form returns only State
         /// from the reply, not the reply message.
         /// </summary>
-        public PlayerIOChannel.identifier126 PlayerInsightRefresh()
+        public PlayerIOChannel.PlayerInsightState PlayerInsightRefresh()
         {
             var playerInsightRefreshResponse = Call<PlayerIOChannel.GetAchievementStatesInput, PlayerIOChannel.GetAchievementStatesOutput, PlayerIOError>(
                 301,
@@ -18,7 +18,7 @@ namespace PlayerIOClient.Internal
         }
 
         public void PlayerInsightRefresh(
-            Callback<PlayerIOChannel.identifier126> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.PlayerInsightState> onSuccess, Callback<PlayerIOError> onError)
         {
             // The callback form unwraps the same State field. A null onSuccess stays
             // null so no wrapper tries to call it.
@@ -35,7 +35,7 @@ namespace PlayerIOClient.Internal
         /// The segments list is sent as given. The caller gets back the state carried by the reply,
         /// not the list it sent.
         /// </summary>
-        public PlayerIOChannel.identifier126 PlayerInsightSetSegments(
+        public PlayerIOChannel.PlayerInsightState PlayerInsightSetSegments(
             List<string> segments)
         {
             var playerInsightSetSegmentsResponse = Call<PlayerIOChannel.GetCustomNotificationSettingsInput, PlayerIOChannel.GetCustomNotificationSettingsOutput, PlayerIOError>(
@@ -50,7 +50,7 @@ namespace PlayerIOClient.Internal
 
         public void PlayerInsightSetSegments(
             List<string> segments,
-            Callback<PlayerIOChannel.identifier126> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.PlayerInsightState> onSuccess, Callback<PlayerIOError> onError)
         {
             Call<PlayerIOChannel.GetCustomNotificationSettingsInput, PlayerIOChannel.GetCustomNotificationSettingsOutput, PlayerIOError>(
                 304,

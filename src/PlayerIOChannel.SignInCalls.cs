@@ -15,16 +15,16 @@ namespace PlayerIOClient.Internal
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            return Call<PlayerIOChannel.identifier535, PlayerIOChannel.identifier542, PlayerIOError>(
+            return Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.identifier542, PlayerIOError>(
                 400,
-                new PlayerIOChannel.identifier535()
+                new PlayerIOChannel.SimpleConnectArgs()
                 {
-                    identifier536 = gameId, 
-                    identifier537 = usernameOrEmail, 
-                    identifier538 = password, 
-                    identifier539 = playerInsightSegments,
-                    identifier540 = clientAPI,
-                    identifier541 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId, 
+                    UsernameOrEmail = usernameOrEmail, 
+                    Password = password, 
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
         }
@@ -40,16 +40,16 @@ namespace PlayerIOClient.Internal
             Dictionary<string, string> clientInfo,
             Callback<PlayerIOChannel.identifier542> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier535, PlayerIOChannel.identifier542, PlayerIOError>(
+            Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.identifier542, PlayerIOError>(
                 400,
-                new PlayerIOChannel.identifier535()
+                new PlayerIOChannel.SimpleConnectArgs()
                 {
-                    identifier536 = gameId, 
-                    identifier537 = usernameOrEmail, 
-                    identifier538 = password, 
-                    identifier539 = playerInsightSegments,
-                    identifier540 = clientAPI,
-                    identifier541 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId, 
+                    UsernameOrEmail = usernameOrEmail, 
+                    Password = password, 
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );

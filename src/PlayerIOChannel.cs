@@ -2,8 +2,6 @@ namespace PlayerIOClient.Internal {
   using System;
   using System.Collections.Generic;
   
-  using Tag = System.Int32;
-  
   public abstract partial class PlayerIOChannel
   {
     
@@ -31,10 +29,9 @@ namespace PlayerIOClient.Internal {
       /// server fields do not break this client.
       /// </summary>
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
@@ -57,7 +54,7 @@ namespace PlayerIOClient.Internal {
             default: {
               // Skip consumes the field's payload according to its wire type, which keeps the
               // reader aligned on the next header.
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -159,10 +156,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
@@ -173,7 +169,7 @@ namespace PlayerIOClient.Internal {
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -222,10 +218,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
@@ -244,7 +239,7 @@ namespace PlayerIOClient.Internal {
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -317,13 +312,12 @@ namespace PlayerIOClient.Internal {
       /// With no known tags, every incoming field is skipped.
       /// </summary>
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -344,8 +338,8 @@ namespace PlayerIOClient.Internal {
     public class GetAchievementStatesOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private PlayerIOChannel.identifier126 stateField;
-      public PlayerIOChannel.identifier126 State {
+      private PlayerIOChannel.PlayerInsightState stateField;
+      public PlayerIOChannel.PlayerInsightState State {
         get { return stateField; }
         set { stateField = value; }
       }
@@ -358,21 +352,20 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                State = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
+                State = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
               } else {
                 throw new ProtocolErrors.ParseException(1, "State");
               }
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -394,8 +387,8 @@ namespace PlayerIOClient.Internal {
     }
     
     /// <summary>
-    /// Sends an empty request as message 301; the reply carries an identifier126 that Convert turns into
-    /// T.
+    /// Sends an empty request as message 301; the reply carries a PlayerInsightState that Convert
+    /// turns into T.
     /// </summary>
     public abstract class GetAchievementStates<T> {
       public PlayerIOChannel Channel;
@@ -450,10 +443,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
@@ -471,7 +463,7 @@ namespace PlayerIOClient.Internal {
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -501,8 +493,8 @@ namespace PlayerIOClient.Internal {
     public class GetCustomNotificationSettingsOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private PlayerIOChannel.identifier126 stateField;
-      public PlayerIOChannel.identifier126 State {
+      private PlayerIOChannel.PlayerInsightState stateField;
+      public PlayerIOChannel.PlayerInsightState State {
         get { return stateField; }
         set { stateField = value; }
       }
@@ -515,21 +507,20 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                State = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
+                State = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
               } else {
                 throw new ProtocolErrors.ParseException(1, "State");
               }
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -614,10 +605,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
@@ -636,7 +626,7 @@ namespace PlayerIOClient.Internal {
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -668,13 +658,12 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -750,10 +739,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
@@ -770,7 +758,7 @@ namespace PlayerIOClient.Internal {
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -824,10 +812,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
@@ -846,7 +833,7 @@ namespace PlayerIOClient.Internal {
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -880,13 +867,12 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -962,10 +948,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          Tag tag = t;
+        while(reader.ReadHeader(out tag, out type)) {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
@@ -984,7 +969,7 @@ namespace PlayerIOClient.Internal {
               break;
             }
             default: {
-              reader.Skip(t, type);
+              reader.Skip(tag, type);
               break;
             }
           }
@@ -1020,10 +1005,10 @@ namespace PlayerIOClient.Internal {
       /// have a default case.
       /// </summary>
       public void Deserialize(ProtocolReader reader) {
-        Tag t;
+        int tag;
         WireFormat.WireType type;
-        while(reader.ReadHeader(out t, out type)) {
-          reader.Skip(t, type);
+        while(reader.ReadHeader(out tag, out type)) {
+          reader.Skip(tag, type);
         }
       }
       
@@ -1074,26 +1059,26 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public partial class identifier535 : IMessage {
+    public partial class SimpleConnectArgs : IMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private string keyField;
-      private string nameField;
-      private string descriptionField;
-      private System.Collections.Generic.List<string> nj;
-      private string nk;
-      private System.Collections.Generic.List<PlayerIOChannel.identifier116> nl;
-      public string identifier536 {
-        get { return keyField; }
-        set { keyField = value; }
+      private string gameIdField;
+      private string usernameOrEmailField;
+      private string passwordField;
+      private System.Collections.Generic.List<string> playerInsightSegmentsField;
+      private string clientAPIField;
+      private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> clientInfoField;
+      public string GameId {
+        get { return gameIdField; }
+        set { gameIdField = value; }
       }
-      public string identifier537 {
-        get { return nameField; }
-        set { nameField = value; }
+      public string UsernameOrEmail {
+        get { return usernameOrEmailField; }
+        set { usernameOrEmailField = value; }
       }
-      public string identifier538 {
-        get { return descriptionField; }
-        set { descriptionField = value; }
+      public string Password {
+        get { return passwordField; }
+        set { passwordField = value; }
       }
     }
   }

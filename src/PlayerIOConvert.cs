@@ -10,16 +10,16 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// A dictionary as key/value pairs; a null dictionary gives null.
         /// </summary>
-        public static List<PlayerIOChannel.identifier116> Convert(Dictionary<string, string> dictionary)
+        public static List<PlayerIOChannel.KeyValuePair> Convert(Dictionary<string, string> dictionary)
         {
             if (dictionary == null)
             {
                 return null;
             }
-            var result = new List<PlayerIOChannel.identifier116>();
+            var result = new List<PlayerIOChannel.KeyValuePair>();
             foreach (var entry in dictionary)
             {
-                result.Add(new PlayerIOChannel.identifier116 { Key = entry.Key, Value = entry.Value });
+                result.Add(new PlayerIOChannel.KeyValuePair { Key = entry.Key, Value = entry.Value });
             }
             return result;
         }
@@ -27,7 +27,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Key/value pairs as a dictionary; null gives null.
         /// </summary>
-        public static Dictionary<string, string> Convert(List<PlayerIOChannel.identifier116> pairs)
+        public static Dictionary<string, string> Convert(List<PlayerIOChannel.KeyValuePair> pairs)
         {
             if (pairs == null)
             {

@@ -97,25 +97,21 @@ namespace PlayerIOClient.Internal
         /// </summary>
         public static E GetError<E>(Stream errorStream) where E : Exception
         {
-            Exception result;
             if (typeof(E) == typeof(PlayerIOError))
             {
                 LoginErrorOutput error = ProtocolSerializer.Deserialize<LoginErrorOutput>(errorStream);
                 // The integer from the wire is cast straight to ErrorCode, so a code the enum does
                 // not name still comes through as its numeric value.
-                result = new PlayerIOError((ErrorCode)error.ErrorCode, error.Message);
-                return result as E;
+                return new PlayerIOError((ErrorCode)error.ErrorCode, error.Message) as E;
             }
             if (typeof(E) == typeof(PlayerIORegistrationError))
             {
                 identifier569 error = ProtocolSerializer.Deserialize<identifier569>(errorStream);
                 // Registration errors carry per-field messages for username, password, email and
                 // captcha on top of the code and message.
-                result = new PlayerIORegistrationError((ErrorCode)error.identifier570, error.identifier571, error.identifier572, error.identifier573, error.identifier574, error.identifier575);
-                return result as E;
+                return new PlayerIORegistrationError((ErrorCode)error.identifier570, error.identifier571, error.identifier572, error.identifier573, error.identifier574, error.identifier575) as E;
             }
-            result = new Exception("Unexpected error type: " + typeof(E));
-            return result as E;
+            return new Exception("Unexpected error type: " + typeof(E)) as E;
         }
 
         /// <summary>
@@ -221,7 +217,7 @@ namespace PlayerIOClient.Internal
 			private string partnerId;
 			private List<string> playerInsightSegments;
 			private string clientAPI;
-			private List<PlayerIOChannel.identifier116> clientInfo;
+			private List<PlayerIOChannel.KeyValuePair> clientInfo;
 
 			public string GameId
 			{
@@ -307,7 +303,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<PlayerIOChannel.identifier116> ClientInfo
+			public List<PlayerIOChannel.KeyValuePair> ClientInfo
 			{
 				get
 				{
@@ -375,7 +371,7 @@ namespace PlayerIOClient.Internal
 					// Each pair is written as a nested length-delimited message. The sizeCacheId
 					// is passed down so the nested size comes from the same sizing pass that
 					// CalculateSize used.
-					foreach (PlayerIOChannel.identifier116 element in ClientInfo)
+					foreach (PlayerIOChannel.KeyValuePair element in ClientInfo)
 					{
 						if (element != null)
 						{
@@ -477,8 +473,8 @@ namespace PlayerIOClient.Internal
 						case 8:
 							if (wire == WireFormat.WireType.LengthDelimited)
 							{
-								if (this.ClientInfo == null) this.ClientInfo = new List<PlayerIOChannel.identifier116>();
-								this.ClientInfo.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
+								if (this.ClientInfo == null) this.ClientInfo = new List<PlayerIOChannel.KeyValuePair>();
+								this.ClientInfo.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
 							}
 							else
 							{
@@ -544,7 +540,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.ClientInfo != null && this.ClientInfo.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 element in ClientInfo)
+					foreach (PlayerIOChannel.KeyValuePair element in ClientInfo)
 					{
 						if (element != null)
 						{
@@ -562,7 +558,7 @@ namespace PlayerIOClient.Internal
         /// A key/value pair used for client info, authentication arguments and segments. A null key
         /// or null value is simply left out on the wire.
         /// </summary>
-        public class identifier116 : IMessage
+        public class KeyValuePair : IMessage
         {
             private object cachedSizeId;
             private int cachedSize;
@@ -677,7 +673,7 @@ namespace PlayerIOClient.Internal
 			private bool showBranding;
 			private string gameFSRedirectMap;
 			private string partnerId;
-			private PlayerIOChannel.identifier126 playerInsightState;
+			private PlayerIOChannel.PlayerInsightState playerInsightState;
 
 			public string Token
 			{
@@ -739,7 +735,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public PlayerIOChannel.identifier126 PlayerInsightState
+			public PlayerIOChannel.PlayerInsightState PlayerInsightState
 			{
 				get
 				{
@@ -852,7 +848,7 @@ namespace PlayerIOClient.Internal
 							{
 								// A second field-6 entry replaces the earlier state rather than
 								// merging with it.
-								this.PlayerInsightState = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
+								this.PlayerInsightState = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
 							}
 							else
 							{
@@ -906,13 +902,13 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Insight data returned at login: an online player count and a list of key/value segments.
         /// </summary>
-        public class identifier126 : IMessage
+        public class PlayerInsightState : IMessage
         {
             private object cachedSizeId;
             private int cachedSize;
 
 			private int playersOnline;
-			private List<PlayerIOChannel.identifier116> segments;
+			private List<PlayerIOChannel.KeyValuePair> segments;
 
 			public int PlayersOnline
 			{
@@ -926,7 +922,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<PlayerIOChannel.identifier116> Segments
+			public List<PlayerIOChannel.KeyValuePair> Segments
 			{
 				get
 				{
@@ -950,7 +946,7 @@ namespace PlayerIOClient.Internal
                 }
                 if (this.Segments != null && this.Segments.Count > 0)
                 {
-                    foreach (PlayerIOChannel.identifier116 element in Segments)
+                    foreach (PlayerIOChannel.KeyValuePair element in Segments)
                     {
                         if (element != null)
                         {
@@ -984,8 +980,8 @@ namespace PlayerIOClient.Internal
 							{
 								// Segments stay null when none are sent, so callers must check for
 								// null before iterating.
-								if (this.Segments == null) this.Segments = new List<PlayerIOChannel.identifier116>();
-								this.Segments.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
+								if (this.Segments == null) this.Segments = new List<PlayerIOChannel.KeyValuePair>();
+								this.Segments.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
 							}
 							else
 							{
@@ -1012,7 +1008,7 @@ namespace PlayerIOClient.Internal
                 }
                 if (this.Segments != null && this.Segments.Count > 0)
                 {
-                    foreach (PlayerIOChannel.identifier116 element in Segments)
+                    foreach (PlayerIOChannel.KeyValuePair element in Segments)
                     {
                         if (element != null)
                         {
@@ -1132,20 +1128,20 @@ namespace PlayerIOClient.Internal
             }
         }
 
-        public partial class identifier133 : IMessage
+        public partial class AuthenticateArgs : IMessage
         {
             private object cachedSizeId;
             private int cachedSize;
 
 			private string gameId;
 			private string connectionId;
-			private List<PlayerIOChannel.identifier116> authenticationArguments;
+			private List<PlayerIOChannel.KeyValuePair> authenticationArguments;
 			private List<string> playerInsightSegments;
 			private string clientAPI;
-			private List<PlayerIOChannel.identifier116> clientInfo;
+			private List<PlayerIOChannel.KeyValuePair> clientInfo;
 			private List<string> playCodes;
 
-			public string identifier134
+			public string GameId
 			{
 			  get
 			  {
@@ -1157,7 +1153,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public string identifier135
+			public string ConnectionId
 			{
 			  get
 			  {
@@ -1169,7 +1165,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<PlayerIOChannel.identifier116> identifier136
+			public List<PlayerIOChannel.KeyValuePair> AuthenticationArguments
 			{
 				get
 				{
@@ -1181,7 +1177,7 @@ namespace PlayerIOClient.Internal
 				}
 			}
 
-			public List<string> identifier137
+			public List<string> PlayerInsightSegments
 			{
 				get
 				{
@@ -1193,7 +1189,7 @@ namespace PlayerIOClient.Internal
 				}
 			}
 
-			public string identifier138
+			public string ClientAPI
 			{
 			  get
 			  {
@@ -1205,7 +1201,7 @@ namespace PlayerIOClient.Internal
 			  }
 			}
 
-			public List<PlayerIOChannel.identifier116> identifier139
+			public List<PlayerIOChannel.KeyValuePair> ClientInfo
 			{
 				get
 				{
@@ -1217,7 +1213,7 @@ namespace PlayerIOClient.Internal
 				}
 			}
 
-			public List<string> identifier140
+			public List<string> PlayCodes
 			{
 				get
 				{

@@ -17,7 +17,7 @@ namespace PlayerIOClient.Internal {
 					rw = value;
 				}
 			}
-			public System.Collections.Generic.List<PlayerIOChannel.identifier693> identifier679 {
+			public System.Collections.Generic.List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> identifier679 {
 				get {
 					return rx;
 				}
@@ -134,7 +134,7 @@ namespace PlayerIOClient.Internal {
 					}
 				}
 				if (identifier679 != null && identifier679.Count > 0) {
-					foreach (PlayerIOChannel.identifier693  l in identifier679) {
+					foreach (PlayerIOChannel.AdminGetServerStatusInputUsedResource  l in identifier679) {
 						if (l != null) {
 							writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(l, sizeCacheId);
@@ -259,9 +259,9 @@ namespace PlayerIOClient.Internal {
 					case 12:
 						if (type == WireFormat.WireType.LengthDelimited) {
 							if (identifier679 == null) {
-								identifier679 = new System.Collections.Generic.List<PlayerIOChannel.identifier693>();
+								identifier679 = new System.Collections.Generic.List<PlayerIOChannel.AdminGetServerStatusInputUsedResource>();
 							}
-							identifier679.Add(reader.ReadMessage(new PlayerIOChannel.identifier693()));
+							identifier679.Add(reader.ReadMessage(new PlayerIOChannel.AdminGetServerStatusInputUsedResource()));
 						} else {
 							throw new ProtocolErrors.ParseException(12, "UsedResources");
 						}
@@ -363,7 +363,7 @@ namespace PlayerIOClient.Internal {
 					}
 				}
 				if (identifier679 != null && identifier679.Count > 0) {
-					foreach (PlayerIOChannel.identifier693  l in identifier679) {
+					foreach (PlayerIOChannel.AdminGetServerStatusInputUsedResource  l in identifier679) {
 						if (l != null) {
 							num += ProtocolSize.GetTagSize(12) + ProtocolSize.GetMessageSize(l, sizeCacheId);
 						}
@@ -423,8 +423,8 @@ namespace PlayerIOClient.Internal {
 					onlineCount = value;
 				}
 			}
-			private System.Collections.Generic.List<PlayerIOChannel.identifier116> roomData;
-			public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier690 {
+			private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> roomData;
+			public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier690 {
 				get {
 					return roomData;
 				}
@@ -464,7 +464,7 @@ namespace PlayerIOClient.Internal {
 					writer.WriteInt32(identifier689);
 				}
 				if (identifier690 != null && identifier690.Count > 0) {
-					foreach (PlayerIOChannel.identifier116  i in identifier690) {
+					foreach (PlayerIOChannel.KeyValuePair  i in identifier690) {
 						if (i != null) {
 							writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -514,9 +514,9 @@ namespace PlayerIOClient.Internal {
 					case 3:
 						if (type == WireFormat.WireType.LengthDelimited) {
 							if (identifier690 == null) {
-								identifier690 = new System.Collections.Generic.List<PlayerIOChannel.identifier116>();
+								identifier690 = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
 							}
-							identifier690.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+							identifier690.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 						} else {
 							throw new ProtocolErrors.ParseException(3, "RoomData");
 						}
@@ -565,7 +565,7 @@ namespace PlayerIOClient.Internal {
 					num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier689);
 				}
 				if (identifier690 != null && identifier690.Count > 0) {
-					foreach (PlayerIOChannel.identifier116  i in identifier690) {
+					foreach (PlayerIOChannel.KeyValuePair  i in identifier690) {
 						if (i != null) {
 							num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -594,151 +594,151 @@ namespace PlayerIOClient.Internal {
 			}
 		}
 
-		public partial class identifier693 : IMessage {
+		public partial class AdminGetServerStatusInputUsedResource : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
-			private uint sl;
-			public uint identifier694 {
+			private uint gameId;
+			public uint GameId {
 				get {
-					return sl;
+					return gameId;
 				}
 				set {
-					sl = value;
+					gameId = value;
 				}
 			}
-			private long sm;
-			public long identifier695 {
+			private long codeTicks;
+			public long CodeTicks {
 				get {
-					return sm;
+					return codeTicks;
 				}
 				set {
-					sm = value;
+					codeTicks = value;
 				}
 			}
-			private uint sn;
-			public uint identifier696 {
+			private uint serverToClientBytesSent;
+			public uint ServerToClientBytesSent {
 				get {
-					return sn;
+					return serverToClientBytesSent;
 				}
 				set {
-					sn = value;
+					serverToClientBytesSent = value;
 				}
 			}
-			private uint so;
-			public uint identifier697 {
+			private uint serverToClientBytesReceived;
+			public uint ServerToClientBytesReceived {
 				get {
-					return so;
+					return serverToClientBytesReceived;
 				}
 				set {
-					so = value;
+					serverToClientBytesReceived = value;
 				}
 			}
-			private uint sp;
-			public uint identifier698 {
+			private uint serverToClientMessagesSent;
+			public uint ServerToClientMessagesSent {
 				get {
-					return sp;
+					return serverToClientMessagesSent;
 				}
 				set {
-					sp = value;
+					serverToClientMessagesSent = value;
 				}
 			}
-			private uint sq;
-			public uint identifier699 {
+			private uint serverToClientMessagesReceived;
+			public uint ServerToClientMessagesReceived {
 				get {
-					return sq;
+					return serverToClientMessagesReceived;
 				}
 				set {
-					sq = value;
+					serverToClientMessagesReceived = value;
 				}
 			}
-			private uint sr;
-			public uint identifier700 {
+			private uint serverToWebserviceBytesSent;
+			public uint ServerToWebserviceBytesSent {
 				get {
-					return sr;
+					return serverToWebserviceBytesSent;
 				}
 				set {
-					sr = value;
+					serverToWebserviceBytesSent = value;
 				}
 			}
-			private uint ss;
-			public uint identifier701 {
+			private uint serverToWebserviceBytesReceived;
+			public uint ServerToWebserviceBytesReceived {
 				get {
-					return ss;
+					return serverToWebserviceBytesReceived;
 				}
 				set {
-					ss = value;
+					serverToWebserviceBytesReceived = value;
 				}
 			}
-			private uint st;
-			public uint identifier702 {
+			private uint serverToWebserviceRequests;
+			public uint ServerToWebserviceRequests {
 				get {
-					return st;
+					return serverToWebserviceRequests;
 				}
 				set {
-					st = value;
+					serverToWebserviceRequests = value;
 				}
 			}
-			private uint su;
-			public uint identifier703 {
+			private uint serverToWebserviceRequestsError;
+			public uint ServerToWebserviceRequestsError {
 				get {
-					return su;
+					return serverToWebserviceRequestsError;
 				}
 				set {
-					su = value;
+					serverToWebserviceRequestsError = value;
 				}
 			}
-			private uint sv;
-			public uint identifier704 {
+			private uint serverToWebserviceRequestsFailed;
+			public uint ServerToWebserviceRequestsFailed {
 				get {
-					return sv;
+					return serverToWebserviceRequestsFailed;
 				}
 				set {
-					sv = value;
+					serverToWebserviceRequestsFailed = value;
 				}
 			}
-			private uint sw;
-			public uint identifier705 {
+			private uint serverToWebserviceRequestsTime;
+			public uint ServerToWebserviceRequestsTime {
 				get {
-					return sw;
+					return serverToWebserviceRequestsTime;
 				}
 				set {
-					sw = value;
+					serverToWebserviceRequestsTime = value;
 				}
 			}
-			private uint sy;
-			public uint identifier706 {
+			private uint serverToExternalSiteBytesSent;
+			public uint ServerToExternalSiteBytesSent {
 				get {
-					return sy;
+					return serverToExternalSiteBytesSent;
 				}
 				set {
-					sy = value;
+					serverToExternalSiteBytesSent = value;
 				}
 			}
-			private uint sz;
-			public uint identifier707 {
+			private uint serverToExternalSiteBytesReceived;
+			public uint ServerToExternalSiteBytesReceived {
 				get {
-					return sz;
+					return serverToExternalSiteBytesReceived;
 				}
 				set {
-					sz = value;
+					serverToExternalSiteBytesReceived = value;
 				}
 			}
-			private uint ta;
-			public uint identifier708 {
+			private uint serverToExternalSiteRequests;
+			public uint ServerToExternalSiteRequests {
 				get {
-					return ta;
+					return serverToExternalSiteRequests;
 				}
 				set {
-					ta = value;
+					serverToExternalSiteRequests = value;
 				}
 			}
-			private uint tb;
-			public uint identifier709 {
+			private uint serverCPUAborts;
+			public uint ServerCPUAborts {
 				get {
-					return tb;
+					return serverCPUAborts;
 				}
 				set {
-					tb = value;
+					serverCPUAborts = value;
 				}
 			}
 			/// <summary>
@@ -748,71 +748,71 @@ namespace PlayerIOClient.Internal {
 			/// identical to Deserialize.
 			/// </summary>
 			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-				if (identifier694 != 0) {
+				if (GameId != 0) {
 					writer.WriteTag(1, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier694);
+					writer.WriteUInt32(GameId);
 				}
 				// This is the only 64-bit field in this message. It is written as a signed varint,
 				// so it must be read back with ReadInt64 rather than a 32-bit read.
-				if (identifier695 != 0) {
+				if (CodeTicks != 0) {
 					writer.WriteTag(2, WireFormat.WireType.Varint);
-					writer.WriteInt64(identifier695);
+					writer.WriteInt64(CodeTicks);
 				}
-				if (identifier696 != 0) {
+				if (ServerToClientBytesSent != 0) {
 					writer.WriteTag(3, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier696);
+					writer.WriteUInt32(ServerToClientBytesSent);
 				}
-				if (identifier697 != 0) {
+				if (ServerToClientBytesReceived != 0) {
 					writer.WriteTag(4, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier697);
+					writer.WriteUInt32(ServerToClientBytesReceived);
 				}
-				if (identifier698 != 0) {
+				if (ServerToClientMessagesSent != 0) {
 					writer.WriteTag(10, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier698);
+					writer.WriteUInt32(ServerToClientMessagesSent);
 				}
-				if (identifier699 != 0) {
+				if (ServerToClientMessagesReceived != 0) {
 					writer.WriteTag(11, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier699);
+					writer.WriteUInt32(ServerToClientMessagesReceived);
 				}
-				if (identifier700 != 0) {
+				if (ServerToWebserviceBytesSent != 0) {
 					writer.WriteTag(5, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier700);
+					writer.WriteUInt32(ServerToWebserviceBytesSent);
 				}
-				if (identifier701 != 0) {
+				if (ServerToWebserviceBytesReceived != 0) {
 					writer.WriteTag(6, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier701);
+					writer.WriteUInt32(ServerToWebserviceBytesReceived);
 				}
-				if (identifier702 != 0) {
+				if (ServerToWebserviceRequests != 0) {
 					writer.WriteTag(14, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier702);
+					writer.WriteUInt32(ServerToWebserviceRequests);
 				}
-				if (identifier703 != 0) {
+				if (ServerToWebserviceRequestsError != 0) {
 					writer.WriteTag(15, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier703);
+					writer.WriteUInt32(ServerToWebserviceRequestsError);
 				}
-				if (identifier704 != 0) {
+				if (ServerToWebserviceRequestsFailed != 0) {
 					writer.WriteTag(16, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier704);
+					writer.WriteUInt32(ServerToWebserviceRequestsFailed);
 				}
-				if (identifier705 != 0) {
+				if (ServerToWebserviceRequestsTime != 0) {
 					writer.WriteTag(17, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier705);
+					writer.WriteUInt32(ServerToWebserviceRequestsTime);
 				}
-				if (identifier706 != 0) {
+				if (ServerToExternalSiteBytesSent != 0) {
 					writer.WriteTag(7, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier706);
+					writer.WriteUInt32(ServerToExternalSiteBytesSent);
 				}
-				if (identifier707 != 0) {
+				if (ServerToExternalSiteBytesReceived != 0) {
 					writer.WriteTag(8, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier707);
+					writer.WriteUInt32(ServerToExternalSiteBytesReceived);
 				}
-				if (identifier708 != 0) {
+				if (ServerToExternalSiteRequests != 0) {
 					writer.WriteTag(12, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier708);
+					writer.WriteUInt32(ServerToExternalSiteRequests);
 				}
-				if (identifier709 != 0) {
+				if (ServerCPUAborts != 0) {
 					writer.WriteTag(9, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier709);
+					writer.WriteUInt32(ServerCPUAborts);
 				}
 			}
 			/// <summary>
@@ -827,112 +827,112 @@ namespace PlayerIOClient.Internal {
 					switch (num2) {
 					case 1:
 						if (type == WireFormat.WireType.Varint) {
-							identifier694 = reader.ReadUInt32();
+							GameId = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(1, "GameId");
 						}
 						break;
 					case 2:
 						if (type == WireFormat.WireType.Varint) {
-							identifier695 = reader.ReadInt64();
+							CodeTicks = reader.ReadInt64();
 						} else {
 							throw new ProtocolErrors.ParseException(2, "CodeTicks");
 						}
 						break;
 					case 3:
 						if (type == WireFormat.WireType.Varint) {
-							identifier696 = reader.ReadUInt32();
+							ServerToClientBytesSent = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(3, "ServerToClientBytesSent");
 						}
 						break;
 					case 4:
 						if (type == WireFormat.WireType.Varint) {
-							identifier697 = reader.ReadUInt32();
+							ServerToClientBytesReceived = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(4, "ServerToClientBytesReceived");
 						}
 						break;
 					case 10:
 						if (type == WireFormat.WireType.Varint) {
-							identifier698 = reader.ReadUInt32();
+							ServerToClientMessagesSent = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(10, "ServerToClientMessagesSent");
 						}
 						break;
 					case 11:
 						if (type == WireFormat.WireType.Varint) {
-							identifier699 = reader.ReadUInt32();
+							ServerToClientMessagesReceived = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(11, "ServerToClientMessagesReceived");
 						}
 						break;
 					case 5:
 						if (type == WireFormat.WireType.Varint) {
-							identifier700 = reader.ReadUInt32();
+							ServerToWebserviceBytesSent = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(5, "ServerToWebserviceBytesSent");
 						}
 						break;
 					case 6:
 						if (type == WireFormat.WireType.Varint) {
-							identifier701 = reader.ReadUInt32();
+							ServerToWebserviceBytesReceived = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(6, "ServerToWebserviceBytesReceived");
 						}
 						break;
 					case 14:
 						if (type == WireFormat.WireType.Varint) {
-							identifier702 = reader.ReadUInt32();
+							ServerToWebserviceRequests = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(14, "ServerToWebserviceRequests");
 						}
 						break;
 					case 15:
 						if (type == WireFormat.WireType.Varint) {
-							identifier703 = reader.ReadUInt32();
+							ServerToWebserviceRequestsError = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(15, "ServerToWebserviceRequestsError");
 						}
 						break;
 					case 16:
 						if (type == WireFormat.WireType.Varint) {
-							identifier704 = reader.ReadUInt32();
+							ServerToWebserviceRequestsFailed = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(16, "ServerToWebserviceRequestsFailed");
 						}
 						break;
 					case 17:
 						if (type == WireFormat.WireType.Varint) {
-							identifier705 = reader.ReadUInt32();
+							ServerToWebserviceRequestsTime = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(17, "ServerToWebserviceRequestsTime");
 						}
 						break;
 					case 7:
 						if (type == WireFormat.WireType.Varint) {
-							identifier706 = reader.ReadUInt32();
+							ServerToExternalSiteBytesSent = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(7, "ServerToExternalSiteBytesSent");
 						}
 						break;
 					case 8:
 						if (type == WireFormat.WireType.Varint) {
-							identifier707 = reader.ReadUInt32();
+							ServerToExternalSiteBytesReceived = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(8, "ServerToExternalSiteBytesReceived");
 						}
 						break;
 					case 12:
 						if (type == WireFormat.WireType.Varint) {
-							identifier708 = reader.ReadUInt32();
+							ServerToExternalSiteRequests = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(12, "ServerToExternalSiteRequests");
 						}
 						break;
 					case 9:
 						if (type == WireFormat.WireType.Varint) {
-							identifier709 = reader.ReadUInt32();
+							ServerCPUAborts = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(9, "ServerCPUAborts");
 						}

@@ -220,8 +220,8 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            private List<PlayerIOChannel.identifier116> extraData;
-            public List<PlayerIOChannel.identifier116> identifier211
+            private List<PlayerIOChannel.KeyValuePair> extraData;
+            public List<PlayerIOChannel.KeyValuePair> identifier211
             {
                 get
                 {
@@ -256,7 +256,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier211 != null && identifier211.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier211) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier211) {
                         if (item != null) {
                             writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -302,9 +302,9 @@ namespace PlayerIOClient.Internal
                         case 5:
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 if (identifier211 == null) {
-                                    identifier211 = new List<PlayerIOChannel.identifier116>();
+                                    identifier211 = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier211.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+                                identifier211.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(5, "ExtraData");
                             }
@@ -341,7 +341,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier211 != null && identifier211.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier211) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier211) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -418,8 +418,8 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            private List<PlayerIOChannel.identifier116> roomData;
-            public List<PlayerIOChannel.identifier116> identifier217
+            private List<PlayerIOChannel.KeyValuePair> roomData;
+            public List<PlayerIOChannel.KeyValuePair> identifier217
             {
                 get
                 {
@@ -444,7 +444,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier217 != null && identifier217.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier217) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier217) {
                         if (item != null) {
                             writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -476,9 +476,9 @@ namespace PlayerIOClient.Internal
                         case 3:
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 if (identifier217 == null) {
-                                    identifier217 = new List<PlayerIOChannel.identifier116>();
+                                    identifier217 = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier217.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+                                identifier217.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "RoomData");
                             }
@@ -507,7 +507,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier217 != null && identifier217.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier217) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier217) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }

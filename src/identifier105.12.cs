@@ -2094,7 +2094,7 @@ namespace PlayerIOClient.Internal {
       
       private string provider;
       
-      private System.Collections.Generic.List<PlayerIOChannel.identifier116> purchaseArguments;
+      private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> purchaseArguments;
       
       private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> items;
       
@@ -2107,7 +2107,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier370 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier370 {
         get {
           return this.purchaseArguments;
         }
@@ -2132,7 +2132,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier370 != null) 
               && (0 < this.identifier370.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier370) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier370) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2168,9 +2168,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier370 == null)) {
-                  this.identifier370 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
+                  this.identifier370 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
                 }
-                this.identifier370.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
+                this.identifier370.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "PurchaseArguments");
@@ -2204,7 +2204,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier370 != null) 
               && (0 < this.identifier370.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier370) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier370) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2233,9 +2233,9 @@ namespace PlayerIOClient.Internal {
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<PlayerIOChannel.identifier116> providerArguments;
+      private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> providerArguments;
       
-      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier373 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier373 {
         get {
           return this.providerArguments;
         }
@@ -2247,7 +2247,7 @@ namespace PlayerIOClient.Internal {
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
         if (((this.identifier373 != null) 
               && (0 < this.identifier373.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier373) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier373) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2265,9 +2265,9 @@ namespace PlayerIOClient.Internal {
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
               if ((this.identifier373 == null)) {
-                this.identifier373 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
+                this.identifier373 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
               }
-              this.identifier373.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
+              this.identifier373.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "ProviderArguments");
@@ -2286,7 +2286,7 @@ namespace PlayerIOClient.Internal {
         int size = 0;
         if (((this.identifier373 != null) 
               && (0 < this.identifier373.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier373) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier373) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2309,7 +2309,7 @@ namespace PlayerIOClient.Internal {
       
       private string provider;
       
-      private System.Collections.Generic.List<PlayerIOChannel.identifier116> providerArguments;
+      private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> providerArguments;
       
       public string identifier376 {
         get {
@@ -2320,7 +2320,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier377 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier377 {
         get {
           return this.providerArguments;
         }
@@ -2336,7 +2336,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier377 != null) 
               && (0 < this.identifier377.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier377) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier377) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2363,9 +2363,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier377 == null)) {
-                  this.identifier377 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
+                  this.identifier377 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
                 }
-                this.identifier377.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
+                this.identifier377.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "ProviderArguments");
@@ -2388,7 +2388,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier377 != null) 
               && (0 < this.identifier377.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier377) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier377) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }

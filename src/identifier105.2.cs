@@ -10,7 +10,7 @@ namespace PlayerIOClient.Internal
 {
     public abstract partial class PlayerIOChannel
     {
-        public partial class identifier133 : IMessage
+        public partial class AuthenticateArgs : IMessage
         {
             /// <summary>
             /// Writes fields 1 to 7 in ascending order. Null strings and null or empty lists are
@@ -19,21 +19,21 @@ namespace PlayerIOClient.Internal
             /// </summary>
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier134 != null) {
+                if (GameId != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier134);
+                    writer.WriteString(GameId);
                 }
 
-                if (identifier135 != null) {
+                if (ConnectionId != null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier135);
+                    writer.WriteString(ConnectionId);
                 }
 
                 // Each list item becomes its own tagged field 3 entry, so a list of n non-null
                 // items writes n tags. Null items are dropped, and the receiver's list will be
                 // shorter by that many.
-                if (identifier136 != null && identifier136.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier136) {
+                if (AuthenticationArguments != null && AuthenticationArguments.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in AuthenticationArguments) {
                         if (item != null) {
                             writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                             // The same sizeCacheId is passed down so that the nested message's
@@ -44,8 +44,8 @@ namespace PlayerIOClient.Internal
                     }
                 }
 
-                if (identifier137 != null && identifier137.Count > 0) {
-                    foreach (string item in identifier137) {
+                if (PlayerInsightSegments != null && PlayerInsightSegments.Count > 0) {
+                    foreach (string item in PlayerInsightSegments) {
                         if (item != null) {
                             writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(item);
@@ -53,13 +53,13 @@ namespace PlayerIOClient.Internal
                     }
                 }
 
-                if (identifier138 != null) {
+                if (ClientAPI != null) {
                     writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier138);
+                    writer.WriteString(ClientAPI);
                 }
 
-                if (identifier139 != null && identifier139.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier139) {
+                if (ClientInfo != null && ClientInfo.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in ClientInfo) {
                         if (item != null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -67,8 +67,8 @@ namespace PlayerIOClient.Internal
                     }
                 }
 
-                if (identifier140 != null && identifier140.Count > 0) {
-                    foreach (string item in identifier140) {
+                if (PlayCodes != null && PlayCodes.Count > 0) {
+                    foreach (string item in PlayCodes) {
                         if (item != null) {
                             writer.WriteTag(7, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(item);
@@ -90,7 +90,7 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier134 = reader.ReadString();
+                                GameId = reader.ReadString();
                             } else {
                                 // A known field number with the wrong wire type aborts the whole
                                 // decode rather than being skipped.
@@ -99,7 +99,7 @@ namespace PlayerIOClient.Internal
                             break;
                         case 2:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier135 = reader.ReadString();
+                                ConnectionId = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "ConnectionId");
                             }
@@ -109,49 +109,49 @@ namespace PlayerIOClient.Internal
                                 // The list is created only when its first element arrives. A
                                 // message with no field 3 entries leaves this property null, not
                                 // empty, and callers must allow for that.
-                                if (identifier136 == null) {
-                                    identifier136 = new List<PlayerIOChannel.identifier116>();
+                                if (AuthenticationArguments == null) {
+                                    AuthenticationArguments = new List<PlayerIOChannel.KeyValuePair>();
                                 }
                                 // This adds to any list already present, so decoding into a reused
                                 // instance accumulates elements from both inputs.
-                                identifier136.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+                                AuthenticationArguments.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "AuthenticationArguments");
                             }
                             break;
                         case 4:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                if (identifier137 == null) {
-                                    identifier137 = new List<string>();
+                                if (PlayerInsightSegments == null) {
+                                    PlayerInsightSegments = new List<string>();
                                 }
-                                identifier137.Add(reader.ReadString());
+                                PlayerInsightSegments.Add(reader.ReadString());
                             } else {
                                 throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
                             }
                             break;
                         case 5:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier138 = reader.ReadString();
+                                ClientAPI = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(5, "ClientAPI");
                             }
                             break;
                         case 6:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                if (identifier139 == null) {
-                                    identifier139 = new List<PlayerIOChannel.identifier116>();
+                                if (ClientInfo == null) {
+                                    ClientInfo = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier139.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+                                ClientInfo.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(6, "ClientInfo");
                             }
                             break;
                         case 7:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                if (identifier140 == null) {
-                                    identifier140 = new List<string>();
+                                if (PlayCodes == null) {
+                                    PlayCodes = new List<string>();
                                 }
-                                identifier140.Add(reader.ReadString());
+                                PlayCodes.Add(reader.ReadString());
                             } else {
                                 throw new ProtocolErrors.ParseException(7, "PlayCodes");
                             }
@@ -178,18 +178,18 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier134 != null) {
+                if (GameId != null) {
                     // Each field costs a tag plus a length-prefixed body. For example, with field
                     // 1 and the string "abc": 1 tag byte, 1 length byte and 3 UTF-8 bytes give 5.
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier134);
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(GameId);
                 }
 
-                if (identifier135 != null) {
-                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier135);
+                if (ConnectionId != null) {
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(ConnectionId);
                 }
 
-                if (identifier136 != null && identifier136.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier136) {
+                if (AuthenticationArguments != null && AuthenticationArguments.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in AuthenticationArguments) {
                         if (item != null) {
                             // Nested messages are sized with the same id, so their own caches fill
                             // in this pass and are reused when they are written.
@@ -198,28 +198,28 @@ namespace PlayerIOClient.Internal
                     }
                 }
 
-                if (identifier137 != null && identifier137.Count > 0) {
-                    foreach (string item in identifier137) {
+                if (PlayerInsightSegments != null && PlayerInsightSegments.Count > 0) {
+                    foreach (string item in PlayerInsightSegments) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(item);
                         }
                     }
                 }
 
-                if (identifier138 != null) {
-                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier138);
+                if (ClientAPI != null) {
+                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(ClientAPI);
                 }
 
-                if (identifier139 != null && identifier139.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier139) {
+                if (ClientInfo != null && ClientInfo.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in ClientInfo) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
 
-                if (identifier140 != null && identifier140.Count > 0) {
-                    foreach (string item in identifier140) {
+                if (PlayCodes != null && PlayCodes.Count > 0) {
+                    foreach (string item in PlayCodes) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(7) + ProtocolSize.GetStringSize(item);
                         }
@@ -301,8 +301,8 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// The PlayerInsight state for this user.
             /// </summary>
-            private PlayerIOChannel.identifier126 playerInsightState;
-            public PlayerIOChannel.identifier126 identifier146
+            private PlayerIOChannel.PlayerInsightState playerInsightState;
+            public PlayerIOChannel.PlayerInsightState identifier146
             {
                 get
                 {
@@ -448,7 +448,7 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // A second field 5 entry replaces the earlier message instead of
                                 // merging with it.
-                                identifier146 = reader.ReadMessage(new PlayerIOChannel.identifier126());
+                                identifier146 = reader.ReadMessage(new PlayerIOChannel.PlayerInsightState());
                             } else {
                                 throw new ProtocolErrors.ParseException(5, "PlayerInsightState");
                             }
@@ -566,8 +566,8 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            private List<PlayerIOChannel.identifier116> arguments;
-            public List<PlayerIOChannel.identifier116> identifier152
+            private List<PlayerIOChannel.KeyValuePair> arguments;
+            public List<PlayerIOChannel.KeyValuePair> identifier152
             {
                 get
                 {
@@ -588,7 +588,7 @@ namespace PlayerIOClient.Internal
 
                 // Each argument is written as a separate field 2 entry. Null entries are skipped.
                 if (identifier152 != null && identifier152.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier152) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier152) {
                         if (item != null) {
                             writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -614,9 +614,9 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // A dialog without arguments decodes with a null argument list.
                                 if (identifier152 == null) {
-                                    identifier152 = new List<PlayerIOChannel.identifier116>();
+                                    identifier152 = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier152.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+                                identifier152.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "Arguments");
                             }
@@ -641,7 +641,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier152 != null && identifier152.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier152) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier152) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -689,14 +689,14 @@ namespace PlayerIOClient.Internal
             {
                 // The dictionaries are converted into lists of key/value entries just before
                 // sending. Changes made to the fields after this point do not affect this request.
-                return Convert(Channel.Call<PlayerIOChannel.identifier133, PlayerIOChannel.identifier141, PlayerIOError>(13, new PlayerIOChannel.identifier133() {
-                    identifier134 = this.GameId, 
-                    identifier135 = this.ConnectionId, 
-                    identifier136 = PlayerIOConvert.Convert(AuthenticationArguments), 
-                    identifier137 = this.PlayerInsightSegments, 
-                    identifier138 = this.ClientAPI, 
-                    identifier139 = PlayerIOConvert.Convert(ClientInfo), 
-                    identifier140 = this.PlayCodes
+                return Convert(Channel.Call<PlayerIOChannel.AuthenticateArgs, PlayerIOChannel.identifier141, PlayerIOError>(13, new PlayerIOChannel.AuthenticateArgs() {
+                    GameId = this.GameId, 
+                    ConnectionId = this.ConnectionId, 
+                    AuthenticationArguments = PlayerIOConvert.Convert(AuthenticationArguments), 
+                    PlayerInsightSegments = this.PlayerInsightSegments, 
+                    ClientAPI = this.ClientAPI, 
+                    ClientInfo = PlayerIOConvert.Convert(ClientInfo), 
+                    PlayCodes = this.PlayCodes
                 }));
             }
 
@@ -716,14 +716,14 @@ namespace PlayerIOClient.Internal
                 this.onSuccess = onSuccess;
                 // onError is passed straight to the channel, while success goes through Convert
                 // first.
-                Channel.Call<PlayerIOChannel.identifier133, PlayerIOChannel.identifier141, PlayerIOError>(13, new PlayerIOChannel.identifier133() {
-                    identifier134 = this.GameId, 
-                    identifier135 = this.ConnectionId, 
-                    identifier136 = PlayerIOConvert.Convert(AuthenticationArguments), 
-                    identifier137 = this.PlayerInsightSegments, 
-                    identifier138 = this.ClientAPI, 
-                    identifier139 = PlayerIOConvert.Convert(ClientInfo), 
-                    identifier140 = this.PlayCodes
+                Channel.Call<PlayerIOChannel.AuthenticateArgs, PlayerIOChannel.identifier141, PlayerIOError>(13, new PlayerIOChannel.AuthenticateArgs() {
+                    GameId = this.GameId, 
+                    ConnectionId = this.ConnectionId, 
+                    AuthenticationArguments = PlayerIOConvert.Convert(AuthenticationArguments), 
+                    PlayerInsightSegments = this.PlayerInsightSegments, 
+                    ClientAPI = this.ClientAPI, 
+                    ClientInfo = PlayerIOConvert.Convert(ClientInfo), 
+                    PlayCodes = this.PlayCodes
                 }, success, onError);
             }
 
@@ -796,8 +796,8 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Custom data for the room.
             /// </summary>
-            private List<PlayerIOChannel.identifier116> roomData;
-            public List<PlayerIOChannel.identifier116> identifier158
+            private List<PlayerIOChannel.KeyValuePair> roomData;
+            public List<PlayerIOChannel.KeyValuePair> identifier158
             {
                 get
                 {
@@ -844,7 +844,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier158 != null && identifier158.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier158) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier158) {
                         if (item != null) {
                             writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -890,9 +890,9 @@ namespace PlayerIOClient.Internal
                                 // Room data arrives as separate field 4 entries and is collected
                                 // into a list that is created on first use.
                                 if (identifier158 == null) {
-                                    identifier158 = new List<PlayerIOChannel.identifier116>();
+                                    identifier158 = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier158.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+                                identifier158.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(4, "RoomData");
                             }
@@ -932,7 +932,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier158 != null && identifier158.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier158) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier158) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -1115,8 +1115,8 @@ namespace PlayerIOClient.Internal
             }
 
 
-            private List<PlayerIOChannel.identifier116> joinData;
-            public List<PlayerIOChannel.identifier116> identifier165
+            private List<PlayerIOChannel.KeyValuePair> joinData;
+            public List<PlayerIOChannel.KeyValuePair> identifier165
             {
                 get
                 {
@@ -1149,7 +1149,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier165 != null && identifier165.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier165) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier165) {
                         if (item != null) {
                             writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -1181,9 +1181,9 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // Join data with no entries decodes as a null list.
                                 if (identifier165 == null) {
-                                    identifier165 = new List<PlayerIOChannel.identifier116>();
+                                    identifier165 = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier165.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+                                identifier165.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "JoinData");
                             }
@@ -1219,7 +1219,7 @@ namespace PlayerIOClient.Internal
                 }
 
                 if (identifier165 != null && identifier165.Count > 0) {
-                    foreach (PlayerIOChannel.identifier116 item in identifier165) {
+                    foreach (PlayerIOChannel.KeyValuePair item in identifier165) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }

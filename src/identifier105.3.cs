@@ -280,14 +280,14 @@ namespace PlayerIOClient.Internal
 				get { return this.visible; }
 				set { this.visible = value; }
 			}
-			private List<PlayerIOChannel.identifier116> roomData;
-			public List<PlayerIOChannel.identifier116> identifier178
+			private List<PlayerIOChannel.KeyValuePair> roomData;
+			public List<PlayerIOChannel.KeyValuePair> identifier178
 			{
 				get { return this.roomData; }
 				set { this.roomData = value; }
 			}
-			private List<PlayerIOChannel.identifier116> joinData;
-			public List<PlayerIOChannel.identifier116> identifier179
+			private List<PlayerIOChannel.KeyValuePair> joinData;
+			public List<PlayerIOChannel.KeyValuePair> identifier179
 			{
 				get { return this.joinData; }
 				set { this.joinData = value; }
@@ -321,7 +321,7 @@ namespace PlayerIOClient.Internal
 				// lists apart, so those numbers must not be swapped or reused.
 				if (this.identifier178 != null && this.identifier178.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier178)
+					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier178)
 					{
 						if (identifier116_val != null) {
 							writer.WriteTag( 4, WireFormat.WireType.LengthDelimited );
@@ -331,7 +331,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier179 != null && this.identifier179.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier179)
+					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier179)
 					{
 						if (identifier116_val != null) {
 							writer.WriteTag( 5, WireFormat.WireType.LengthDelimited );
@@ -386,9 +386,9 @@ namespace PlayerIOClient.Internal
 								// Each tag 4 entry adds one element. The decoded list keeps the
 								// order of the entries on the wire.
 								if (this.identifier178 == null) {
-									this.identifier178 = new List<PlayerIOChannel.identifier116>();
+									this.identifier178 = new List<PlayerIOChannel.KeyValuePair>();
 								}
-								this.identifier178.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+								this.identifier178.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 							} else {
 								throw new ProtocolErrors.ParseException(4, "RoomData");
 							}
@@ -398,9 +398,9 @@ namespace PlayerIOClient.Internal
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier179 == null) {
-									this.identifier179 = new List<PlayerIOChannel.identifier116>();
+									this.identifier179 = new List<PlayerIOChannel.KeyValuePair>();
 								}
-								this.identifier179.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+								this.identifier179.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 							} else {
 								throw new ProtocolErrors.ParseException(5, "JoinData");
 							}
@@ -443,7 +443,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier178 != null && this.identifier178.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier178)
+					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier178)
 					{
 						if (identifier116_val != null) {
 							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
@@ -452,7 +452,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier179 != null && this.identifier179.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier179)
+					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier179)
 					{
 						if (identifier116_val != null) {
 							size_val += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
@@ -591,7 +591,7 @@ namespace PlayerIOClient.Internal
 		/// <summary>
 		/// Same single-use asynchronous pattern as the wrapper above, but for a request built from
 		/// the room fields below. RoomData and JoinData are converted from dictionaries into lists
-		/// of identifier116 when the call is made.
+		/// of KeyValuePair when the call is made.
 		/// </summary>
 		abstract public class identifier185<T>
 		{
@@ -644,8 +644,8 @@ namespace PlayerIOClient.Internal
 				get { return this.roomType; }
 				set { this.roomType = value; }
 			}
-			private List<PlayerIOChannel.identifier116> searchCriteria;
-			public List<PlayerIOChannel.identifier116> identifier188
+			private List<PlayerIOChannel.KeyValuePair> searchCriteria;
+			public List<PlayerIOChannel.KeyValuePair> identifier188
 			{
 				get { return this.searchCriteria; }
 				set { this.searchCriteria = value; }
@@ -677,7 +677,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier188 != null && this.identifier188.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier188)
+					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier188)
 					{
 						if (identifier116_val != null) {
 							writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
@@ -728,9 +728,9 @@ namespace PlayerIOClient.Internal
 								// Search criteria arrive as repeated tag 2 entries and are
 								// appended in wire order.
 								if (this.identifier188 == null) {
-									this.identifier188 = new List<PlayerIOChannel.identifier116>();
+									this.identifier188 = new List<PlayerIOChannel.KeyValuePair>();
 								}
-								this.identifier188.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+								this.identifier188.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 							} else {
 								throw new ProtocolErrors.ParseException(2, "SearchCriteria");
 							}
@@ -781,7 +781,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier188 != null && this.identifier188.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier188)
+					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier188)
 					{
 						if (identifier116_val != null) {
 							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
@@ -899,8 +899,8 @@ namespace PlayerIOClient.Internal
 				get { return this.onlineUsers; }
 				set { this.onlineUsers = value; }
 			}
-			private List<PlayerIOChannel.identifier116> roomData;
-			public List<PlayerIOChannel.identifier116> identifier198
+			private List<PlayerIOChannel.KeyValuePair> roomData;
+			public List<PlayerIOChannel.KeyValuePair> identifier198
 			{
 				get { return this.roomData; }
 				set { this.roomData = value; }
@@ -925,7 +925,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier198 != null && this.identifier198.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier198)
+					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier198)
 					{
 						if (identifier116_val != null) {
 							writer.WriteTag( 4, WireFormat.WireType.LengthDelimited );
@@ -972,9 +972,9 @@ namespace PlayerIOClient.Internal
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
 								if (this.identifier198 == null) {
-									this.identifier198 = new List<PlayerIOChannel.identifier116>();
+									this.identifier198 = new List<PlayerIOChannel.KeyValuePair>();
 								}
-								this.identifier198.Add(reader.ReadMessage(new PlayerIOChannel.identifier116()));
+								this.identifier198.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 							} else {
 								throw new ProtocolErrors.ParseException(4, "RoomData");
 							}
@@ -1006,7 +1006,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (this.identifier198 != null && this.identifier198.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier116 identifier116_val in this.identifier198)
+					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier198)
 					{
 						if (identifier116_val != null) {
 							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);

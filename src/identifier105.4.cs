@@ -141,7 +141,7 @@ namespace PlayerIOClient.Internal {
       
       private string requestType;
       
-      private System.Collections.Generic.List<PlayerIOChannel.identifier116> requestData;
+      private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> requestData;
       
       private System.Collections.Generic.List<string> requestRecipients;
       
@@ -154,7 +154,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier437 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier437 {
         get {
           return this.requestData;
         }
@@ -185,7 +185,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.identifier437.Count))) {
           // Null items are skipped here and in CalculateSize alike, keeping the written length
           // equal to the computed one.
-          foreach (PlayerIOChannel.identifier116 item in this.identifier437) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier437) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -221,9 +221,9 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier437 == null)) {
-                  this.identifier437 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
+                  this.identifier437 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
                 }
-                this.identifier437.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
+                this.identifier437.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "RequestData");
@@ -257,7 +257,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier437 != null) 
               && (0 < this.identifier437.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier437) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier437) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -600,7 +600,7 @@ namespace PlayerIOClient.Internal {
       
       private long created;
       
-      private System.Collections.Generic.List<PlayerIOChannel.identifier116> data;
+      private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> data;
       
       public string identifier448 {
         get {
@@ -638,7 +638,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier452 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier452 {
         get {
           return this.data;
         }
@@ -668,7 +668,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier452 != null) 
               && (0 < this.identifier452.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier452) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier452) {
             if ((item != null)) {
               writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -719,9 +719,9 @@ namespace PlayerIOClient.Internal {
             case 5:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.identifier452 == null)) {
-                  this.identifier452 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier116>();
+                  this.identifier452 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
                 }
-                this.identifier452.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier116>(new Internal.PlayerIOChannel.identifier116()));
+                this.identifier452.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
               }
               else {
                 throw new ProtocolErrors.ParseException(5, "Data");
@@ -755,7 +755,7 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.identifier452 != null) 
               && (0 < this.identifier452.Count))) {
-          foreach (PlayerIOChannel.identifier116 item in this.identifier452) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.identifier452) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }

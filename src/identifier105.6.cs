@@ -4,18 +4,18 @@ using System.Text;
 using PlayerIOClient.Internal;
 namespace PlayerIOClient.Internal {
 	public abstract partial class PlayerIOChannel {
-		public partial class identifier535 : IMessage {
-			public List<string> identifier539 {
-				get { return nj; }
-				set { nj = value; }
+		public partial class SimpleConnectArgs : IMessage {
+			public List<string> PlayerInsightSegments {
+				get { return playerInsightSegmentsField; }
+				set { playerInsightSegmentsField = value; }
 			}
-			public string identifier540 {
-				get { return nk; }
-				set { nk = value; }
+			public string ClientAPI {
+				get { return clientAPIField; }
+				set { clientAPIField = value; }
 			}
-			public List<PlayerIOChannel.identifier116> identifier541 {
-				get { return nl; }
-				set { nl = value; }
+			public List<PlayerIOChannel.KeyValuePair> ClientInfo {
+				get { return clientInfoField; }
+				set { clientInfoField = value; }
 			}
 	
 			// ---- Serialization methods ----
@@ -24,38 +24,38 @@ namespace PlayerIOClient.Internal {
 				// tags in the same order, because a nested message's length prefix comes from
 				// CalculateSize. If the two disagree, the bytes written will not match the
 				// declared length.
-				if (identifier536 != null) {
+				if (GameId != null) {
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier536);
+					writer.WriteString(GameId);
 				}
-				if (identifier537 != null) {
+				if (UsernameOrEmail != null) {
 					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier537);
+					writer.WriteString(UsernameOrEmail);
 				}
-				if (identifier538 != null) {
+				if (Password != null) {
 					writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier538);
+					writer.WriteString(Password);
 				}
 				// Each non-null entry goes out as its own field 4 record. Null entries are
 				// dropped, so a list of three with one null reads back as two. An empty list
 				// writes nothing and reads back as null.
-				if (identifier539 != null) {
-					foreach ( string i in identifier539 ) {
+				if (PlayerInsightSegments != null) {
+					foreach ( string i in PlayerInsightSegments ) {
 						if (i != null) {
 							writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
 							writer.WriteString(i);
 						}
 					}
 				}
-				if (identifier540 != null) {
+				if (ClientAPI != null) {
 					writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier540);
+					writer.WriteString(ClientAPI);
 				}
 				// Nested entries are written with the same sizeCacheId the caller passed. Each
 				// entry's cached size is then reused from the CalculateSize pass with that id
 				// rather than computed again.
-				if (identifier541 != null) {
-					foreach ( PlayerIOChannel.identifier116 i in identifier541 ) {
+				if (ClientInfo != null) {
+					foreach ( PlayerIOChannel.KeyValuePair i in ClientInfo ) {
 						if (i != null) {
 							writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -78,7 +78,7 @@ namespace PlayerIOClient.Internal {
 					switch (fragment) {
 	                    case 1: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
-		                        identifier536 = reader.ReadString();
+		                        GameId = reader.ReadString();
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(1, "GameId");
 		                    }
@@ -86,7 +86,7 @@ namespace PlayerIOClient.Internal {
 	                    }
 	                    case 2: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
-		                        identifier537 = reader.ReadString();
+		                        UsernameOrEmail = reader.ReadString();
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(2, "UsernameOrEmail");
 		                    }
@@ -94,7 +94,7 @@ namespace PlayerIOClient.Internal {
 	                    }
 	                    case 3: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
-		                        identifier538 = reader.ReadString();
+		                        Password = reader.ReadString();
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(3, "Password");
 		                    }
@@ -103,12 +103,12 @@ namespace PlayerIOClient.Internal {
 	                    case 4: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        // The list is created only on the first field 4 record. A message
-		                        // with no such record leaves identifier539 null, or keeps whatever
+		                        // with no such record leaves PlayerInsightSegments null, or keeps whatever
 		                        // list was there before. It is never replaced by an empty list.
-		                        if (identifier539 == null) {
-			                        identifier539 = new List<string>();
+		                        if (PlayerInsightSegments == null) {
+			                        PlayerInsightSegments = new List<string>();
 		                        }
-		                        identifier539.Add(reader.ReadString());
+		                        PlayerInsightSegments.Add(reader.ReadString());
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
 		                    }
@@ -116,7 +116,7 @@ namespace PlayerIOClient.Internal {
 	                    }
 	                    case 5: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
-		                        identifier540 = reader.ReadString();
+		                        ClientAPI = reader.ReadString();
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(5, "ClientAPI");
 		                    }
@@ -127,10 +127,10 @@ namespace PlayerIOClient.Internal {
 		                        // Created lazily for the same reason as field 4. Repeated
 		                        // Deserialize calls on one instance keep appending to an existing
 		                        // list.
-		                        if (identifier541 == null) {
-			                        identifier541 = new List<PlayerIOChannel.identifier116>();
+		                        if (ClientInfo == null) {
+			                        ClientInfo = new List<PlayerIOChannel.KeyValuePair>();
 		                        }
-		                        identifier541.Add(reader.ReadMessage( new PlayerIOChannel.identifier116() ));
+		                        ClientInfo.Add(reader.ReadMessage( new PlayerIOChannel.KeyValuePair() ));
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(6, "ClientInfo");
 		                    }
@@ -155,29 +155,29 @@ namespace PlayerIOClient.Internal {
 				// The sum is a plain int with no overflow check. It is only as large as the tag
 				// and string sizes returned by ProtocolSize.
 				int _size = 0;
-				if (identifier536 != null) {
-					_size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier536);
+				if (GameId != null) {
+					_size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(GameId);
 				}
-				if (identifier537 != null) {
-					_size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier537);
+				if (UsernameOrEmail != null) {
+					_size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(UsernameOrEmail);
 				}
-				if (identifier538 != null) {
-					_size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier538);
+				if (Password != null) {
+					_size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(Password);
 				}
 				// Counts exactly the entries Serialize writes. Null entries are skipped here too,
 				// so the size stays equal to the bytes written.
-				if (identifier539 != null) {
-					foreach ( string i in identifier539 ) {
+				if (PlayerInsightSegments != null) {
+					foreach ( string i in PlayerInsightSegments ) {
 						if (i != null) {
 							_size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(i);
 						}
 					}
 				}
-				if (identifier540 != null) {
-					_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier540);
+				if (ClientAPI != null) {
+					_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(ClientAPI);
 				}
-				if (identifier541 != null) {
-					foreach ( PlayerIOChannel.identifier116 i in identifier541 ) {
+				if (ClientInfo != null) {
+					foreach ( PlayerIOChannel.KeyValuePair i in ClientInfo ) {
 						if (i != null) {
 							_size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -202,7 +202,7 @@ namespace PlayerIOClient.Internal {
 			private bool showBranding;
 			private string gameFSRedirectMap;
 			private string partnerId;
-			private PlayerIOChannel.identifier126 playerInsightState;
+			private PlayerIOChannel.PlayerInsightState playerInsightState;
 	
 			public string identifier543 {
 				get { return token; }
@@ -224,7 +224,7 @@ namespace PlayerIOClient.Internal {
 				get { return partnerId; }
 				set { partnerId = value; }
 			}
-			public PlayerIOChannel.identifier126 identifier548 {
+			public PlayerIOChannel.PlayerInsightState identifier548 {
 				get { return playerInsightState; }
 				set { playerInsightState = value; }
 			}
@@ -312,7 +312,7 @@ namespace PlayerIOClient.Internal {
 	                    }
 	                    case 6: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
-		                        playerInsightState = reader.ReadMessage( new PlayerIOChannel.identifier126() );
+		                        playerInsightState = reader.ReadMessage( new PlayerIOChannel.PlayerInsightState() );
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
 		                    }
@@ -326,7 +326,7 @@ namespace PlayerIOClient.Internal {
 			}
 	
 			public int CalculateSize(object sizeCacheId) {
-				// Same reference-identity cache as identifier535. Setting a property does not
+				// Same reference-identity cache as SimpleConnectArgs. Setting a property does not
 				// clear it.
 				if (cachedSizeId == sizeCacheId) {
 					return cachedSize;
@@ -387,13 +387,13 @@ namespace PlayerIOClient.Internal {
 				// Both paths send the same request number and build the request the same way. Keep
 				// the two in step when adding a field. The PlayerInsightSegments list is passed by
 				// reference, not copied.
-				return Convert(Channel.Call<PlayerIOChannel.identifier535, PlayerIOChannel.identifier542, PlayerIOError>(400, new PlayerIOChannel.identifier535() {
-							identifier536 = GameId,
-							identifier537 = UsernameOrEmail,
-							identifier538 = Password,
-							identifier539 = PlayerInsightSegments,
-							identifier540 = ClientAPI,
-							identifier541 = PlayerIOConvert.Convert(ClientInfo)
+				return Convert(Channel.Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.identifier542, PlayerIOError>(400, new PlayerIOChannel.SimpleConnectArgs() {
+							GameId = GameId,
+							UsernameOrEmail = UsernameOrEmail,
+							Password = Password,
+							PlayerInsightSegments = PlayerInsightSegments,
+							ClientAPI = ClientAPI,
+							ClientInfo = PlayerIOConvert.Convert(ClientInfo)
 				}));
 			}
 
@@ -409,13 +409,13 @@ namespace PlayerIOClient.Internal {
 					// finds onSuccess stored.
 					inUse = true;
 					this.onSuccess = onSuccess;
-					Channel.Call<PlayerIOChannel.identifier535, PlayerIOChannel.identifier542, PlayerIOError>(400, new PlayerIOChannel.identifier535() {
-							identifier536 = GameId,
-							identifier537 = UsernameOrEmail,
-							identifier538 = Password,
-							identifier539 = PlayerInsightSegments,
-							identifier540 = ClientAPI,
-							identifier541 = PlayerIOConvert.Convert(ClientInfo)
+					Channel.Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.identifier542, PlayerIOError>(400, new PlayerIOChannel.SimpleConnectArgs() {
+							GameId = GameId,
+							UsernameOrEmail = UsernameOrEmail,
+							Password = Password,
+							PlayerInsightSegments = PlayerInsightSegments,
+							ClientAPI = ClientAPI,
+							ClientInfo = PlayerIOConvert.Convert(ClientInfo)
 					}, new Callback<PlayerIOChannel.identifier542>(success), onError);
 				}
 			}
@@ -430,7 +430,7 @@ namespace PlayerIOClient.Internal {
 			}
 		}
 		/// <summary>
-		/// Field numbers do not follow declaration order. Field 5 holds the list of identifier116
+		/// Field numbers do not follow declaration order. Field 5 holds the list of KeyValuePair
 		/// entries, and 6 and 7 hold the two captcha strings, so the wire order is 1, 2, 3, 4, 6,
 		/// 7, 5, 8, 9, 10, 11.
 		/// </summary>
@@ -443,11 +443,11 @@ namespace PlayerIOClient.Internal {
 			private string email;
 			private string captchaKey;
 			private string captchaValue;
-			private List<PlayerIOChannel.identifier116> extraData;
+			private List<PlayerIOChannel.KeyValuePair> extraData;
 			private string partnerId;
 			private List<string> playerInsightSegments;
 			private string clientAPI;
-			private List<PlayerIOChannel.identifier116> clientInfo;
+			private List<PlayerIOChannel.KeyValuePair> clientInfo;
 	
 			public string identifier551 {
 				get { return gameId; }
@@ -473,7 +473,7 @@ namespace PlayerIOClient.Internal {
 				get { return captchaValue; }
 				set { captchaValue = value; }
 			}
-			public List<PlayerIOChannel.identifier116> identifier557 {
+			public List<PlayerIOChannel.KeyValuePair> identifier557 {
 				get { return extraData; }
 				set { extraData = value; }
 			}
@@ -489,7 +489,7 @@ namespace PlayerIOClient.Internal {
 				get { return clientAPI; }
 				set { clientAPI = value; }
 			}
-			public List<PlayerIOChannel.identifier116> identifier561 {
+			public List<PlayerIOChannel.KeyValuePair> identifier561 {
 				get { return clientInfo; }
 				set { clientInfo = value; }
 			}
@@ -525,7 +525,7 @@ namespace PlayerIOClient.Internal {
 				// Each non-null entry becomes its own field 5 record. Null entries are dropped
 				// here and in CalculateSize alike.
 				if (extraData != null) {
-					foreach ( PlayerIOChannel.identifier116 i in extraData ) {
+					foreach ( PlayerIOChannel.KeyValuePair i in extraData ) {
 						if (i != null) {
 							writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -551,7 +551,7 @@ namespace PlayerIOClient.Internal {
 					writer.WriteString(clientAPI);
 				}
 				if (clientInfo != null) {
-					foreach ( PlayerIOChannel.identifier116 i in clientInfo ) {
+					foreach ( PlayerIOChannel.KeyValuePair i in clientInfo ) {
 						if (i != null) {
 							writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -621,9 +621,9 @@ namespace PlayerIOClient.Internal {
 	                    case 5: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        if (extraData == null) {
-			                        extraData = new List<PlayerIOChannel.identifier116>();
+			                        extraData = new List<PlayerIOChannel.KeyValuePair>();
 		                        }
-		                        extraData.Add(reader.ReadMessage( new PlayerIOChannel.identifier116() ));
+		                        extraData.Add(reader.ReadMessage( new PlayerIOChannel.KeyValuePair() ));
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(5, "ExtraData");
 		                    }
@@ -659,9 +659,9 @@ namespace PlayerIOClient.Internal {
 	                    case 11: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        if (clientInfo == null) {
-			                        clientInfo = new List<PlayerIOChannel.identifier116>();
+			                        clientInfo = new List<PlayerIOChannel.KeyValuePair>();
 		                        }
-		                        clientInfo.Add(reader.ReadMessage( new PlayerIOChannel.identifier116() ));
+		                        clientInfo.Add(reader.ReadMessage( new PlayerIOChannel.KeyValuePair() ));
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(11, "ClientInfo");
 		                    }
@@ -675,7 +675,7 @@ namespace PlayerIOClient.Internal {
 			}
 	
 			/// <summary>
-			/// Same identity-keyed cache as the other messages. Nested identifier116 sizes are
+			/// Same identity-keyed cache as the other messages. Nested KeyValuePair sizes are
 			/// requested with the same id, so they are cached for that pass as well.
 			/// </summary>
 			public int CalculateSize(object sizeCacheId) {
@@ -704,7 +704,7 @@ namespace PlayerIOClient.Internal {
 					_size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetStringSize(captchaValue);
 				}
 				if (extraData != null) {
-					foreach ( PlayerIOChannel.identifier116 i in extraData ) {
+					foreach ( PlayerIOChannel.KeyValuePair i in extraData ) {
 						if (i != null) {
 							_size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -724,7 +724,7 @@ namespace PlayerIOClient.Internal {
 					_size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(clientAPI);
 				}
 				if (clientInfo != null) {
-					foreach ( PlayerIOChannel.identifier116 i in clientInfo ) {
+					foreach ( PlayerIOChannel.KeyValuePair i in clientInfo ) {
 						if (i != null) {
 							_size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -747,7 +747,7 @@ namespace PlayerIOClient.Internal {
 			private bool showBranding;
 			private string gameFSRedirectMap;
 			private string partnerId;
-			private PlayerIOChannel.identifier126 playerInsightState;
+			private PlayerIOChannel.PlayerInsightState playerInsightState;
 	
 			public string identifier563 {
 				get { return token; }
@@ -769,7 +769,7 @@ namespace PlayerIOClient.Internal {
 				get { return partnerId; }
 				set { partnerId = value; }
 			}
-			public PlayerIOChannel.identifier126 identifier568 {
+			public PlayerIOChannel.PlayerInsightState identifier568 {
 				get { return playerInsightState; }
 				set { playerInsightState = value; }
 			}
@@ -851,7 +851,7 @@ namespace PlayerIOClient.Internal {
 	                    }
 	                    case 6: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
-		                        playerInsightState = reader.ReadMessage( new PlayerIOChannel.identifier126() );
+		                        playerInsightState = reader.ReadMessage( new PlayerIOChannel.PlayerInsightState() );
 		                    } else {
 		                        throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
 		                    }

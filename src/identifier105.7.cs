@@ -431,7 +431,7 @@ public abstract partial class PlayerIOChannel
 			get { return clientApi; }
 			set { clientApi = value; }
 		}
-		public List<PlayerIOChannel.identifier116> identifier588
+		public List<PlayerIOChannel.KeyValuePair> identifier588
 		{
 			get { return clientInfo; }
 			set { clientInfo = value; }
@@ -469,7 +469,7 @@ public abstract partial class PlayerIOChannel
 				writer.WriteString(identifier587);
 			}
 			if (identifier588 != null && identifier588.Count > 0) {
-				foreach (identifier116 element in identifier588) {
+				foreach (KeyValuePair element in identifier588) {
 					if (element != null) {
 						writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 						// The nested message is written with the same sizeCacheId, so its cached
@@ -541,10 +541,10 @@ public abstract partial class PlayerIOChannel
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited) {
 							if (identifier588 == null)
-								identifier588 = new List<PlayerIOChannel.identifier116>();
+								identifier588 = new List<PlayerIOChannel.KeyValuePair>();
 							// Each ClientInfo entry arrives as its own length-delimited submessage
 							// and is parsed into a fresh instance before being appended.
-							identifier588.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
+							identifier588.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
 						} else {
 							throw new ProtocolErrors.ParseException(6, "ClientInfo");
 						}
@@ -563,7 +563,7 @@ public abstract partial class PlayerIOChannel
 		private string gameAuthToken;
 		private List<string> playerInsightSegments;
 		private string clientApi;
-		private List<identifier116> clientInfo;
+		private List<KeyValuePair> clientInfo;
 		public new int CalculateSize(object sizeCacheId)
 		{
 			if (cachedSizeId == sizeCacheId)
@@ -586,7 +586,7 @@ public abstract partial class PlayerIOChannel
 			if (identifier587 != null)
 				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier587);
 			if (identifier588 != null && identifier588.Count > 0) {
-				foreach (identifier116 element in identifier588) {
+				foreach (KeyValuePair element in identifier588) {
 					if (element != null)
 						size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(element, sizeCacheId);
 				}
@@ -618,7 +618,7 @@ public abstract partial class PlayerIOChannel
 			get { return gameFSRedirectMap; }
 			set { gameFSRedirectMap = value; }
 		}
-		public identifier126 identifier594
+		public PlayerInsightState identifier594
 		{
 			get { return playerInsightState; }
 			set { playerInsightState = value; }
@@ -697,7 +697,7 @@ public abstract partial class PlayerIOChannel
 					case 5:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier594 = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
+							identifier594 = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
 						else {
 							throw new ProtocolErrors.ParseException(5, "PlayerInsightState");
 						}
@@ -715,7 +715,7 @@ public abstract partial class PlayerIOChannel
 		private string userId;
 		private bool showBranding;
 		private string gameFSRedirectMap;
-		private identifier126 playerInsightState;
+		private PlayerInsightState playerInsightState;
 		public new int CalculateSize(object sizeCacheId)
 		{
 			if (cachedSizeId == sizeCacheId)
@@ -1034,7 +1034,7 @@ public abstract partial class PlayerIOChannel
 		private string pm;
 		private List<string> pn;
 		private string po;
-		private List<identifier116> pp;
+		private List<KeyValuePair> pp;
 	}
 }
 }

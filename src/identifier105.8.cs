@@ -17,7 +17,7 @@ namespace PlayerIOClient.Internal {
                 get { return po; }
                 set { po = value; }
             }
-            public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier610 {
+            public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier610 {
                 get { return pp; }
                 set { pp = value; }
             }
@@ -59,7 +59,7 @@ namespace PlayerIOClient.Internal {
                     writer.WriteString(identifier609);
                 }
                 if (identifier610!=null&&identifier610.Count>0) {
-                    foreach (PlayerIOChannel.identifier116 info in identifier610) {
+                    foreach (PlayerIOChannel.KeyValuePair info in identifier610) {
                         if (info!=null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             // The nested message is written with the same sizeCacheId, so its
@@ -130,9 +130,9 @@ namespace PlayerIOClient.Internal {
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 if (identifier610==null) {
-                                    identifier610 = new System.Collections.Generic.List<PlayerIOChannel.identifier116>();
+                                    identifier610 = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier610.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
+                                identifier610.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "ClientInfo");
@@ -179,7 +179,7 @@ namespace PlayerIOClient.Internal {
                     size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier609);
                 }
                 if (identifier610!=null&&identifier610.Count>0) {
-                    foreach (PlayerIOChannel.identifier116 info in identifier610) {
+                    foreach (PlayerIOChannel.KeyValuePair info in identifier610) {
                         if (info!=null) {
                             size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(info, sizeCacheId);
                         }
@@ -205,7 +205,7 @@ namespace PlayerIOClient.Internal {
             private string gameFSRedirectMap;
             private string facebookUserId;
             private string partnerId;
-            private PlayerIOChannel.identifier126 playerInsightState;
+            private PlayerIOChannel.PlayerInsightState playerInsightState;
             public string identifier612 {
                 get { return token; }
                 set { token = value; }
@@ -230,7 +230,7 @@ namespace PlayerIOClient.Internal {
                 get { return partnerId; }
                 set { partnerId = value; }
             }
-            public PlayerIOChannel.identifier126 identifier618 {
+            public PlayerIOChannel.PlayerInsightState identifier618 {
                 get { return playerInsightState; }
                 set { playerInsightState = value; }
             }
@@ -325,7 +325,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 7:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier618 = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
+                                identifier618 = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(7, "PlayerInsightState");
@@ -439,7 +439,7 @@ namespace PlayerIOClient.Internal {
             private string steamSessionTicket;
             private System.Collections.Generic.List<string> playerInsightSegments;
             private string clientAPI;
-            private System.Collections.Generic.List<PlayerIOChannel.identifier116> clientInfo;
+            private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> clientInfo;
             public string identifier621 {
                 get { return gameId; }
                 set { gameId = value; }
@@ -460,7 +460,7 @@ namespace PlayerIOClient.Internal {
                 get { return clientAPI; }
                 set { clientAPI = value; }
             }
-            public System.Collections.Generic.List<PlayerIOChannel.identifier116> identifier626 {
+            public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier626 {
                 get { return clientInfo; }
                 set { clientInfo = value; }
             }
@@ -493,7 +493,7 @@ namespace PlayerIOClient.Internal {
                     writer.WriteString(identifier625);
                 }
                 if (identifier626!=null&&identifier626.Count>0) {
-                    foreach (PlayerIOChannel.identifier116 info in identifier626) {
+                    foreach (PlayerIOChannel.KeyValuePair info in identifier626) {
                         if (info!=null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(info, sizeCacheId);
@@ -552,12 +552,12 @@ namespace PlayerIOClient.Internal {
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
                                 if (identifier626==null) {
-                                    identifier626 = new System.Collections.Generic.List<PlayerIOChannel.identifier116>();
+                                    identifier626 = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
                                 }
                                 // Each ClientInfo entry is parsed into a new instance and
                                 // appended, so the entries keep the order in which they arrived on
                                 // the wire.
-                                identifier626.Add(reader.ReadMessage<PlayerIOChannel.identifier116>(new PlayerIOChannel.identifier116()));
+                                identifier626.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "ClientInfo");
@@ -598,7 +598,7 @@ namespace PlayerIOClient.Internal {
                     size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier625);
                 }
                 if (identifier626!=null&&identifier626.Count>0) {
-                    foreach (PlayerIOChannel.identifier116 info in identifier626) {
+                    foreach (PlayerIOChannel.KeyValuePair info in identifier626) {
                         if (info!=null) {
                             size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(info, sizeCacheId);
                         }
@@ -622,7 +622,7 @@ namespace PlayerIOClient.Internal {
             private bool showBranding;
             private string gameFSRedirectMap;
             private string partnerId;
-            private PlayerIOChannel.identifier126 playerInsightState;
+            private PlayerIOChannel.PlayerInsightState playerInsightState;
             public string identifier628 {
                 get { return token; }
                 set { token = value; }
@@ -643,7 +643,7 @@ namespace PlayerIOClient.Internal {
                 get { return partnerId; }
                 set { partnerId = value; }
             }
-            public PlayerIOChannel.identifier126 identifier633 {
+            public PlayerIOChannel.PlayerInsightState identifier633 {
                 get { return playerInsightState; }
                 set { playerInsightState = value; }
             }
@@ -724,7 +724,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier633 = reader.ReadMessage<PlayerIOChannel.identifier126>(new PlayerIOChannel.identifier126());
+                                identifier633 = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "PlayerInsightState");

@@ -1123,7 +1123,7 @@ namespace PlayerIOClient.Internal
 			private int ru;
 			private int rv;
 			private List<PlayerIOChannel.identifier687> rw;
-			private List<PlayerIOChannel.identifier693> rx;
+			private List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> rx;
 			private uint ry;
 			private uint rz;
 			private uint sa;

@@ -39,13 +39,13 @@ namespace Tests
         [Fact]
         public void JoinedSeamsReadBackBothHalves()
         {
-            var auth = (PlayerIOChannel.identifier133)Samples.Read(typeof(PlayerIOChannel.identifier133), Samples.Write(new PlayerIOChannel.identifier133
+            var auth = (PlayerIOChannel.AuthenticateArgs)Samples.Read(typeof(PlayerIOChannel.AuthenticateArgs), Samples.Write(new PlayerIOChannel.AuthenticateArgs
             {
-                identifier134 = "game", identifier136 = PlayerIOConvert.Convert(new Dictionary<string, string> { { "k", "v" } }), identifier140 = new List<string> { "code" },
+                GameId = "game", AuthenticationArguments = PlayerIOConvert.Convert(new Dictionary<string, string> { { "k", "v" } }), PlayCodes = new List<string> { "code" },
             }));
-            Assert.Equal("game", auth.identifier134);
-            Assert.Equal("v", auth.identifier136.Single().Value);
-            Assert.Equal("code", auth.identifier140.Single());
+            Assert.Equal("game", auth.GameId);
+            Assert.Equal("v", auth.AuthenticationArguments.Single().Value);
+            Assert.Equal("code", auth.PlayCodes.Single());
 
             var achieved = (PlayerIOChannel.AchieveAchievementOutput)Samples.Read(typeof(PlayerIOChannel.AchieveAchievementOutput), Samples.Write(new PlayerIOChannel.AchieveAchievementOutput
             {
@@ -54,17 +54,17 @@ namespace Tests
             Assert.NotNull(achieved.Achievement);
             Assert.True(achieved.CompletedNow);
 
-            var connect = (PlayerIOChannel.identifier535)Samples.Read(typeof(PlayerIOChannel.identifier535), Samples.Write(new PlayerIOChannel.identifier535
+            var connect = (PlayerIOChannel.SimpleConnectArgs)Samples.Read(typeof(PlayerIOChannel.SimpleConnectArgs), Samples.Write(new PlayerIOChannel.SimpleConnectArgs
             {
-                identifier536 = "game", identifier537 = "user", identifier538 = "secret",
+                GameId = "game", UsernameOrEmail = "user", Password = "secret",
             }));
-            Assert.Equal(new[] { "game", "user", "secret" }, new[] { connect.identifier536, connect.identifier537, connect.identifier538 });
+            Assert.Equal(new[] { "game", "user", "secret" }, new[] { connect.GameId, connect.UsernameOrEmail, connect.Password });
 
-            var used = (PlayerIOChannel.identifier693)Samples.Read(typeof(PlayerIOChannel.identifier693), Samples.Write(new PlayerIOChannel.identifier693
+            var used = (PlayerIOChannel.AdminGetServerStatusInputUsedResource)Samples.Read(typeof(PlayerIOChannel.AdminGetServerStatusInputUsedResource), Samples.Write(new PlayerIOChannel.AdminGetServerStatusInputUsedResource
             {
-                identifier694 = 5, identifier695 = 6, identifier698 = 3, identifier709 = 9,
+                GameId = 5, CodeTicks = 6, ServerToClientMessagesSent = 3, ServerCPUAborts = 9,
             }));
-            Assert.Equal(new long[] { 5, 6, 3, 9 }, new long[] { used.identifier694, used.identifier695, used.identifier698, used.identifier709 });
+            Assert.Equal(new long[] { 5, 6, 3, 9 }, new long[] { used.GameId, used.CodeTicks, used.ServerToClientMessagesSent, used.ServerCPUAborts });
         }
 
         [Fact]

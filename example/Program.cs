@@ -10,28 +10,28 @@ using (var server = new ApiServerStub())
 {
     var channel = new HttpChannel(server.Url);
 
-    server.SetReply(13, new PlayerIOChannel.identifier141 { identifier142 = "token-1", identifier143 = "user-1" });
+    server.SetReply(13, new PlayerIOChannel.AuthenticateOutput { Token = "token-1", UserId = "user-1" });
     var auth = channel.Authenticate("game-1", "public", new Dictionary<string, string> { { "userId", "user-1" } }, null, "example", null, null);
-    Console.WriteLine("Authenticate: token " + auth.identifier142 + ", user id " + auth.identifier143);
+    Console.WriteLine("Authenticate: token " + auth.Token + ", user id " + auth.UserId);
 
-    server.SetReply(27, new PlayerIOChannel.identifier181
+    server.SetReply(27, new PlayerIOChannel.CreateJoinRoomOutput
     {
-        identifier182 = "room-1", identifier183 = "join-key-1",
-        identifier184 = new List<PlayerIOChannel.identifier170> { new PlayerIOChannel.identifier170 { identifier171 = "game-server-1", identifier172 = 8184 } },
+        RoomId = "room-1", JoinKey = "join-key-1",
+        Endpoints = new List<PlayerIOChannel.ServerEndpoint> { new PlayerIOChannel.ServerEndpoint { Address = "game-server-1", Port = 8184 } },
     });
     var joined = channel.CreateJoinRoom("room-1", "lobby", true, null, null, false);
-    Console.WriteLine("CreateJoinRoom: room " + joined.identifier182 + ", join key " + joined.identifier183);
-    foreach (var endpoint in joined.identifier184)
+    Console.WriteLine("CreateJoinRoom: room " + joined.RoomId + ", join key " + joined.JoinKey);
+    foreach (var endpoint in joined.Endpoints)
     {
-        Console.WriteLine("  endpoint " + endpoint.identifier171 + ":" + endpoint.identifier172);
+        Console.WriteLine("  endpoint " + endpoint.Address + ":" + endpoint.Port);
     }
 
-    server.SetReply(30, new PlayerIOChannel.identifier192
+    server.SetReply(30, new PlayerIOChannel.ListRoomsOutput
     {
-        identifier193 = new List<PlayerIOChannel.identifier194>
+        Rooms = new List<PlayerIOChannel.RoomListEntry>
         {
-            new PlayerIOChannel.identifier194 { identifier195 = "room-1", identifier196 = "lobby", identifier197 = 3, identifier198 = new List<PlayerIOChannel.KeyValuePair> { new PlayerIOChannel.KeyValuePair { Key = "map", Value = "forest" } } },
-            new PlayerIOChannel.identifier194 { identifier195 = "room-2", identifier196 = "lobby", identifier197 = 0 },
+            new PlayerIOChannel.RoomListEntry { Id = "room-1", RoomType = "lobby", OnlineUsers = 3, RoomData = new List<PlayerIOChannel.KeyValuePair> { new PlayerIOChannel.KeyValuePair { Key = "map", Value = "forest" } } },
+            new PlayerIOChannel.RoomListEntry { Id = "room-2", RoomType = "lobby", OnlineUsers = 0 },
         },
     });
     foreach (var room in channel.ListRooms("lobby", null, 10, 0, false))

@@ -35,9 +35,9 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                // A fresh identifier465 is passed in for the reader to fill, so a repeated tag 1
+                // A fresh Achievement is passed in for the reader to fill, so a repeated tag 1
                 // replaces the previous view rather than merging into it.
-                Achievement = reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465());
+                Achievement = reader.ReadMessage<PlayerIOChannel.Achievement>(new PlayerIOChannel.Achievement());
               } else {
                 throw new ProtocolErrors.ParseException(1, "Achievement");
               }
@@ -105,7 +105,7 @@ namespace PlayerIOClient.Internal {
       /// this instance is pending.
       /// </summary>
       public T Call() {
-        return this.Convert(Channel.Call<identifier496, AchieveAchievementOutput, PlayerIOError>(283, new identifier496 {identifier497 = AchievementId, identifier498 = Progress }));
+        return this.Convert(Channel.Call<AchieveAchievementInput, AchieveAchievementOutput, PlayerIOError>(283, new AchieveAchievementInput {AchievementId = AchievementId, Progress = Progress }));
       }
       
       /// <summary>
@@ -121,7 +121,7 @@ namespace PlayerIOClient.Internal {
           this.onSuccess = onSuccess;
           // The input is built from the public fields at the moment of the call; changing
           // AchievementId or Progress afterwards does not affect the request already sent.
-          Channel.Call<identifier496, AchieveAchievementOutput, PlayerIOError>(283, new identifier496 {identifier497 = AchievementId, identifier498 = Progress }, success, onError);
+          Channel.Call<AchieveAchievementInput, AchieveAchievementOutput, PlayerIOError>(283, new AchieveAchievementInput {AchievementId = AchievementId, Progress = Progress }, success, onError);
         } else {
           throw new System.Exception("Caller already in use");
         }
@@ -195,9 +195,9 @@ namespace PlayerIOClient.Internal {
     public class DeclareAchievementOutput : IMessage {
       private object cachedSizeId;
       private int cachedSize;
-      private PlayerIOChannel.identifier465 achievementField;
+      private PlayerIOChannel.Achievement achievementField;
       private bool completedNowField;
-      public PlayerIOChannel.identifier465 Achievement {
+      public PlayerIOChannel.Achievement Achievement {
         get { return achievementField; }
         set { achievementField = value; }
       }
@@ -224,7 +224,7 @@ namespace PlayerIOClient.Internal {
           switch(tag) {
             case 1: {
               if (type == WireFormat.WireType.LengthDelimited) {
-                Achievement = reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465());
+                Achievement = reader.ReadMessage<PlayerIOChannel.Achievement>(new PlayerIOChannel.Achievement());
               } else {
                 throw new ProtocolErrors.ParseException(1, "Achievement");
               }

@@ -8,63 +8,63 @@ namespace PlayerIOClient.Internal
         /// Blocking refresh. lastVersion is passed through as given, and the full reply message is
         /// returned.
         /// </summary>
-        public PlayerIOChannel.identifier462 AchievementsRefresh(
+        public PlayerIOChannel.AchievementsRefreshOutput AchievementsRefresh(
             string lastVersion)
         {
-            return Call<PlayerIOChannel.identifier460, PlayerIOChannel.identifier462, PlayerIOError>(
+            return Call<PlayerIOChannel.AchievementsRefreshArgs, PlayerIOChannel.AchievementsRefreshOutput, PlayerIOError>(
                 271,
-                new PlayerIOChannel.identifier460()
+                new PlayerIOChannel.AchievementsRefreshArgs()
                 {
-                    identifier461 = lastVersion
+                    LastVersion = lastVersion
                 }
             );
         }
 
         public void AchievementsRefresh(
             string lastVersion,
-            Callback<PlayerIOChannel.identifier462> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.AchievementsRefreshOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier460, PlayerIOChannel.identifier462, PlayerIOError>(
+            Call<PlayerIOChannel.AchievementsRefreshArgs, PlayerIOChannel.AchievementsRefreshOutput, PlayerIOError>(
                 271,
-                new PlayerIOChannel.identifier460()
+                new PlayerIOChannel.AchievementsRefreshArgs()
                 {
-                    identifier461 = lastVersion
+                    LastVersion = lastVersion
                 },
                 onSuccess, onError
             );
         }
 
         /// <summary>
-        /// Unlike most blocking calls in this class, this returns only the identifier477 list (the
+        /// Unlike most blocking calls in this class, this returns only the UserAchievements list (the
         /// achievements of each user) from the reply and not the message. The callback overload
         /// unwraps the same field, so both overloads give callers the same shape.
         /// </summary>
-        public List<PlayerIOChannel.identifier478> AchievementsLoad(
+        public List<PlayerIOChannel.UserAchievements> AchievementsLoad(
             List<string> userIds)
         {
-            var achievementsLoadMessage = Call<PlayerIOChannel.identifier474, PlayerIOChannel.identifier476, PlayerIOError>(
+            var achievementsLoadMessage = Call<PlayerIOChannel.AchievementsLoadArgs, PlayerIOChannel.AchievementsLoadOutput, PlayerIOError>(
                 274,
-                new PlayerIOChannel.identifier474()
+                new PlayerIOChannel.AchievementsLoadArgs()
                 {
-                    identifier475 = userIds
+                    UserIds = userIds
                 }
             );
-            return achievementsLoadMessage.identifier477;
+            return achievementsLoadMessage.UserAchievements;
         }
 
         public void AchievementsLoad(
             List<string> userIds,
-            Callback<List<PlayerIOChannel.identifier478>> onSuccess, Callback<PlayerIOError> onError)
+            Callback<List<PlayerIOChannel.UserAchievements>> onSuccess, Callback<PlayerIOError> onError)
         {
-            // A null onSuccess stays null. success.identifier477 is read only inside the wrapper,
+            // A null onSuccess stays null. success.UserAchievements is read only inside the wrapper,
             // once the reply has arrived.
-            Call<PlayerIOChannel.identifier474, PlayerIOChannel.identifier476, PlayerIOError>(
+            Call<PlayerIOChannel.AchievementsLoadArgs, PlayerIOChannel.AchievementsLoadOutput, PlayerIOError>(
                 274,
-                new PlayerIOChannel.identifier474()
+                new PlayerIOChannel.AchievementsLoadArgs()
                 {
-                    identifier475 = userIds
+                    UserIds = userIds
                 },
-                onSuccess == null ? null : new Callback<PlayerIOChannel.identifier476>((success) => onSuccess(success.identifier477)), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.AchievementsLoadOutput>((success) => onSuccess(success.UserAchievements)), onError
             );
         }
 
@@ -73,29 +73,29 @@ namespace PlayerIOClient.Internal
         /// method id: set 277, add 280, max 283, complete 286. Both overloads of one operation must
         /// send the same id.
         /// </summary>
-        public PlayerIOChannel.identifier485 AchievementsProgressSet(
+        public PlayerIOChannel.AchievementsProgressSetOutput AchievementsProgressSet(
             string achievementId, int progress)
         {
-            return Call<PlayerIOChannel.identifier482, PlayerIOChannel.identifier485, PlayerIOError>(
+            return Call<PlayerIOChannel.AchievementsProgressSetArgs, PlayerIOChannel.AchievementsProgressSetOutput, PlayerIOError>(
                 277,
-                new PlayerIOChannel.identifier482()
+                new PlayerIOChannel.AchievementsProgressSetArgs()
                 {
-                    identifier483 = achievementId, 
-                    identifier484 = progress
+                    AchievementId = achievementId, 
+                    Progress = progress
                 }
             );
         }
 
         public void AchievementsProgressSet(
             string achievementId, int progress,
-            Callback<PlayerIOChannel.identifier485> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.AchievementsProgressSetOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier482, PlayerIOChannel.identifier485, PlayerIOError>(
+            Call<PlayerIOChannel.AchievementsProgressSetArgs, PlayerIOChannel.AchievementsProgressSetOutput, PlayerIOError>(
                 277,
-                new PlayerIOChannel.identifier482()
+                new PlayerIOChannel.AchievementsProgressSetArgs()
                 {
-                    identifier483 = achievementId,
-                    identifier484 = progress
+                    AchievementId = achievementId,
+                    Progress = progress
                 },
                 onSuccess, onError
             );
@@ -105,29 +105,29 @@ namespace PlayerIOClient.Internal
         /// progressDelta is a plain int. Nothing here limits its sign or size, so a negative delta
         /// is sent as given.
         /// </summary>
-        public PlayerIOChannel.identifier492 AchievementsProgressAdd(
+        public PlayerIOChannel.AchievementsProgressAddOutput AchievementsProgressAdd(
             string achievementId, int progressDelta)
         {
-            return Call<PlayerIOChannel.identifier489, PlayerIOChannel.identifier492, PlayerIOError>(
+            return Call<PlayerIOChannel.AchievementsProgressAddArgs, PlayerIOChannel.AchievementsProgressAddOutput, PlayerIOError>(
                 280,
-                new PlayerIOChannel.identifier489()
+                new PlayerIOChannel.AchievementsProgressAddArgs()
                 {
-                    identifier490 = achievementId,
-                    identifier491 = progressDelta
+                    AchievementId = achievementId,
+                    ProgressDelta = progressDelta
                 }
             );
         }
 
         public void AchievementsProgressAdd(
             string achievementId, int progressDelta,
-            Callback<PlayerIOChannel.identifier492> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.AchievementsProgressAddOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier489, PlayerIOChannel.identifier492, PlayerIOError>(
+            Call<PlayerIOChannel.AchievementsProgressAddArgs, PlayerIOChannel.AchievementsProgressAddOutput, PlayerIOError>(
                 280,
-                new PlayerIOChannel.identifier489()
+                new PlayerIOChannel.AchievementsProgressAddArgs()
                 {
-                    identifier490 = achievementId,
-                    identifier491 = progressDelta
+                    AchievementId = achievementId,
+                    ProgressDelta = progressDelta
                 },
                 onSuccess, onError
             );
@@ -140,12 +140,12 @@ namespace PlayerIOClient.Internal
         public PlayerIOChannel.AchieveAchievementOutput AchievementsProgressMax(
             string achievementId, int progress)
         {
-            return Call<PlayerIOChannel.identifier496, PlayerIOChannel.AchieveAchievementOutput, PlayerIOError>(
+            return Call<PlayerIOChannel.AchieveAchievementInput, PlayerIOChannel.AchieveAchievementOutput, PlayerIOError>(
                 283,
-                new PlayerIOChannel.identifier496()
+                new PlayerIOChannel.AchieveAchievementInput()
                 {
-                    identifier497 = achievementId, 
-                    identifier498 = progress
+                    AchievementId = achievementId, 
+                    Progress = progress
                 }
             );
         }
@@ -154,12 +154,12 @@ namespace PlayerIOClient.Internal
             string achievementId, int progress,
             Callback<PlayerIOChannel.AchieveAchievementOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier496, PlayerIOChannel.AchieveAchievementOutput, PlayerIOError>(
+            Call<PlayerIOChannel.AchieveAchievementInput, PlayerIOChannel.AchieveAchievementOutput, PlayerIOError>(
                 283,
-                new PlayerIOChannel.identifier496()
+                new PlayerIOChannel.AchieveAchievementInput()
                 {
-                    identifier497 = achievementId,
-                    identifier498 = progress
+                    AchievementId = achievementId,
+                    Progress = progress
                 },
                 onSuccess, onError
             );

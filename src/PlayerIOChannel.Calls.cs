@@ -169,13 +169,13 @@ namespace PlayerIOClient.Internal {
 		/// Method 13. authenticationArguments and clientInfo are both converted by
 		/// PlayerIOConvert.Convert, and playCodes and playerInsightSegments go through as lists.
 		/// </summary>
-		public identifier141 Authenticate(string gameId, string connectionId, Dictionary<string, string> authenticationArguments, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, List<string> playCodes) {
-			return Call<AuthenticateArgs,identifier141,PlayerIOError>(13, new AuthenticateArgs {
+		public AuthenticateOutput Authenticate(string gameId, string connectionId, Dictionary<string, string> authenticationArguments, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, List<string> playCodes) {
+			return Call<AuthenticateArgs,AuthenticateOutput,PlayerIOError>(13, new AuthenticateArgs {
 				GameId=gameId, ConnectionId=connectionId, AuthenticationArguments=Internal.PlayerIOConvert.Convert(authenticationArguments), PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.PlayerIOConvert.Convert(clientInfo), PlayCodes=playCodes
 			});
 		}
-		public void Authenticate(string gameId, string connectionId, Dictionary<string, string> authenticationArguments, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, List<string> playCodes, Callback<identifier141> onSuccess, Callback<PlayerIOError> onError) {
-			Call<AuthenticateArgs,identifier141,PlayerIOError>(13, new AuthenticateArgs {
+		public void Authenticate(string gameId, string connectionId, Dictionary<string, string> authenticationArguments, List<string> playerInsightSegments, string clientAPI, Dictionary<string, string> clientInfo, List<string> playCodes, Callback<AuthenticateOutput> onSuccess, Callback<PlayerIOError> onError) {
+			Call<AuthenticateArgs,AuthenticateOutput,PlayerIOError>(13, new AuthenticateArgs {
 				GameId=gameId, ConnectionId=connectionId, AuthenticationArguments=Internal.PlayerIOConvert.Convert(authenticationArguments), PlayerInsightSegments=playerInsightSegments, ClientAPI=clientAPI, ClientInfo=Internal.PlayerIOConvert.Convert(clientInfo), PlayCodes=playCodes
 			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
@@ -193,16 +193,16 @@ namespace PlayerIOClient.Internal {
 		/// response is returned.
 		/// </summary>
 		public string CreateRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, bool isDevRoom) {
-			identifier160 response = Call<identifier154,identifier160,PlayerIOError>(21, new identifier154 {
-				identifier155=roomId, identifier156=roomType, identifier157=visible, identifier158=Internal.PlayerIOConvert.Convert(roomData), identifier159=isDevRoom
+			CreateRoomOutput response = Call<CreateRoomArgs,CreateRoomOutput,PlayerIOError>(21, new CreateRoomArgs {
+				RoomId=roomId, RoomType=roomType, Visible=visible, RoomData=Internal.PlayerIOConvert.Convert(roomData), IsDevRoom=isDevRoom
 			});
-			return response.identifier161;
+			return response.RoomId;
 		}
 		public void CreateRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, bool isDevRoom, Callback<string> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier154,identifier160,PlayerIOError>(21, new identifier154 {
-				identifier155=roomId, identifier156=roomType, identifier157=visible, identifier158=Internal.PlayerIOConvert.Convert(roomData), identifier159=isDevRoom
+			Call<CreateRoomArgs,CreateRoomOutput,PlayerIOError>(21, new CreateRoomArgs {
+				RoomId=roomId, RoomType=roomType, Visible=visible, RoomData=Internal.PlayerIOConvert.Convert(roomData), IsDevRoom=isDevRoom
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier161);
+				onSuccess(response.RoomId);
 			}, onError);
 		}
 		#endregion
@@ -260,14 +260,14 @@ namespace PlayerIOClient.Internal {
 		/// <summary>
 		/// Method 24; joinData is converted, and the whole response is returned to the caller.
 		/// </summary>
-		public identifier167 JoinRoom(string roomId, Dictionary<string, string> joinData, bool isDevRoom) {
-			return Call<identifier163,identifier167,PlayerIOError>(24, new identifier163 {
-				identifier164=roomId, identifier165=Internal.PlayerIOConvert.Convert(joinData), identifier166=isDevRoom
+		public JoinRoomOutput JoinRoom(string roomId, Dictionary<string, string> joinData, bool isDevRoom) {
+			return Call<JoinRoomArgs,JoinRoomOutput,PlayerIOError>(24, new JoinRoomArgs {
+				RoomId=roomId, JoinData=Internal.PlayerIOConvert.Convert(joinData), IsDevRoom=isDevRoom
 			});
 		}
-		public void JoinRoom(string roomId, Dictionary<string, string> joinData, bool isDevRoom, Callback<identifier167> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier163,identifier167,PlayerIOError>(24, new identifier163 {
-				identifier164=roomId, identifier165=Internal.PlayerIOConvert.Convert(joinData), identifier166=isDevRoom
+		public void JoinRoom(string roomId, Dictionary<string, string> joinData, bool isDevRoom, Callback<JoinRoomOutput> onSuccess, Callback<PlayerIOError> onError) {
+			Call<JoinRoomArgs,JoinRoomOutput,PlayerIOError>(24, new JoinRoomArgs {
+				RoomId=roomId, JoinData=Internal.PlayerIOConvert.Convert(joinData), IsDevRoom=isDevRoom
 			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
@@ -276,14 +276,14 @@ namespace PlayerIOClient.Internal {
 		/// Method 27 carries both roomData and joinData, each converted by PlayerIOConvert.Convert on
 		/// its own.
 		/// </summary>
-		public identifier181 CreateJoinRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, Dictionary<string, string> joinData, bool isDevRoom) {
-			return Call<identifier174,identifier181,PlayerIOError>(27, new identifier174 {
-				identifier175=roomId, identifier176=roomType, identifier177=visible, identifier178=Internal.PlayerIOConvert.Convert(roomData), identifier179=Internal.PlayerIOConvert.Convert(joinData), identifier180=isDevRoom
+		public CreateJoinRoomOutput CreateJoinRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, Dictionary<string, string> joinData, bool isDevRoom) {
+			return Call<CreateJoinRoomArgs,CreateJoinRoomOutput,PlayerIOError>(27, new CreateJoinRoomArgs {
+				RoomId=roomId, RoomType=roomType, Visible=visible, RoomData=Internal.PlayerIOConvert.Convert(roomData), JoinData=Internal.PlayerIOConvert.Convert(joinData), IsDevRoom=isDevRoom
 			});
 		}
-		public void CreateJoinRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, Dictionary<string, string> joinData, bool isDevRoom, Callback<identifier181> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier174,identifier181,PlayerIOError>(27, new identifier174 {
-				identifier175=roomId, identifier176=roomType, identifier177=visible, identifier178=Internal.PlayerIOConvert.Convert(roomData), identifier179=Internal.PlayerIOConvert.Convert(joinData), identifier180=isDevRoom
+		public void CreateJoinRoom(string roomId, string roomType, bool visible, Dictionary<string, string> roomData, Dictionary<string, string> joinData, bool isDevRoom, Callback<CreateJoinRoomOutput> onSuccess, Callback<PlayerIOError> onError) {
+			Call<CreateJoinRoomArgs,CreateJoinRoomOutput,PlayerIOError>(27, new CreateJoinRoomArgs {
+				RoomId=roomId, RoomType=roomType, Visible=visible, RoomData=Internal.PlayerIOConvert.Convert(roomData), JoinData=Internal.PlayerIOConvert.Convert(joinData), IsDevRoom=isDevRoom
 			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
@@ -293,18 +293,18 @@ namespace PlayerIOClient.Internal {
 		/// response is turned into a RoomInfo[] by PlayerIOConvert.Convert.
 		/// </summary>
 		public RoomInfo[] ListRooms(string roomType, Dictionary<string, string> searchCriteria, int resultLimit, int resultOffset, bool onlyDevRooms) {
-			identifier192 response = Call<identifier186,identifier192,PlayerIOError>(30, new identifier186 {
-				identifier187=roomType, identifier188=Internal.PlayerIOConvert.Convert(searchCriteria), identifier189=resultLimit, identifier190=resultOffset, identifier191=onlyDevRooms
+			ListRoomsOutput response = Call<ListRoomsArgs,ListRoomsOutput,PlayerIOError>(30, new ListRoomsArgs {
+				RoomType=roomType, SearchCriteria=Internal.PlayerIOConvert.Convert(searchCriteria), ResultLimit=resultLimit, ResultOffset=resultOffset, OnlyDevRooms=onlyDevRooms
 			});
-			return Internal.PlayerIOConvert.Convert(response.identifier193);
+			return Internal.PlayerIOConvert.Convert(response.Rooms);
 		}
 		public void ListRooms(string roomType, Dictionary<string, string> searchCriteria, int resultLimit, int resultOffset, bool onlyDevRooms, Callback<RoomInfo[]> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier186,identifier192,PlayerIOError>(30, new identifier186 {
-				identifier187=roomType, identifier188=Internal.PlayerIOConvert.Convert(searchCriteria), identifier189=resultLimit, identifier190=resultOffset, identifier191=onlyDevRooms
+			Call<ListRoomsArgs,ListRoomsOutput,PlayerIOError>(30, new ListRoomsArgs {
+				RoomType=roomType, SearchCriteria=Internal.PlayerIOConvert.Convert(searchCriteria), ResultLimit=resultLimit, ResultOffset=resultOffset, OnlyDevRooms=onlyDevRooms
 			}, onSuccess==null ? null : (response) => {
 				// The same conversion as the blocking form is applied, so both forms hand back
 				// RoomInfo[].
-				onSuccess(Internal.PlayerIOConvert.Convert(response.identifier193));
+				onSuccess(Internal.PlayerIOConvert.Convert(response.Rooms));
 			}, onError);
 		}
 		#endregion

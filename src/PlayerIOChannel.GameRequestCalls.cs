@@ -12,13 +12,13 @@ namespace PlayerIOClient.Internal
         public void GameRequestsSend(
             string requestType, Dictionary<string, string> requestData, List<string> requestRecipients)
         {
-            Call<PlayerIOChannel.identifier435, PlayerIOChannel.identifier439, PlayerIOError>(
+            Call<PlayerIOChannel.GameRequestsSendArgs, PlayerIOChannel.GameRequestsSendOutput, PlayerIOError>(
                 241,
-                new PlayerIOChannel.identifier435()
+                new PlayerIOChannel.GameRequestsSendArgs()
                 {
-                    identifier436 = requestType, 
-                    identifier437 = Internal.PlayerIOConvert.Convert(requestData),
-                    identifier438 = requestRecipients,
+                    RequestType = requestType, 
+                    RequestData = Internal.PlayerIOConvert.Convert(requestData),
+                    RequestRecipients = requestRecipients,
                 }
             );
         }
@@ -28,15 +28,15 @@ namespace PlayerIOClient.Internal
         {
             // A null onSuccess stays null so that no wrapper is built to call it. Otherwise the
             // reply is dropped and the parameterless callback runs.
-            Call<PlayerIOChannel.identifier435, PlayerIOChannel.identifier439, PlayerIOError>(
+            Call<PlayerIOChannel.GameRequestsSendArgs, PlayerIOChannel.GameRequestsSendOutput, PlayerIOError>(
                 241,
-                new PlayerIOChannel.identifier435()
+                new PlayerIOChannel.GameRequestsSendArgs()
                 {
-                    identifier436 = requestType, 
-                    identifier437 = Internal.PlayerIOConvert.Convert(requestData),
-                    identifier438 = requestRecipients,
+                    RequestType = requestType, 
+                    RequestData = Internal.PlayerIOConvert.Convert(requestData),
+                    RequestRecipients = requestRecipients,
                 },
-                onSuccess == null ? null : new Callback<PlayerIOChannel.identifier439>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.GameRequestsSendOutput>((success) => onSuccess()), onError
             );
         }
 
@@ -44,27 +44,27 @@ namespace PlayerIOClient.Internal
         /// Both refresh overloads send method id 244 with only the playCodes list. The blocking
         /// form returns the whole reply message.
         /// </summary>
-        public PlayerIOChannel.identifier443 GameRequestsRefresh(
+        public PlayerIOChannel.GameRequestsRefreshOutput GameRequestsRefresh(
             List<string> playCodes)
         {
-            return Call<PlayerIOChannel.identifier441, PlayerIOChannel.identifier443, PlayerIOError>(
+            return Call<PlayerIOChannel.GameRequestsRefreshArgs, PlayerIOChannel.GameRequestsRefreshOutput, PlayerIOError>(
                 244,
-                new PlayerIOChannel.identifier441()
+                new PlayerIOChannel.GameRequestsRefreshArgs()
                 {
-                    identifier442 = playCodes
+                    PlayCodes = playCodes
                 }
             );
         }
 
         public void GameRequestsRefresh(
             List<string> playCodes,
-            Callback<PlayerIOChannel.identifier443> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.GameRequestsRefreshOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier441, PlayerIOChannel.identifier443, PlayerIOError>(
+            Call<PlayerIOChannel.GameRequestsRefreshArgs, PlayerIOChannel.GameRequestsRefreshOutput, PlayerIOError>(
                 244,
-                new PlayerIOChannel.identifier441()
+                new PlayerIOChannel.GameRequestsRefreshArgs()
                 {
-                    identifier442 = playCodes
+                    PlayCodes = playCodes
                 },
                 onSuccess, onError
             );
@@ -74,27 +74,27 @@ namespace PlayerIOClient.Internal
         /// Takes request ids and sends them unchanged under method id 247. The blocking form
         /// returns the whole delete reply.
         /// </summary>
-        public PlayerIOChannel.identifier456 GameRequestsDelete(
+        public PlayerIOChannel.GameRequestsDeleteOutput GameRequestsDelete(
             List<string> requestIds)
         {
-            return Call<PlayerIOChannel.identifier454, PlayerIOChannel.identifier456, PlayerIOError>(
+            return Call<PlayerIOChannel.GameRequestsDeleteArgs, PlayerIOChannel.GameRequestsDeleteOutput, PlayerIOError>(
                 247,
-                new PlayerIOChannel.identifier454()
+                new PlayerIOChannel.GameRequestsDeleteArgs()
                 {
-                    identifier455 = requestIds
+                    RequestIds = requestIds
                 }
             );
         }
 
         public void GameRequestsDelete(
             List<string> requestIds,
-            Callback<PlayerIOChannel.identifier456> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.GameRequestsDeleteOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier454, PlayerIOChannel.identifier456, PlayerIOError>(
+            Call<PlayerIOChannel.GameRequestsDeleteArgs, PlayerIOChannel.GameRequestsDeleteOutput, PlayerIOError>(
                 247,
-                new PlayerIOChannel.identifier454()
+                new PlayerIOChannel.GameRequestsDeleteArgs()
                 {
-                    identifier455 = requestIds
+                    RequestIds = requestIds
                 },
                 onSuccess, onError
             );

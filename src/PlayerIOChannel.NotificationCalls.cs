@@ -99,10 +99,10 @@ namespace PlayerIOClient.Internal
         /// Deletion uses the same identifier421 type for its list as the toggle call,
         /// so a list built for a toggle can be passed here as it is.
         /// </summary>
-        public PlayerIOChannel.identifier431 NotificationsDeleteEndpoints(
+        public PlayerIOChannel.NotificationsDeleteEndpointsOutput NotificationsDeleteEndpoints(
             string lastVersion, List<PlayerIOChannel.identifier421> endpoints)
         {
-            return Call<PlayerIOChannel.identifier428, PlayerIOChannel.identifier431, PlayerIOError>(
+            return Call<PlayerIOChannel.identifier428, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(
                 225,
                 new PlayerIOChannel.identifier428()
                 {
@@ -118,9 +118,9 @@ namespace PlayerIOClient.Internal
         /// </summary>
         public void NotificationsDeleteEndpoints(
             string lastVersion, List<PlayerIOChannel.identifier421> endpoints,
-            Callback<PlayerIOChannel.identifier431> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.NotificationsDeleteEndpointsOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier428, PlayerIOChannel.identifier431, PlayerIOError>(
+            Call<PlayerIOChannel.identifier428, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(
                 225,
                 new PlayerIOChannel.identifier428()
                 {

@@ -44,7 +44,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// The rooms of a listing; a reply with no rooms gives an empty array.
         /// </summary>
-        public static RoomInfo[] Convert(List<PlayerIOChannel.identifier194> rooms)
+        public static RoomInfo[] Convert(List<PlayerIOChannel.RoomListEntry> rooms)
         {
             if (rooms == null)
             {
@@ -54,7 +54,7 @@ namespace PlayerIOClient.Internal
             for (int i = 0; i < rooms.Count; i++)
             {
                 var room = rooms[i];
-                result[i] = new RoomInfo(room.identifier195, room.identifier196, room.identifier197, Convert(room.identifier198));
+                result[i] = new RoomInfo(room.Id, room.RoomType, room.OnlineUsers, Convert(room.RoomData));
             }
             return result;
         }

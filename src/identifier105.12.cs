@@ -3444,7 +3444,7 @@ namespace PlayerIOClient.Internal {
     }
     
     /// <summary>
-    /// Request for call 225: the last version and the endpoint ids to delete. identifier434 builds
+    /// Request for call 225: the last version and the endpoint ids to delete. NotificationsDeleteEndpointsCaller builds
     /// it.
     /// </summary>
     public class identifier428 : IMessage {
@@ -3550,7 +3550,7 @@ namespace PlayerIOClient.Internal {
     /// Reply to call 225: the current version and the endpoint list. Deserialize and CalculateSize
     /// are in identifier105.4.cs.
     /// </summary>
-    public partial class identifier431 : IMessage {
+    public partial class NotificationsDeleteEndpointsOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -3560,7 +3560,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
       
-      public string identifier432 {
+      public string Version {
         get {
           return this.version;
         }
@@ -3569,7 +3569,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier433 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> Endpoints {
         get {
           return this.endpoints;
         }
@@ -3579,13 +3579,13 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier432 != null)) {
+        if ((this.Version != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier432);
+          writer.WriteString(this.Version);
         }
-        if (((this.identifier433 != null) 
-              && (0 < this.identifier433.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier433) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.identifier396 item in this.Endpoints) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);

@@ -238,13 +238,13 @@ namespace PlayerIOClient.Internal
         /// Sign-in reply. It carries the token, the user id, flags, the redirect map, the insight
         /// state, start dialogs and new play codes, as fields 1 to 8.
         /// </summary>
-        public class identifier141 : IMessage
+        public class AuthenticateOutput : IMessage
         {
             /// <summary>
             /// The authentication token.
             /// </summary>
             private string token;
-            public string identifier142
+            public string Token
             {
                 get
                 {
@@ -257,7 +257,7 @@ namespace PlayerIOClient.Internal
             }
 
             private string userId;
-            public string identifier143
+            public string UserId
             {
                 get
                 {
@@ -273,7 +273,7 @@ namespace PlayerIOClient.Internal
             /// Whether the game should show PlayerIO branding for this player.
             /// </summary>
             private bool showBranding;
-            public bool identifier144
+            public bool ShowBranding
             {
                 get
                 {
@@ -286,7 +286,7 @@ namespace PlayerIOClient.Internal
             }
 
             private string gameFSRedirectMap;
-            public string identifier145
+            public string GameFSRedirectMap
             {
                 get
                 {
@@ -302,7 +302,7 @@ namespace PlayerIOClient.Internal
             /// The PlayerInsight state for this user.
             /// </summary>
             private PlayerIOChannel.PlayerInsightState playerInsightState;
-            public PlayerIOChannel.PlayerInsightState identifier146
+            public PlayerIOChannel.PlayerInsightState PlayerInsightState
             {
                 get
                 {
@@ -314,8 +314,8 @@ namespace PlayerIOClient.Internal
                 }
             }
 
-            private List<PlayerIOChannel.identifier150> startDialogs;
-            public List<PlayerIOChannel.identifier150> identifier147
+            private List<PlayerIOChannel.StartDialog> startDialogs;
+            public List<PlayerIOChannel.StartDialog> StartDialogs
             {
                 get
                 {
@@ -328,7 +328,7 @@ namespace PlayerIOClient.Internal
             }
 
             private bool isSocialNetworkUser;
-            public bool identifier148
+            public bool IsSocialNetworkUser
             {
                 get
                 {
@@ -341,7 +341,7 @@ namespace PlayerIOClient.Internal
             }
 
             private List<string> newPlayCodes;
-            public List<string> identifier149
+            public List<string> NewPlayCodes
             {
                 get
                 {
@@ -359,35 +359,35 @@ namespace PlayerIOClient.Internal
             /// </summary>
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier142 != null) {
+                if (Token != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier142);
+                    writer.WriteString(Token);
                 }
 
-                if (identifier143 != null) {
+                if (UserId != null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier143);
+                    writer.WriteString(UserId);
                 }
 
                 // Booleans use the varint wire type. Fields 3 and 7 are read back only when the
                 // wire type is Varint.
-                if (identifier144 != false) {
+                if (ShowBranding != false) {
                     writer.WriteTag(3, WireFormat.WireType.Varint);
-                    writer.WriteBool(identifier144);
+                    writer.WriteBool(ShowBranding);
                 }
 
-                if (identifier145 != null) {
+                if (GameFSRedirectMap != null) {
                     writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier145);
+                    writer.WriteString(GameFSRedirectMap);
                 }
 
-                if (identifier146 != null) {
+                if (PlayerInsightState != null) {
                     writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-                    writer.WriteMessage(identifier146, sizeCacheId);
+                    writer.WriteMessage(PlayerInsightState, sizeCacheId);
                 }
 
-                if (identifier147 != null && identifier147.Count > 0) {
-                    foreach (PlayerIOChannel.identifier150 item in identifier147) {
+                if (StartDialogs != null && StartDialogs.Count > 0) {
+                    foreach (PlayerIOChannel.StartDialog item in StartDialogs) {
                         if (item != null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -395,13 +395,13 @@ namespace PlayerIOClient.Internal
                     }
                 }
 
-                if (identifier148 != false) {
+                if (IsSocialNetworkUser != false) {
                     writer.WriteTag(7, WireFormat.WireType.Varint);
-                    writer.WriteBool(identifier148);
+                    writer.WriteBool(IsSocialNetworkUser);
                 }
 
-                if (identifier149 != null && identifier149.Count > 0) {
-                    foreach (string item in identifier149) {
+                if (NewPlayCodes != null && NewPlayCodes.Count > 0) {
+                    foreach (string item in NewPlayCodes) {
                         if (item != null) {
                             writer.WriteTag(8, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(item);
@@ -418,28 +418,28 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier142 = reader.ReadString();
+                                Token = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(1, "Token");
                             }
                             break;
                         case 2:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier143 = reader.ReadString();
+                                UserId = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "UserId");
                             }
                             break;
                         case 3:
                             if (wt == WireFormat.WireType.Varint) {
-                                identifier144 = reader.ReadBool();
+                                ShowBranding = reader.ReadBool();
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "ShowBranding");
                             }
                             break;
                         case 4:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier145 = reader.ReadString();
+                                GameFSRedirectMap = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
                             }
@@ -448,7 +448,7 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // A second field 5 entry replaces the earlier message instead of
                                 // merging with it.
-                                identifier146 = reader.ReadMessage(new PlayerIOChannel.PlayerInsightState());
+                                PlayerInsightState = reader.ReadMessage(new PlayerIOChannel.PlayerInsightState());
                             } else {
                                 throw new ProtocolErrors.ParseException(5, "PlayerInsightState");
                             }
@@ -456,17 +456,17 @@ namespace PlayerIOClient.Internal
                         case 6:
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // The start dialog list stays null when the reply has none.
-                                if (identifier147 == null) {
-                                    identifier147 = new List<PlayerIOChannel.identifier150>();
+                                if (StartDialogs == null) {
+                                    StartDialogs = new List<PlayerIOChannel.StartDialog>();
                                 }
-                                identifier147.Add(reader.ReadMessage(new PlayerIOChannel.identifier150()));
+                                StartDialogs.Add(reader.ReadMessage(new PlayerIOChannel.StartDialog()));
                             } else {
                                 throw new ProtocolErrors.ParseException(6, "StartDialogs");
                             }
                             break;
                         case 7:
                             if (wt == WireFormat.WireType.Varint) {
-                                identifier148 = reader.ReadBool();
+                                IsSocialNetworkUser = reader.ReadBool();
                             } else {
                                 throw new ProtocolErrors.ParseException(7, "IsSocialNetworkUser");
                             }
@@ -474,10 +474,10 @@ namespace PlayerIOClient.Internal
                         case 8:
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // The new play codes list stays null when the reply has none.
-                                if (identifier149 == null) {
-                                    identifier149 = new List<string>();
+                                if (NewPlayCodes == null) {
+                                    NewPlayCodes = new List<string>();
                                 }
-                                identifier149.Add(reader.ReadString());
+                                NewPlayCodes.Add(reader.ReadString());
                             } else {
                                 throw new ProtocolErrors.ParseException(8, "NewPlayCodes");
                             }
@@ -500,42 +500,42 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier142 != null) {
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier142);
+                if (Token != null) {
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(Token);
                 }
 
-                if (identifier143 != null) {
-                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier143);
+                if (UserId != null) {
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(UserId);
                 }
 
-                if (identifier144 != false) {
+                if (ShowBranding != false) {
                     // A true bool costs 2 bytes: 1 tag byte and 1 varint byte. A false bool costs
                     // nothing because it is not written.
-                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier144);
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(ShowBranding);
                 }
 
-                if (identifier145 != null) {
-                    num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier145);
+                if (GameFSRedirectMap != null) {
+                    num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(GameFSRedirectMap);
                 }
 
-                if (identifier146 != null) {
-                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(identifier146, sizeCacheId);
+                if (PlayerInsightState != null) {
+                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(PlayerInsightState, sizeCacheId);
                 }
 
-                if (identifier147 != null && identifier147.Count > 0) {
-                    foreach (PlayerIOChannel.identifier150 item in identifier147) {
+                if (StartDialogs != null && StartDialogs.Count > 0) {
+                    foreach (PlayerIOChannel.StartDialog item in StartDialogs) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
 
-                if (identifier148 != false) {
-                    num += ProtocolSize.GetTagSize(7) + ProtocolSize.GetBoolSize(identifier148);
+                if (IsSocialNetworkUser != false) {
+                    num += ProtocolSize.GetTagSize(7) + ProtocolSize.GetBoolSize(IsSocialNetworkUser);
                 }
 
-                if (identifier149 != null && identifier149.Count > 0) {
-                    foreach (string item in identifier149) {
+                if (NewPlayCodes != null && NewPlayCodes.Count > 0) {
+                    foreach (string item in NewPlayCodes) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(8) + ProtocolSize.GetStringSize(item);
                         }
@@ -551,10 +551,10 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// A start dialog, made of a name and a repeated list of argument entries.
         /// </summary>
-        public class identifier150 : IMessage
+        public class StartDialog : IMessage
         {
             private string name;
-            public string identifier151
+            public string Name
             {
                 get
                 {
@@ -567,7 +567,7 @@ namespace PlayerIOClient.Internal
             }
 
             private List<PlayerIOChannel.KeyValuePair> arguments;
-            public List<PlayerIOChannel.KeyValuePair> identifier152
+            public List<PlayerIOChannel.KeyValuePair> Arguments
             {
                 get
                 {
@@ -581,14 +581,14 @@ namespace PlayerIOClient.Internal
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier151 != null) {
+                if (Name != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier151);
+                    writer.WriteString(Name);
                 }
 
                 // Each argument is written as a separate field 2 entry. Null entries are skipped.
-                if (identifier152 != null && identifier152.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier152) {
+                if (Arguments != null && Arguments.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in Arguments) {
                         if (item != null) {
                             writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -605,7 +605,7 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier151 = reader.ReadString();
+                                Name = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(1, "Name");
                             }
@@ -613,10 +613,10 @@ namespace PlayerIOClient.Internal
                         case 2:
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // A dialog without arguments decodes with a null argument list.
-                                if (identifier152 == null) {
-                                    identifier152 = new List<PlayerIOChannel.KeyValuePair>();
+                                if (Arguments == null) {
+                                    Arguments = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier152.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+                                Arguments.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "Arguments");
                             }
@@ -636,12 +636,12 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier151 != null) {
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier151);
+                if (Name != null) {
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(Name);
                 }
 
-                if (identifier152 != null && identifier152.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier152) {
+                if (Arguments != null && Arguments.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in Arguments) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -658,7 +658,7 @@ namespace PlayerIOClient.Internal
         /// Builds and sends the sign-in request, message 13, from public fields. Subclasses decide
         /// the result type through Convert.
         /// </summary>
-        public abstract class identifier153<T>
+        public abstract class AuthenticateCaller<T>
         {
             public PlayerIOChannel Channel;
             private bool inUse;
@@ -680,7 +680,7 @@ namespace PlayerIOClient.Internal
             /// Maps the sign-in reply to the caller's result type. It is used by both the blocking
             /// and the callback path.
             /// </summary>
-            public abstract T Convert(PlayerIOChannel.identifier141 output);
+            public abstract T Convert(PlayerIOChannel.AuthenticateOutput output);
             /// <summary>
             /// Blocking path. It does not check or set inUse, so it can run while an async call on
             /// the same instance is pending.
@@ -689,7 +689,7 @@ namespace PlayerIOClient.Internal
             {
                 // The dictionaries are converted into lists of key/value entries just before
                 // sending. Changes made to the fields after this point do not affect this request.
-                return Convert(Channel.Call<PlayerIOChannel.AuthenticateArgs, PlayerIOChannel.identifier141, PlayerIOError>(13, new PlayerIOChannel.AuthenticateArgs() {
+                return Convert(Channel.Call<PlayerIOChannel.AuthenticateArgs, PlayerIOChannel.AuthenticateOutput, PlayerIOError>(13, new PlayerIOChannel.AuthenticateArgs() {
                     GameId = this.GameId, 
                     ConnectionId = this.ConnectionId, 
                     AuthenticationArguments = PlayerIOConvert.Convert(AuthenticationArguments), 
@@ -716,7 +716,7 @@ namespace PlayerIOClient.Internal
                 this.onSuccess = onSuccess;
                 // onError is passed straight to the channel, while success goes through Convert
                 // first.
-                Channel.Call<PlayerIOChannel.AuthenticateArgs, PlayerIOChannel.identifier141, PlayerIOError>(13, new PlayerIOChannel.AuthenticateArgs() {
+                Channel.Call<PlayerIOChannel.AuthenticateArgs, PlayerIOChannel.AuthenticateOutput, PlayerIOError>(13, new PlayerIOChannel.AuthenticateArgs() {
                     GameId = this.GameId, 
                     ConnectionId = this.ConnectionId, 
                     AuthenticationArguments = PlayerIOConvert.Convert(AuthenticationArguments), 
@@ -730,7 +730,7 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Convert runs even when no success callback was given. The result is then discarded.
             /// </summary>
-            private void success(PlayerIOChannel.identifier141 output)
+            private void success(PlayerIOChannel.AuthenticateOutput output)
             {
                 var ret = Convert(output);
                 if (onSuccess != null) {
@@ -743,13 +743,13 @@ namespace PlayerIOClient.Internal
         /// Create room request: room id, room type, visibility, room data entries and the dev room
         /// flag, as fields 1 to 5.
         /// </summary>
-        public class identifier154 : IMessage
+        public class CreateRoomArgs : IMessage
         {
             /// <summary>
             /// The unique ID of the room.
             /// </summary>
             private string roomId;
-            public string identifier155
+            public string RoomId
             {
                 get
                 {
@@ -765,7 +765,7 @@ namespace PlayerIOClient.Internal
             /// The type of the room.
             /// </summary>
             private string roomType;
-            public string identifier156
+            public string RoomType
             {
                 get
                 {
@@ -781,7 +781,7 @@ namespace PlayerIOClient.Internal
             /// Whether the room is a visible room.
             /// </summary>
             private bool visible;
-            public bool identifier157
+            public bool Visible
             {
                 get
                 {
@@ -797,7 +797,7 @@ namespace PlayerIOClient.Internal
             /// Custom data for the room.
             /// </summary>
             private List<PlayerIOChannel.KeyValuePair> roomData;
-            public List<PlayerIOChannel.KeyValuePair> identifier158
+            public List<PlayerIOChannel.KeyValuePair> RoomData
             {
                 get
                 {
@@ -813,7 +813,7 @@ namespace PlayerIOClient.Internal
             /// Whether the room is a development room.
             /// </summary>
             private bool isDevRoom;
-            public bool identifier159
+            public bool IsDevRoom
             {
                 get
                 {
@@ -827,24 +827,24 @@ namespace PlayerIOClient.Internal
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier155 != null) {
+                if (RoomId != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier155);
+                    writer.WriteString(RoomId);
                 }
 
-                if (identifier156 != null) {
+                if (RoomType != null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier156);
+                    writer.WriteString(RoomType);
                 }
 
                 // Visible set to false is not sent, so the receiver gets false by default.
-                if (identifier157 != false) {
+                if (Visible != false) {
                     writer.WriteTag(3, WireFormat.WireType.Varint);
-                    writer.WriteBool(identifier157);
+                    writer.WriteBool(Visible);
                 }
 
-                if (identifier158 != null && identifier158.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier158) {
+                if (RoomData != null && RoomData.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in RoomData) {
                         if (item != null) {
                             writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -852,9 +852,9 @@ namespace PlayerIOClient.Internal
                     }
                 }
 
-                if (identifier159 != false) {
+                if (IsDevRoom != false) {
                     writer.WriteTag(5, WireFormat.WireType.Varint);
-                    writer.WriteBool(identifier159);
+                    writer.WriteBool(IsDevRoom);
                 }
             }
 
@@ -866,21 +866,21 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier155 = reader.ReadString();
+                                RoomId = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(1, "RoomId");
                             }
                             break;
                         case 2:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier156 = reader.ReadString();
+                                RoomType = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "RoomType");
                             }
                             break;
                         case 3:
                             if (wt == WireFormat.WireType.Varint) {
-                                identifier157 = reader.ReadBool();
+                                Visible = reader.ReadBool();
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "Visible");
                             }
@@ -889,17 +889,17 @@ namespace PlayerIOClient.Internal
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // Room data arrives as separate field 4 entries and is collected
                                 // into a list that is created on first use.
-                                if (identifier158 == null) {
-                                    identifier158 = new List<PlayerIOChannel.KeyValuePair>();
+                                if (RoomData == null) {
+                                    RoomData = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier158.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+                                RoomData.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(4, "RoomData");
                             }
                             break;
                         case 5:
                             if (wt == WireFormat.WireType.Varint) {
-                                identifier159 = reader.ReadBool();
+                                IsDevRoom = reader.ReadBool();
                             } else {
                                 throw new ProtocolErrors.ParseException(5, "IsDevRoom");
                             }
@@ -919,28 +919,28 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier155 != null) {
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier155);
+                if (RoomId != null) {
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(RoomId);
                 }
 
-                if (identifier156 != null) {
-                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier156);
+                if (RoomType != null) {
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(RoomType);
                 }
 
-                if (identifier157 != false) {
-                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier157);
+                if (Visible != false) {
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(Visible);
                 }
 
-                if (identifier158 != null && identifier158.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier158) {
+                if (RoomData != null && RoomData.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in RoomData) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
 
-                if (identifier159 != false) {
-                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetBoolSize(identifier159);
+                if (IsDevRoom != false) {
+                    num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetBoolSize(IsDevRoom);
                 }
 
                 cachedSizeId = sizeCacheId;
@@ -952,13 +952,13 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Create room reply. It carries only the id of the new room.
         /// </summary>
-        public class identifier160 : IMessage
+        public class CreateRoomOutput : IMessage
         {
             /// <summary>
             /// The id of the room just created.
             /// </summary>
             private string roomId;
-            public string identifier161
+            public string RoomId
             {
                 get
                 {
@@ -972,9 +972,9 @@ namespace PlayerIOClient.Internal
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier161 != null) {
+                if (RoomId != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier161);
+                    writer.WriteString(RoomId);
                 }
             }
 
@@ -989,7 +989,7 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier161 = reader.ReadString();
+                                RoomId = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(1, "RoomId");
                             }
@@ -1009,8 +1009,8 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier161 != null) {
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier161);
+                if (RoomId != null) {
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(RoomId);
                 }
 
                 cachedSizeId = sizeCacheId;
@@ -1023,7 +1023,7 @@ namespace PlayerIOClient.Internal
         /// Builds and sends the create room request, message 21. It follows the same single-use
         /// async rule as the sign-in helper.
         /// </summary>
-        public abstract class identifier162<T>
+        public abstract class CreateRoomCaller<T>
         {
             public PlayerIOChannel Channel;
             private bool inUse;
@@ -1052,17 +1052,17 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Maps the create room reply to the caller's result type.
             /// </summary>
-            public abstract T Convert(PlayerIOChannel.identifier160 output);
+            public abstract T Convert(PlayerIOChannel.CreateRoomOutput output);
             public T Call()
             {
                 // RoomData is converted into entry messages when the call is made. Visible and
                 // IsDevRoom are copied as they are.
-                return Convert(Channel.Call<PlayerIOChannel.identifier154, PlayerIOChannel.identifier160, PlayerIOError>(21, new PlayerIOChannel.identifier154() {
-                    identifier155 = this.RoomId, 
-                    identifier156 = this.RoomType, 
-                    identifier157 = this.Visible, 
-                    identifier158 = PlayerIOConvert.Convert(RoomData), 
-                    identifier159 = this.IsDevRoom
+                return Convert(Channel.Call<PlayerIOChannel.CreateRoomArgs, PlayerIOChannel.CreateRoomOutput, PlayerIOError>(21, new PlayerIOChannel.CreateRoomArgs() {
+                    RoomId = this.RoomId, 
+                    RoomType = this.RoomType, 
+                    Visible = this.Visible, 
+                    RoomData = PlayerIOConvert.Convert(RoomData), 
+                    IsDevRoom = this.IsDevRoom
                 }));
             }
 
@@ -1075,19 +1075,19 @@ namespace PlayerIOClient.Internal
                 }
                 inUse = true;
                 this.onSuccess = onSuccess;
-                Channel.Call<PlayerIOChannel.identifier154, PlayerIOChannel.identifier160, PlayerIOError>(21, new PlayerIOChannel.identifier154() {
-                    identifier155 = this.RoomId, 
-                    identifier156 = this.RoomType, 
-                    identifier157 = this.Visible, 
-                    identifier158 = PlayerIOConvert.Convert(RoomData), 
-                    identifier159 = this.IsDevRoom
+                Channel.Call<PlayerIOChannel.CreateRoomArgs, PlayerIOChannel.CreateRoomOutput, PlayerIOError>(21, new PlayerIOChannel.CreateRoomArgs() {
+                    RoomId = this.RoomId, 
+                    RoomType = this.RoomType, 
+                    Visible = this.Visible, 
+                    RoomData = PlayerIOConvert.Convert(RoomData), 
+                    IsDevRoom = this.IsDevRoom
                 }, success, onError);
             }
 
             /// <summary>
             /// Converts the reply and then hands it to the stored callback, if there is one.
             /// </summary>
-            private void success(PlayerIOChannel.identifier160 output)
+            private void success(PlayerIOChannel.CreateRoomOutput output)
             {
                 var ret = Convert(output);
                 if (onSuccess != null) {
@@ -1099,10 +1099,10 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Join room request: room id, join data entries and the dev room flag, as fields 1 to 3.
         /// </summary>
-        public class identifier163 : IMessage
+        public class JoinRoomArgs : IMessage
         {
             private string roomId;
-            public string identifier164
+            public string RoomId
             {
                 get
                 {
@@ -1116,7 +1116,7 @@ namespace PlayerIOClient.Internal
 
 
             private List<PlayerIOChannel.KeyValuePair> joinData;
-            public List<PlayerIOChannel.KeyValuePair> identifier165
+            public List<PlayerIOChannel.KeyValuePair> JoinData
             {
                 get
                 {
@@ -1129,7 +1129,7 @@ namespace PlayerIOClient.Internal
             }
 
             private bool isDevRoom;
-            public bool identifier166
+            public bool IsDevRoom
             {
                 get
                 {
@@ -1143,13 +1143,13 @@ namespace PlayerIOClient.Internal
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier164 != null) {
+                if (RoomId != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier164);
+                    writer.WriteString(RoomId);
                 }
 
-                if (identifier165 != null && identifier165.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier165) {
+                if (JoinData != null && JoinData.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in JoinData) {
                         if (item != null) {
                             writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -1158,9 +1158,9 @@ namespace PlayerIOClient.Internal
                 }
 
                 // The dev room flag is written only when it is true.
-                if (identifier166 != false) {
+                if (IsDevRoom != false) {
                     writer.WriteTag(3, WireFormat.WireType.Varint);
-                    writer.WriteBool(identifier166);
+                    writer.WriteBool(IsDevRoom);
                 }
             }
 
@@ -1172,7 +1172,7 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier164 = reader.ReadString();
+                                RoomId = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(1, "RoomId");
                             }
@@ -1180,17 +1180,17 @@ namespace PlayerIOClient.Internal
                         case 2:
                             if (wt == WireFormat.WireType.LengthDelimited) {
                                 // Join data with no entries decodes as a null list.
-                                if (identifier165 == null) {
-                                    identifier165 = new List<PlayerIOChannel.KeyValuePair>();
+                                if (JoinData == null) {
+                                    JoinData = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier165.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+                                JoinData.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "JoinData");
                             }
                             break;
                         case 3:
                             if (wt == WireFormat.WireType.Varint) {
-                                identifier166 = reader.ReadBool();
+                                IsDevRoom = reader.ReadBool();
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "IsDevRoom");
                             }
@@ -1214,20 +1214,20 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier164 != null) {
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier164);
+                if (RoomId != null) {
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(RoomId);
                 }
 
-                if (identifier165 != null && identifier165.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier165) {
+                if (JoinData != null && JoinData.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in JoinData) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
 
-                if (identifier166 != false) {
-                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier166);
+                if (IsDevRoom != false) {
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(IsDevRoom);
                 }
 
                 cachedSizeId = sizeCacheId;
@@ -1236,16 +1236,16 @@ namespace PlayerIOClient.Internal
             }
         }
 
-        public partial class identifier167 : IMessage
+        public partial class JoinRoomOutput : IMessage
         {
             /// <summary>
             /// These back the size memo in the rest of this partial class.
             /// </summary>
             private object cachedSizeId;
             private int cachedSize;
-            private string ev;
+            private string joinKey;
 
-            private List<PlayerIOChannel.identifier170> ew;
+            private List<PlayerIOChannel.ServerEndpoint> endpoints;
         }
     }
 }

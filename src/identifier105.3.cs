@@ -7,17 +7,17 @@ namespace PlayerIOClient.Internal
 {
 	abstract public partial class PlayerIOChannel
 	{
-		public partial class identifier167 : IMessage
+		public partial class JoinRoomOutput : IMessage
 		{
-			public string identifier168
+			public string JoinKey
 			{
-				get { return this.ev; }
-				set { this.ev = value; }
+				get { return this.joinKey; }
+				set { this.joinKey = value; }
 			}
-			public List<PlayerIOChannel.identifier170> identifier169
+			public List<PlayerIOChannel.ServerEndpoint> Endpoints
 			{
-				get { return this.ew; }
-				set { this.ew = value; }
+				get { return this.endpoints; }
+				set { this.endpoints = value; }
 			}
 			/// <summary>
 			/// Serialize and CalculateSize must skip exactly the same fields and null list items.
@@ -26,24 +26,24 @@ namespace PlayerIOClient.Internal
 			/// </summary>
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (this.identifier168 != null)
+				if (this.JoinKey != null)
 				{
 					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier168);
+					writer.WriteString(this.JoinKey);
 				}
 				// A null list and an empty list both write nothing. After a round trip, the reader
 				// gets null, not an empty list, because Deserialize creates the list only when the
 				// first element arrives.
-				if (this.identifier169 != null && this.identifier169.Count > 0)
+				if (this.Endpoints != null && this.Endpoints.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier170 identifier170_val in this.identifier169)
+					foreach (PlayerIOChannel.ServerEndpoint endpoint in this.Endpoints)
 					{
 						// Null entries are dropped silently, so the decoded list can be shorter
 						// than the one that was sent. CalculateSize skips the same entries so the
 						// two agree.
-						if (identifier170_val != null) {
+						if (endpoint != null) {
 							writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
-							writer.WriteMessage(identifier170_val, sizeCacheId);
+							writer.WriteMessage(endpoint, sizeCacheId);
 						}
 					}
 				}
@@ -60,7 +60,7 @@ namespace PlayerIOClient.Internal
 						case 1:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier168 = reader.ReadString();
+								this.JoinKey = reader.ReadString();
 							} else {
 								// A known tag with an unexpected wire format aborts decoding of
 								// the whole message. The exception carries the tag number and
@@ -75,10 +75,10 @@ namespace PlayerIOClient.Internal
 								// The list is appended to, not replaced. Deserializing into an
 								// instance that already holds elements keeps them and adds the new
 								// ones.
-								if (this.identifier169 == null) {
-									this.identifier169 = new List<PlayerIOChannel.identifier170>();
+								if (this.Endpoints == null) {
+									this.Endpoints = new List<PlayerIOChannel.ServerEndpoint>();
 								}
-								this.identifier169.Add(reader.ReadMessage(new PlayerIOChannel.identifier170()));
+								this.Endpoints.Add(reader.ReadMessage(new PlayerIOChannel.ServerEndpoint()));
 							} else {
 								throw new ProtocolErrors.ParseException(2, "Endpoints");
 							}
@@ -102,16 +102,16 @@ namespace PlayerIOClient.Internal
 				// written for this message no longer matches the bytes Serialize emits.
 				if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
 				int size_val = 0;
-				if (this.identifier168 != null)
+				if (this.JoinKey != null)
 				{
-					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier168);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.JoinKey);
 				}
-				if (this.identifier169 != null && this.identifier169.Count > 0)
+				if (this.Endpoints != null && this.Endpoints.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier170 identifier170_val in this.identifier169)
+					foreach (PlayerIOChannel.ServerEndpoint endpoint in this.Endpoints)
 					{
-						if (identifier170_val != null) {
-							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(identifier170_val, sizeCacheId);
+						if (endpoint != null) {
+							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(endpoint, sizeCacheId);
 						}
 					}
 				}
@@ -121,35 +121,35 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier170 : IMessage
+		public class ServerEndpoint : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
 			private string address;
-			public string identifier171
+			public string Address
 			{
 				get { return this.address; }
 				set { this.address = value; }
 			}
 			private int port;
-			public int identifier172
+			public int Port
 			{
 				get { return this.port; }
 				set { this.port = value; }
 			}
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (this.identifier171 != null)
+				if (this.Address != null)
 				{
 					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier171);
+					writer.WriteString(this.Address);
 				}
 				// A port of 0 is never written. The reader then keeps the field's default, which
 				// is also 0, so an explicit zero and an absent port cannot be told apart.
-				if (this.identifier172 != default(int))
+				if (this.Port != default(int))
 				{
 					writer.WriteTag( 2, WireFormat.WireType.Varint );
-					writer.WriteInt32(this.identifier172);
+					writer.WriteInt32(this.Port);
 				}
 			}
 			public void Deserialize(ProtocolReader reader)
@@ -162,7 +162,7 @@ namespace PlayerIOClient.Internal
 						case 1:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier171 = reader.ReadString();
+								this.Address = reader.ReadString();
 							} else {
 								throw new ProtocolErrors.ParseException(1, "Address");
 							}
@@ -173,7 +173,7 @@ namespace PlayerIOClient.Internal
 							// The port must arrive as a varint. Any other format throws instead of
 							// being skipped.
 							if (format == WireFormat.WireType.Varint) {
-								this.identifier172 = reader.ReadInt32();
+								this.Port = reader.ReadInt32();
 							} else {
 								throw new ProtocolErrors.ParseException(2, "Port");
 							}
@@ -193,13 +193,13 @@ namespace PlayerIOClient.Internal
 				// One id therefore covers a whole message tree for a single pass.
 				if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
 				int size_val = 0;
-				if (this.identifier171 != null)
+				if (this.Address != null)
 				{
-					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier171);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Address);
 				}
-				if (this.identifier172 != default(int))
+				if (this.Port != default(int))
 				{
-					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(this.identifier172);
+					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(this.Port);
 				}
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size_val;
@@ -211,9 +211,9 @@ namespace PlayerIOClient.Internal
 		/// Wraps one request/response exchange. The caller sets the public fields, then uses either
 		/// Call or CallAsync. A subclass supplies Convert to turn the raw response into T.
 		/// </summary>
-		abstract public class identifier173<T>
+		abstract public class JoinRoomCaller<T>
 		{
-			public abstract T Convert(PlayerIOChannel.identifier167 output);
+			public abstract T Convert(PlayerIOChannel.JoinRoomOutput output);
 			public PlayerIOChannel Channel;
 			private bool inUse = false;
 			private Callback<T> onSuccess;
@@ -225,7 +225,7 @@ namespace PlayerIOClient.Internal
 				// The request is built from the field values at the moment of the call. JoinData
 				// is converted through PlayerIOConvert.Convert on every call. This blocking path does
 				// not check or set inUse.
-				return Convert(Channel.Call<PlayerIOChannel.identifier163, PlayerIOChannel.identifier167, PlayerIOError>(24, new PlayerIOChannel.identifier163{identifier164 = this.RoomId,identifier165 = PlayerIOConvert.Convert(this.JoinData),identifier166 = this.IsDevRoom}));
+				return Convert(Channel.Call<PlayerIOChannel.JoinRoomArgs, PlayerIOChannel.JoinRoomOutput, PlayerIOError>(24, new PlayerIOChannel.JoinRoomArgs{RoomId = this.RoomId,JoinData = PlayerIOConvert.Convert(this.JoinData),IsDevRoom = this.IsDevRoom}));
 			}
 			public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError)
 			{
@@ -244,10 +244,10 @@ namespace PlayerIOClient.Internal
 					this.onSuccess = onSuccess;
 					// Errors go straight to onError without passing through this class, and
 					// Convert is not run for them.
-					Channel.Call<PlayerIOChannel.identifier163, PlayerIOChannel.identifier167, PlayerIOError>(24, new PlayerIOChannel.identifier163{identifier164 = this.RoomId,identifier165 = PlayerIOConvert.Convert(this.JoinData),identifier166 = this.IsDevRoom}, success, onError);
+					Channel.Call<PlayerIOChannel.JoinRoomArgs, PlayerIOChannel.JoinRoomOutput, PlayerIOError>(24, new PlayerIOChannel.JoinRoomArgs{RoomId = this.RoomId,JoinData = PlayerIOConvert.Convert(this.JoinData),IsDevRoom = this.IsDevRoom}, success, onError);
 				}
 			}
-			private void success(PlayerIOChannel.identifier167 output)
+			private void success(PlayerIOChannel.JoinRoomOutput output)
 			{
 				// Convert runs even when no success callback was supplied. Any exception it throws
 				// surfaces on whatever thread delivers the response, not to the caller of
@@ -258,92 +258,92 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier174 : IMessage
+		public class CreateJoinRoomArgs : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
 			private string roomId;
-			public string identifier175
+			public string RoomId
 			{
 				get { return this.roomId; }
 				set { this.roomId = value; }
 			}
 			private string roomType;
-			public string identifier176
+			public string RoomType
 			{
 				get { return this.roomType; }
 				set { this.roomType = value; }
 			}
 			private bool visible;
-			public bool identifier177
+			public bool Visible
 			{
 				get { return this.visible; }
 				set { this.visible = value; }
 			}
 			private List<PlayerIOChannel.KeyValuePair> roomData;
-			public List<PlayerIOChannel.KeyValuePair> identifier178
+			public List<PlayerIOChannel.KeyValuePair> RoomData
 			{
 				get { return this.roomData; }
 				set { this.roomData = value; }
 			}
 			private List<PlayerIOChannel.KeyValuePair> joinData;
-			public List<PlayerIOChannel.KeyValuePair> identifier179
+			public List<PlayerIOChannel.KeyValuePair> JoinData
 			{
 				get { return this.joinData; }
 				set { this.joinData = value; }
 			}
 			private bool isDevRoom;
-			public bool identifier180
+			public bool IsDevRoom
 			{
 				get { return this.isDevRoom; }
 				set { this.isDevRoom = value; }
 			}
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (this.identifier175 != null)
+				if (this.RoomId != null)
 				{
 					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier175);
+					writer.WriteString(this.RoomId);
 				}
-				if (this.identifier176 != null)
+				if (this.RoomType != null)
 				{
 					writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier176);
+					writer.WriteString(this.RoomType);
 				}
 				// False is the default and is never written. A reader that gets no tag 3 leaves
 				// the flag false, so sending false and omitting the field have the same effect.
-				if (this.identifier177 != default(bool))
+				if (this.Visible != default(bool))
 				{
 					writer.WriteTag( 3, WireFormat.WireType.Varint );
-					writer.WriteBool(this.identifier177);
+					writer.WriteBool(this.Visible);
 				}
 				// Tags 4 and 5 carry the same element type. Only the tag number keeps the two
 				// lists apart, so those numbers must not be swapped or reused.
-				if (this.identifier178 != null && this.identifier178.Count > 0)
+				if (this.RoomData != null && this.RoomData.Count > 0)
 				{
-					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier178)
+					foreach (PlayerIOChannel.KeyValuePair pair in this.RoomData)
 					{
-						if (identifier116_val != null) {
+						if (pair != null) {
 							writer.WriteTag( 4, WireFormat.WireType.LengthDelimited );
-							writer.WriteMessage(identifier116_val, sizeCacheId);
+							writer.WriteMessage(pair, sizeCacheId);
 						}
 					}
 				}
-				if (this.identifier179 != null && this.identifier179.Count > 0)
+				if (this.JoinData != null && this.JoinData.Count > 0)
 				{
-					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier179)
+					foreach (PlayerIOChannel.KeyValuePair pair in this.JoinData)
 					{
-						if (identifier116_val != null) {
+						if (pair != null) {
 							writer.WriteTag( 5, WireFormat.WireType.LengthDelimited );
-							writer.WriteMessage(identifier116_val, sizeCacheId);
+							writer.WriteMessage(pair, sizeCacheId);
 						}
 					}
 				}
 				// Like the flag at tag 3, the value at tag 6 is written only when it is true.
-				if (this.identifier180 != default(bool))
+				if (this.IsDevRoom != default(bool))
 				{
 					writer.WriteTag( 6, WireFormat.WireType.Varint );
-					writer.WriteBool(this.identifier180);
+					writer.WriteBool(this.IsDevRoom);
 				}
 			}
 			public void Deserialize(ProtocolReader reader)
@@ -356,7 +356,7 @@ namespace PlayerIOClient.Internal
 						case 1:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier175 = reader.ReadString();
+								this.RoomId = reader.ReadString();
 							} else {
 								throw new ProtocolErrors.ParseException(1, "RoomId");
 							}
@@ -365,7 +365,7 @@ namespace PlayerIOClient.Internal
 						case 2:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier176 = reader.ReadString();
+								this.RoomType = reader.ReadString();
 							} else {
 								throw new ProtocolErrors.ParseException(2, "RoomType");
 							}
@@ -374,7 +374,7 @@ namespace PlayerIOClient.Internal
 						case 3:
 						{
 							if (format == WireFormat.WireType.Varint) {
-								this.identifier177 = reader.ReadBool();
+								this.Visible = reader.ReadBool();
 							} else {
 								throw new ProtocolErrors.ParseException(3, "Visible");
 							}
@@ -385,10 +385,10 @@ namespace PlayerIOClient.Internal
 							if (format == WireFormat.WireType.LengthDelimited) {
 								// Each tag 4 entry adds one element. The decoded list keeps the
 								// order of the entries on the wire.
-								if (this.identifier178 == null) {
-									this.identifier178 = new List<PlayerIOChannel.KeyValuePair>();
+								if (this.RoomData == null) {
+									this.RoomData = new List<PlayerIOChannel.KeyValuePair>();
 								}
-								this.identifier178.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+								this.RoomData.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 							} else {
 								throw new ProtocolErrors.ParseException(4, "RoomData");
 							}
@@ -397,10 +397,10 @@ namespace PlayerIOClient.Internal
 						case 5:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								if (this.identifier179 == null) {
-									this.identifier179 = new List<PlayerIOChannel.KeyValuePair>();
+								if (this.JoinData == null) {
+									this.JoinData = new List<PlayerIOChannel.KeyValuePair>();
 								}
-								this.identifier179.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+								this.JoinData.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 							} else {
 								throw new ProtocolErrors.ParseException(5, "JoinData");
 							}
@@ -409,7 +409,7 @@ namespace PlayerIOClient.Internal
 						case 6:
 						{
 							if (format == WireFormat.WireType.Varint) {
-								this.identifier180 = reader.ReadBool();
+								this.IsDevRoom = reader.ReadBool();
 							} else {
 								throw new ProtocolErrors.ParseException(6, "IsDevRoom");
 							}
@@ -427,41 +427,41 @@ namespace PlayerIOClient.Internal
 			{
 				if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
 				int size_val = 0;
-				if (this.identifier175 != null)
+				if (this.RoomId != null)
 				{
-					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier175);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.RoomId);
 				}
-				if (this.identifier176 != null)
+				if (this.RoomType != null)
 				{
-					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier176);
+					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.RoomType);
 				}
 				// A bool that is written costs one tag plus its value size. A false bool costs
 				// nothing, which matches Serialize skipping it.
-				if (this.identifier177 != default(bool))
+				if (this.Visible != default(bool))
 				{
-					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(this.identifier177);
+					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(this.Visible);
 				}
-				if (this.identifier178 != null && this.identifier178.Count > 0)
+				if (this.RoomData != null && this.RoomData.Count > 0)
 				{
-					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier178)
+					foreach (PlayerIOChannel.KeyValuePair pair in this.RoomData)
 					{
-						if (identifier116_val != null) {
-							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
+						if (pair != null) {
+							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(pair, sizeCacheId);
 						}
 					}
 				}
-				if (this.identifier179 != null && this.identifier179.Count > 0)
+				if (this.JoinData != null && this.JoinData.Count > 0)
 				{
-					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier179)
+					foreach (PlayerIOChannel.KeyValuePair pair in this.JoinData)
 					{
-						if (identifier116_val != null) {
-							size_val += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
+						if (pair != null) {
+							size_val += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(pair, sizeCacheId);
 						}
 					}
 				}
-				if (this.identifier180 != default(bool))
+				if (this.IsDevRoom != default(bool))
 				{
-					size_val += ProtocolSize.GetTagSize(6) + ProtocolSize.GetBoolSize(this.identifier180);
+					size_val += ProtocolSize.GetTagSize(6) + ProtocolSize.GetBoolSize(this.IsDevRoom);
 				}
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size_val;
@@ -469,49 +469,49 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier181 : IMessage
+		public class CreateJoinRoomOutput : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
 			private string roomId;
-			public string identifier182
+			public string RoomId
 			{
 				get { return this.roomId; }
 				set { this.roomId = value; }
 			}
 			private string joinKey;
-			public string identifier183
+			public string JoinKey
 			{
 				get { return this.joinKey; }
 				set { this.joinKey = value; }
 			}
-			private List<PlayerIOChannel.identifier170> endpoints;
-			public List<PlayerIOChannel.identifier170> identifier184
+			private List<PlayerIOChannel.ServerEndpoint> endpoints;
+			public List<PlayerIOChannel.ServerEndpoint> Endpoints
 			{
 				get { return this.endpoints; }
 				set { this.endpoints = value; }
 			}
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (this.identifier182 != null)
+				if (this.RoomId != null)
 				{
 					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier182);
+					writer.WriteString(this.RoomId);
 				}
-				if (this.identifier183 != null)
+				if (this.JoinKey != null)
 				{
 					writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier183);
+					writer.WriteString(this.JoinKey);
 				}
 				// Endpoints are encoded one entry per tag 3 record, not as a packed block. An
 				// empty or null list adds no bytes.
-				if (this.identifier184 != null && this.identifier184.Count > 0)
+				if (this.Endpoints != null && this.Endpoints.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier170 identifier170_val in this.identifier184)
+					foreach (PlayerIOChannel.ServerEndpoint endpoint in this.Endpoints)
 					{
-						if (identifier170_val != null) {
+						if (endpoint != null) {
 							writer.WriteTag( 3, WireFormat.WireType.LengthDelimited );
-							writer.WriteMessage(identifier170_val, sizeCacheId);
+							writer.WriteMessage(endpoint, sizeCacheId);
 						}
 					}
 				}
@@ -526,7 +526,7 @@ namespace PlayerIOClient.Internal
 						case 1:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier182 = reader.ReadString();
+								this.RoomId = reader.ReadString();
 							} else {
 								throw new ProtocolErrors.ParseException(1, "RoomId");
 							}
@@ -535,7 +535,7 @@ namespace PlayerIOClient.Internal
 						case 2:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier183 = reader.ReadString();
+								this.JoinKey = reader.ReadString();
 							} else {
 								throw new ProtocolErrors.ParseException(2, "JoinKey");
 							}
@@ -544,10 +544,10 @@ namespace PlayerIOClient.Internal
 						case 3:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								if (this.identifier184 == null) {
-									this.identifier184 = new List<PlayerIOChannel.identifier170>();
+								if (this.Endpoints == null) {
+									this.Endpoints = new List<PlayerIOChannel.ServerEndpoint>();
 								}
-								this.identifier184.Add(reader.ReadMessage(new PlayerIOChannel.identifier170()));
+								this.Endpoints.Add(reader.ReadMessage(new PlayerIOChannel.ServerEndpoint()));
 							} else {
 								throw new ProtocolErrors.ParseException(3, "Endpoints");
 							}
@@ -565,20 +565,20 @@ namespace PlayerIOClient.Internal
 			{
 				if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
 				int size_val = 0;
-				if (this.identifier182 != null)
+				if (this.RoomId != null)
 				{
-					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier182);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.RoomId);
 				}
-				if (this.identifier183 != null)
+				if (this.JoinKey != null)
 				{
-					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier183);
+					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.JoinKey);
 				}
-				if (this.identifier184 != null && this.identifier184.Count > 0)
+				if (this.Endpoints != null && this.Endpoints.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier170 identifier170_val in this.identifier184)
+					foreach (PlayerIOChannel.ServerEndpoint endpoint in this.Endpoints)
 					{
-						if (identifier170_val != null) {
-							size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(identifier170_val, sizeCacheId);
+						if (endpoint != null) {
+							size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(endpoint, sizeCacheId);
 						}
 					}
 				}
@@ -593,9 +593,9 @@ namespace PlayerIOClient.Internal
 		/// the room fields below. RoomData and JoinData are converted from dictionaries into lists
 		/// of KeyValuePair when the call is made.
 		/// </summary>
-		abstract public class identifier185<T>
+		abstract public class CreateJoinRoomCaller<T>
 		{
-			public abstract T Convert(PlayerIOChannel.identifier181 output);
+			public abstract T Convert(PlayerIOChannel.CreateJoinRoomOutput output);
 			public PlayerIOChannel Channel;
 			private bool inUse = false;
 			private Callback<T> onSuccess;
@@ -609,7 +609,7 @@ namespace PlayerIOClient.Internal
 			{
 				// Visible and IsDevRoom are copied as they are. When they are false they are not
 				// sent at all, because the request's Serialize skips default booleans.
-				return Convert(Channel.Call<PlayerIOChannel.identifier174, PlayerIOChannel.identifier181, PlayerIOError>(27, new PlayerIOChannel.identifier174{identifier175 = this.RoomId,identifier176 = this.RoomType,identifier177 = this.Visible,identifier178 = PlayerIOConvert.Convert(this.RoomData),identifier179 = PlayerIOConvert.Convert(this.JoinData),identifier180 = this.IsDevRoom}));
+				return Convert(Channel.Call<PlayerIOChannel.CreateJoinRoomArgs, PlayerIOChannel.CreateJoinRoomOutput, PlayerIOError>(27, new PlayerIOChannel.CreateJoinRoomArgs{RoomId = this.RoomId,RoomType = this.RoomType,Visible = this.Visible,RoomData = PlayerIOConvert.Convert(this.RoomData),JoinData = PlayerIOConvert.Convert(this.JoinData),IsDevRoom = this.IsDevRoom}));
 			}
 			public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError)
 			{
@@ -623,10 +623,10 @@ namespace PlayerIOClient.Internal
 					// instance for each asynchronous request.
 					inUse = true;
 					this.onSuccess = onSuccess;
-					Channel.Call<PlayerIOChannel.identifier174, PlayerIOChannel.identifier181, PlayerIOError>(27, new PlayerIOChannel.identifier174{identifier175 = this.RoomId,identifier176 = this.RoomType,identifier177 = this.Visible,identifier178 = PlayerIOConvert.Convert(this.RoomData),identifier179 = PlayerIOConvert.Convert(this.JoinData),identifier180 = this.IsDevRoom}, success, onError);
+					Channel.Call<PlayerIOChannel.CreateJoinRoomArgs, PlayerIOChannel.CreateJoinRoomOutput, PlayerIOError>(27, new PlayerIOChannel.CreateJoinRoomArgs{RoomId = this.RoomId,RoomType = this.RoomType,Visible = this.Visible,RoomData = PlayerIOConvert.Convert(this.RoomData),JoinData = PlayerIOConvert.Convert(this.JoinData),IsDevRoom = this.IsDevRoom}, success, onError);
 				}
 			}
-			private void success(PlayerIOChannel.identifier181 output)
+			private void success(PlayerIOChannel.CreateJoinRoomOutput output)
 			{
 				var result = Convert(output);
 				if(onSuccess != null)
@@ -634,76 +634,76 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier186 : IMessage
+		public class ListRoomsArgs : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
 			private string roomType;
-			public string identifier187
+			public string RoomType
 			{
 				get { return this.roomType; }
 				set { this.roomType = value; }
 			}
 			private List<PlayerIOChannel.KeyValuePair> searchCriteria;
-			public List<PlayerIOChannel.KeyValuePair> identifier188
+			public List<PlayerIOChannel.KeyValuePair> SearchCriteria
 			{
 				get { return this.searchCriteria; }
 				set { this.searchCriteria = value; }
 			}
 			private int resultLimit;
-			public int identifier189
+			public int ResultLimit
 			{
 				get { return this.resultLimit; }
 				set { this.resultLimit = value; }
 			}
 			private int resultOffset;
-			public int identifier190
+			public int ResultOffset
 			{
 				get { return this.resultOffset; }
 				set { this.resultOffset = value; }
 			}
 			private bool onlyDevRooms;
-			public bool identifier191
+			public bool OnlyDevRooms
 			{
 				get { return this.onlyDevRooms; }
 				set { this.onlyDevRooms = value; }
 			}
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (this.identifier187 != null)
+				if (this.RoomType != null)
 				{
 					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier187);
+					writer.WriteString(this.RoomType);
 				}
-				if (this.identifier188 != null && this.identifier188.Count > 0)
+				if (this.SearchCriteria != null && this.SearchCriteria.Count > 0)
 				{
-					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier188)
+					foreach (PlayerIOChannel.KeyValuePair pair in this.SearchCriteria)
 					{
-						if (identifier116_val != null) {
+						if (pair != null) {
 							writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
-							writer.WriteMessage(identifier116_val, sizeCacheId);
+							writer.WriteMessage(pair, sizeCacheId);
 						}
 					}
 				}
 				// A ResultLimit of 0 is not sent, so the receiver sees the same thing as when no
 				// limit was given. The same applies to a ResultOffset of 0 at tag 4.
-				if (this.identifier189 != default(int))
+				if (this.ResultLimit != default(int))
 				{
 					writer.WriteTag( 3, WireFormat.WireType.Varint );
 					// Negative limits or offsets are still written. As a varint, a negative Int32
 					// typically takes ten bytes. GetInt32Size in CalculateSize must account for
 					// that the same way.
-					writer.WriteInt32(this.identifier189);
+					writer.WriteInt32(this.ResultLimit);
 				}
-				if (this.identifier190 != default(int))
+				if (this.ResultOffset != default(int))
 				{
 					writer.WriteTag( 4, WireFormat.WireType.Varint );
-					writer.WriteInt32(this.identifier190);
+					writer.WriteInt32(this.ResultOffset);
 				}
-				if (this.identifier191 != default(bool))
+				if (this.OnlyDevRooms != default(bool))
 				{
 					writer.WriteTag( 5, WireFormat.WireType.Varint );
-					writer.WriteBool(this.identifier191);
+					writer.WriteBool(this.OnlyDevRooms);
 				}
 			}
 			public void Deserialize(ProtocolReader reader)
@@ -716,7 +716,7 @@ namespace PlayerIOClient.Internal
 						case 1:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier187 = reader.ReadString();
+								this.RoomType = reader.ReadString();
 							} else {
 								throw new ProtocolErrors.ParseException(1, "RoomType");
 							}
@@ -727,10 +727,10 @@ namespace PlayerIOClient.Internal
 							if (format == WireFormat.WireType.LengthDelimited) {
 								// Search criteria arrive as repeated tag 2 entries and are
 								// appended in wire order.
-								if (this.identifier188 == null) {
-									this.identifier188 = new List<PlayerIOChannel.KeyValuePair>();
+								if (this.SearchCriteria == null) {
+									this.SearchCriteria = new List<PlayerIOChannel.KeyValuePair>();
 								}
-								this.identifier188.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+								this.SearchCriteria.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 							} else {
 								throw new ProtocolErrors.ParseException(2, "SearchCriteria");
 							}
@@ -739,7 +739,7 @@ namespace PlayerIOClient.Internal
 						case 3:
 						{
 							if (format == WireFormat.WireType.Varint) {
-								this.identifier189 = reader.ReadInt32();
+								this.ResultLimit = reader.ReadInt32();
 							} else {
 								throw new ProtocolErrors.ParseException(3, "ResultLimit");
 							}
@@ -748,7 +748,7 @@ namespace PlayerIOClient.Internal
 						case 4:
 						{
 							if (format == WireFormat.WireType.Varint) {
-								this.identifier190 = reader.ReadInt32();
+								this.ResultOffset = reader.ReadInt32();
 							} else {
 								throw new ProtocolErrors.ParseException(4, "ResultOffset");
 							}
@@ -757,7 +757,7 @@ namespace PlayerIOClient.Internal
 						case 5:
 						{
 							if (format == WireFormat.WireType.Varint) {
-								this.identifier191 = reader.ReadBool();
+								this.OnlyDevRooms = reader.ReadBool();
 							} else {
 								throw new ProtocolErrors.ParseException(5, "OnlyDevRooms");
 							}
@@ -775,30 +775,30 @@ namespace PlayerIOClient.Internal
 			{
 				if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
 				int size_val = 0;
-				if (this.identifier187 != null)
+				if (this.RoomType != null)
 				{
-					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier187);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.RoomType);
 				}
-				if (this.identifier188 != null && this.identifier188.Count > 0)
+				if (this.SearchCriteria != null && this.SearchCriteria.Count > 0)
 				{
-					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier188)
+					foreach (PlayerIOChannel.KeyValuePair pair in this.SearchCriteria)
 					{
-						if (identifier116_val != null) {
-							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
+						if (pair != null) {
+							size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(pair, sizeCacheId);
 						}
 					}
 				}
-				if (this.identifier189 != default(int))
+				if (this.ResultLimit != default(int))
 				{
-					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(this.identifier189);
+					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(this.ResultLimit);
 				}
-				if (this.identifier190 != default(int))
+				if (this.ResultOffset != default(int))
 				{
-					size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(this.identifier190);
+					size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(this.ResultOffset);
 				}
-				if (this.identifier191 != default(bool))
+				if (this.OnlyDevRooms != default(bool))
 				{
-					size_val += ProtocolSize.GetTagSize(5) + ProtocolSize.GetBoolSize(this.identifier191);
+					size_val += ProtocolSize.GetTagSize(5) + ProtocolSize.GetBoolSize(this.OnlyDevRooms);
 				}
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size_val;
@@ -806,12 +806,12 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier192 : IMessage
+		public class ListRoomsOutput : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
-			private List<PlayerIOChannel.identifier194> rooms;
-			public List<PlayerIOChannel.identifier194> identifier193
+			private List<PlayerIOChannel.RoomListEntry> rooms;
+			public List<PlayerIOChannel.RoomListEntry> Rooms
 			{
 				get { return this.rooms; }
 				set { this.rooms = value; }
@@ -820,13 +820,13 @@ namespace PlayerIOClient.Internal
 			{
 				// Each room is a separate tag 1 record. A response with no rooms decodes with the
 				// list left null, not empty, so callers must check for null before iterating.
-				if (this.identifier193 != null && this.identifier193.Count > 0)
+				if (this.Rooms != null && this.Rooms.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier194 identifier194_val in this.identifier193)
+					foreach (PlayerIOChannel.RoomListEntry room in this.Rooms)
 					{
-						if (identifier194_val != null) {
+						if (room != null) {
 							writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
-							writer.WriteMessage(identifier194_val, sizeCacheId);
+							writer.WriteMessage(room, sizeCacheId);
 						}
 					}
 				}
@@ -841,10 +841,10 @@ namespace PlayerIOClient.Internal
 						case 1:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								if (this.identifier193 == null) {
-									this.identifier193 = new List<PlayerIOChannel.identifier194>();
+								if (this.Rooms == null) {
+									this.Rooms = new List<PlayerIOChannel.RoomListEntry>();
 								}
-								this.identifier193.Add(reader.ReadMessage(new PlayerIOChannel.identifier194()));
+								this.Rooms.Add(reader.ReadMessage(new PlayerIOChannel.RoomListEntry()));
 							} else {
 								throw new ProtocolErrors.ParseException(1, "Rooms");
 							}
@@ -862,12 +862,12 @@ namespace PlayerIOClient.Internal
 			{
 				if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
 				int size_val = 0;
-				if (this.identifier193 != null && this.identifier193.Count > 0)
+				if (this.Rooms != null && this.Rooms.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier194 identifier194_val in this.identifier193)
+					foreach (PlayerIOChannel.RoomListEntry room in this.Rooms)
 					{
-						if (identifier194_val != null) {
-							size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(identifier194_val, sizeCacheId);
+						if (room != null) {
+							size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(room, sizeCacheId);
 						}
 					}
 				}
@@ -877,59 +877,59 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier194 : IMessage
+		public class RoomListEntry : IMessage
 		{
 			private object cachedSizeId = null;
 			private int cachedSize = 0;
 			private string id;
-			public string identifier195
+			public string Id
 			{
 				get { return this.id; }
 				set { this.id = value; }
 			}
 			private string roomType;
-			public string identifier196
+			public string RoomType
 			{
 				get { return this.roomType; }
 				set { this.roomType = value; }
 			}
 			private int onlineUsers;
-			public int identifier197
+			public int OnlineUsers
 			{
 				get { return this.onlineUsers; }
 				set { this.onlineUsers = value; }
 			}
 			private List<PlayerIOChannel.KeyValuePair> roomData;
-			public List<PlayerIOChannel.KeyValuePair> identifier198
+			public List<PlayerIOChannel.KeyValuePair> RoomData
 			{
 				get { return this.roomData; }
 				set { this.roomData = value; }
 			}
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (this.identifier195 != null)
+				if (this.Id != null)
 				{
 					writer.WriteTag( 1, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier195);
+					writer.WriteString(this.Id);
 				}
-				if (this.identifier196 != null)
+				if (this.RoomType != null)
 				{
 					writer.WriteTag( 2, WireFormat.WireType.LengthDelimited );
-					writer.WriteString(this.identifier196);
+					writer.WriteString(this.RoomType);
 				}
 				// An OnlineUsers count of 0 is omitted and decodes back as 0.
-				if (this.identifier197 != default(int))
+				if (this.OnlineUsers != default(int))
 				{
 					writer.WriteTag( 3, WireFormat.WireType.Varint );
-					writer.WriteInt32(this.identifier197);
+					writer.WriteInt32(this.OnlineUsers);
 				}
-				if (this.identifier198 != null && this.identifier198.Count > 0)
+				if (this.RoomData != null && this.RoomData.Count > 0)
 				{
-					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier198)
+					foreach (PlayerIOChannel.KeyValuePair pair in this.RoomData)
 					{
-						if (identifier116_val != null) {
+						if (pair != null) {
 							writer.WriteTag( 4, WireFormat.WireType.LengthDelimited );
-							writer.WriteMessage(identifier116_val, sizeCacheId);
+							writer.WriteMessage(pair, sizeCacheId);
 						}
 					}
 				}
@@ -944,7 +944,7 @@ namespace PlayerIOClient.Internal
 						case 1:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier195 = reader.ReadString();
+								this.Id = reader.ReadString();
 							} else {
 								throw new ProtocolErrors.ParseException(1, "Id");
 							}
@@ -953,7 +953,7 @@ namespace PlayerIOClient.Internal
 						case 2:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								this.identifier196 = reader.ReadString();
+								this.RoomType = reader.ReadString();
 							} else {
 								throw new ProtocolErrors.ParseException(2, "RoomType");
 							}
@@ -962,7 +962,7 @@ namespace PlayerIOClient.Internal
 						case 3:
 						{
 							if (format == WireFormat.WireType.Varint) {
-								this.identifier197 = reader.ReadInt32();
+								this.OnlineUsers = reader.ReadInt32();
 							} else {
 								throw new ProtocolErrors.ParseException(3, "OnlineUsers");
 							}
@@ -971,10 +971,10 @@ namespace PlayerIOClient.Internal
 						case 4:
 						{
 							if (format == WireFormat.WireType.LengthDelimited) {
-								if (this.identifier198 == null) {
-									this.identifier198 = new List<PlayerIOChannel.KeyValuePair>();
+								if (this.RoomData == null) {
+									this.RoomData = new List<PlayerIOChannel.KeyValuePair>();
 								}
-								this.identifier198.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+								this.RoomData.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 							} else {
 								throw new ProtocolErrors.ParseException(4, "RoomData");
 							}
@@ -992,24 +992,24 @@ namespace PlayerIOClient.Internal
 			{
 				if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
 				int size_val = 0;
-				if (this.identifier195 != null)
+				if (this.Id != null)
 				{
-					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier195);
+					size_val += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Id);
 				}
-				if (this.identifier196 != null)
+				if (this.RoomType != null)
 				{
-					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier196);
+					size_val += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.RoomType);
 				}
-				if (this.identifier197 != default(int))
+				if (this.OnlineUsers != default(int))
 				{
-					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(this.identifier197);
+					size_val += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(this.OnlineUsers);
 				}
-				if (this.identifier198 != null && this.identifier198.Count > 0)
+				if (this.RoomData != null && this.RoomData.Count > 0)
 				{
-					foreach (PlayerIOChannel.KeyValuePair identifier116_val in this.identifier198)
+					foreach (PlayerIOChannel.KeyValuePair pair in this.RoomData)
 					{
-						if (identifier116_val != null) {
-							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(identifier116_val, sizeCacheId);
+						if (pair != null) {
+							size_val += ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(pair, sizeCacheId);
 						}
 					}
 				}
@@ -1019,9 +1019,9 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		abstract public partial class identifier199<T>
+		abstract public partial class ListRoomsCaller<T>
 		{
-			public abstract T Convert(PlayerIOChannel.identifier192 output);
+			public abstract T Convert(PlayerIOChannel.ListRoomsOutput output);
 			public PlayerIOChannel Channel;
 			private bool inUse = false;
 			private Callback<T> onSuccess;
@@ -1035,7 +1035,7 @@ namespace PlayerIOClient.Internal
 				// Only a blocking call is defined on this wrapper. The request copies RoomType,
 				// the three scalar fields and the converted SearchCriteria at the moment of the
 				// call.
-				return Convert(Channel.Call<PlayerIOChannel.identifier186, PlayerIOChannel.identifier192, PlayerIOError>(30, new PlayerIOChannel.identifier186{identifier187 = this.RoomType,identifier188 = PlayerIOConvert.Convert(this.SearchCriteria),identifier189 = this.ResultLimit,identifier190 = this.ResultOffset,identifier191 = this.OnlyDevRooms}));
+				return Convert(Channel.Call<PlayerIOChannel.ListRoomsArgs, PlayerIOChannel.ListRoomsOutput, PlayerIOError>(30, new PlayerIOChannel.ListRoomsArgs{RoomType = this.RoomType,SearchCriteria = PlayerIOConvert.Convert(this.SearchCriteria),ResultLimit = this.ResultLimit,ResultOffset = this.ResultOffset,OnlyDevRooms = this.OnlyDevRooms}));
 			}
 		}
 	}

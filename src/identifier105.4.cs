@@ -3,7 +3,7 @@ namespace PlayerIOClient.Internal {
   public abstract partial class PlayerIOChannel {
     
     
-    public partial class identifier431 : IMessage {
+    public partial class NotificationsDeleteEndpointsOutput : IMessage {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
@@ -16,7 +16,7 @@ namespace PlayerIOClient.Internal {
           switch (field) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier432 = reader.ReadString();
+                this.Version = reader.ReadString();
               }
               else {
                 // A known field number with an unexpected wire type is treated as a hard error
@@ -26,12 +26,12 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier433 == null)) {
-                  this.identifier433 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
+                if ((this.Endpoints == null)) {
+                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
                 }
                 // Each occurrence of field 2 carries one element; the list is created lazily, so
                 // it stays null (not empty) when the message has no endpoints.
-                this.identifier433.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
+                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -54,14 +54,14 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier432 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier432)));
+        if ((this.Version != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Version)));
         }
-        if (((this.identifier433 != null) 
-              && (0 < this.identifier433.Count))) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
           // Null entries are left out of the size, matching Serialize, which also skips them; they
           // are therefore dropped on the wire rather than encoded as empty.
-          foreach (PlayerIOChannel.identifier396 item in this.identifier433) {
+          foreach (PlayerIOChannel.identifier396 item in this.Endpoints) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -79,7 +79,7 @@ namespace PlayerIOClient.Internal {
     /// Blocking and callback wrapper for call 225, which sends the last known version and the
     /// current endpoint list; subclasses supply Convert to turn the reply into T.
     /// </summary>
-    public abstract class identifier434<T> {
+    public abstract class NotificationsDeleteEndpointsCaller<T> {
       
       public PlayerIOChannel Channel;
       
@@ -91,12 +91,12 @@ namespace PlayerIOClient.Internal {
       
       public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> Endpoints;
       
-      public abstract T Convert(Internal.PlayerIOChannel.identifier431 output);
+      public abstract T Convert(Internal.PlayerIOChannel.NotificationsDeleteEndpointsOutput output);
       
       public T Call() {
         // The blocking form passes no callbacks and converts the returned message directly; errors
         // surface as whatever the channel throws for PlayerIOError.
-        return this.Convert(this.Channel.Call<PlayerIOChannel.identifier428, PlayerIOChannel.identifier431, PlayerIOError>(225, new PlayerIOChannel.identifier428 {
+        return this.Convert(this.Channel.Call<PlayerIOChannel.identifier428, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new PlayerIOChannel.identifier428 {
               identifier429 = this.LastVersion,
               identifier430 = this.Endpoints}));
       }
@@ -108,9 +108,9 @@ namespace PlayerIOClient.Internal {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<PlayerIOChannel.identifier428, PlayerIOChannel.identifier431, PlayerIOError>(225, new PlayerIOChannel.identifier428 {
+          this.Channel.Call<PlayerIOChannel.identifier428, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new PlayerIOChannel.identifier428 {
                 identifier429 = this.LastVersion,
-                identifier430 = this.Endpoints}, new Callback<PlayerIOChannel.identifier431>(this.success), onError);
+                identifier430 = this.Endpoints}, new Callback<PlayerIOChannel.NotificationsDeleteEndpointsOutput>(this.success), onError);
         }
         else {
           // Reusing an instance for a second CallAsync lands here; create a new caller object for
@@ -119,7 +119,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      private void success(PlayerIOChannel.identifier431 output) {
+      private void success(PlayerIOChannel.NotificationsDeleteEndpointsOutput output) {
         // Convert runs before the null check, so the conversion happens (and may throw) even when
         // no success callback was supplied.
         T res = this.Convert(output);
@@ -133,7 +133,7 @@ namespace PlayerIOClient.Internal {
     /// Request message for call 241: a type string, repeated data entries and repeated recipient
     /// ids, in field order 1, 2, 3.
     /// </summary>
-    public class identifier435 : IMessage {
+    public class GameRequestsSendArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -145,7 +145,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<string> requestRecipients;
       
-      public string identifier436 {
+      public string RequestType {
         get {
           return this.requestType;
         }
@@ -154,7 +154,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier437 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> RequestData {
         get {
           return this.requestData;
         }
@@ -163,7 +163,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<string> identifier438 {
+      public System.Collections.Generic.List<string> RequestRecipients {
         get {
           return this.requestRecipients;
         }
@@ -177,24 +177,24 @@ namespace PlayerIOClient.Internal {
       /// CalculateSize can be reused for its length prefix.
       /// </summary>
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier436 != null)) {
+        if ((this.RequestType != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier436);
+          writer.WriteString(this.RequestType);
         }
-        if (((this.identifier437 != null) 
-              && (0 < this.identifier437.Count))) {
+        if (((this.RequestData != null) 
+              && (0 < this.RequestData.Count))) {
           // Null items are skipped here and in CalculateSize alike, keeping the written length
           // equal to the computed one.
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier437) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.RequestData) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if (((this.identifier438 != null) 
-              && (0 < this.identifier438.Count))) {
-          foreach (string text in this.identifier438) {
+        if (((this.RequestRecipients != null) 
+              && (0 < this.RequestRecipients.Count))) {
+          foreach (string text in this.RequestRecipients) {
             if ((text != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
@@ -212,7 +212,7 @@ namespace PlayerIOClient.Internal {
           switch (field) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier436 = reader.ReadString();
+                this.RequestType = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "RequestType");
@@ -220,10 +220,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier437 == null)) {
-                  this.identifier437 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
+                if ((this.RequestData == null)) {
+                  this.RequestData = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
                 }
-                this.identifier437.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
+                this.RequestData.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "RequestData");
@@ -231,10 +231,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier438 == null)) {
-                  this.identifier438 = new System.Collections.Generic.List<string>();
+                if ((this.RequestRecipients == null)) {
+                  this.RequestRecipients = new System.Collections.Generic.List<string>();
                 }
-                this.identifier438.Add(reader.ReadString());
+                this.RequestRecipients.Add(reader.ReadString());
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "RequestRecipients");
@@ -252,20 +252,20 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier436 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier436)));
+        if ((this.RequestType != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.RequestType)));
         }
-        if (((this.identifier437 != null) 
-              && (0 < this.identifier437.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier437) {
+        if (((this.RequestData != null) 
+              && (0 < this.RequestData.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.RequestData) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if (((this.identifier438 != null) 
-              && (0 < this.identifier438.Count))) {
-          foreach (string text in this.identifier438) {
+        if (((this.RequestRecipients != null) 
+              && (0 < this.RequestRecipients.Count))) {
+          foreach (string text in this.RequestRecipients) {
             if ((text != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(text)));
             }
@@ -281,7 +281,7 @@ namespace PlayerIOClient.Internal {
     /// Empty reply message: it has no fields, so Serialize writes nothing and Deserialize only
     /// skips whatever fields arrive.
     /// </summary>
-    public class identifier439 : IMessage {
+    public class GameRequestsSendOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -315,7 +315,7 @@ namespace PlayerIOClient.Internal {
     /// Wrapper for call 241, which returns no payload; success only signals completion through the
     /// parameterless callback.
     /// </summary>
-    public class identifier440 {
+    public class GameRequestsSendCaller {
       
       public PlayerIOChannel Channel;
       
@@ -330,27 +330,27 @@ namespace PlayerIOClient.Internal {
       public System.Collections.Generic.List<string> RequestRecipients;
       
       public void Call() {
-        this.Channel.Call<PlayerIOChannel.identifier435, PlayerIOChannel.identifier439, PlayerIOError>(241, new PlayerIOChannel.identifier435 {
-              identifier436 = this.RequestType,
-              identifier437 = PlayerIOConvert.Convert(this.RequestData),
-              identifier438 = this.RequestRecipients});
+        this.Channel.Call<PlayerIOChannel.GameRequestsSendArgs, PlayerIOChannel.GameRequestsSendOutput, PlayerIOError>(241, new PlayerIOChannel.GameRequestsSendArgs {
+              RequestType = this.RequestType,
+              RequestData = PlayerIOConvert.Convert(this.RequestData),
+              RequestRecipients = this.RequestRecipients});
       }
       
       public void CallAsync(Callback onSuccess, Callback<PlayerIOError> onError) {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<PlayerIOChannel.identifier435, PlayerIOChannel.identifier439, PlayerIOError>(241, new PlayerIOChannel.identifier435 {
-                identifier436 = this.RequestType,
-                identifier437 = PlayerIOConvert.Convert(this.RequestData),
-                identifier438 = this.RequestRecipients}, new Callback<PlayerIOChannel.identifier439>(this.success), onError);
+          this.Channel.Call<PlayerIOChannel.GameRequestsSendArgs, PlayerIOChannel.GameRequestsSendOutput, PlayerIOError>(241, new PlayerIOChannel.GameRequestsSendArgs {
+                RequestType = this.RequestType,
+                RequestData = PlayerIOConvert.Convert(this.RequestData),
+                RequestRecipients = this.RequestRecipients}, new Callback<PlayerIOChannel.GameRequestsSendOutput>(this.success), onError);
         }
         else {
           throw new System.Exception("Caller already in use");
         }
       }
       
-      private void success(PlayerIOChannel.identifier439 output) {
+      private void success(PlayerIOChannel.GameRequestsSendOutput output) {
         if ((this.onSuccess != null)) {
           this.onSuccess();
         }
@@ -361,7 +361,7 @@ namespace PlayerIOClient.Internal {
     /// Request message for call 244, a single repeated string field; an empty or null list produces
     /// zero bytes.
     /// </summary>
-    public class identifier441 : IMessage {
+    public class GameRequestsRefreshArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -369,7 +369,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<string> playCodes;
       
-      public System.Collections.Generic.List<string> identifier442 {
+      public System.Collections.Generic.List<string> PlayCodes {
         get {
           return this.playCodes;
         }
@@ -379,9 +379,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier442 != null) 
-              && (0 < this.identifier442.Count))) {
-          foreach (string text in this.identifier442) {
+        if (((this.PlayCodes != null) 
+              && (0 < this.PlayCodes.Count))) {
+          foreach (string text in this.PlayCodes) {
             if ((text != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
@@ -400,10 +400,10 @@ namespace PlayerIOClient.Internal {
           // skipped.
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier442 == null)) {
-                this.identifier442 = new System.Collections.Generic.List<string>();
+              if ((this.PlayCodes == null)) {
+                this.PlayCodes = new System.Collections.Generic.List<string>();
               }
-              this.identifier442.Add(reader.ReadString());
+              this.PlayCodes.Add(reader.ReadString());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "PlayCodes");
@@ -420,9 +420,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier442 != null) 
-              && (0 < this.identifier442.Count))) {
-          foreach (string text in this.identifier442) {
+        if (((this.PlayCodes != null) 
+              && (0 < this.PlayCodes.Count))) {
+          foreach (string text in this.PlayCodes) {
             if ((text != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(text)));
             }
@@ -438,19 +438,19 @@ namespace PlayerIOClient.Internal {
     /// Reply to call 244: requests, a flag telling whether more are waiting beyond this batch, and
     /// a list of new play codes.
     /// </summary>
-    public class identifier443 : IMessage {
+    public class GameRequestsRefreshOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447> requests;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.GameRequest> requests;
       
       private bool moreRequestsWaiting;
       
       private System.Collections.Generic.List<string> newPlayCodes;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447> identifier444 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.GameRequest> Requests {
         get {
           return this.requests;
         }
@@ -459,7 +459,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public bool identifier445 {
+      public bool MoreRequestsWaiting {
         get {
           return this.moreRequestsWaiting;
         }
@@ -468,7 +468,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<string> identifier446 {
+      public System.Collections.Generic.List<string> NewPlayCodes {
         get {
           return this.newPlayCodes;
         }
@@ -478,9 +478,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier444 != null) 
-              && (0 < this.identifier444.Count))) {
-          foreach (PlayerIOChannel.identifier447 item in this.identifier444) {
+        if (((this.Requests != null) 
+              && (0 < this.Requests.Count))) {
+          foreach (PlayerIOChannel.GameRequest item in this.Requests) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -489,13 +489,13 @@ namespace PlayerIOClient.Internal {
         }
         // Only a true value is written; false is the default on decode, so omitting it keeps the
         // round trip the same while saving two bytes (one tag byte plus one bool byte).
-        if ((this.identifier445 == true)) {
+        if ((this.MoreRequestsWaiting == true)) {
           writer.WriteTag(2, WireFormat.WireType.Varint);
-          writer.WriteBool(this.identifier445);
+          writer.WriteBool(this.MoreRequestsWaiting);
         }
-        if (((this.identifier446 != null) 
-              && (0 < this.identifier446.Count))) {
-          foreach (string text in this.identifier446) {
+        if (((this.NewPlayCodes != null) 
+              && (0 < this.NewPlayCodes.Count))) {
+          foreach (string text in this.NewPlayCodes) {
             if ((text != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
@@ -515,10 +515,10 @@ namespace PlayerIOClient.Internal {
           switch (field) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier444 == null)) {
-                  this.identifier444 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447>();
+                if ((this.Requests == null)) {
+                  this.Requests = new System.Collections.Generic.List<Internal.PlayerIOChannel.GameRequest>();
                 }
-                this.identifier444.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier447>(new Internal.PlayerIOChannel.identifier447()));
+                this.Requests.Add(reader.ReadMessage<Internal.PlayerIOChannel.GameRequest>(new Internal.PlayerIOChannel.GameRequest()));
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Requests");
@@ -526,7 +526,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier445 = reader.ReadBool();
+                this.MoreRequestsWaiting = reader.ReadBool();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "MoreRequestsWaiting");
@@ -534,10 +534,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier446 == null)) {
-                  this.identifier446 = new System.Collections.Generic.List<string>();
+                if ((this.NewPlayCodes == null)) {
+                  this.NewPlayCodes = new System.Collections.Generic.List<string>();
                 }
-                this.identifier446.Add(reader.ReadString());
+                this.NewPlayCodes.Add(reader.ReadString());
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "NewPlayCodes");
@@ -555,9 +555,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier444 != null) 
-              && (0 < this.identifier444.Count))) {
-          foreach (PlayerIOChannel.identifier447 item in this.identifier444) {
+        if (((this.Requests != null) 
+              && (0 < this.Requests.Count))) {
+          foreach (PlayerIOChannel.GameRequest item in this.Requests) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -565,12 +565,12 @@ namespace PlayerIOClient.Internal {
         }
         // Must mirror the condition in Serialize exactly, otherwise the computed size and the
         // written bytes disagree when this message is nested inside another.
-        if ((this.identifier445 == true)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.identifier445)));
+        if ((this.MoreRequestsWaiting == true)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.MoreRequestsWaiting)));
         }
-        if (((this.identifier446 != null) 
-              && (0 < this.identifier446.Count))) {
-          foreach (string text in this.identifier446) {
+        if (((this.NewPlayCodes != null) 
+              && (0 < this.NewPlayCodes.Count))) {
+          foreach (string text in this.NewPlayCodes) {
             if ((text != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(text)));
             }
@@ -586,7 +586,7 @@ namespace PlayerIOClient.Internal {
     /// One request entry: id, type, sender id, a created value carried as a 64-bit varint, and
     /// repeated data entries.
     /// </summary>
-    public class identifier447 : IMessage {
+    public class GameRequest : IMessage {
       
       private object cachedSizeId;
       
@@ -602,7 +602,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> data;
       
-      public string identifier448 {
+      public string Id {
         get {
           return this.id;
         }
@@ -611,7 +611,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public string identifier449 {
+      public string Type {
         get {
           return this.type;
         }
@@ -620,7 +620,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public string identifier450 {
+      public string SenderUserId {
         get {
           return this.senderUserId;
         }
@@ -629,7 +629,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public long identifier451 {
+      public long Created {
         get {
           return this.created;
         }
@@ -638,7 +638,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier452 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> Data {
         get {
           return this.data;
         }
@@ -648,27 +648,27 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier448 != null)) {
+        if ((this.Id != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier448);
+          writer.WriteString(this.Id);
         }
-        if ((this.identifier449 != null)) {
+        if ((this.Type != null)) {
           writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier449);
+          writer.WriteString(this.Type);
         }
-        if ((this.identifier450 != null)) {
+        if ((this.SenderUserId != null)) {
           writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier450);
+          writer.WriteString(this.SenderUserId);
         }
         // A zero value is skipped on the wire and reads back as the long default of zero, so zero
         // and absent are indistinguishable to the receiver.
-        if ((this.identifier451 != 0)) {
+        if ((this.Created != 0)) {
           writer.WriteTag(4, WireFormat.WireType.Varint);
-          writer.WriteInt64(this.identifier451);
+          writer.WriteInt64(this.Created);
         }
-        if (((this.identifier452 != null) 
-              && (0 < this.identifier452.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier452) {
+        if (((this.Data != null) 
+              && (0 < this.Data.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.Data) {
             if ((item != null)) {
               writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -686,7 +686,7 @@ namespace PlayerIOClient.Internal {
           switch (field) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier448 = reader.ReadString();
+                this.Id = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Id");
@@ -694,7 +694,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier449 = reader.ReadString();
+                this.Type = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Type");
@@ -702,7 +702,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier450 = reader.ReadString();
+                this.SenderUserId = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "SenderUserId");
@@ -710,7 +710,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 4:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier451 = reader.ReadInt64();
+                this.Created = reader.ReadInt64();
               }
               else {
                 throw new ProtocolErrors.ParseException(4, "Created");
@@ -718,10 +718,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 5:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier452 == null)) {
-                  this.identifier452 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
+                if ((this.Data == null)) {
+                  this.Data = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
                 }
-                this.identifier452.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
+                this.Data.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
               }
               else {
                 throw new ProtocolErrors.ParseException(5, "Data");
@@ -739,23 +739,23 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier448 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier448)));
+        if ((this.Id != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Id)));
         }
-        if ((this.identifier449 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier449)));
+        if ((this.Type != null)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.Type)));
         }
-        if ((this.identifier450 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(this.identifier450)));
+        if ((this.SenderUserId != null)) {
+          size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(this.SenderUserId)));
         }
         // Uses the same non-zero test as Serialize so the size matches the bytes written; a
         // negative value still counts here, and GetInt64Size sizes it as a full varint.
-        if ((this.identifier451 != 0)) {
-          size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt64Size(this.identifier451)));
+        if ((this.Created != 0)) {
+          size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt64Size(this.Created)));
         }
-        if (((this.identifier452 != null) 
-              && (0 < this.identifier452.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier452) {
+        if (((this.Data != null) 
+              && (0 < this.Data.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.Data) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -770,7 +770,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Same one-shot rule as the other asynchronous wrappers: inUse is never reset.
     /// </summary>
-    public abstract class identifier453<T> {
+    public abstract class GameRequestsRefreshCaller<T> {
       
       public PlayerIOChannel Channel;
       
@@ -780,26 +780,26 @@ namespace PlayerIOClient.Internal {
       
       public System.Collections.Generic.List<string> PlayCodes;
       
-      public abstract T Convert(Internal.PlayerIOChannel.identifier443 output);
+      public abstract T Convert(Internal.PlayerIOChannel.GameRequestsRefreshOutput output);
       
       public T Call() {
-        return this.Convert(this.Channel.Call<PlayerIOChannel.identifier441, PlayerIOChannel.identifier443, PlayerIOError>(244, new PlayerIOChannel.identifier441 {
-              identifier442 = this.PlayCodes}));
+        return this.Convert(this.Channel.Call<PlayerIOChannel.GameRequestsRefreshArgs, PlayerIOChannel.GameRequestsRefreshOutput, PlayerIOError>(244, new PlayerIOChannel.GameRequestsRefreshArgs {
+              PlayCodes = this.PlayCodes}));
       }
       
       public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<PlayerIOChannel.identifier441, PlayerIOChannel.identifier443, PlayerIOError>(244, new PlayerIOChannel.identifier441 {
-                identifier442 = this.PlayCodes}, new Callback<PlayerIOChannel.identifier443>(this.success), onError);
+          this.Channel.Call<PlayerIOChannel.GameRequestsRefreshArgs, PlayerIOChannel.GameRequestsRefreshOutput, PlayerIOError>(244, new PlayerIOChannel.GameRequestsRefreshArgs {
+                PlayCodes = this.PlayCodes}, new Callback<PlayerIOChannel.GameRequestsRefreshOutput>(this.success), onError);
         }
         else {
           throw new System.Exception("Caller already in use");
         }
       }
       
-      private void success(PlayerIOChannel.identifier443 output) {
+      private void success(PlayerIOChannel.GameRequestsRefreshOutput output) {
         T res = this.Convert(output);
         if ((this.onSuccess != null)) {
           this.onSuccess(res);
@@ -811,7 +811,7 @@ namespace PlayerIOClient.Internal {
     /// Request message for call 247, carrying the ids of the requests to act on as repeated field
     /// 1.
     /// </summary>
-    public class identifier454 : IMessage {
+    public class GameRequestsDeleteArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -819,7 +819,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<string> requestIds;
       
-      public System.Collections.Generic.List<string> identifier455 {
+      public System.Collections.Generic.List<string> RequestIds {
         get {
           return this.requestIds;
         }
@@ -829,9 +829,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier455 != null) 
-              && (0 < this.identifier455.Count))) {
-          foreach (string text in this.identifier455) {
+        if (((this.RequestIds != null) 
+              && (0 < this.RequestIds.Count))) {
+          foreach (string text in this.RequestIds) {
             if ((text != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
@@ -848,10 +848,10 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier455 == null)) {
-                this.identifier455 = new System.Collections.Generic.List<string>();
+              if ((this.RequestIds == null)) {
+                this.RequestIds = new System.Collections.Generic.List<string>();
               }
-              this.identifier455.Add(reader.ReadString());
+              this.RequestIds.Add(reader.ReadString());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "RequestIds");
@@ -868,9 +868,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier455 != null) 
-              && (0 < this.identifier455.Count))) {
-          foreach (string text in this.identifier455) {
+        if (((this.RequestIds != null) 
+              && (0 < this.RequestIds.Count))) {
+          foreach (string text in this.RequestIds) {
             if ((text != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(text)));
             }
@@ -886,17 +886,17 @@ namespace PlayerIOClient.Internal {
     /// Reply to call 247: remaining requests plus the more-waiting flag, with the same encoding as
     /// fields 1 and 2 of the call 244 reply.
     /// </summary>
-    public class identifier456 : IMessage {
+    public class GameRequestsDeleteOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447> requests;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.GameRequest> requests;
       
       private bool moreRequestsWaiting;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447> identifier457 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.GameRequest> Requests {
         get {
           return this.requests;
         }
@@ -905,7 +905,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public bool identifier458 {
+      public bool MoreRequestsWaiting {
         get {
           return this.moreRequestsWaiting;
         }
@@ -915,18 +915,18 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier457 != null) 
-              && (0 < this.identifier457.Count))) {
-          foreach (PlayerIOChannel.identifier447 item in this.identifier457) {
+        if (((this.Requests != null) 
+              && (0 < this.Requests.Count))) {
+          foreach (PlayerIOChannel.GameRequest item in this.Requests) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if ((this.identifier458 == true)) {
+        if ((this.MoreRequestsWaiting == true)) {
           writer.WriteTag(2, WireFormat.WireType.Varint);
-          writer.WriteBool(this.identifier458);
+          writer.WriteBool(this.MoreRequestsWaiting);
         }
       }
       
@@ -939,10 +939,10 @@ namespace PlayerIOClient.Internal {
           switch (field) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier457 == null)) {
-                  this.identifier457 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier447>();
+                if ((this.Requests == null)) {
+                  this.Requests = new System.Collections.Generic.List<Internal.PlayerIOChannel.GameRequest>();
                 }
-                this.identifier457.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier447>(new Internal.PlayerIOChannel.identifier447()));
+                this.Requests.Add(reader.ReadMessage<Internal.PlayerIOChannel.GameRequest>(new Internal.PlayerIOChannel.GameRequest()));
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Requests");
@@ -950,7 +950,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier458 = reader.ReadBool();
+                this.MoreRequestsWaiting = reader.ReadBool();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "MoreRequestsWaiting");
@@ -968,16 +968,16 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier457 != null) 
-              && (0 < this.identifier457.Count))) {
-          foreach (PlayerIOChannel.identifier447 item in this.identifier457) {
+        if (((this.Requests != null) 
+              && (0 < this.Requests.Count))) {
+          foreach (PlayerIOChannel.GameRequest item in this.Requests) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if ((this.identifier458 == true)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.identifier458)));
+        if ((this.MoreRequestsWaiting == true)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.MoreRequestsWaiting)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -989,7 +989,7 @@ namespace PlayerIOClient.Internal {
     /// Wrapper for call 247, sending RequestIds; a null or empty list sends a message with no
     /// fields.
     /// </summary>
-    public abstract class identifier459<T> {
+    public abstract class GameRequestsDeleteCaller<T> {
       
       public PlayerIOChannel Channel;
       
@@ -999,26 +999,26 @@ namespace PlayerIOClient.Internal {
       
       public System.Collections.Generic.List<string> RequestIds;
       
-      public abstract T Convert(Internal.PlayerIOChannel.identifier456 output);
+      public abstract T Convert(Internal.PlayerIOChannel.GameRequestsDeleteOutput output);
       
       public T Call() {
-        return this.Convert(this.Channel.Call<PlayerIOChannel.identifier454, PlayerIOChannel.identifier456, PlayerIOError>(247, new PlayerIOChannel.identifier454 {
-              identifier455 = this.RequestIds}));
+        return this.Convert(this.Channel.Call<PlayerIOChannel.GameRequestsDeleteArgs, PlayerIOChannel.GameRequestsDeleteOutput, PlayerIOError>(247, new PlayerIOChannel.GameRequestsDeleteArgs {
+              RequestIds = this.RequestIds}));
       }
       
       public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<PlayerIOChannel.identifier454, PlayerIOChannel.identifier456, PlayerIOError>(247, new PlayerIOChannel.identifier454 {
-                identifier455 = this.RequestIds}, new Callback<PlayerIOChannel.identifier456>(this.success), onError);
+          this.Channel.Call<PlayerIOChannel.GameRequestsDeleteArgs, PlayerIOChannel.GameRequestsDeleteOutput, PlayerIOError>(247, new PlayerIOChannel.GameRequestsDeleteArgs {
+                RequestIds = this.RequestIds}, new Callback<PlayerIOChannel.GameRequestsDeleteOutput>(this.success), onError);
         }
         else {
           throw new System.Exception("Caller already in use");
         }
       }
       
-      private void success(PlayerIOChannel.identifier456 output) {
+      private void success(PlayerIOChannel.GameRequestsDeleteOutput output) {
         T res = this.Convert(output);
         if ((this.onSuccess != null)) {
           this.onSuccess(res);
@@ -1030,7 +1030,7 @@ namespace PlayerIOClient.Internal {
     /// Request message holding an optional last version string; a null value is omitted, an empty
     /// string is still written.
     /// </summary>
-    public class identifier460 : IMessage {
+    public class AchievementsRefreshArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -1038,7 +1038,7 @@ namespace PlayerIOClient.Internal {
       
       private string lastVersion;
       
-      public string identifier461 {
+      public string LastVersion {
         get {
           return this.lastVersion;
         }
@@ -1048,9 +1048,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier461 != null)) {
+        if ((this.LastVersion != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier461);
+          writer.WriteString(this.LastVersion);
         }
       }
       
@@ -1062,7 +1062,7 @@ namespace PlayerIOClient.Internal {
           field = fieldNumber;
           if ((field == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier461 = reader.ReadString();
+              this.LastVersion = reader.ReadString();
             }
             else {
               throw new ProtocolErrors.ParseException(1, "LastVersion");
@@ -1079,8 +1079,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier461 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier461)));
+        if ((this.LastVersion != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.LastVersion)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1088,7 +1088,7 @@ namespace PlayerIOClient.Internal {
       }
     }
     
-    public partial class identifier462 : IMessage {
+    public partial class AchievementsRefreshOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -1096,9 +1096,9 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier465> achievements;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.Achievement> achievements;
       
-      public string identifier463 {
+      public string Version {
         get {
           return this.version;
         }
@@ -1107,7 +1107,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier465> identifier464 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.Achievement> Achievements {
         get {
           return this.achievements;
         }
@@ -1121,13 +1121,13 @@ namespace PlayerIOClient.Internal {
       /// matching size routine assumes only in total, not in position.
       /// </summary>
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier463 != null)) {
+        if ((this.Version != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier463);
+          writer.WriteString(this.Version);
         }
-        if (((this.identifier464 != null) 
-              && (0 < this.identifier464.Count))) {
-          foreach (PlayerIOChannel.identifier465 item in this.identifier464) {
+        if (((this.Achievements != null) 
+              && (0 < this.Achievements.Count))) {
+          foreach (PlayerIOChannel.Achievement item in this.Achievements) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -1147,7 +1147,7 @@ namespace PlayerIOClient.Internal {
           switch (field) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier463 = reader.ReadString();
+                this.Version = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Version");
@@ -1155,10 +1155,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier464 == null)) {
-                  this.identifier464 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier465>();
+                if ((this.Achievements == null)) {
+                  this.Achievements = new System.Collections.Generic.List<Internal.PlayerIOChannel.Achievement>();
                 }
-                this.identifier464.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier465>(new Internal.PlayerIOChannel.identifier465()));
+                this.Achievements.Add(reader.ReadMessage<Internal.PlayerIOChannel.Achievement>(new Internal.PlayerIOChannel.Achievement()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Achievements");

@@ -6,7 +6,7 @@ namespace PlayerIOClient.Internal
 {
 	public abstract partial class PlayerIOChannel
 	{
-		public partial class identifier462 : IMessage
+		public partial class AchievementsRefreshOutput : IMessage
 		{
 			public int CalculateSize(object sizeCacheId)
 			{
@@ -17,12 +17,12 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier463 != null)
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier463);
+				if (Version != null)
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(Version);
 				// Null entries in the list are skipped here and in the matching writer, so size
 				// and written bytes stay in step. An empty list adds nothing.
-				if (identifier464 != null && identifier464.Count > 0)
-					foreach (PlayerIOChannel.identifier465 item in identifier464)
+				if (Achievements != null && Achievements.Count > 0)
+					foreach (PlayerIOChannel.Achievement item in Achievements)
 						if (item != null)
 							size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
@@ -37,7 +37,7 @@ namespace PlayerIOClient.Internal
 		/// Deserialize and CalculateSize must stay in the same tag and type order, or the computed
 		/// size will not match the bytes written.
 		/// </summary>
-		public class identifier465 : IMessage
+		public class Achievement : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -49,37 +49,37 @@ namespace PlayerIOClient.Internal
 			private uint progress;
 			private long lastUpdated;
 
-			public string identifier466
+			public string Identifier
 			{
 				get { return identifier; }
 				set { identifier = value; }
 			}
-			public string identifier467
+			public string Title
 			{
 				get { return title; }
 				set { title = value; }
 			}
-			public string identifier468
+			public string Description
 			{
 				get { return description; }
 				set { description = value; }
 			}
-			public string identifier469
+			public string ImageUrl
 			{
 				get { return imageUrl; }
 				set { imageUrl = value; }
 			}
-			public uint identifier470
+			public uint ProgressGoal
 			{
 				get { return progressGoal; }
 				set { progressGoal = value; }
 			}
-			public uint identifier471
+			public uint Progress
 			{
 				get { return progress; }
 				set { progress = value; }
 			}
-			public long identifier472
+			public long LastUpdated
 			{
 				get { return lastUpdated; }
 				set { lastUpdated = value; }
@@ -92,44 +92,44 @@ namespace PlayerIOClient.Internal
 			/// </summary>
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier466 != null)
+				if (Identifier != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier466);
+					writer.WriteString(Identifier);
 				}
-				if (identifier467 != null)
+				if (Title != null)
 				{
 					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier467);
+					writer.WriteString(Title);
 				}
-				if (identifier468 != null)
+				if (Description != null)
 				{
 					writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier468);
+					writer.WriteString(Description);
 				}
-				if (identifier469 != null)
+				if (ImageUrl != null)
 				{
 					writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier469);
+					writer.WriteString(ImageUrl);
 				}
 				// Progress goal 0 is omitted from the output, which is the same as never setting
 				// it.
-				if (identifier470 != default(uint))
+				if (ProgressGoal != default(uint))
 				{
 					writer.WriteTag(5, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier470);
+					writer.WriteUInt32(ProgressGoal);
 				}
-				if (identifier471 != default(uint))
+				if (Progress != default(uint))
 				{
 					writer.WriteTag(6, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier471);
+					writer.WriteUInt32(Progress);
 				}
 				// lastUpdated is written as a plain varint Int64. A negative value still has a
 				// nonzero check and is encoded, usually at the full ten-byte length.
-				if (identifier472 != default(long))
+				if (LastUpdated != default(long))
 				{
 					writer.WriteTag(7, WireFormat.WireType.Varint);
-					writer.WriteInt64(identifier472);
+					writer.WriteInt64(LastUpdated);
 				}
 			}
 
@@ -148,43 +148,43 @@ namespace PlayerIOClient.Internal
 							// number and name instead of being skipped. Only unknown tags are
 							// passed over.
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier466 = reader.ReadString();
+								Identifier = reader.ReadString();
 							else
 								throw new ProtocolErrors.ParseException(1, "Identifier");
 							break;
 						case 2:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier467 = reader.ReadString();
+								Title = reader.ReadString();
 							else
 								throw new ProtocolErrors.ParseException(2, "Title");
 							break;
 						case 3:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier468 = reader.ReadString();
+								Description = reader.ReadString();
 							else
 								throw new ProtocolErrors.ParseException(3, "Description");
 							break;
 						case 4:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier469 = reader.ReadString();
+								ImageUrl = reader.ReadString();
 							else
 								throw new ProtocolErrors.ParseException(4, "ImageUrl");
 							break;
 						case 5:
 							if (wireType == WireFormat.WireType.Varint)
-								identifier470 = reader.ReadUInt32();
+								ProgressGoal = reader.ReadUInt32();
 							else
 								throw new ProtocolErrors.ParseException(5, "ProgressGoal");
 							break;
 						case 6:
 							if (wireType == WireFormat.WireType.Varint)
-								identifier471 = reader.ReadUInt32();
+								Progress = reader.ReadUInt32();
 							else
 								throw new ProtocolErrors.ParseException(6, "Progress");
 							break;
 						case 7:
 							if (wireType == WireFormat.WireType.Varint)
-								identifier472 = reader.ReadInt64();
+								LastUpdated = reader.ReadInt64();
 							else
 								throw new ProtocolErrors.ParseException(7, "LastUpdated");
 							break;
@@ -207,20 +207,20 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier466 != null)
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier466);
-				if (identifier467 != null)
-					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier467);
-				if (identifier468 != null)
-					size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier468);
-				if (identifier469 != null)
-					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier469);
-				if (identifier470 != default(uint))
-					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(identifier470);
-				if (identifier471 != default(uint))
-					size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetUInt32Size(identifier471);
-				if (identifier472 != default(long))
-					size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetInt64Size(identifier472);
+				if (Identifier != null)
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(Identifier);
+				if (Title != null)
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(Title);
+				if (Description != null)
+					size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(Description);
+				if (ImageUrl != null)
+					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(ImageUrl);
+				if (ProgressGoal != default(uint))
+					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(ProgressGoal);
+				if (Progress != default(uint))
+					size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetUInt32Size(Progress);
+				if (LastUpdated != default(long))
+					size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetInt64Size(LastUpdated);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -232,7 +232,7 @@ namespace PlayerIOClient.Internal
 		/// Base for the request that refreshes the achievement list. It sends LastVersion (null
 		/// means the field is omitted) and lets the subclass convert the reply.
 		/// </summary>
-		public abstract class identifier473<T>
+		public abstract class AchievementsRefreshCaller<T>
 		{
 			public PlayerIOChannel Channel;
 
@@ -240,14 +240,14 @@ namespace PlayerIOClient.Internal
 			private Callback<T> callback;
 			public String LastVersion;
 
-			public abstract T Convert(PlayerIOChannel.identifier462 output);
+			public abstract T Convert(PlayerIOChannel.AchievementsRefreshOutput output);
 
 			public T Call()
 			{
 				// Synchronous form of the request below; it blocks on the channel and converts the
 				// reply. It does not touch inUse, so it can run while an async call is pending. Id
 				// 271 must match what the backend expects for this request.
-				return Convert(Channel.Call<PlayerIOChannel.identifier460, PlayerIOChannel.identifier462, PlayerIOError>(271, new PlayerIOChannel.identifier460() { identifier461 = LastVersion }));
+				return Convert(Channel.Call<PlayerIOChannel.AchievementsRefreshArgs, PlayerIOChannel.AchievementsRefreshOutput, PlayerIOError>(271, new PlayerIOChannel.AchievementsRefreshArgs() { LastVersion = LastVersion }));
 			}
 
 			public void CallAsync(Callback<T> callback, Callback<PlayerIOError> errorCallback)
@@ -260,20 +260,18 @@ namespace PlayerIOClient.Internal
 				{
 					inUse = true;
 					this.callback = callback;
-					PlayerIOChannel channel = this.Channel;
-					int id = 271;
-					PlayerIOChannel.identifier460 input = new PlayerIOChannel.identifier460();
-					input.identifier461 = this.LastVersion;
+					PlayerIOChannel.AchievementsRefreshArgs input = new PlayerIOChannel.AchievementsRefreshArgs();
+					input.LastVersion = this.LastVersion;
 					// Only success is wrapped. Errors go straight to errorCallback, so Convert
 					// never sees a failed reply, and a null errorCallback is handed to the channel
 					// as it is.
-					channel.Call<PlayerIOChannel.identifier460, PlayerIOChannel.identifier462, PlayerIOError>(id, input, new Callback<PlayerIOChannel.identifier462>(success), errorCallback);
+					Channel.Call<PlayerIOChannel.AchievementsRefreshArgs, PlayerIOChannel.AchievementsRefreshOutput, PlayerIOError>(271, input, new Callback<PlayerIOChannel.AchievementsRefreshOutput>(success), errorCallback);
 				}
 				else
 					throw new Exception("Caller already in use");
 			}
 
-			private void success(PlayerIOChannel.identifier462 output)
+			private void success(PlayerIOChannel.AchievementsRefreshOutput output)
 			{
 				// Convert runs even when no callback was given, so any side effects in a subclass
 				// still happen. The null check only skips delivering the result.
@@ -288,14 +286,14 @@ namespace PlayerIOClient.Internal
 		/// Request listing the users whose achievements are wanted. Each id is a separate tag 1
 		/// entry, so the list order is kept on the wire.
 		/// </summary>
-		public class identifier474 : IMessage
+		public class AchievementsLoadArgs : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
 
 			private System.Collections.Generic.List<String> userIds;
 
-			public System.Collections.Generic.List<String> identifier475
+			public System.Collections.Generic.List<String> UserIds
 			{
 				get { return userIds; }
 				set { userIds = value; }
@@ -305,8 +303,8 @@ namespace PlayerIOClient.Internal
 			{
 				// Null ids are dropped silently. A list holding only nulls encodes to zero bytes,
 				// the same as an empty or null list.
-				if (identifier475 != null && identifier475.Count > 0)
-					foreach (String item in identifier475)
+				if (UserIds != null && UserIds.Count > 0)
+					foreach (String item in UserIds)
 						if (item != null)
 						{
 							writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
@@ -327,9 +325,9 @@ namespace PlayerIOClient.Internal
 							{
 								// The list is created on the first entry only. If no ids arrive,
 								// it stays null rather than empty, so readers must check for null.
-								if (identifier475 == null)
-									identifier475 = new System.Collections.Generic.List<String>();
-								identifier475.Add(reader.ReadString());
+								if (UserIds == null)
+									UserIds = new System.Collections.Generic.List<String>();
+								UserIds.Add(reader.ReadString());
 							}
 							else
 								throw new ProtocolErrors.ParseException(1, "UserIds");
@@ -347,8 +345,8 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier475 != null && identifier475.Count > 0)
-					foreach (String item in identifier475)
+				if (UserIds != null && UserIds.Count > 0)
+					foreach (String item in UserIds)
 						if (item != null)
 							size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(item);
 
@@ -361,14 +359,14 @@ namespace PlayerIOClient.Internal
 		/// <summary>
 		/// Reply carrying one entry per user. Empty input gives a null list, not an empty one.
 		/// </summary>
-		public class identifier476 : IMessage
+		public class AchievementsLoadOutput : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private System.Collections.Generic.List<PlayerIOChannel.identifier478> userAchievements;
+			private System.Collections.Generic.List<PlayerIOChannel.UserAchievements> userAchievements;
 
-			public System.Collections.Generic.List<PlayerIOChannel.identifier478> identifier477
+			public System.Collections.Generic.List<PlayerIOChannel.UserAchievements> UserAchievements
 			{
 				get { return userAchievements; }
 				set { userAchievements = value; }
@@ -376,8 +374,8 @@ namespace PlayerIOClient.Internal
 
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier477 != null && identifier477.Count > 0)
-					foreach (PlayerIOChannel.identifier478 item in identifier477)
+				if (UserAchievements != null && UserAchievements.Count > 0)
+					foreach (PlayerIOChannel.UserAchievements item in UserAchievements)
 						if (item != null)
 						{
 							writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
@@ -396,11 +394,11 @@ namespace PlayerIOClient.Internal
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
 							{
-								if (identifier477 == null)
-									identifier477 = new System.Collections.Generic.List<PlayerIOChannel.identifier478>();
+								if (UserAchievements == null)
+									UserAchievements = new System.Collections.Generic.List<PlayerIOChannel.UserAchievements>();
 								// Each entry is read into a new instance, so entries never share
 								// state.
-								identifier477.Add(reader.ReadMessage<PlayerIOChannel.identifier478>(new PlayerIOChannel.identifier478()));
+								UserAchievements.Add(reader.ReadMessage<PlayerIOChannel.UserAchievements>(new PlayerIOChannel.UserAchievements()));
 							}
 							else
 								throw new ProtocolErrors.ParseException(1, "UserAchievements");
@@ -418,8 +416,8 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier477 != null && identifier477.Count > 0)
-					foreach (PlayerIOChannel.identifier478 item in identifier477)
+				if (UserAchievements != null && UserAchievements.Count > 0)
+					foreach (PlayerIOChannel.UserAchievements item in UserAchievements)
 						if (item != null)
 							size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
@@ -433,19 +431,19 @@ namespace PlayerIOClient.Internal
 		/// Achievements for one user. Tag 1 is the user id and each achievement is a repeated tag
 		/// 2.
 		/// </summary>
-		public class identifier478 : IMessage
+		public class UserAchievements : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
 			private String userId;
-			private System.Collections.Generic.List<PlayerIOChannel.identifier465> achievements;
+			private System.Collections.Generic.List<PlayerIOChannel.Achievement> achievements;
 
-			public String identifier479
+			public String UserId
 			{
 				get { return userId; }
 				set { userId = value; }
 			}
-			public System.Collections.Generic.List<PlayerIOChannel.identifier465> identifier480
+			public System.Collections.Generic.List<PlayerIOChannel.Achievement> Achievements
 			{
 				get { return achievements; }
 				set { achievements = value; }
@@ -453,13 +451,13 @@ namespace PlayerIOClient.Internal
 
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier479 != null)
+				if (UserId != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier479);
+					writer.WriteString(UserId);
 				}
-				if (identifier480 != null && identifier480.Count > 0)
-					foreach (PlayerIOChannel.identifier465 item in identifier480)
+				if (Achievements != null && Achievements.Count > 0)
+					foreach (PlayerIOChannel.Achievement item in Achievements)
 						if (item != null)
 						{
 							writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
@@ -477,16 +475,16 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier479 = reader.ReadString();
+								UserId = reader.ReadString();
 							else
 								throw new ProtocolErrors.ParseException(1, "UserId");
 							break;
 						case 2:
 							if (wireType == WireFormat.WireType.LengthDelimited)
 							{
-								if (identifier480 == null)
-									identifier480 = new System.Collections.Generic.List<PlayerIOChannel.identifier465>();
-								identifier480.Add(reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465()));
+								if (Achievements == null)
+									Achievements = new System.Collections.Generic.List<PlayerIOChannel.Achievement>();
+								Achievements.Add(reader.ReadMessage<PlayerIOChannel.Achievement>(new PlayerIOChannel.Achievement()));
 							}
 							else
 								throw new ProtocolErrors.ParseException(2, "Achievements");
@@ -504,10 +502,10 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier479 != null)
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier479);
-				if (identifier480 != null && identifier480.Count > 0)
-					foreach (PlayerIOChannel.identifier465 item in identifier480)
+				if (UserId != null)
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(UserId);
+				if (Achievements != null && Achievements.Count > 0)
+					foreach (PlayerIOChannel.Achievement item in Achievements)
 						if (item != null)
 							size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId);
 
@@ -522,7 +520,7 @@ namespace PlayerIOClient.Internal
 		/// passed by reference into the request at call time, so changing it before the call is
 		/// sent changes what is sent.
 		/// </summary>
-		public abstract class identifier481<T>
+		public abstract class AchievementsLoadCaller<T>
 		{
 			public PlayerIOChannel Channel;
 
@@ -530,11 +528,11 @@ namespace PlayerIOClient.Internal
 			private Callback<T> callback;
 			public System.Collections.Generic.List<String> UserIds;
 
-			public abstract T Convert(PlayerIOChannel.identifier476 output);
+			public abstract T Convert(PlayerIOChannel.AchievementsLoadOutput output);
 
 			public T Call()
 			{
-				return Convert(Channel.Call<PlayerIOChannel.identifier474, PlayerIOChannel.identifier476, PlayerIOError>(274, new PlayerIOChannel.identifier474() { identifier475 = UserIds }));
+				return Convert(Channel.Call<PlayerIOChannel.AchievementsLoadArgs, PlayerIOChannel.AchievementsLoadOutput, PlayerIOError>(274, new PlayerIOChannel.AchievementsLoadArgs() { UserIds = UserIds }));
 			}
 
 			public void CallAsync(Callback<T> callback, Callback<PlayerIOError> errorCallback)
@@ -543,17 +541,15 @@ namespace PlayerIOClient.Internal
 				{
 					inUse = true;
 					this.callback = callback;
-					PlayerIOChannel channel = this.Channel;
-					int id = 274;
-					PlayerIOChannel.identifier474 input = new PlayerIOChannel.identifier474();
-					input.identifier475 = this.UserIds;
-					channel.Call<PlayerIOChannel.identifier474, PlayerIOChannel.identifier476, PlayerIOError>(id, input, new Callback<PlayerIOChannel.identifier476>(success), errorCallback);
+					PlayerIOChannel.AchievementsLoadArgs input = new PlayerIOChannel.AchievementsLoadArgs();
+					input.UserIds = this.UserIds;
+					Channel.Call<PlayerIOChannel.AchievementsLoadArgs, PlayerIOChannel.AchievementsLoadOutput, PlayerIOError>(274, input, new Callback<PlayerIOChannel.AchievementsLoadOutput>(success), errorCallback);
 				}
 				else
 					throw new Exception("Caller already in use");
 			}
 
-			private void success(PlayerIOChannel.identifier476 output)
+			private void success(PlayerIOChannel.AchievementsLoadOutput output)
 			{
 				T result = this.Convert(output);
 
@@ -566,19 +562,19 @@ namespace PlayerIOClient.Internal
 		/// Request that sets absolute progress. Progress 0 is never written, so "set to 0" reaches
 		/// the server as a request with progress unset.
 		/// </summary>
-		public class identifier482 : IMessage
+		public class AchievementsProgressSetArgs : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
 			private String achievementId;
 			private int progress;
 
-			public String identifier483
+			public String AchievementId
 			{
 				get { return achievementId; }
 				set { achievementId = value; }
 			}
-			public int identifier484
+			public int Progress
 			{
 				get { return progress; }
 				set { progress = value; }
@@ -586,17 +582,17 @@ namespace PlayerIOClient.Internal
 
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier483 != null)
+				if (AchievementId != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier483);
+					writer.WriteString(AchievementId);
 				}
 				// Int32 varint: a negative progress encodes as ten bytes because it is
 				// sign-extended to 64 bits. For example, -1 takes 10 bytes while 1 takes 1.
-				if (identifier484 != 0)
+				if (Progress != 0)
 				{
 					writer.WriteTag(2, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier484);
+					writer.WriteInt32(Progress);
 				}
 			}
 
@@ -610,13 +606,13 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier483 = reader.ReadString();
+								AchievementId = reader.ReadString();
 							else
 								throw new ProtocolErrors.ParseException(1, "AchievementId");
 							break;
 						case 2:
 							if (wireType == WireFormat.WireType.Varint)
-								identifier484 = reader.ReadInt32();
+								Progress = reader.ReadInt32();
 							else
 								throw new ProtocolErrors.ParseException(2, "Progress");
 							break;
@@ -633,10 +629,10 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier483 != null)
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier483);
-				if (identifier484 != 0)
-					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier484);
+				if (AchievementId != null)
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(AchievementId);
+				if (Progress != 0)
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(Progress);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -648,20 +644,20 @@ namespace PlayerIOClient.Internal
 		/// Reply to a progress change: the updated achievement, plus a flag that is true only if
 		/// this call completed it. False is omitted on the wire.
 		/// </summary>
-		public class identifier485 : IMessage
+		public class AchievementsProgressSetOutput : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private PlayerIOChannel.identifier465 achievement;
+			private PlayerIOChannel.Achievement achievement;
 			private bool completedNow;
 
-			public PlayerIOChannel.identifier465 identifier486
+			public PlayerIOChannel.Achievement Achievement
 			{
 				get { return achievement; }
 				set { achievement = value; }
 			}
-			public bool identifier487
+			public bool CompletedNow
 			{
 				get { return completedNow; }
 				set { completedNow = value; }
@@ -669,15 +665,15 @@ namespace PlayerIOClient.Internal
 
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier486 != null)
+				if (Achievement != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteMessage(identifier486, sizeCacheId);
+					writer.WriteMessage(Achievement, sizeCacheId);
 				}
-				if (identifier487 != default(bool))
+				if (CompletedNow != default(bool))
 				{
 					writer.WriteTag(2, WireFormat.WireType.Varint);
-					writer.WriteBool(identifier487);
+					writer.WriteBool(CompletedNow);
 				}
 			}
 
@@ -691,13 +687,13 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier486 = reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465());
+								Achievement = reader.ReadMessage<PlayerIOChannel.Achievement>(new PlayerIOChannel.Achievement());
 							else
 								throw new ProtocolErrors.ParseException(1, "Achievement");
 							break;
 						case 2:
 							if (wireType == WireFormat.WireType.Varint)
-								identifier487 = reader.ReadBool();
+								CompletedNow = reader.ReadBool();
 							else
 								throw new ProtocolErrors.ParseException(2, "CompletedNow");
 							break;
@@ -714,10 +710,10 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier486 != null)
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(identifier486, sizeCacheId);
-				if (identifier487 != default(bool))
-					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(identifier487);
+				if (Achievement != null)
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(Achievement, sizeCacheId);
+				if (CompletedNow != default(bool))
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(CompletedNow);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -729,7 +725,7 @@ namespace PlayerIOClient.Internal
 		/// Base for the set-progress request, id 277. AchievementId and Progress are copied into a
 		/// fresh request on every call.
 		/// </summary>
-		public abstract class identifier488<T>
+		public abstract class AchievementsProgressSetCaller<T>
 		{
 			public PlayerIOChannel Channel;
 
@@ -738,11 +734,11 @@ namespace PlayerIOClient.Internal
 			public String AchievementId;
 			public int Progress;
 
-			public abstract T Convert(PlayerIOChannel.identifier485 output);
+			public abstract T Convert(PlayerIOChannel.AchievementsProgressSetOutput output);
 
 			public T Call()
 			{
-				return Convert(Channel.Call<PlayerIOChannel.identifier482, PlayerIOChannel.identifier485, PlayerIOError>(277, new PlayerIOChannel.identifier482() { identifier483 = AchievementId, identifier484 = Progress }));
+				return Convert(Channel.Call<PlayerIOChannel.AchievementsProgressSetArgs, PlayerIOChannel.AchievementsProgressSetOutput, PlayerIOError>(277, new PlayerIOChannel.AchievementsProgressSetArgs() { AchievementId = AchievementId, Progress = Progress }));
 			}
 
 			public void CallAsync(Callback<T> callback, Callback<PlayerIOError> errorCallback)
@@ -751,18 +747,16 @@ namespace PlayerIOClient.Internal
 				{
 					inUse = true;
 					this.callback = callback;
-					PlayerIOChannel channel = this.Channel;
-					int id = 277;
-					PlayerIOChannel.identifier482 input = new PlayerIOChannel.identifier482();
-					input.identifier483 = this.AchievementId;
-					input.identifier484 = this.Progress;
-					channel.Call<PlayerIOChannel.identifier482, PlayerIOChannel.identifier485, PlayerIOError>(id, input, new Callback<PlayerIOChannel.identifier485>(success), errorCallback);
+					PlayerIOChannel.AchievementsProgressSetArgs input = new PlayerIOChannel.AchievementsProgressSetArgs();
+					input.AchievementId = this.AchievementId;
+					input.Progress = this.Progress;
+					Channel.Call<PlayerIOChannel.AchievementsProgressSetArgs, PlayerIOChannel.AchievementsProgressSetOutput, PlayerIOError>(277, input, new Callback<PlayerIOChannel.AchievementsProgressSetOutput>(success), errorCallback);
 				}
 				else
 					throw new Exception("Caller already in use");
 			}
 
-			private void success(PlayerIOChannel.identifier485 output)
+			private void success(PlayerIOChannel.AchievementsProgressSetOutput output)
 			{
 				T result = this.Convert(output);
 
@@ -775,19 +769,19 @@ namespace PlayerIOClient.Internal
 		/// Request that adds a delta to progress. A delta of 0 is not written, and negative deltas
 		/// are encoded with the ten-byte Int32 varint form.
 		/// </summary>
-		public class identifier489 : IMessage
+		public class AchievementsProgressAddArgs : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
 			private String achievementId;
 			private int progressDelta;
 
-			public String identifier490
+			public String AchievementId
 			{
 				get { return achievementId; }
 				set { achievementId = value; }
 			}
-			public int identifier491
+			public int ProgressDelta
 			{
 				get { return progressDelta; }
 				set { progressDelta = value; }
@@ -795,15 +789,15 @@ namespace PlayerIOClient.Internal
 
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier490 != null)
+				if (AchievementId != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier490);
+					writer.WriteString(AchievementId);
 				}
-				if (identifier491 != 0)
+				if (ProgressDelta != 0)
 				{
 					writer.WriteTag(2, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier491);
+					writer.WriteInt32(ProgressDelta);
 				}
 			}
 
@@ -817,13 +811,13 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier490 = reader.ReadString();
+								AchievementId = reader.ReadString();
 							else
 								throw new ProtocolErrors.ParseException(1, "AchievementId");
 							break;
 						case 2:
 							if (wireType == WireFormat.WireType.Varint)
-								identifier491 = reader.ReadInt32();
+								ProgressDelta = reader.ReadInt32();
 							else
 								throw new ProtocolErrors.ParseException(2, "ProgressDelta");
 							break;
@@ -840,10 +834,10 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier490 != null)
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier490);
-				if (identifier491 != 0)
-					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier491);
+				if (AchievementId != null)
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(AchievementId);
+				if (ProgressDelta != 0)
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(ProgressDelta);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -851,20 +845,20 @@ namespace PlayerIOClient.Internal
 			}
 		}
 
-		public class identifier492 : IMessage
+		public class AchievementsProgressAddOutput : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private PlayerIOChannel.identifier465 achievement;
+			private PlayerIOChannel.Achievement achievement;
 			private bool completedNow;
 
-			public PlayerIOChannel.identifier465 identifier493
+			public PlayerIOChannel.Achievement Achievement
 			{
 				get { return achievement; }
 				set { achievement = value; }
 			}
-			public bool identifier494
+			public bool CompletedNow
 			{
 				get { return completedNow; }
 				set { completedNow = value; }
@@ -872,15 +866,15 @@ namespace PlayerIOClient.Internal
 
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier493 != null)
+				if (Achievement != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteMessage(identifier493, sizeCacheId);
+					writer.WriteMessage(Achievement, sizeCacheId);
 				}
-				if (identifier494 != default(bool))
+				if (CompletedNow != default(bool))
 				{
 					writer.WriteTag(2, WireFormat.WireType.Varint);
-					writer.WriteBool(identifier494);
+					writer.WriteBool(CompletedNow);
 				}
 			}
 
@@ -894,13 +888,13 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier493 = reader.ReadMessage<PlayerIOChannel.identifier465>(new PlayerIOChannel.identifier465());
+								Achievement = reader.ReadMessage<PlayerIOChannel.Achievement>(new PlayerIOChannel.Achievement());
 							else
 								throw new ProtocolErrors.ParseException(1, "Achievement");
 							break;
 						case 2:
 							if (wireType == WireFormat.WireType.Varint)
-								identifier494 = reader.ReadBool();
+								CompletedNow = reader.ReadBool();
 							else
 								throw new ProtocolErrors.ParseException(2, "CompletedNow");
 							break;
@@ -917,10 +911,10 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier493 != null)
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(identifier493, sizeCacheId);
-				if (identifier494 != default(bool))
-					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(identifier494);
+				if (Achievement != null)
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(Achievement, sizeCacheId);
+				if (CompletedNow != default(bool))
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(CompletedNow);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -932,7 +926,7 @@ namespace PlayerIOClient.Internal
 		/// Base for the add-progress request, id 280. The same one-async-use rule applies as in the
 		/// other callers.
 		/// </summary>
-		public abstract class identifier495<T>
+		public abstract class AchievementsProgressAddCaller<T>
 		{
 			public PlayerIOChannel Channel;
 
@@ -941,11 +935,11 @@ namespace PlayerIOClient.Internal
 			public String AchievementId;
 			public int ProgressDelta;
 
-			public abstract T Convert(PlayerIOChannel.identifier492 output);
+			public abstract T Convert(PlayerIOChannel.AchievementsProgressAddOutput output);
 
 			public T Call()
 			{
-				return Convert(Channel.Call<PlayerIOChannel.identifier489, PlayerIOChannel.identifier492, PlayerIOError>(280, new PlayerIOChannel.identifier489() { identifier490 = AchievementId, identifier491 = ProgressDelta }));
+				return Convert(Channel.Call<PlayerIOChannel.AchievementsProgressAddArgs, PlayerIOChannel.AchievementsProgressAddOutput, PlayerIOError>(280, new PlayerIOChannel.AchievementsProgressAddArgs() { AchievementId = AchievementId, ProgressDelta = ProgressDelta }));
 			}
 
 			public void CallAsync(Callback<T> callback, Callback<PlayerIOError> errorCallback)
@@ -954,18 +948,16 @@ namespace PlayerIOClient.Internal
 				{
 					inUse = true;
 					this.callback = callback;
-					PlayerIOChannel channel = this.Channel;
-					int id = 280;
-					PlayerIOChannel.identifier489 input = new PlayerIOChannel.identifier489();
-					input.identifier490 = this.AchievementId;
-					input.identifier491 = this.ProgressDelta;
-					channel.Call<PlayerIOChannel.identifier489, PlayerIOChannel.identifier492, PlayerIOError>(id, input, new Callback<PlayerIOChannel.identifier492>(success), errorCallback);
+					PlayerIOChannel.AchievementsProgressAddArgs input = new PlayerIOChannel.AchievementsProgressAddArgs();
+					input.AchievementId = this.AchievementId;
+					input.ProgressDelta = this.ProgressDelta;
+					Channel.Call<PlayerIOChannel.AchievementsProgressAddArgs, PlayerIOChannel.AchievementsProgressAddOutput, PlayerIOError>(280, input, new Callback<PlayerIOChannel.AchievementsProgressAddOutput>(success), errorCallback);
 				}
 				else
 					throw new Exception("Caller already in use");
 			}
 
-			private void success(PlayerIOChannel.identifier492 output)
+			private void success(PlayerIOChannel.AchievementsProgressAddOutput output)
 			{
 				T result = this.Convert(output);
 
@@ -978,19 +970,19 @@ namespace PlayerIOClient.Internal
 		/// Request with the same layout as the set-progress one: achievement id at tag 1 and Int32
 		/// progress at tag 2.
 		/// </summary>
-		public class identifier496 : IMessage
+		public class AchieveAchievementInput : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
 			private String achievementId;
 			private int progress;
 
-			public String identifier497
+			public String AchievementId
 			{
 				get { return achievementId; }
 				set { achievementId = value; }
 			}
-			public int identifier498
+			public int Progress
 			{
 				get { return progress; }
 				set { progress = value; }
@@ -998,15 +990,15 @@ namespace PlayerIOClient.Internal
 
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier497 != null)
+				if (AchievementId != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier497);
+					writer.WriteString(AchievementId);
 				}
-				if (identifier498 != 0)
+				if (Progress != 0)
 				{
 					writer.WriteTag(2, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier498);
+					writer.WriteInt32(Progress);
 				}
 			}
 
@@ -1020,13 +1012,13 @@ namespace PlayerIOClient.Internal
 					{
 						case 1:
 							if (wireType == WireFormat.WireType.LengthDelimited)
-								identifier497 = reader.ReadString();
+								AchievementId = reader.ReadString();
 							else
 								throw new ProtocolErrors.ParseException(1, "AchievementId");
 							break;
 						case 2:
 							if (wireType == WireFormat.WireType.Varint)
-								identifier498 = reader.ReadInt32();
+								Progress = reader.ReadInt32();
 							else
 								throw new ProtocolErrors.ParseException(2, "Progress");
 							break;
@@ -1043,10 +1035,10 @@ namespace PlayerIOClient.Internal
 					return cachedSize;
 
 				int size = 0;
-				if (identifier497 != null)
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier497);
-				if (identifier498 != 0)
-					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier498);
+				if (AchievementId != null)
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(AchievementId);
+				if (Progress != 0)
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(Progress);
 
 				this.cachedSizeId = sizeCacheId;
 				this.cachedSize = size;
@@ -1059,10 +1051,10 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private PlayerIOChannel.identifier465 achievement;
+			private PlayerIOChannel.Achievement achievement;
 			private bool completedNow;
 
-			public PlayerIOChannel.identifier465 Achievement
+			public PlayerIOChannel.Achievement Achievement
 			{
 				get { return achievement; }
 				set { achievement = value; }

@@ -451,7 +451,7 @@ namespace PlayerIOClient.Internal
 			private uint maxRoomMB;
 			private bool codescanGameCode;
 			private byte[] encryptionKey;
-			private List<PlayerIOChannel.identifier170> validEndpoints;
+			private List<PlayerIOChannel.ServerEndpoint> validEndpoints;
 			private string developmentServerRequiredVersion;
 			private string developmentServerLatestVersion;
 			private string developmentServerDownloadUrl;
@@ -497,7 +497,7 @@ namespace PlayerIOClient.Internal
 				get { return encryptionKey; }
 				set { encryptionKey = value; }
 			}
-			public List<PlayerIOChannel.identifier170> identifier658
+			public List<PlayerIOChannel.ServerEndpoint> identifier658
 			{
 				get { return validEndpoints; }
 				set { validEndpoints = value; }
@@ -590,7 +590,7 @@ namespace PlayerIOClient.Internal
 				// entries, or the precomputed size will disagree with the bytes written.
 				if (identifier658 != null && identifier658.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier170 element in identifier658)
+					foreach (PlayerIOChannel.ServerEndpoint element in identifier658)
 					{
 						if (element == null)
 						{
@@ -766,10 +766,10 @@ namespace PlayerIOClient.Internal
 							{
 								if (identifier658 == null)
 								{
-									identifier658 = new List<PlayerIOChannel.identifier170>();
+									identifier658 = new List<PlayerIOChannel.ServerEndpoint>();
 								}
 								
-								identifier658.Add(reader.ReadMessage(new PlayerIOChannel.identifier170()));
+								identifier658.Add(reader.ReadMessage(new PlayerIOChannel.ServerEndpoint()));
 							}
 							else
 							{
@@ -943,7 +943,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (identifier658 != null && identifier658.Count > 0)
 				{
-					foreach (PlayerIOChannel.identifier170 element in identifier658)
+					foreach (PlayerIOChannel.ServerEndpoint element in identifier658)
 					{
 						if (element == null)
 						{

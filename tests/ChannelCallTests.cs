@@ -95,12 +95,12 @@ namespace Tests
         public void CallbackFormDeliversTheReplyAndAllowsNoSuccessCallback()
         {
             var channel = new HttpChannel(server.Url);
-            server.SetReply(21, new PlayerIOChannel.identifier160 { identifier161 = "room7" });
+            server.SetReply(21, new PlayerIOChannel.CreateRoomOutput { RoomId = "room7" });
             Assert.Equal("room7", Wait<string>(done => channel.CreateRoom("room7", "lobby", true, null, false, done, null)));
 
             var failed = new ManualResetEventSlim();
             channel.CreateRoom("room8", "lobby", true, null, false, null, error => failed.Set());
-            SpinWait.SpinUntil(() => server.LastRequest(21)?.Decode<PlayerIOChannel.identifier154>().identifier155 == "room8", 10000);
+            SpinWait.SpinUntil(() => server.LastRequest(21)?.Decode<PlayerIOChannel.CreateRoomArgs>().RoomId == "room8", 10000);
             Assert.False(failed.Wait(200));
         }
 

@@ -49,7 +49,7 @@ namespace Tests
 
             var achieved = (PlayerIOChannel.AchieveAchievementOutput)Samples.Read(typeof(PlayerIOChannel.AchieveAchievementOutput), Samples.Write(new PlayerIOChannel.AchieveAchievementOutput
             {
-                Achievement = new PlayerIOChannel.identifier465(), CompletedNow = true,
+                Achievement = new PlayerIOChannel.Achievement(), CompletedNow = true,
             }));
             Assert.NotNull(achieved.Achievement);
             Assert.True(achieved.CompletedNow);
@@ -74,9 +74,9 @@ namespace Tests
             Assert.Equal(data, PlayerIOConvert.Convert(PlayerIOConvert.Convert(data)));
             Assert.Null(PlayerIOConvert.Convert((Dictionary<string, string>)null));
 
-            var rooms = PlayerIOConvert.Convert(new List<PlayerIOChannel.identifier194>
+            var rooms = PlayerIOConvert.Convert(new List<PlayerIOChannel.RoomListEntry>
             {
-                new PlayerIOChannel.identifier194 { identifier195 = "room1", identifier196 = "lobby", identifier197 = 4, identifier198 = PlayerIOConvert.Convert(data) },
+                new PlayerIOChannel.RoomListEntry { Id = "room1", RoomType = "lobby", OnlineUsers = 4, RoomData = PlayerIOConvert.Convert(data) },
             });
             var room = Assert.Single(rooms);
             Assert.Equal("room1", room.Id);

@@ -9,30 +9,30 @@ namespace PlayerIOClient.Internal
         /// unchanged. The hardware figures are uint, so a caller holding them as int has to cast
         /// them.
         /// </summary>
-        public PlayerIOChannel.identifier650 JoinCluster(
+        public PlayerIOChannel.JoinClusterOutput JoinCluster(
             string clusterAccessKey, bool isDevelopmentServer, List<int> ports,
             string machineName, string version, string machineId,
             string os, string cpu, uint cpuCores, uint cpuLogicalCores, uint cpuAddressWidth, uint cpuMaxClockSpeed, uint ramMegabytes, uint ramSpeed)
         {
-            return Call<PlayerIOChannel.identifier635, PlayerIOChannel.identifier650, PlayerIOError>(
+            return Call<PlayerIOChannel.JoinClusterArgs, PlayerIOChannel.JoinClusterOutput, PlayerIOError>(
                 504,
-                new PlayerIOChannel.identifier635()
+                new PlayerIOChannel.JoinClusterArgs()
                 {
-                    identifier636 = clusterAccessKey,
-                    identifier637 = isDevelopmentServer,
-                    identifier638 = ports,
-                    identifier639 = machineName, 
-                    identifier640 = version, 
-                    identifier641 = machineId,
+                    ClusterAccessKey = clusterAccessKey,
+                    IsDevelopmentServer = isDevelopmentServer,
+                    Ports = ports,
+                    MachineName = machineName, 
+                    Version = version, 
+                    MachineId = machineId,
 
-                    identifier642 = os,
-                    identifier643 = cpu,
-                    identifier644 = cpuCores,
-                    identifier645 = cpuLogicalCores,
-                    identifier646 = cpuAddressWidth,
-                    identifier647 = cpuMaxClockSpeed,
-                    identifier648 = ramMegabytes,
-                    identifier649 = ramSpeed
+                    Os = os,
+                    Cpu = cpu,
+                    CpuCores = cpuCores,
+                    CpuLogicalCores = cpuLogicalCores,
+                    CpuAddressWidth = cpuAddressWidth,
+                    CpuMaxClockSpeed = cpuMaxClockSpeed,
+                    RamMegabytes = ramMegabytes,
+                    RamSpeed = ramSpeed
                 }
             );
         }
@@ -45,27 +45,27 @@ namespace PlayerIOClient.Internal
             string clusterAccessKey, bool isDevelopmentServer, List<int> ports,
             string machineName, string version, string machineId,
             string os, string cpu, uint cpuCores, uint cpuLogicalCores, uint cpuAddressWidth, uint cpuMaxClockSpeed, uint ramMegabytes, uint ramSpeed,
-            Callback<PlayerIOChannel.identifier650> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.JoinClusterOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier635, PlayerIOChannel.identifier650, PlayerIOError>(
+            Call<PlayerIOChannel.JoinClusterArgs, PlayerIOChannel.JoinClusterOutput, PlayerIOError>(
                 504,
-                new PlayerIOChannel.identifier635()
+                new PlayerIOChannel.JoinClusterArgs()
                 {
-                    identifier636 = clusterAccessKey,
-                    identifier637 = isDevelopmentServer,
-                    identifier638 = ports,
-                    identifier639 = machineName, 
-                    identifier640 = version, 
-                    identifier641 = machineId,
+                    ClusterAccessKey = clusterAccessKey,
+                    IsDevelopmentServer = isDevelopmentServer,
+                    Ports = ports,
+                    MachineName = machineName, 
+                    Version = version, 
+                    MachineId = machineId,
 
-                    identifier642 = os,
-                    identifier643 = cpu,
-                    identifier644 = cpuCores,
-                    identifier645 = cpuLogicalCores,
-                    identifier646 = cpuAddressWidth,
-                    identifier647 = cpuMaxClockSpeed,
-                    identifier648 = ramMegabytes,
-                    identifier649 = ramSpeed
+                    Os = os,
+                    Cpu = cpu,
+                    CpuCores = cpuCores,
+                    CpuLogicalCores = cpuLogicalCores,
+                    CpuAddressWidth = cpuAddressWidth,
+                    CpuMaxClockSpeed = cpuMaxClockSpeed,
+                    RamMegabytes = ramMegabytes,
+                    RamSpeed = ramSpeed
                 },
                 onSuccess, onError
             );
@@ -81,29 +81,29 @@ namespace PlayerIOClient.Internal
             uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime,
             long serverUnixTimeUtc)
         {
-            return Call<PlayerIOChannel.identifier669, PlayerIOChannel.AdminGetServerStatusOutput, PlayerIOError>(
+            return Call<PlayerIOChannel.AdminGetServerStatusInput, PlayerIOChannel.AdminGetServerStatusOutput, PlayerIOError>(
                 510,
-                new PlayerIOChannel.identifier669()
+                new PlayerIOChannel.AdminGetServerStatusInput()
                 {
-                    identifier670 = serverId,
-                    identifier671 = appDomains,
-                    identifier672 = serverTypes,
-                    identifier673 = machineCPU,
-                    identifier674 = processCPU,
-                    identifier675 = memoryUsage, 
-                    identifier676 = avaliableMemory,
-                    identifier677 = freeMemory,
+                    ServerId = serverId,
+                    AppDomains = appDomains,
+                    ServerTypes = serverTypes,
+                    MachineCPU = machineCPU,
+                    ProcessCPU = processCPU,
+                    MemoryUsage = memoryUsage, 
+                    AvaliableMemory = avaliableMemory,
+                    FreeMemory = freeMemory,
 
-                    identifier678 = runningRooms,
-                    identifier679 = usedResources,
+                    RunningRooms = runningRooms,
+                    UsedResources = usedResources,
 
-                    identifier680 = aPIRequests,
-                    identifier681 = aPIRequestsError,
-                    identifier682 = aPIRequestsFailed,
-                    identifier683 = aPIRequestsExecuting,
-                    identifier684 = aPIRequestsQueued,
-                    identifier685 = aPIRequestsTime,
-                    identifier686 = serverUnixTimeUtc,
+                    APIRequests = aPIRequests,
+                    APIRequestsError = aPIRequestsError,
+                    APIRequestsFailed = aPIRequestsFailed,
+                    APIRequestsExecuting = aPIRequestsExecuting,
+                    APIRequestsQueued = aPIRequestsQueued,
+                    APIRequestsTime = aPIRequestsTime,
+                    ServerUnixTimeUtc = serverUnixTimeUtc,
                 }
             );
         }
@@ -116,29 +116,29 @@ namespace PlayerIOClient.Internal
         {
             // The heartbeat uses the same id, 510, and the same fields as the blocking overload.
             // The full response is passed to onSuccess.
-            Call<PlayerIOChannel.identifier669, PlayerIOChannel.AdminGetServerStatusOutput, PlayerIOError>(
+            Call<PlayerIOChannel.AdminGetServerStatusInput, PlayerIOChannel.AdminGetServerStatusOutput, PlayerIOError>(
                 510,
-                new PlayerIOChannel.identifier669()
+                new PlayerIOChannel.AdminGetServerStatusInput()
                 {
-                    identifier670 = serverId,
-                    identifier671 = appDomains,
-                    identifier672 = serverTypes,
-                    identifier673 = machineCPU,
-                    identifier674 = processCPU,
-                    identifier675 = memoryUsage, 
-                    identifier676 = avaliableMemory,
-                    identifier677 = freeMemory,
+                    ServerId = serverId,
+                    AppDomains = appDomains,
+                    ServerTypes = serverTypes,
+                    MachineCPU = machineCPU,
+                    ProcessCPU = processCPU,
+                    MemoryUsage = memoryUsage, 
+                    AvaliableMemory = avaliableMemory,
+                    FreeMemory = freeMemory,
 
-                    identifier678 = runningRooms,
-                    identifier679 = usedResources,
+                    RunningRooms = runningRooms,
+                    UsedResources = usedResources,
 
-                    identifier680 = aPIRequests,
-                    identifier681 = aPIRequestsError,
-                    identifier682 = aPIRequestsFailed,
-                    identifier683 = aPIRequestsExecuting,
-                    identifier684 = aPIRequestsQueued,
-                    identifier685 = aPIRequestsTime,
-                    identifier686 = serverUnixTimeUtc,
+                    APIRequests = aPIRequests,
+                    APIRequestsError = aPIRequestsError,
+                    APIRequestsFailed = aPIRequestsFailed,
+                    APIRequestsExecuting = aPIRequestsExecuting,
+                    APIRequestsQueued = aPIRequestsQueued,
+                    APIRequestsTime = aPIRequestsTime,
+                    ServerUnixTimeUtc = serverUnixTimeUtc,
                 },
                 onSuccess, onError
             );

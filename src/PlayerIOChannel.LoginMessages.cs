@@ -106,10 +106,10 @@ namespace PlayerIOClient.Internal
             }
             if (typeof(E) == typeof(PlayerIORegistrationError))
             {
-                identifier569 error = ProtocolSerializer.Deserialize<identifier569>(errorStream);
+                RegistrationErrorOutput error = ProtocolSerializer.Deserialize<RegistrationErrorOutput>(errorStream);
                 // Registration errors carry per-field messages for username, password, email and
                 // captcha on top of the code and message.
-                return new PlayerIORegistrationError((ErrorCode)error.identifier570, error.identifier571, error.identifier572, error.identifier573, error.identifier574, error.identifier575) as E;
+                return new PlayerIORegistrationError((ErrorCode)error.ErrorCode, error.Message, error.UsernameError, error.PasswordError, error.EmailError, error.CaptchaError) as E;
             }
             return new Exception("Unexpected error type: " + typeof(E)) as E;
         }

@@ -191,7 +191,7 @@ namespace PlayerIOClient.Internal {
         }
        
         /// <summary>
-        /// Each call builds a new identifier669 from the public fields at that moment,
+        /// Each call builds a new AdminGetServerStatusInput from the public fields at that moment,
         /// so fields set after the request is built do not reach it. The reply is turned into T by
         /// Convert.
         /// </summary>
@@ -230,25 +230,25 @@ namespace PlayerIOClient.Internal {
             /// method returns. The method number 510 must stay the same as in CallAsync.
             /// </summary>
             public T Call() {
-                return Convert(Channel.Call<identifier669, AdminGetServerStatusOutput, PlayerIOError>(510,
-                    new identifier669() {
-                        identifier670 = ServerId,
-                        identifier671 = AppDomains,
-                        identifier672 = ServerTypes,
-                        identifier673 = MachineCPU,
-                        identifier674 = ProcessCPU,
-                        identifier675 = MemoryUsage,
-                        identifier676 = AvaliableMemory,
-                        identifier677 = FreeMemory,
-                        identifier678 = RunningRooms,
-                        identifier679 = UsedResources,
-                        identifier680 = APIRequests,
-                        identifier681 = APIRequestsError,
-                        identifier682 = APIRequestsFailed,
-                        identifier683 = APIRequestsExecuting,
-                        identifier684 = APIRequestsQueued,
-                        identifier685 = APIRequestsTime,
-                        identifier686 = ServerUnixTimeUtc
+                return Convert(Channel.Call<AdminGetServerStatusInput, AdminGetServerStatusOutput, PlayerIOError>(510,
+                    new AdminGetServerStatusInput() {
+                        ServerId = ServerId,
+                        AppDomains = AppDomains,
+                        ServerTypes = ServerTypes,
+                        MachineCPU = MachineCPU,
+                        ProcessCPU = ProcessCPU,
+                        MemoryUsage = MemoryUsage,
+                        AvaliableMemory = AvaliableMemory,
+                        FreeMemory = FreeMemory,
+                        RunningRooms = RunningRooms,
+                        UsedResources = UsedResources,
+                        APIRequests = APIRequests,
+                        APIRequestsError = APIRequestsError,
+                        APIRequestsFailed = APIRequestsFailed,
+                        APIRequestsExecuting = APIRequestsExecuting,
+                        APIRequestsQueued = APIRequestsQueued,
+                        APIRequestsTime = APIRequestsTime,
+                        ServerUnixTimeUtc = ServerUnixTimeUtc
                     }));
             }
 
@@ -258,25 +258,25 @@ namespace PlayerIOClient.Internal {
                     // The callback is stored before Channel.Call starts. A success that arrives
                     // before Channel.Call returns still finds it.
                     this.onSuccess = onSuccess;
-                    Channel.Call<identifier669, AdminGetServerStatusOutput, PlayerIOError>(510,
-                        new identifier669() {
-                            identifier670 = ServerId,
-                            identifier671 = AppDomains,
-                            identifier672 = ServerTypes,
-                            identifier673 = MachineCPU,
-                            identifier674 = ProcessCPU,
-                            identifier675 = MemoryUsage,
-                            identifier676 = AvaliableMemory,
-                            identifier677 = FreeMemory,
-                            identifier678 = RunningRooms,
-                            identifier679 = UsedResources,
-                            identifier680 = APIRequests,
-                            identifier681 = APIRequestsError,
-                            identifier682 = APIRequestsFailed,
-                            identifier683 = APIRequestsExecuting,
-                            identifier684 = APIRequestsQueued,
-                            identifier685 = APIRequestsTime,
-                            identifier686 = ServerUnixTimeUtc
+                    Channel.Call<AdminGetServerStatusInput, AdminGetServerStatusOutput, PlayerIOError>(510,
+                        new AdminGetServerStatusInput() {
+                            ServerId = ServerId,
+                            AppDomains = AppDomains,
+                            ServerTypes = ServerTypes,
+                            MachineCPU = MachineCPU,
+                            ProcessCPU = ProcessCPU,
+                            MemoryUsage = MemoryUsage,
+                            AvaliableMemory = AvaliableMemory,
+                            FreeMemory = FreeMemory,
+                            RunningRooms = RunningRooms,
+                            UsedResources = UsedResources,
+                            APIRequests = APIRequests,
+                            APIRequestsError = APIRequestsError,
+                            APIRequestsFailed = APIRequestsFailed,
+                            APIRequestsExecuting = APIRequestsExecuting,
+                            APIRequestsQueued = APIRequestsQueued,
+                            APIRequestsTime = APIRequestsTime,
+                            ServerUnixTimeUtc = ServerUnixTimeUtc
                         }, success, onError);
                 } else throw new Exception("Caller already in use");
             }

@@ -9,13 +9,13 @@ namespace PlayerIOClient.Internal
         /// PlayerIOConvert.Convert. The password and all other fields are assigned to the request
         /// unchanged, and the full result message is returned.
         /// </summary>
-        public PlayerIOChannel.identifier542 SimpleConnect(
+        public PlayerIOChannel.SimpleConnectOutput SimpleConnect(
             string gameId, string usernameOrEmail, string password,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            return Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.identifier542, PlayerIOError>(
+            return Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.SimpleConnectOutput, PlayerIOError>(
                 400,
                 new PlayerIOChannel.SimpleConnectArgs()
                 {
@@ -38,9 +38,9 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<PlayerIOChannel.identifier542> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.SimpleConnectOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.identifier542, PlayerIOError>(
+            Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.SimpleConnectOutput, PlayerIOError>(
                 400,
                 new PlayerIOChannel.SimpleConnectArgs()
                 {
@@ -61,7 +61,7 @@ namespace PlayerIOClient.Internal
         /// call's errors. extraData and clientInfo both go through PlayerIOConvert.Convert, and
         /// partnerId and the captcha fields are sent unchanged.
         /// </summary>
-        public PlayerIOChannel.identifier562 SimpleRegister(
+        public PlayerIOChannel.SimpleRegisterOutput SimpleRegister(
             string gameId, string username, string password, string email,
             string captchaKey, string captchaValue,
             Dictionary<string, string> extraData, string partnerId,
@@ -69,21 +69,21 @@ namespace PlayerIOClient.Internal
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            return Call<PlayerIOChannel.identifier550, PlayerIOChannel.identifier562, PlayerIORegistrationError>(
+            return Call<PlayerIOChannel.SimpleRegisterArgs, PlayerIOChannel.SimpleRegisterOutput, PlayerIORegistrationError>(
                 403,
-                new PlayerIOChannel.identifier550()
+                new PlayerIOChannel.SimpleRegisterArgs()
                 {
-                    identifier551 = gameId,
-                    identifier552 = username,
-                    identifier553 = password,
-                    identifier554 = email,
-                    identifier555 = captchaKey,
-                    identifier556 = captchaValue,
-                    identifier557 = Internal.PlayerIOConvert.Convert(extraData),
-                    identifier558 = partnerId,
-                    identifier559 = playerInsightSegments,
-                    identifier560 = clientAPI,
-                    identifier561 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId,
+                    Username = username,
+                    Password = password,
+                    Email = email,
+                    CaptchaKey = captchaKey,
+                    CaptchaValue = captchaValue,
+                    ExtraData = Internal.PlayerIOConvert.Convert(extraData),
+                    PartnerId = partnerId,
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
         }
@@ -99,40 +99,40 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<PlayerIOChannel.identifier562> onSuccess, Callback<PlayerIORegistrationError> onError)
+            Callback<PlayerIOChannel.SimpleRegisterOutput> onSuccess, Callback<PlayerIORegistrationError> onError)
         {
-            Call<PlayerIOChannel.identifier550, PlayerIOChannel.identifier562, PlayerIORegistrationError>(
+            Call<PlayerIOChannel.SimpleRegisterArgs, PlayerIOChannel.SimpleRegisterOutput, PlayerIORegistrationError>(
                 403,
-                new PlayerIOChannel.identifier550()
+                new PlayerIOChannel.SimpleRegisterArgs()
                 {
-                    identifier551 = gameId,
-                    identifier552 = username,
-                    identifier553 = password,
-                    identifier554 = email,
-                    identifier555 = captchaKey,
-                    identifier556 = captchaValue,
-                    identifier557 = Internal.PlayerIOConvert.Convert(extraData),
-                    identifier558 = partnerId,
-                    identifier559 = playerInsightSegments,
-                    identifier560 = clientAPI,
-                    identifier561 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId,
+                    Username = username,
+                    Password = password,
+                    Email = email,
+                    CaptchaKey = captchaKey,
+                    CaptchaValue = captchaValue,
+                    ExtraData = Internal.PlayerIOConvert.Convert(extraData),
+                    PartnerId = partnerId,
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
         }
 
         /// <summary>
-        /// The reply type is identifier580, so the blocking form has nothing to return.
+        /// The reply type is SimpleRecoverPasswordOutput, so the blocking form has nothing to return.
         /// </summary>
         public void SimpleRecoverPassword(
             string gameId, string usernameOrEmail)
         {
-            Call<PlayerIOChannel.identifier577, PlayerIOChannel.identifier580, PlayerIOError>(
+            Call<PlayerIOChannel.SimpleRecoverPasswordArgs, PlayerIOChannel.SimpleRecoverPasswordOutput, PlayerIOError>(
                 406,
-                new PlayerIOChannel.identifier577()
+                new PlayerIOChannel.SimpleRecoverPasswordArgs()
                 {
-                    identifier578 = gameId, 
-                    identifier579 = usernameOrEmail
+                    GameId = gameId, 
+                    UsernameOrEmail = usernameOrEmail
                 }
             );
         }
@@ -141,16 +141,16 @@ namespace PlayerIOClient.Internal
             string gameId, string usernameOrEmail,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            // The identifier580 reply is dropped, and success is reported with the parameterless
+            // The SimpleRecoverPasswordOutput reply is dropped, and success is reported with the parameterless
             // callback. A null onSuccess stays null.
-            Call<PlayerIOChannel.identifier577, PlayerIOChannel.identifier580, PlayerIOError>(
+            Call<PlayerIOChannel.SimpleRecoverPasswordArgs, PlayerIOChannel.SimpleRecoverPasswordOutput, PlayerIOError>(
                 406,
-                new PlayerIOChannel.identifier577()
+                new PlayerIOChannel.SimpleRecoverPasswordArgs()
                 {
-                    identifier578 = gameId, 
-                    identifier579 = usernameOrEmail
+                    GameId = gameId, 
+                    UsernameOrEmail = usernameOrEmail
                 },
-                onSuccess == null ? null : new Callback<PlayerIOChannel.identifier580>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.SimpleRecoverPasswordOutput>((success) => onSuccess()), onError
             );
         }
 
@@ -158,22 +158,22 @@ namespace PlayerIOClient.Internal
         /// Sign-in with a Kongregate userId and gameAuthToken, sent unchanged. The whole reply is
         /// returned.
         /// </summary>
-        public PlayerIOChannel.identifier589 KongregateConnect(
+        public PlayerIOChannel.KongregateConnectOutput KongregateConnect(
             string gameId, string userId, string gameAuthToken,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            return Call<PlayerIOChannel.identifier582, PlayerIOChannel.identifier589, PlayerIOError>(
+            return Call<PlayerIOChannel.KongregateConnectArgs, PlayerIOChannel.KongregateConnectOutput, PlayerIOError>(
                 412,
-                new PlayerIOChannel.identifier582()
+                new PlayerIOChannel.KongregateConnectArgs()
                 {
-                    identifier583 = gameId, 
-                    identifier584 = userId, 
-                    identifier585 = gameAuthToken, 
-                    identifier586 = playerInsightSegments,
-                    identifier587 = clientAPI,
-                    identifier588 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId, 
+                    UserId = userId, 
+                    GameAuthToken = gameAuthToken, 
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
         }
@@ -183,18 +183,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<PlayerIOChannel.identifier589> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.KongregateConnectOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier582, PlayerIOChannel.identifier589, PlayerIOError>(
+            Call<PlayerIOChannel.KongregateConnectArgs, PlayerIOChannel.KongregateConnectOutput, PlayerIOError>(
                 412,
-                new PlayerIOChannel.identifier582()
+                new PlayerIOChannel.KongregateConnectArgs()
                 {
-                    identifier583 = gameId, 
-                    identifier584 = userId, 
-                    identifier585 = gameAuthToken, 
-                    identifier586 = playerInsightSegments,
-                    identifier587 = clientAPI,
-                    identifier588 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId, 
+                    UserId = userId, 
+                    GameAuthToken = gameAuthToken, 
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -204,31 +204,31 @@ namespace PlayerIOClient.Internal
         /// width and height are sent as given, with no range check in this method. The full captcha
         /// result is returned.
         /// </summary>
-        public PlayerIOChannel.identifier600 SimpleGetCaptcha(
+        public PlayerIOChannel.SimpleGetCaptchaOutput SimpleGetCaptcha(
             string gameId, int width, int height)
         {
-            return Call<PlayerIOChannel.identifier596, PlayerIOChannel.identifier600, PlayerIOError>(
+            return Call<PlayerIOChannel.SimpleGetCaptchaArgs, PlayerIOChannel.SimpleGetCaptchaOutput, PlayerIOError>(
                 415,
-                new PlayerIOChannel.identifier596()
+                new PlayerIOChannel.SimpleGetCaptchaArgs()
                 {
-                    identifier597 = gameId, 
-                    identifier598 = width, 
-                    identifier599 = height
+                    GameId = gameId, 
+                    Width = width, 
+                    Height = height
                 }
             );
         }
 
         public void SimpleGetCaptcha(
             string gameId, int width, int height,
-            Callback<PlayerIOChannel.identifier600> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.SimpleGetCaptchaOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier596, PlayerIOChannel.identifier600, PlayerIOError>(
+            Call<PlayerIOChannel.SimpleGetCaptchaArgs, PlayerIOChannel.SimpleGetCaptchaOutput, PlayerIOError>(
                 415,
-                new PlayerIOChannel.identifier596()
+                new PlayerIOChannel.SimpleGetCaptchaArgs()
                 {
-                    identifier597 = gameId, 
-                    identifier598 = width, 
-                    identifier599 = height
+                    GameId = gameId, 
+                    Width = width, 
+                    Height = height
                 },
                 onSuccess, onError
             );
@@ -237,22 +237,22 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// The accessToken and partnerId are sent unchanged, and only clientInfo is converted.
         /// </summary>
-        public PlayerIOChannel.identifier611 FacebookOAuthConnect(
+        public PlayerIOChannel.FacebookOAuthConnectOutput FacebookOAuthConnect(
             string gameId, string accessToken, string partnerId,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            return Call<PlayerIOChannel.identifier604, PlayerIOChannel.identifier611, PlayerIOError>(
+            return Call<PlayerIOChannel.FacebookOAuthConnectArgs, PlayerIOChannel.FacebookOAuthConnectOutput, PlayerIOError>(
                 418,
-                new PlayerIOChannel.identifier604()
+                new PlayerIOChannel.FacebookOAuthConnectArgs()
                 {
-                    identifier605 = gameId, 
-                    identifier606 = accessToken, 
-                    identifier607 = partnerId,
-                    identifier608 = playerInsightSegments,
-                    identifier609 = clientAPI,
-                    identifier610 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId, 
+                    AccessToken = accessToken, 
+                    PartnerId = partnerId,
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
         }
@@ -262,18 +262,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<PlayerIOChannel.identifier611> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.FacebookOAuthConnectOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier604, PlayerIOChannel.identifier611, PlayerIOError>(
+            Call<PlayerIOChannel.FacebookOAuthConnectArgs, PlayerIOChannel.FacebookOAuthConnectOutput, PlayerIOError>(
                 418,
-                new PlayerIOChannel.identifier604()
+                new PlayerIOChannel.FacebookOAuthConnectArgs()
                 {
-                    identifier605 = gameId, 
-                    identifier606 = accessToken, 
-                    identifier607 = partnerId,
-                    identifier608 = playerInsightSegments,
-                    identifier609 = clientAPI,
-                    identifier610 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId, 
+                    AccessToken = accessToken, 
+                    PartnerId = partnerId,
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );
@@ -283,22 +283,22 @@ namespace PlayerIOClient.Internal
         /// steamAppId is a string here, not a number, and it is sent with the session ticket
         /// unchanged under method id 421.
         /// </summary>
-        public PlayerIOChannel.identifier627 SteamConnect(
+        public PlayerIOChannel.SteamConnectOutput SteamConnect(
             string gameId, string steamAppId, string steamSessionTicket,
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo)
         {
-            return Call<PlayerIOChannel.identifier620, PlayerIOChannel.identifier627, PlayerIOError>(
+            return Call<PlayerIOChannel.SteamConnectArgs, PlayerIOChannel.SteamConnectOutput, PlayerIOError>(
                 421,
-                new PlayerIOChannel.identifier620()
+                new PlayerIOChannel.SteamConnectArgs()
                 {
-                    identifier621 = gameId, 
-                    identifier622 = steamAppId, 
-                    identifier623 = steamSessionTicket,
-                    identifier624 = playerInsightSegments,
-                    identifier625 = clientAPI,
-                    identifier626 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId, 
+                    SteamAppId = steamAppId, 
+                    SteamSessionTicket = steamSessionTicket,
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 }
             );
         }
@@ -308,18 +308,18 @@ namespace PlayerIOClient.Internal
             List<string> playerInsightSegments,
             string clientAPI,
             Dictionary<string, string> clientInfo,
-            Callback<PlayerIOChannel.identifier627> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.SteamConnectOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier620, PlayerIOChannel.identifier627, PlayerIOError>(
+            Call<PlayerIOChannel.SteamConnectArgs, PlayerIOChannel.SteamConnectOutput, PlayerIOError>(
                 421,
-                new PlayerIOChannel.identifier620()
+                new PlayerIOChannel.SteamConnectArgs()
                 {
-                    identifier621 = gameId, 
-                    identifier622 = steamAppId, 
-                    identifier623 = steamSessionTicket,
-                    identifier624 = playerInsightSegments,
-                    identifier625 = clientAPI,
-                    identifier626 = Internal.PlayerIOConvert.Convert(clientInfo),
+                    GameId = gameId, 
+                    SteamAppId = steamAppId, 
+                    SteamSessionTicket = steamSessionTicket,
+                    PlayerInsightSegments = playerInsightSegments,
+                    ClientAPI = clientAPI,
+                    ClientInfo = Internal.PlayerIOConvert.Convert(clientInfo),
                 },
                 onSuccess, onError
             );

@@ -1,84 +1,84 @@
 namespace PlayerIOClient.Internal {
 	public abstract partial class PlayerIOChannel {
-		public partial class identifier669 : IMessage {
-			public int identifier677 {
+		public partial class AdminGetServerStatusInput : IMessage {
+			public int FreeMemory {
 				get {
-					return rv;
+					return freeMemory;
 				}
 				set {
-					rv = value;
+					freeMemory = value;
 				}
 			}
-			public System.Collections.Generic.List<PlayerIOChannel.identifier687> identifier678 {
+			public System.Collections.Generic.List<PlayerIOChannel.identifier687> RunningRooms {
 				get {
-					return rw;
+					return runningRooms;
 				}
 				set {
-					rw = value;
+					runningRooms = value;
 				}
 			}
-			public System.Collections.Generic.List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> identifier679 {
+			public System.Collections.Generic.List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> UsedResources {
 				get {
-					return rx;
+					return usedResources;
 				}
 				set {
-					rx = value;
+					usedResources = value;
 				}
 			}
-			public uint identifier680 {
+			public uint APIRequests {
 				get {
-					return ry;
+					return aPIRequests;
 				}
 				set {
-					ry = value;
+					aPIRequests = value;
 				}
 			}
-			public uint identifier681 {
+			public uint APIRequestsError {
 				get {
-					return rz;
+					return aPIRequestsError;
 				}
 				set {
-					rz = value;
+					aPIRequestsError = value;
 				}
 			}
-			public uint identifier682 {
+			public uint APIRequestsFailed {
 				get {
-					return sa;
+					return aPIRequestsFailed;
 				}
 				set {
-					sa = value;
+					aPIRequestsFailed = value;
 				}
 			}
-			public uint identifier683 {
+			public uint APIRequestsExecuting {
 				get {
-					return sc;
+					return aPIRequestsExecuting;
 				}
 				set {
-					sc = value;
+					aPIRequestsExecuting = value;
 				}
 			}
-			public uint identifier684 {
+			public uint APIRequestsQueued {
 				get {
-					return sd;
+					return aPIRequestsQueued;
 				}
 				set {
-					sd = value;
+					aPIRequestsQueued = value;
 				}
 			}
-			public uint identifier685 {
+			public uint APIRequestsTime {
 				get {
-					return se;
+					return aPIRequestsTime;
 				}
 				set {
-					se = value;
+					aPIRequestsTime = value;
 				}
 			}
-			public long identifier686 {
+			public long ServerUnixTimeUtc {
 				get {
-					return sf;
+					return serverUnixTimeUtc;
 				}
 				set {
-					sf = value;
+					serverUnixTimeUtc = value;
 				}
 			}
 			/// <summary>
@@ -87,42 +87,42 @@ namespace PlayerIOClient.Internal {
 			/// default. An empty string is not null, so it is still written.
 			/// </summary>
 			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-				if (identifier670 != null) {
+				if (ServerId != null) {
 					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier670);
+					writer.WriteString(ServerId);
 				}
-				if (identifier671 != 0) {
+				if (AppDomains != 0) {
 					writer.WriteTag(3, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier671);
+					writer.WriteInt32(AppDomains);
 				}
-				if (identifier672 != 0) {
+				if (ServerTypes != 0) {
 					writer.WriteTag(4, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier672);
+					writer.WriteInt32(ServerTypes);
 				}
-				if (identifier673 != 0) {
+				if (MachineCPU != 0) {
 					writer.WriteTag(5, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier673);
+					writer.WriteInt32(MachineCPU);
 				}
-				if (identifier674 != 0) {
+				if (ProcessCPU != 0) {
 					writer.WriteTag(6, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier674);
+					writer.WriteInt32(ProcessCPU);
 				}
-				if (identifier675 != 0) {
+				if (MemoryUsage != 0) {
 					writer.WriteTag(7, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier675);
+					writer.WriteInt32(MemoryUsage);
 				}
-				if (identifier676 != 0) {
+				if (AvaliableMemory != 0) {
 					writer.WriteTag(8, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier676);
+					writer.WriteInt32(AvaliableMemory);
 				}
-				if (identifier677 != 0) {
+				if (FreeMemory != 0) {
 					writer.WriteTag(9, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier677);
+					writer.WriteInt32(FreeMemory);
 				}
 				// Null entries are skipped here and in CalculateSize alike. Both loops must apply
 				// the same filter, or the computed size will not match the bytes written.
-				if (identifier678 != null && identifier678.Count > 0) {
-					foreach (PlayerIOChannel.identifier687  i in identifier678) {
+				if (RunningRooms != null && RunningRooms.Count > 0) {
+					foreach (PlayerIOChannel.identifier687  i in RunningRooms) {
 						if (i != null) {
 							writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 							// The same sizeCacheId is passed to nested messages so that the length
@@ -133,43 +133,43 @@ namespace PlayerIOClient.Internal {
 						}
 					}
 				}
-				if (identifier679 != null && identifier679.Count > 0) {
-					foreach (PlayerIOChannel.AdminGetServerStatusInputUsedResource  l in identifier679) {
+				if (UsedResources != null && UsedResources.Count > 0) {
+					foreach (PlayerIOChannel.AdminGetServerStatusInputUsedResource  l in UsedResources) {
 						if (l != null) {
 							writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(l, sizeCacheId);
 						}
 					}
 				}
-				if (identifier680 != 0) {
+				if (APIRequests != 0) {
 					writer.WriteTag(13, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier680);
+					writer.WriteUInt32(APIRequests);
 				}
-				if (identifier681 != 0) {
+				if (APIRequestsError != 0) {
 					writer.WriteTag(14, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier681);
+					writer.WriteUInt32(APIRequestsError);
 				}
-				if (identifier682 != 0) {
+				if (APIRequestsFailed != 0) {
 					writer.WriteTag(15, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier682);
+					writer.WriteUInt32(APIRequestsFailed);
 				}
-				if (identifier683 != 0) {
+				if (APIRequestsExecuting != 0) {
 					writer.WriteTag(16, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier683);
+					writer.WriteUInt32(APIRequestsExecuting);
 				}
-				if (identifier684 != 0) {
+				if (APIRequestsQueued != 0) {
 					writer.WriteTag(17, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier684);
+					writer.WriteUInt32(APIRequestsQueued);
 				}
-				if (identifier685 != 0) {
+				if (APIRequestsTime != 0) {
 					writer.WriteTag(18, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier685);
+					writer.WriteUInt32(APIRequestsTime);
 				}
 				// Field 19 is a signed 64-bit varint. Zero is treated as unset and omitted like
 				// every other numeric field.
-				if (identifier686 != 0) {
+				if (ServerUnixTimeUtc != 0) {
 					writer.WriteTag(19, WireFormat.WireType.Varint);
-					writer.WriteInt64(identifier686);
+					writer.WriteInt64(ServerUnixTimeUtc);
 				}
 			}
 			/// <summary>
@@ -187,56 +187,56 @@ namespace PlayerIOClient.Internal {
 					switch (num2) {
 					case 2:
 						if (type == WireFormat.WireType.LengthDelimited) {
-							identifier670 = reader.ReadString();
+							ServerId = reader.ReadString();
 						} else {
 							throw new ProtocolErrors.ParseException(2, "ServerId");
 						}
 						break;
 					case 3:
 						if (type == WireFormat.WireType.Varint) {
-							identifier671 = reader.ReadInt32();
+							AppDomains = reader.ReadInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(3, "AppDomains");
 						}
 						break;
 					case 4:
 						if (type == WireFormat.WireType.Varint) {
-							identifier672 = reader.ReadInt32();
+							ServerTypes = reader.ReadInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(4, "ServerTypes");
 						}
 						break;
 					case 5:
 						if (type == WireFormat.WireType.Varint) {
-							identifier673 = reader.ReadInt32();
+							MachineCPU = reader.ReadInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(5, "MachineCPU");
 						}
 						break;
 					case 6:
 						if (type == WireFormat.WireType.Varint) {
-							identifier674 = reader.ReadInt32();
+							ProcessCPU = reader.ReadInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(6, "ProcessCPU");
 						}
 						break;
 					case 7:
 						if (type == WireFormat.WireType.Varint) {
-							identifier675 = reader.ReadInt32();
+							MemoryUsage = reader.ReadInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(7, "MemoryUsage");
 						}
 						break;
 					case 8:
 						if (type == WireFormat.WireType.Varint) {
-							identifier676 = reader.ReadInt32();
+							AvaliableMemory = reader.ReadInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(8, "AvaliableMemory");
 						}
 						break;
 					case 9:
 						if (type == WireFormat.WireType.Varint) {
-							identifier677 = reader.ReadInt32();
+							FreeMemory = reader.ReadInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(9, "FreeMemory");
 						}
@@ -246,71 +246,71 @@ namespace PlayerIOClient.Internal {
 							// Repeated entries are appended to whatever list is already present.
 							// Deserializing into an instance that already holds data therefore
 							// accumulates entries instead of replacing them.
-							if (identifier678 == null) {
-								identifier678 = new System.Collections.Generic.List<PlayerIOChannel.identifier687>();
+							if (RunningRooms == null) {
+								RunningRooms = new System.Collections.Generic.List<PlayerIOChannel.identifier687>();
 							}
 							// Each occurrence of tag 11 carries one length-delimited room message.
 							// A report with three rooms holds three separate tag 11 entries.
-							identifier678.Add(reader.ReadMessage(new PlayerIOChannel.identifier687()));
+							RunningRooms.Add(reader.ReadMessage(new PlayerIOChannel.identifier687()));
 						} else {
 							throw new ProtocolErrors.ParseException(11, "RunningRooms");
 						}
 						break;
 					case 12:
 						if (type == WireFormat.WireType.LengthDelimited) {
-							if (identifier679 == null) {
-								identifier679 = new System.Collections.Generic.List<PlayerIOChannel.AdminGetServerStatusInputUsedResource>();
+							if (UsedResources == null) {
+								UsedResources = new System.Collections.Generic.List<PlayerIOChannel.AdminGetServerStatusInputUsedResource>();
 							}
-							identifier679.Add(reader.ReadMessage(new PlayerIOChannel.AdminGetServerStatusInputUsedResource()));
+							UsedResources.Add(reader.ReadMessage(new PlayerIOChannel.AdminGetServerStatusInputUsedResource()));
 						} else {
 							throw new ProtocolErrors.ParseException(12, "UsedResources");
 						}
 						break;
 					case 13:
 						if (type == WireFormat.WireType.Varint) {
-							identifier680 = reader.ReadUInt32();
+							APIRequests = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(13, "APIRequests");
 						}
 						break;
 					case 14:
 						if (type == WireFormat.WireType.Varint) {
-							identifier681 = reader.ReadUInt32();
+							APIRequestsError = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(14, "APIRequestsError");
 						}
 						break;
 					case 15:
 						if (type == WireFormat.WireType.Varint) {
-							identifier682 = reader.ReadUInt32();
+							APIRequestsFailed = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(15, "APIRequestsFailed");
 						}
 						break;
 					case 16:
 						if (type == WireFormat.WireType.Varint) {
-							identifier683 = reader.ReadUInt32();
+							APIRequestsExecuting = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(16, "APIRequestsExecuting");
 						}
 						break;
 					case 17:
 						if (type == WireFormat.WireType.Varint) {
-							identifier684 = reader.ReadUInt32();
+							APIRequestsQueued = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(17, "APIRequestsQueued");
 						}
 						break;
 					case 18:
 						if (type == WireFormat.WireType.Varint) {
-							identifier685 = reader.ReadUInt32();
+							APIRequestsTime = reader.ReadUInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(18, "APIRequestsTime");
 						}
 						break;
 					case 19:
 						if (type == WireFormat.WireType.Varint) {
-							identifier686 = reader.ReadInt64();
+							ServerUnixTimeUtc = reader.ReadInt64();
 						} else {
 							throw new ProtocolErrors.ParseException(19, "ServerUnixTimeUtc");
 						}
@@ -331,64 +331,64 @@ namespace PlayerIOClient.Internal {
 					return cachedSize;
 				}
 				int num = 0;
-				if (identifier670 != null) {
-					num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier670);
+				if (ServerId != null) {
+					num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(ServerId);
 				}
-				if (identifier671 != 0) {
-					num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(identifier671);
+				if (AppDomains != 0) {
+					num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(AppDomains);
 				}
-				if (identifier672 != 0) {
-					num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(identifier672);
+				if (ServerTypes != 0) {
+					num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(ServerTypes);
 				}
-				if (identifier673 != 0) {
-					num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetInt32Size(identifier673);
+				if (MachineCPU != 0) {
+					num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetInt32Size(MachineCPU);
 				}
-				if (identifier674 != 0) {
-					num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetInt32Size(identifier674);
+				if (ProcessCPU != 0) {
+					num += ProtocolSize.GetTagSize(6) + ProtocolSize.GetInt32Size(ProcessCPU);
 				}
-				if (identifier675 != 0) {
-					num += ProtocolSize.GetTagSize(7) + ProtocolSize.GetInt32Size(identifier675);
+				if (MemoryUsage != 0) {
+					num += ProtocolSize.GetTagSize(7) + ProtocolSize.GetInt32Size(MemoryUsage);
 				}
-				if (identifier676 != 0) {
-					num += ProtocolSize.GetTagSize(8) + ProtocolSize.GetInt32Size(identifier676);
+				if (AvaliableMemory != 0) {
+					num += ProtocolSize.GetTagSize(8) + ProtocolSize.GetInt32Size(AvaliableMemory);
 				}
-				if (identifier677 != 0) {
-					num += ProtocolSize.GetTagSize(9) + ProtocolSize.GetInt32Size(identifier677);
+				if (FreeMemory != 0) {
+					num += ProtocolSize.GetTagSize(9) + ProtocolSize.GetInt32Size(FreeMemory);
 				}
-				if (identifier678 != null && identifier678.Count > 0) {
-					foreach (PlayerIOChannel.identifier687  i in identifier678) {
+				if (RunningRooms != null && RunningRooms.Count > 0) {
+					foreach (PlayerIOChannel.identifier687  i in RunningRooms) {
 						if (i != null) {
 							num += ProtocolSize.GetTagSize(11) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
 					}
 				}
-				if (identifier679 != null && identifier679.Count > 0) {
-					foreach (PlayerIOChannel.AdminGetServerStatusInputUsedResource  l in identifier679) {
+				if (UsedResources != null && UsedResources.Count > 0) {
+					foreach (PlayerIOChannel.AdminGetServerStatusInputUsedResource  l in UsedResources) {
 						if (l != null) {
 							num += ProtocolSize.GetTagSize(12) + ProtocolSize.GetMessageSize(l, sizeCacheId);
 						}
 					}
 				}
-				if (identifier680 != 0) {
-					num += ProtocolSize.GetTagSize(13) + ProtocolSize.GetUInt32Size(identifier680);
+				if (APIRequests != 0) {
+					num += ProtocolSize.GetTagSize(13) + ProtocolSize.GetUInt32Size(APIRequests);
 				}
-				if (identifier681 != 0) {
-					num += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(identifier681);
+				if (APIRequestsError != 0) {
+					num += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(APIRequestsError);
 				}
-				if (identifier682 != 0) {
-					num += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(identifier682);
+				if (APIRequestsFailed != 0) {
+					num += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(APIRequestsFailed);
 				}
-				if (identifier683 != 0) {
-					num += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(identifier683);
+				if (APIRequestsExecuting != 0) {
+					num += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(APIRequestsExecuting);
 				}
-				if (identifier684 != 0) {
-					num += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(identifier684);
+				if (APIRequestsQueued != 0) {
+					num += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(APIRequestsQueued);
 				}
-				if (identifier685 != 0) {
-					num += ProtocolSize.GetTagSize(18) + ProtocolSize.GetUInt32Size(identifier685);
+				if (APIRequestsTime != 0) {
+					num += ProtocolSize.GetTagSize(18) + ProtocolSize.GetUInt32Size(APIRequestsTime);
 				}
-				if (identifier686 != 0) {
-					num += ProtocolSize.GetTagSize(19) + ProtocolSize.GetInt64Size(identifier686);
+				if (ServerUnixTimeUtc != 0) {
+					num += ProtocolSize.GetTagSize(19) + ProtocolSize.GetInt64Size(ServerUnixTimeUtc);
 				}
 				// The id is stored only after the full sum is computed. An exception thrown
 				// partway through therefore leaves the previous cache intact.

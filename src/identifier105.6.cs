@@ -191,10 +191,10 @@ namespace PlayerIOClient.Internal {
 			}
 		}
 		/// <summary>
-		/// Same six-field layout and field numbers as identifier562. Both are read and written by
+		/// Same six-field layout and field numbers as SimpleRegisterOutput. Both are read and written by
 		/// identical code, so any change to one format has to be made in both to keep them alike.
 		/// </summary>
-		public class identifier542 : IMessage {
+		public class SimpleConnectOutput : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private string token;
@@ -204,27 +204,27 @@ namespace PlayerIOClient.Internal {
 			private string partnerId;
 			private PlayerIOChannel.PlayerInsightState playerInsightState;
 	
-			public string identifier543 {
+			public string Token {
 				get { return token; }
 				set { token = value; }
 			}
-			public string identifier544 {
+			public string UserId {
 				get { return userId; }
 				set { userId = value; }
 			}
-			public bool identifier545 {
+			public bool ShowBranding {
 				get { return showBranding; }
 				set { showBranding = value; }
 			}
-			public string identifier546 {
+			public string GameFSRedirectMap {
 				get { return gameFSRedirectMap; }
 				set { gameFSRedirectMap = value; }
 			}
-			public string identifier547 {
+			public string PartnerId {
 				get { return partnerId; }
 				set { partnerId = value; }
 			}
-			public PlayerIOChannel.PlayerInsightState identifier548 {
+			public PlayerIOChannel.PlayerInsightState PlayerInsightState {
 				get { return playerInsightState; }
 				set { playerInsightState = value; }
 			}
@@ -360,7 +360,7 @@ namespace PlayerIOClient.Internal {
 		/// Convert. The public fields are read at call time, so changing them between calls changes
 		/// the next request.
 		/// </summary>
-		public abstract class identifier549<T> {
+		public abstract class SimpleConnectCaller<T> {
 			public PlayerIOChannel Channel;
 			private bool inUse;
 			private Callback<T> onSuccess;
@@ -376,7 +376,7 @@ namespace PlayerIOClient.Internal {
 			/// exception thrown here reaches the caller of Call, or whoever delivers the success
 			/// callback.
 			/// </summary>
-			public abstract T Convert(PlayerIOChannel.identifier542 output);
+			public abstract T Convert(PlayerIOChannel.SimpleConnectOutput output);
 
 			/// <summary>
 			/// Does not check or set inUse. A synchronous call can therefore run even while a
@@ -387,7 +387,7 @@ namespace PlayerIOClient.Internal {
 				// Both paths send the same request number and build the request the same way. Keep
 				// the two in step when adding a field. The PlayerInsightSegments list is passed by
 				// reference, not copied.
-				return Convert(Channel.Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.identifier542, PlayerIOError>(400, new PlayerIOChannel.SimpleConnectArgs() {
+				return Convert(Channel.Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.SimpleConnectOutput, PlayerIOError>(400, new PlayerIOChannel.SimpleConnectArgs() {
 							GameId = GameId,
 							UsernameOrEmail = UsernameOrEmail,
 							Password = Password,
@@ -409,14 +409,14 @@ namespace PlayerIOClient.Internal {
 					// finds onSuccess stored.
 					inUse = true;
 					this.onSuccess = onSuccess;
-					Channel.Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.identifier542, PlayerIOError>(400, new PlayerIOChannel.SimpleConnectArgs() {
+					Channel.Call<PlayerIOChannel.SimpleConnectArgs, PlayerIOChannel.SimpleConnectOutput, PlayerIOError>(400, new PlayerIOChannel.SimpleConnectArgs() {
 							GameId = GameId,
 							UsernameOrEmail = UsernameOrEmail,
 							Password = Password,
 							PlayerInsightSegments = PlayerInsightSegments,
 							ClientAPI = ClientAPI,
 							ClientInfo = PlayerIOConvert.Convert(ClientInfo)
-					}, new Callback<PlayerIOChannel.identifier542>(success), onError);
+					}, new Callback<PlayerIOChannel.SimpleConnectOutput>(success), onError);
 				}
 			}
 
@@ -424,7 +424,7 @@ namespace PlayerIOClient.Internal {
 			/// Convert always runs, even with no success callback. A null onSuccess just drops the
 			/// result.
 			/// </summary>
-			private void success(PlayerIOChannel.identifier542 output) {
+			private void success(PlayerIOChannel.SimpleConnectOutput output) {
 				T result = Convert(output);
 				if (onSuccess != null) onSuccess(result);
 			}
@@ -434,7 +434,7 @@ namespace PlayerIOClient.Internal {
 		/// entries, and 6 and 7 hold the two captcha strings, so the wire order is 1, 2, 3, 4, 6,
 		/// 7, 5, 8, 9, 10, 11.
 		/// </summary>
-		public class identifier550 : IMessage {
+		public class SimpleRegisterArgs : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private string gameId;
@@ -449,47 +449,47 @@ namespace PlayerIOClient.Internal {
 			private string clientAPI;
 			private List<PlayerIOChannel.KeyValuePair> clientInfo;
 	
-			public string identifier551 {
+			public string GameId {
 				get { return gameId; }
 				set { gameId = value; }
 			}
-			public string identifier552 {
+			public string Username {
 				get { return username; }
 				set { username = value; }
 			}
-			public string identifier553 {
+			public string Password {
 				get { return password; }
 				set { password = value; }
 			}
-			public string identifier554 {
+			public string Email {
 				get { return email; }
 				set { email = value; }
 			}
-			public string identifier555 {
+			public string CaptchaKey {
 				get { return captchaKey; }
 				set { captchaKey = value; }
 			}
-			public string identifier556 {
+			public string CaptchaValue {
 				get { return captchaValue; }
 				set { captchaValue = value; }
 			}
-			public List<PlayerIOChannel.KeyValuePair> identifier557 {
+			public List<PlayerIOChannel.KeyValuePair> ExtraData {
 				get { return extraData; }
 				set { extraData = value; }
 			}
-			public string identifier558 {
+			public string PartnerId {
 				get { return partnerId; }
 				set { partnerId = value; }
 			}
-			public List<string> identifier559 {
+			public List<string> PlayerInsightSegments {
 				get { return playerInsightSegments; }
 				set { playerInsightSegments = value; }
 			}
-			public string identifier560 {
+			public string ClientAPI {
 				get { return clientAPI; }
 				set { clientAPI = value; }
 			}
-			public List<PlayerIOChannel.KeyValuePair> identifier561 {
+			public List<PlayerIOChannel.KeyValuePair> ClientInfo {
 				get { return clientInfo; }
 				set { clientInfo = value; }
 			}
@@ -736,10 +736,10 @@ namespace PlayerIOClient.Internal {
 			}
 		}
 		/// <summary>
-		/// Same layout, field numbers and rules as identifier542, including omitting a false field
+		/// Same layout, field numbers and rules as SimpleConnectOutput, including omitting a false field
 		/// 3 and reading field 6 as one replaceable message.
 		/// </summary>
-		public class identifier562 : IMessage {
+		public class SimpleRegisterOutput : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private string token;
@@ -749,27 +749,27 @@ namespace PlayerIOClient.Internal {
 			private string partnerId;
 			private PlayerIOChannel.PlayerInsightState playerInsightState;
 	
-			public string identifier563 {
+			public string Token {
 				get { return token; }
 				set { token = value; }
 			}
-			public string identifier564 {
+			public string UserId {
 				get { return userId; }
 				set { userId = value; }
 			}
-			public bool identifier565 {
+			public bool ShowBranding {
 				get { return showBranding; }
 				set { showBranding = value; }
 			}
-			public string identifier566 {
+			public string GameFSRedirectMap {
 				get { return gameFSRedirectMap; }
 				set { gameFSRedirectMap = value; }
 			}
-			public string identifier567 {
+			public string PartnerId {
 				get { return partnerId; }
 				set { partnerId = value; }
 			}
-			public PlayerIOChannel.PlayerInsightState identifier568 {
+			public PlayerIOChannel.PlayerInsightState PlayerInsightState {
 				get { return playerInsightState; }
 				set { playerInsightState = value; }
 			}
@@ -784,7 +784,7 @@ namespace PlayerIOClient.Internal {
 					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
 					writer.WriteString(userId);
 				}
-				// Omitted when false, as in identifier542. A reader's default of false makes the
+				// Omitted when false, as in SimpleConnectOutput. A reader's default of false makes the
 				// absence mean false.
 				if (showBranding != false) {
 					writer.WriteTag(3, WireFormat.WireType.Varint);
@@ -894,31 +894,31 @@ namespace PlayerIOClient.Internal {
 				return _size;
 			}
 		}
-		public partial class identifier569 : IMessage {
+		public partial class RegistrationErrorOutput : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
-			private int number;
-			private string firstText;
-			private string secondText;
-			private string thirdText;
-			private string oo;
-			private string op;
+			private int errorCode;
+			private string message;
+			private string usernameError;
+			private string passwordError;
+			private string emailError;
+			private string captchaError;
 	
-			public int identifier570 {
-				get { return number; }
-				set { number = value; }
+			public int ErrorCode {
+				get { return errorCode; }
+				set { errorCode = value; }
 			}
-			public string identifier571 {
-				get { return firstText; }
-				set { firstText = value; }
+			public string Message {
+				get { return message; }
+				set { message = value; }
 			}
-			public string identifier572 {
-				get { return secondText; }
-				set { secondText = value; }
+			public string UsernameError {
+				get { return usernameError; }
+				set { usernameError = value; }
 			}
-			public string identifier573 {
-				get { return thirdText; }
-				set { thirdText = value; }
+			public string PasswordError {
+				get { return passwordError; }
+				set { passwordError = value; }
 			}
 		}
 	}

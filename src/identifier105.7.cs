@@ -10,17 +10,17 @@ namespace PlayerIOClient.Internal
 {
 public abstract partial class PlayerIOChannel
 {
-	public partial class identifier569 : IMessage
+	public partial class RegistrationErrorOutput : IMessage
 	{
-		public string identifier574
+		public string EmailError
 		{
-			get { return oo; }
-			set { oo = value; }
+			get { return emailError; }
+			set { emailError = value; }
 		}
-		public string identifier575
+		public string CaptchaError
 		{
-			get { return op; }
-			set { op = value; }
+			get { return captchaError; }
+			set { captchaError = value; }
 		}
 		/// <summary>
 		/// Fields are written in ascending tag order, and default values (0, null) are left out.
@@ -29,29 +29,29 @@ public abstract partial class PlayerIOChannel
 		/// </summary>
 		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
-			if (identifier570 != 0) {
+			if (ErrorCode != 0) {
 				writer.WriteTag(1, WireFormat.WireType.Varint);
-				writer.WriteInt32(identifier570);
+				writer.WriteInt32(ErrorCode);
 			}
-			if (identifier571 != null) {
+			if (Message != null) {
 				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier571);
+				writer.WriteString(Message);
 			}
-			if (identifier572 != null) {
+			if (UsernameError != null) {
 				writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier572);
+				writer.WriteString(UsernameError);
 			}
-			if (identifier573 != null) {
+			if (PasswordError != null) {
 				writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier573);
+				writer.WriteString(PasswordError);
 			}
-			if (identifier574 != null) {
+			if (EmailError != null) {
 				writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier574);
+				writer.WriteString(EmailError);
 			}
-			if (identifier575 != null) {
+			if (CaptchaError != null) {
 				writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier575);
+				writer.WriteString(CaptchaError);
 			}
 		}
 		/// <summary>
@@ -69,7 +69,7 @@ public abstract partial class PlayerIOChannel
 					case 1:
 					{
 						if (wireType == WireFormat.WireType.Varint)
-							identifier570 = reader.ReadInt32();
+							ErrorCode = reader.ReadInt32();
 						else {
 							// A known tag with the wrong wire type is treated as corrupt input,
 							// not skipped. The exception carries the tag and the field name for
@@ -81,7 +81,7 @@ public abstract partial class PlayerIOChannel
 					case 2:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier571 = reader.ReadString();
+							Message = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(2, "Message");
 						}
@@ -90,7 +90,7 @@ public abstract partial class PlayerIOChannel
 					case 3:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier572 = reader.ReadString();
+							UsernameError = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(3, "UsernameError");
 						}
@@ -99,7 +99,7 @@ public abstract partial class PlayerIOChannel
 					case 4:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier573 = reader.ReadString();
+							PasswordError = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(4, "PasswordError");
 						}
@@ -108,7 +108,7 @@ public abstract partial class PlayerIOChannel
 					case 5:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier574 = reader.ReadString();
+							EmailError = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(5, "EmailError");
 						}
@@ -117,7 +117,7 @@ public abstract partial class PlayerIOChannel
 					case 6:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier575 = reader.ReadString();
+							CaptchaError = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(6, "CaptchaError");
 						}
@@ -143,18 +143,18 @@ public abstract partial class PlayerIOChannel
 			int size = 0;
 			// The guards mirror Serialize exactly. For example, ErrorCode 0 costs nothing and is
 			// not written, so the reader sees it as absent and leaves 0.
-			if (identifier570 != 0)
-				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetInt32Size(identifier570);
-			if (identifier571 != null)
-				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier571);
-			if (identifier572 != null)
-				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier572);
-			if (identifier573 != null)
-				size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier573);
-			if (identifier574 != null)
-				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier574);
-			if (identifier575 != null)
-				size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetStringSize(identifier575);
+			if (ErrorCode != 0)
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetInt32Size(ErrorCode);
+			if (Message != null)
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(Message);
+			if (UsernameError != null)
+				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(UsernameError);
+			if (PasswordError != null)
+				size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(PasswordError);
+			if (EmailError != null)
+				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(EmailError);
+			if (CaptchaError != null)
+				size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetStringSize(CaptchaError);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
@@ -165,7 +165,7 @@ public abstract partial class PlayerIOChannel
 	/// PlayerIORegistrationError rather than the plain PlayerIOError used by the other callers
 	/// here. Subclasses decide what T is through Convert.
 	/// </summary>
-	public abstract class identifier576<T>
+	public abstract class SimpleRegisterCaller<T>
 	{
 		public PlayerIOChannel Channel;
 		private bool inUse;
@@ -181,26 +181,26 @@ public abstract partial class PlayerIOChannel
 		public List<string> PlayerInsightSegments;
 		public string ClientAPI;
 		public Dictionary<string, string> ClientInfo;
-		public abstract T Convert(PlayerIOChannel.identifier562 output);
+		public abstract T Convert(PlayerIOChannel.SimpleRegisterOutput output);
 		/// <summary>
 		/// Blocking variant. The reply is converted on the calling thread and any Convert failure
 		/// surfaces to the caller directly.
 		/// </summary>
 		public T Call()
 		{
-			identifier562 output = Channel.Call<PlayerIOChannel.identifier550, PlayerIOChannel.identifier562, PlayerIORegistrationError>(403, new PlayerIOChannel.identifier550
+			SimpleRegisterOutput output = Channel.Call<PlayerIOChannel.SimpleRegisterArgs, PlayerIOChannel.SimpleRegisterOutput, PlayerIORegistrationError>(403, new PlayerIOChannel.SimpleRegisterArgs
 			{
-				identifier551 = GameId,
-				identifier552 = Username,
-				identifier553 = Password,
-				identifier554 = Email,
-				identifier555 = CaptchaKey,
-				identifier556 = CaptchaValue,
-				identifier557 = PlayerIOConvert.Convert(ExtraData),
-				identifier558 = PartnerId,
-				identifier559 = PlayerInsightSegments,
-				identifier560 = ClientAPI,
-				identifier561 = PlayerIOConvert.Convert(ClientInfo)
+				GameId = GameId,
+				Username = Username,
+				Password = Password,
+				Email = Email,
+				CaptchaKey = CaptchaKey,
+				CaptchaValue = CaptchaValue,
+				ExtraData = PlayerIOConvert.Convert(ExtraData),
+				PartnerId = PartnerId,
+				PlayerInsightSegments = PlayerInsightSegments,
+				ClientAPI = ClientAPI,
+				ClientInfo = PlayerIOConvert.Convert(ClientInfo)
 			});
 			return Convert(output);
 		}
@@ -216,20 +216,20 @@ public abstract partial class PlayerIOChannel
 				this.onSuccess = onSuccess;
 				// The request object is built from the public fields at this moment, so changing
 				// them after this point does not affect what is sent.
-				Channel.Call<PlayerIOChannel.identifier550, PlayerIOChannel.identifier562, PlayerIORegistrationError>(403, new PlayerIOChannel.identifier550
+				Channel.Call<PlayerIOChannel.SimpleRegisterArgs, PlayerIOChannel.SimpleRegisterOutput, PlayerIORegistrationError>(403, new PlayerIOChannel.SimpleRegisterArgs
 				{
-					identifier551 = GameId,
-					identifier552 = Username,
-					identifier553 = Password,
-					identifier554 = Email,
-					identifier555 = CaptchaKey,
-					identifier556 = CaptchaValue,
-					identifier557 = PlayerIOConvert.Convert(ExtraData),
-					identifier558 = PartnerId,
-					identifier559 = PlayerInsightSegments,
-					identifier560 = ClientAPI,
-					identifier561 = PlayerIOConvert.Convert(ClientInfo)
-				}, new Callback<identifier562>(success), onError);
+					GameId = GameId,
+					Username = Username,
+					Password = Password,
+					Email = Email,
+					CaptchaKey = CaptchaKey,
+					CaptchaValue = CaptchaValue,
+					ExtraData = PlayerIOConvert.Convert(ExtraData),
+					PartnerId = PartnerId,
+					PlayerInsightSegments = PlayerInsightSegments,
+					ClientAPI = ClientAPI,
+					ClientInfo = PlayerIOConvert.Convert(ClientInfo)
+				}, new Callback<SimpleRegisterOutput>(success), onError);
 			} else {
 				throw new Exception("Caller already in use");
 			}
@@ -238,20 +238,20 @@ public abstract partial class PlayerIOChannel
 		/// Convert runs before the user callback. A null onSuccess still performs the conversion,
 		/// and its result is then dropped.
 		/// </summary>
-		private void success(PlayerIOChannel.identifier562 output)
+		private void success(PlayerIOChannel.SimpleRegisterOutput output)
 		{
 			T ret = Convert(output);
 			if (onSuccess != null) onSuccess(ret);
 		}
 	}
-	public class identifier577 : IMessage
+	public class SimpleRecoverPasswordArgs : IMessage
 	{
-		public string identifier578
+		public string GameId
 		{
 			get { return gameId; }
 			set { gameId = value; }
 		}
-		public string identifier579
+		public string UsernameOrEmail
 		{
 			get { return usernameOrEmail; }
 			set { usernameOrEmail = value; }
@@ -262,13 +262,13 @@ public abstract partial class PlayerIOChannel
 		/// </summary>
 		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
-			if (identifier578 != null) {
+			if (GameId != null) {
 				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier578);
+				writer.WriteString(GameId);
 			}
-			if (identifier579 != null) {
+			if (UsernameOrEmail != null) {
 				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier579);
+				writer.WriteString(UsernameOrEmail);
 			}
 		}
 		public new void Deserialize(ProtocolReader reader)
@@ -282,7 +282,7 @@ public abstract partial class PlayerIOChannel
 					case 1:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier578 = reader.ReadString();
+							GameId = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(1, "GameId");
 						}
@@ -291,7 +291,7 @@ public abstract partial class PlayerIOChannel
 					case 2:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier579 = reader.ReadString();
+							UsernameOrEmail = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(2, "UsernameOrEmail");
 						}
@@ -317,10 +317,10 @@ public abstract partial class PlayerIOChannel
 			if (cachedSizeId == sizeCacheId)
 				return cachedSize;
 			int size = 0;
-			if (identifier578 != null)
-				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier578);
-			if (identifier579 != null)
-				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier579);
+			if (GameId != null)
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(GameId);
+			if (UsernameOrEmail != null)
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(UsernameOrEmail);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
@@ -330,7 +330,7 @@ public abstract partial class PlayerIOChannel
 	/// A message with no fields. It serializes to zero bytes and its size is always 0. Deserialize
 	/// consumes and discards anything the server sends.
 	/// </summary>
-	public class identifier580 : IMessage
+	public class SimpleRecoverPasswordOutput : IMessage
 	{
 		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
@@ -365,7 +365,7 @@ public abstract partial class PlayerIOChannel
 	/// Wraps remote call 406 for a user given by name or email. The reply has no content, so
 	/// success is signalled only by the call returning, or by the parameterless callback.
 	/// </summary>
-	public class identifier581
+	public class SimpleRecoverPasswordCaller
 	{
 		public PlayerIOChannel Channel;
 		private bool inUse;
@@ -376,10 +376,10 @@ public abstract partial class PlayerIOChannel
 		{
 			// The empty reply is not used further. Reaching this line without an exception is the
 			// only result.
-			PlayerIOChannel.identifier580 output = Channel.Call<PlayerIOChannel.identifier577, PlayerIOChannel.identifier580, PlayerIOError>(406, new PlayerIOChannel.identifier577
+			PlayerIOChannel.SimpleRecoverPasswordOutput output = Channel.Call<PlayerIOChannel.SimpleRecoverPasswordArgs, PlayerIOChannel.SimpleRecoverPasswordOutput, PlayerIOError>(406, new PlayerIOChannel.SimpleRecoverPasswordArgs
 			{
-				identifier578 = GameId,
-				identifier579 = UsernameOrEmail
+				GameId = GameId,
+				UsernameOrEmail = UsernameOrEmail
 			});
 		}
 		public void CallAsync(Callback onSuccess, Callback<PlayerIOError> onError)
@@ -387,11 +387,11 @@ public abstract partial class PlayerIOChannel
 			if (inUse == false) {
 				inUse = true;
 				this.onSuccess = onSuccess;
-				Channel.Call<PlayerIOChannel.identifier577, PlayerIOChannel.identifier580, PlayerIOError>(406, new PlayerIOChannel.identifier577
+				Channel.Call<PlayerIOChannel.SimpleRecoverPasswordArgs, PlayerIOChannel.SimpleRecoverPasswordOutput, PlayerIOError>(406, new PlayerIOChannel.SimpleRecoverPasswordArgs
 				{
-					identifier578 = GameId,
-					identifier579 = UsernameOrEmail
-				}, new Callback<identifier580>(success), onError);
+					GameId = GameId,
+					UsernameOrEmail = UsernameOrEmail
+				}, new Callback<SimpleRecoverPasswordOutput>(success), onError);
 			} else {
 				throw new Exception("Caller already in use");
 			}
@@ -399,39 +399,39 @@ public abstract partial class PlayerIOChannel
 		/// <summary>
 		/// The reply message carries nothing, so it is ignored and only the completion is reported.
 		/// </summary>
-		private void success(PlayerIOChannel.identifier580 output)
+		private void success(PlayerIOChannel.SimpleRecoverPasswordOutput output)
 		{
 			if (onSuccess != null) onSuccess();
 		}
 	}
-	public class identifier582 : IMessage
+	public class KongregateConnectArgs : IMessage
 	{
-		public string identifier583
+		public string GameId
 		{
 			get { return gameId; }
 			set { gameId = value; }
 		}
-		public string identifier584
+		public string UserId
 		{
 			get { return userId; }
 			set { userId = value; }
 		}
-		public string identifier585
+		public string GameAuthToken
 		{
 			get { return gameAuthToken; }
 			set { gameAuthToken = value; }
 		}
-		public List<string> identifier586
+		public List<string> PlayerInsightSegments
 		{
 			get { return playerInsightSegments; }
 			set { playerInsightSegments = value; }
 		}
-		public string identifier587
+		public string ClientAPI
 		{
 			get { return clientApi; }
 			set { clientApi = value; }
 		}
-		public List<PlayerIOChannel.KeyValuePair> identifier588
+		public List<PlayerIOChannel.KeyValuePair> ClientInfo
 		{
 			get { return clientInfo; }
 			set { clientInfo = value; }
@@ -442,20 +442,20 @@ public abstract partial class PlayerIOChannel
 		/// </summary>
 		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
-			if (identifier583 != null) {
+			if (GameId != null) {
 				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier583);
+				writer.WriteString(GameId);
 			}
-			if (identifier584 != null) {
+			if (UserId != null) {
 				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier584);
+				writer.WriteString(UserId);
 			}
-			if (identifier585 != null) {
+			if (GameAuthToken != null) {
 				writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier585);
+				writer.WriteString(GameAuthToken);
 			}
-			if (identifier586 != null && identifier586.Count > 0) {
-				foreach (string element in identifier586) {
+			if (PlayerInsightSegments != null && PlayerInsightSegments.Count > 0) {
+				foreach (string element in PlayerInsightSegments) {
 					// Null elements are dropped silently. CalculateSize drops them the same way,
 					// so the prefix length stays correct.
 					if (element != null) {
@@ -464,12 +464,12 @@ public abstract partial class PlayerIOChannel
 					}
 				}
 			}
-			if (identifier587 != null) {
+			if (ClientAPI != null) {
 				writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier587);
+				writer.WriteString(ClientAPI);
 			}
-			if (identifier588 != null && identifier588.Count > 0) {
-				foreach (KeyValuePair element in identifier588) {
+			if (ClientInfo != null && ClientInfo.Count > 0) {
+				foreach (KeyValuePair element in ClientInfo) {
 					if (element != null) {
 						writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
 						// The nested message is written with the same sizeCacheId, so its cached
@@ -490,7 +490,7 @@ public abstract partial class PlayerIOChannel
 					case 1:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier583 = reader.ReadString();
+							GameId = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(1, "GameId");
 						}
@@ -499,7 +499,7 @@ public abstract partial class PlayerIOChannel
 					case 2:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier584 = reader.ReadString();
+							UserId = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(2, "UserId");
 						}
@@ -508,7 +508,7 @@ public abstract partial class PlayerIOChannel
 					case 3:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier585 = reader.ReadString();
+							GameAuthToken = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(3, "GameAuthToken");
 						}
@@ -520,9 +520,9 @@ public abstract partial class PlayerIOChannel
 						// and never cleared, so deserializing into an instance that already holds
 						// items adds to them.
 						if (wireType == WireFormat.WireType.LengthDelimited) {
-							if (identifier586 == null)
-								identifier586 = new List<string>();
-							identifier586.Add(reader.ReadString());
+							if (PlayerInsightSegments == null)
+								PlayerInsightSegments = new List<string>();
+							PlayerInsightSegments.Add(reader.ReadString());
 						} else {
 							throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
 						}
@@ -531,7 +531,7 @@ public abstract partial class PlayerIOChannel
 					case 5:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier587 = reader.ReadString();
+							ClientAPI = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(5, "ClientAPI");
 						}
@@ -540,11 +540,11 @@ public abstract partial class PlayerIOChannel
 					case 6:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited) {
-							if (identifier588 == null)
-								identifier588 = new List<PlayerIOChannel.KeyValuePair>();
+							if (ClientInfo == null)
+								ClientInfo = new List<PlayerIOChannel.KeyValuePair>();
 							// Each ClientInfo entry arrives as its own length-delimited submessage
 							// and is parsed into a fresh instance before being appended.
-							identifier588.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
+							ClientInfo.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
 						} else {
 							throw new ProtocolErrors.ParseException(6, "ClientInfo");
 						}
@@ -569,24 +569,24 @@ public abstract partial class PlayerIOChannel
 			if (cachedSizeId == sizeCacheId)
 				return cachedSize;
 			int size = 0;
-			if (identifier583 != null)
-				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier583);
-			if (identifier584 != null)
-				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier584);
-			if (identifier585 != null)
-				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier585);
+			if (GameId != null)
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(GameId);
+			if (UserId != null)
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(UserId);
+			if (GameAuthToken != null)
+				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(GameAuthToken);
 			// Size is summed per element, including a tag for each, matching the unpacked layout
 			// Serialize uses.
-			if (identifier586 != null && identifier586.Count > 0) {
-				foreach (string element in identifier586) {
+			if (PlayerInsightSegments != null && PlayerInsightSegments.Count > 0) {
+				foreach (string element in PlayerInsightSegments) {
 					if (element != null)
 						size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(element);
 				}
 			}
-			if (identifier587 != null)
-				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier587);
-			if (identifier588 != null && identifier588.Count > 0) {
-				foreach (KeyValuePair element in identifier588) {
+			if (ClientAPI != null)
+				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(ClientAPI);
+			if (ClientInfo != null && ClientInfo.Count > 0) {
+				foreach (KeyValuePair element in ClientInfo) {
 					if (element != null)
 						size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetMessageSize(element, sizeCacheId);
 				}
@@ -596,58 +596,58 @@ public abstract partial class PlayerIOChannel
 			return size;
 		}
 	}
-	public class identifier589 : IMessage
+	public class KongregateConnectOutput : IMessage
 	{
-		public string identifier590
+		public string Token
 		{
 			get { return token; }
 			set { token = value; }
 		}
-		public string identifier591
+		public string UserId
 		{
 			get { return userId; }
 			set { userId = value; }
 		}
-		public bool identifier592
+		public bool ShowBranding
 		{
 			get { return showBranding; }
 			set { showBranding = value; }
 		}
-		public string identifier593
+		public string GameFSRedirectMap
 		{
 			get { return gameFSRedirectMap; }
 			set { gameFSRedirectMap = value; }
 		}
-		public PlayerInsightState identifier594
+		public PlayerInsightState PlayerInsightState
 		{
 			get { return playerInsightState; }
 			set { playerInsightState = value; }
 		}
 		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
-			if (identifier590 != null) {
+			if (Token != null) {
 				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier590);
+				writer.WriteString(Token);
 			}
-			if (identifier591 != null) {
+			if (UserId != null) {
 				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier591);
+				writer.WriteString(UserId);
 			}
 			// A false boolean is omitted, as proto-style defaults are. The reader then leaves the
 			// field false, so omitting it and sending false cannot be told apart.
-			if (identifier592 != false) {
+			if (ShowBranding != false) {
 				writer.WriteTag(3, WireFormat.WireType.Varint);
-				writer.WriteBool(identifier592);
+				writer.WriteBool(ShowBranding);
 			}
-			if (identifier593 != null) {
+			if (GameFSRedirectMap != null) {
 				writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier593);
+				writer.WriteString(GameFSRedirectMap);
 			}
 			// A null nested state is omitted entirely. A non-null one is length-prefixed using the
 			// size computed with this same sizeCacheId.
-			if (identifier594 != null) {
+			if (PlayerInsightState != null) {
 				writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-				writer.WriteMessage(identifier594, sizeCacheId);
+				writer.WriteMessage(PlayerInsightState, sizeCacheId);
 			}
 		}
 		public new void Deserialize(ProtocolReader reader)
@@ -661,7 +661,7 @@ public abstract partial class PlayerIOChannel
 					case 1:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier590 = reader.ReadString();
+							Token = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(1, "Token");
 						}
@@ -670,7 +670,7 @@ public abstract partial class PlayerIOChannel
 					case 2:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier591 = reader.ReadString();
+							UserId = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(2, "UserId");
 						}
@@ -679,7 +679,7 @@ public abstract partial class PlayerIOChannel
 					case 3:
 					{
 						if (wireType == WireFormat.WireType.Varint)
-							identifier592 = reader.ReadBool();
+							ShowBranding = reader.ReadBool();
 						else {
 							throw new ProtocolErrors.ParseException(3, "ShowBranding");
 						}
@@ -688,7 +688,7 @@ public abstract partial class PlayerIOChannel
 					case 4:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier593 = reader.ReadString();
+							GameFSRedirectMap = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
 						}
@@ -697,7 +697,7 @@ public abstract partial class PlayerIOChannel
 					case 5:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier594 = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
+							PlayerInsightState = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
 						else {
 							throw new ProtocolErrors.ParseException(5, "PlayerInsightState");
 						}
@@ -721,16 +721,16 @@ public abstract partial class PlayerIOChannel
 			if (cachedSizeId == sizeCacheId)
 				return cachedSize;
 			int size = 0;
-			if (identifier590 != null)
-				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier590);
-			if (identifier591 != null)
-				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier591);
-			if (identifier592 != false)
-				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier592);
-			if (identifier593 != null)
-				size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier593);
-			if (identifier594 != null)
-				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(identifier594, sizeCacheId);
+			if (Token != null)
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(Token);
+			if (UserId != null)
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(UserId);
+			if (ShowBranding != false)
+				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(ShowBranding);
+			if (GameFSRedirectMap != null)
+				size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(GameFSRedirectMap);
+			if (PlayerInsightState != null)
+				size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(PlayerInsightState, sizeCacheId);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
@@ -740,7 +740,7 @@ public abstract partial class PlayerIOChannel
 	/// Wraps remote call 412, which sends GameId, UserId and GameAuthToken. ClientInfo is turned
 	/// from a dictionary into the list of entries the wire message expects before sending.
 	/// </summary>
-	public abstract class identifier595<T>
+	public abstract class KongregateConnectCaller<T>
 	{
 		public PlayerIOChannel Channel;
 		private bool inUse;
@@ -751,17 +751,17 @@ public abstract partial class PlayerIOChannel
 		public List<string> PlayerInsightSegments;
 		public string ClientAPI;
 		public Dictionary<string, string> ClientInfo;
-		public abstract T Convert(PlayerIOChannel.identifier589 output);
+		public abstract T Convert(PlayerIOChannel.KongregateConnectOutput output);
 		public T Call()
 		{
-			identifier589 output = Channel.Call<PlayerIOChannel.identifier582, PlayerIOChannel.identifier589, PlayerIOError>(412, new PlayerIOChannel.identifier582
+			KongregateConnectOutput output = Channel.Call<PlayerIOChannel.KongregateConnectArgs, PlayerIOChannel.KongregateConnectOutput, PlayerIOError>(412, new PlayerIOChannel.KongregateConnectArgs
 			{
-				identifier583 = GameId,
-				identifier584 = UserId,
-				identifier585 = GameAuthToken,
-				identifier586 = PlayerInsightSegments,
-				identifier587 = ClientAPI,
-				identifier588 = PlayerIOConvert.Convert(ClientInfo)
+				GameId = GameId,
+				UserId = UserId,
+				GameAuthToken = GameAuthToken,
+				PlayerInsightSegments = PlayerInsightSegments,
+				ClientAPI = ClientAPI,
+				ClientInfo = PlayerIOConvert.Convert(ClientInfo)
 			});
 			return Convert(output);
 		}
@@ -774,38 +774,38 @@ public abstract partial class PlayerIOChannel
 			if (inUse == false) {
 				inUse = true;
 				this.onSuccess = onSuccess;
-				Channel.Call<PlayerIOChannel.identifier582, PlayerIOChannel.identifier589, PlayerIOError>(412, new PlayerIOChannel.identifier582
+				Channel.Call<PlayerIOChannel.KongregateConnectArgs, PlayerIOChannel.KongregateConnectOutput, PlayerIOError>(412, new PlayerIOChannel.KongregateConnectArgs
 				{
-					identifier583 = GameId,
-					identifier584 = UserId,
-					identifier585 = GameAuthToken,
-					identifier586 = PlayerInsightSegments,
-					identifier587 = ClientAPI,
-					identifier588 = PlayerIOConvert.Convert(ClientInfo)
-				}, new Callback<identifier589>(success), onError);
+					GameId = GameId,
+					UserId = UserId,
+					GameAuthToken = GameAuthToken,
+					PlayerInsightSegments = PlayerInsightSegments,
+					ClientAPI = ClientAPI,
+					ClientInfo = PlayerIOConvert.Convert(ClientInfo)
+				}, new Callback<KongregateConnectOutput>(success), onError);
 			} else {
 				throw new Exception("Caller already in use");
 			}
 		}
-		private void success(PlayerIOChannel.identifier589 output)
+		private void success(PlayerIOChannel.KongregateConnectOutput output)
 		{
 			T ret = Convert(output);
 			if (onSuccess != null) onSuccess(ret);
 		}
 	}
-	public class identifier596 : IMessage
+	public class SimpleGetCaptchaArgs : IMessage
 	{
-		public string identifier597
+		public string GameId
 		{
 			get { return gameId; }
 			set { gameId = value; }
 		}
-		public int identifier598
+		public int Width
 		{
 			get { return width; }
 			set { width = value; }
 		}
-		public int identifier599
+		public int Height
 		{
 			get { return height; }
 			set { height = value; }
@@ -816,17 +816,17 @@ public abstract partial class PlayerIOChannel
 		/// </summary>
 		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
-			if (identifier597 != null) {
+			if (GameId != null) {
 				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier597);
+				writer.WriteString(GameId);
 			}
-			if (identifier598 != 0) {
+			if (Width != 0) {
 				writer.WriteTag(2, WireFormat.WireType.Varint);
-				writer.WriteInt32(identifier598);
+				writer.WriteInt32(Width);
 			}
-			if (identifier599 != 0) {
+			if (Height != 0) {
 				writer.WriteTag(3, WireFormat.WireType.Varint);
-				writer.WriteInt32(identifier599);
+				writer.WriteInt32(Height);
 			}
 		}
 		public new void Deserialize(ProtocolReader reader)
@@ -840,7 +840,7 @@ public abstract partial class PlayerIOChannel
 					case 1:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier597 = reader.ReadString();
+							GameId = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(1, "GameId");
 						}
@@ -849,7 +849,7 @@ public abstract partial class PlayerIOChannel
 					case 2:
 					{
 						if (wireType == WireFormat.WireType.Varint)
-							identifier598 = reader.ReadInt32();
+							Width = reader.ReadInt32();
 						else {
 							throw new ProtocolErrors.ParseException(2, "Width");
 						}
@@ -858,7 +858,7 @@ public abstract partial class PlayerIOChannel
 					case 3:
 					{
 						if (wireType == WireFormat.WireType.Varint)
-							identifier599 = reader.ReadInt32();
+							Height = reader.ReadInt32();
 						else {
 							throw new ProtocolErrors.ParseException(3, "Height");
 						}
@@ -884,38 +884,38 @@ public abstract partial class PlayerIOChannel
 			if (cachedSizeId == sizeCacheId)
 				return cachedSize;
 			int size = 0;
-			if (identifier597 != null)
-				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier597);
-			if (identifier598 != 0)
-				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier598);
-			if (identifier599 != 0)
-				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(identifier599);
+			if (GameId != null)
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(GameId);
+			if (Width != 0)
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(Width);
+			if (Height != 0)
+				size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(Height);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
 		}
 	}
-	public class identifier600 : IMessage
+	public class SimpleGetCaptchaOutput : IMessage
 	{
-		public string identifier601
+		public string CaptchaKey
 		{
 			get { return captchaKey; }
 			set { captchaKey = value; }
 		}
-		public string identifier602
+		public string CaptchaImageUrl
 		{
 			get { return captchaImageUrl; }
 			set { captchaImageUrl = value; }
 		}
 		public new void Serialize(ProtocolWriter writer, object sizeCacheId)
 		{
-			if (identifier601 != null) {
+			if (CaptchaKey != null) {
 				writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier601);
+				writer.WriteString(CaptchaKey);
 			}
-			if (identifier602 != null) {
+			if (CaptchaImageUrl != null) {
 				writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-				writer.WriteString(identifier602);
+				writer.WriteString(CaptchaImageUrl);
 			}
 		}
 		public new void Deserialize(ProtocolReader reader)
@@ -929,7 +929,7 @@ public abstract partial class PlayerIOChannel
 					case 1:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier601 = reader.ReadString();
+							CaptchaKey = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(1, "CaptchaKey");
 						}
@@ -938,7 +938,7 @@ public abstract partial class PlayerIOChannel
 					case 2:
 					{
 						if (wireType == WireFormat.WireType.LengthDelimited)
-							identifier602 = reader.ReadString();
+							CaptchaImageUrl = reader.ReadString();
 						else {
 							throw new ProtocolErrors.ParseException(2, "CaptchaImageUrl");
 						}
@@ -959,10 +959,10 @@ public abstract partial class PlayerIOChannel
 			if (cachedSizeId == sizeCacheId)
 				return cachedSize;
 			int size = 0;
-			if (identifier601 != null)
-				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier601);
-			if (identifier602 != null)
-				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier602);
+			if (CaptchaKey != null)
+				size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(CaptchaKey);
+			if (CaptchaImageUrl != null)
+				size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(CaptchaImageUrl);
 			cachedSizeId = sizeCacheId;
 			cachedSize = size;
 			return size;
@@ -972,7 +972,7 @@ public abstract partial class PlayerIOChannel
 	/// Wraps remote call 415. The requested width and height are copied as given. The reply's key
 	/// and image URL are passed to Convert.
 	/// </summary>
-	public abstract class identifier603<T>
+	public abstract class SimpleGetCaptchaCaller<T>
 	{
 		public PlayerIOChannel Channel;
 		private bool inUse;
@@ -980,14 +980,14 @@ public abstract partial class PlayerIOChannel
 		public string GameId;
 		public int Width;
 		public int Height;
-		public abstract T Convert(PlayerIOChannel.identifier600 output);
+		public abstract T Convert(PlayerIOChannel.SimpleGetCaptchaOutput output);
 		public T Call()
 		{
-			identifier600 output = Channel.Call<PlayerIOChannel.identifier596, PlayerIOChannel.identifier600, PlayerIOError>(415, new PlayerIOChannel.identifier596
+			SimpleGetCaptchaOutput output = Channel.Call<PlayerIOChannel.SimpleGetCaptchaArgs, PlayerIOChannel.SimpleGetCaptchaOutput, PlayerIOError>(415, new PlayerIOChannel.SimpleGetCaptchaArgs
 			{
-				identifier597 = GameId,
-				identifier598 = Width,
-				identifier599 = Height
+				GameId = GameId,
+				Width = Width,
+				Height = Height
 			});
 			return Convert(output);
 		}
@@ -1000,12 +1000,12 @@ public abstract partial class PlayerIOChannel
 			if (inUse == false) {
 				inUse = true;
 				this.onSuccess = onSuccess;
-				Channel.Call<PlayerIOChannel.identifier596, PlayerIOChannel.identifier600, PlayerIOError>(415, new PlayerIOChannel.identifier596
+				Channel.Call<PlayerIOChannel.SimpleGetCaptchaArgs, PlayerIOChannel.SimpleGetCaptchaOutput, PlayerIOError>(415, new PlayerIOChannel.SimpleGetCaptchaArgs
 				{
-					identifier597 = GameId,
-					identifier598 = Width,
-					identifier599 = Height
-				}, new Callback<identifier600>(success), onError);
+					GameId = GameId,
+					Width = Width,
+					Height = Height
+				}, new Callback<SimpleGetCaptchaOutput>(success), onError);
 			} else {
 				throw new Exception("Caller already in use");
 			}
@@ -1014,27 +1014,27 @@ public abstract partial class PlayerIOChannel
 		/// Conversion happens even without a success callback. Any exception from Convert is raised
 		/// here inside the completion path, not to the original caller.
 		/// </summary>
-		private void success(PlayerIOChannel.identifier600 output)
+		private void success(PlayerIOChannel.SimpleGetCaptchaOutput output)
 		{
 			T ret = Convert(output);
 			if (onSuccess != null) onSuccess(ret);
 		}
 	}
-	public partial class identifier604 : IMessage
+	public partial class FacebookOAuthConnectArgs : IMessage
 	{
-		public string identifier605
+		public string GameId
 		{
-			get { return pk; }
-			set { pk = value; }
+			get { return gameId; }
+			set { gameId = value; }
 		}
 		private object cachedSizeId;
 		private int cachedSize;
-		private string pk;
-		private string pl;
-		private string pm;
-		private List<string> pn;
-		private string po;
-		private List<KeyValuePair> pp;
+		private string gameId;
+		private string accessToken;
+		private string partnerId;
+		private List<string> playerInsightSegments;
+		private string clientAPI;
+		private List<KeyValuePair> clientInfo;
 	}
 }
 }

@@ -1,25 +1,25 @@
 namespace PlayerIOClient.Internal {
     public abstract partial class PlayerIOChannel {
-        public partial class identifier604 : IMessage {
-            public string identifier606 {
-                get { return pl; }
-                set { pl = value; }
+        public partial class FacebookOAuthConnectArgs : IMessage {
+            public string AccessToken {
+                get { return accessToken; }
+                set { accessToken = value; }
             }
-            public string identifier607 {
-                get { return pm; }
-                set { pm = value; }
+            public string PartnerId {
+                get { return partnerId; }
+                set { partnerId = value; }
             }
-            public System.Collections.Generic.List<string> identifier608 {
-                get { return pn; }
-                set { pn = value; }
+            public System.Collections.Generic.List<string> PlayerInsightSegments {
+                get { return playerInsightSegments; }
+                set { playerInsightSegments = value; }
             }
-            public string identifier609 {
-                get { return po; }
-                set { po = value; }
+            public string ClientAPI {
+                get { return clientAPI; }
+                set { clientAPI = value; }
             }
-            public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier610 {
-                get { return pp; }
-                set { pp = value; }
+            public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> ClientInfo {
+                get { return clientInfo; }
+                set { clientInfo = value; }
             }
             /// <summary>
             /// Writes only the fields that are set, in field-number order: a null string or an
@@ -27,24 +27,24 @@ namespace PlayerIOClient.Internal {
             /// length-delimited, which Deserialize below checks before it reads the field back.
             /// </summary>
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                // The identifier605 property is not among the accessors shown here, so its backing
+                // The GameId property is not among the accessors shown here, so its backing
                 // field lives in another part of this partial class.
-                if (identifier605!=null) {
+                if (GameId!=null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier605);
+                    writer.WriteString(GameId);
                 }
-                if (identifier606!=null) {
+                if (AccessToken!=null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier606);
+                    writer.WriteString(AccessToken);
                 }
-                if (identifier607!=null) {
+                if (PartnerId!=null) {
                     writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier607);
+                    writer.WriteString(PartnerId);
                 }
                 // A repeated field is written as one tag and value per element, not as a packed
                 // block, so three segments produce three separate field-4 entries.
-                if (identifier608!=null&&identifier608.Count>0) {
-                    foreach (string segment in identifier608) {
+                if (PlayerInsightSegments!=null&&PlayerInsightSegments.Count>0) {
+                    foreach (string segment in PlayerInsightSegments) {
                         // Null elements are dropped without any error, so the receiver can get
                         // fewer segments than the list holds. CalculateSize skips the same nulls,
                         // which keeps the computed size equal to the bytes actually written.
@@ -54,12 +54,12 @@ namespace PlayerIOClient.Internal {
                         }
                     }
                 }
-                if (identifier609!=null) {
+                if (ClientAPI!=null) {
                     writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier609);
+                    writer.WriteString(ClientAPI);
                 }
-                if (identifier610!=null&&identifier610.Count>0) {
-                    foreach (PlayerIOChannel.KeyValuePair info in identifier610) {
+                if (ClientInfo!=null&&ClientInfo.Count>0) {
+                    foreach (PlayerIOChannel.KeyValuePair info in ClientInfo) {
                         if (info!=null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             // The nested message is written with the same sizeCacheId, so its
@@ -83,7 +83,7 @@ namespace PlayerIOClient.Internal {
                     switch (fieldId) {
                         case 1:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier605 = reader.ReadString();
+                                GameId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(1, "GameId");
@@ -91,7 +91,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 2:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier606 = reader.ReadString();
+                                AccessToken = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(2, "AccessToken");
@@ -99,7 +99,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 3:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier607 = reader.ReadString();
+                                PartnerId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(3, "PartnerId");
@@ -110,10 +110,10 @@ namespace PlayerIOClient.Internal {
                                 // The list is created lazily, so when no field-4 entries arrive it
                                 // stays null, or keeps any list that was already assigned, rather
                                 // than becoming an empty list.
-                                if (identifier608==null) {
-                                    identifier608 = new System.Collections.Generic.List<string>();
+                                if (PlayerInsightSegments==null) {
+                                    PlayerInsightSegments = new System.Collections.Generic.List<string>();
                                 }
-                                identifier608.Add(reader.ReadString());
+                                PlayerInsightSegments.Add(reader.ReadString());
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
@@ -121,7 +121,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 5:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier609 = reader.ReadString();
+                                ClientAPI = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(5, "ClientAPI");
@@ -129,10 +129,10 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                if (identifier610==null) {
-                                    identifier610 = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
+                                if (ClientInfo==null) {
+                                    ClientInfo = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier610.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
+                                ClientInfo.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "ClientInfo");
@@ -156,30 +156,30 @@ namespace PlayerIOClient.Internal {
                     return cachedSize;
                 }
                 int size = 0;
-                if (identifier605!=null) {
+                if (GameId!=null) {
                     // Each term is the tag size plus the encoded string size. For example, tag 1
                     // takes one byte, and a 5-byte UTF-8 string takes one length byte plus five
                     // data bytes, for 7 in all.
-                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(identifier605);
+                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(GameId);
                 }
-                if (identifier606!=null) {
-                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(identifier606);
+                if (AccessToken!=null) {
+                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(AccessToken);
                 }
-                if (identifier607!=null) {
-                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetStringSize(identifier607);
+                if (PartnerId!=null) {
+                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetStringSize(PartnerId);
                 }
-                if (identifier608!=null&&identifier608.Count>0) {
-                    foreach (string segment in identifier608) {
+                if (PlayerInsightSegments!=null&&PlayerInsightSegments.Count>0) {
+                    foreach (string segment in PlayerInsightSegments) {
                         if (segment!=null) {
                             size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(segment);
                         }
                     }
                 }
-                if (identifier609!=null) {
-                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier609);
+                if (ClientAPI!=null) {
+                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(ClientAPI);
                 }
-                if (identifier610!=null&&identifier610.Count>0) {
-                    foreach (PlayerIOChannel.KeyValuePair info in identifier610) {
+                if (ClientInfo!=null&&ClientInfo.Count>0) {
+                    foreach (PlayerIOChannel.KeyValuePair info in ClientInfo) {
                         if (info!=null) {
                             size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(info, sizeCacheId);
                         }
@@ -196,7 +196,7 @@ namespace PlayerIOClient.Internal {
         /// Reply to the method-418 call. Token and user id come back as fields 1 and 2; its field
         /// numbers match the Steam reply from field 1 to field 4 and differ from field 5 onward.
         /// </summary>
-        public class identifier611 : IMessage {
+        public class FacebookOAuthConnectOutput : IMessage {
             private object cachedSizeId;
             private int cachedSize;
             private string token;
@@ -206,66 +206,66 @@ namespace PlayerIOClient.Internal {
             private string facebookUserId;
             private string partnerId;
             private PlayerIOChannel.PlayerInsightState playerInsightState;
-            public string identifier612 {
+            public string Token {
                 get { return token; }
                 set { token = value; }
             }
-            public string identifier613 {
+            public string UserId {
                 get { return userId; }
                 set { userId = value; }
             }
-            public bool identifier614 {
+            public bool ShowBranding {
                 get { return showBranding; }
                 set { showBranding = value; }
             }
-            public string identifier615 {
+            public string GameFSRedirectMap {
                 get { return gameFSRedirectMap; }
                 set { gameFSRedirectMap = value; }
             }
-            public string identifier616 {
+            public string FacebookUserId {
                 get { return facebookUserId; }
                 set { facebookUserId = value; }
             }
-            public string identifier617 {
+            public string PartnerId {
                 get { return partnerId; }
                 set { partnerId = value; }
             }
-            public PlayerIOChannel.PlayerInsightState identifier618 {
+            public PlayerIOChannel.PlayerInsightState PlayerInsightState {
                 get { return playerInsightState; }
                 set { playerInsightState = value; }
             }
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (identifier612!=null) {
+                if (Token!=null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier612);
+                    writer.WriteString(Token);
                 }
-                if (identifier613!=null) {
+                if (UserId!=null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier613);
+                    writer.WriteString(UserId);
                 }
                 // The bool is written only when true, so false and never-set look the same on the
                 // wire, and a reader sees false in both cases.
-                if (identifier614) {
+                if (ShowBranding) {
                     writer.WriteTag(3, WireFormat.WireType.Varint);
-                    writer.WriteBool(identifier614);
+                    writer.WriteBool(ShowBranding);
                 }
-                if (identifier615!=null) {
+                if (GameFSRedirectMap!=null) {
                     writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier615);
+                    writer.WriteString(GameFSRedirectMap);
                 }
-                if (identifier616!=null) {
+                if (FacebookUserId!=null) {
                     writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier616);
+                    writer.WriteString(FacebookUserId);
                 }
-                if (identifier617!=null) {
+                if (PartnerId!=null) {
                     writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier617);
+                    writer.WriteString(PartnerId);
                 }
                 // Unlike the repeated fields above, this single nested message is emitted whenever
                 // it is not null, even if it has no content.
-                if (identifier618!=null) {
+                if (PlayerInsightState!=null) {
                     writer.WriteTag(7, WireFormat.WireType.LengthDelimited);
-                    writer.WriteMessage(identifier618, sizeCacheId);
+                    writer.WriteMessage(PlayerInsightState, sizeCacheId);
                 }
             }
             public void Deserialize(ProtocolReader reader) {
@@ -275,7 +275,7 @@ namespace PlayerIOClient.Internal {
                     switch (fieldId) {
                         case 1:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier612 = reader.ReadString();
+                                Token = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(1, "Token");
@@ -283,7 +283,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 2:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier613 = reader.ReadString();
+                                UserId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(2, "UserId");
@@ -293,7 +293,7 @@ namespace PlayerIOClient.Internal {
                             // This is the only field here that must arrive as a varint. Every
                             // other field expects the length-delimited wire type.
                             if (wireFormat == WireFormat.WireType.Varint) {
-                                identifier614 = reader.ReadBool();
+                                ShowBranding = reader.ReadBool();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(3, "ShowBranding");
@@ -301,7 +301,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 4:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier615 = reader.ReadString();
+                                GameFSRedirectMap = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
@@ -309,7 +309,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 5:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier616 = reader.ReadString();
+                                FacebookUserId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(5, "FacebookUserId");
@@ -317,7 +317,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier617 = reader.ReadString();
+                                PartnerId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "PartnerId");
@@ -325,7 +325,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 7:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier618 = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
+                                PlayerInsightState = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(7, "PlayerInsightState");
@@ -342,28 +342,28 @@ namespace PlayerIOClient.Internal {
                     return cachedSize;
                 }
                 int size = 0;
-                if (identifier612!=null) {
-                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(identifier612);
+                if (Token!=null) {
+                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(Token);
                 }
-                if (identifier613!=null) {
-                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(identifier613);
+                if (UserId!=null) {
+                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(UserId);
                 }
                 // Mirrors the true-only rule in Serialize, so a false flag adds no bytes to the
                 // total.
-                if (identifier614) {
-                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetBoolSize(identifier614);
+                if (ShowBranding) {
+                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetBoolSize(ShowBranding);
                 }
-                if (identifier615!=null) {
-                    size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(identifier615);
+                if (GameFSRedirectMap!=null) {
+                    size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(GameFSRedirectMap);
                 }
-                if (identifier616!=null) {
-                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier616);
+                if (FacebookUserId!=null) {
+                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(FacebookUserId);
                 }
-                if (identifier617!=null) {
-                    size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetStringSize(identifier617);
+                if (PartnerId!=null) {
+                    size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetStringSize(PartnerId);
                 }
-                if (identifier618!=null) {
-                    size += ProtocolSize.GetTagSize(7)+ProtocolSize.GetMessageSize(identifier618, sizeCacheId);
+                if (PlayerInsightState!=null) {
+                    size += ProtocolSize.GetTagSize(7)+ProtocolSize.GetMessageSize(PlayerInsightState, sizeCacheId);
                 }
                 cachedSizeId = sizeCacheId;
                 cachedSize = size;
@@ -374,7 +374,7 @@ namespace PlayerIOClient.Internal {
         /// Login caller for method 418. Fill in the public fields, then use either Call or
         /// CallAsync. A subclass decides, through Convert, what result type T the reply becomes.
         /// </summary>
-        public abstract class identifier619<T> {
+        public abstract class FacebookOAuthConnectCaller<T> {
             public PlayerIOChannel Channel;
             private bool inUse;
             private Callback<T> onSuccess;
@@ -392,9 +392,9 @@ namespace PlayerIOClient.Internal {
                 // ClientInfo is converted with PlayerIOConvert.Convert before it is sent. The
                 // PlayerInsightSegments list is handed over as the same reference, so changing
                 // that list before serialization changes what gets sent.
-                return Convert(Channel.Call<PlayerIOChannel.identifier604, PlayerIOChannel.identifier611, PlayerIOError>(418, new PlayerIOChannel.identifier604 {identifier605=GameId, identifier606=AccessToken, identifier607=PartnerId, identifier608=PlayerInsightSegments, identifier609=ClientAPI, identifier610=PlayerIOConvert.Convert(ClientInfo)}));
+                return Convert(Channel.Call<PlayerIOChannel.FacebookOAuthConnectArgs, PlayerIOChannel.FacebookOAuthConnectOutput, PlayerIOError>(418, new PlayerIOChannel.FacebookOAuthConnectArgs {GameId=GameId, AccessToken=AccessToken, PartnerId=PartnerId, PlayerInsightSegments=PlayerInsightSegments, ClientAPI=ClientAPI, ClientInfo=PlayerIOConvert.Convert(ClientInfo)}));
             }
-            public abstract T Convert(PlayerIOChannel.identifier611 output);
+            public abstract T Convert(PlayerIOChannel.FacebookOAuthConnectOutput output);
             /// <summary>
             /// One-shot guard: once CallAsync has started, a second call throws. Nothing shown here
             /// ever resets inUse, so each instance can run at most one asynchronous login.
@@ -407,10 +407,10 @@ namespace PlayerIOClient.Internal {
                     this.onSuccess = onSuccess;
                     PlayerIOChannel channel = Channel;
                     int methodId = 418;
-                    PlayerIOChannel.identifier604 args = new PlayerIOChannel.identifier604 {identifier605=GameId, identifier606=AccessToken, identifier607=PartnerId, identifier608=PlayerInsightSegments, identifier609=ClientAPI, identifier610=PlayerIOConvert.Convert(ClientInfo)};
+                    PlayerIOChannel.FacebookOAuthConnectArgs args = new PlayerIOChannel.FacebookOAuthConnectArgs {GameId=GameId, AccessToken=AccessToken, PartnerId=PartnerId, PlayerInsightSegments=PlayerInsightSegments, ClientAPI=ClientAPI, ClientInfo=PlayerIOConvert.Convert(ClientInfo)};
                     // On success, the private success method converts the reply first. onError
                     // goes straight to the channel, so errors never pass through Convert.
-                    channel.Call<PlayerIOChannel.identifier604, PlayerIOChannel.identifier611, PlayerIOError>(methodId, args, new Callback<PlayerIOChannel.identifier611>(success), onError);
+                    channel.Call<PlayerIOChannel.FacebookOAuthConnectArgs, PlayerIOChannel.FacebookOAuthConnectOutput, PlayerIOError>(methodId, args, new Callback<PlayerIOChannel.FacebookOAuthConnectOutput>(success), onError);
                     return;
                 }
                 throw new System.Exception("Caller already in use");
@@ -419,7 +419,7 @@ namespace PlayerIOClient.Internal {
             /// Convert always runs, even when onSuccess is null. That means any side effects in a
             /// subclass's conversion still happen when the caller passes no callback.
             /// </summary>
-            private void success(PlayerIOChannel.identifier611 output) {
+            private void success(PlayerIOChannel.FacebookOAuthConnectOutput output) {
                 T result = Convert(output);
                 if (onSuccess!=null) {
                     onSuccess.Invoke(result);
@@ -431,7 +431,7 @@ namespace PlayerIOClient.Internal {
         /// request, except that fields 2 and 3 carry the Steam app id and the session ticket
         /// instead of the access token and partner id.
         /// </summary>
-        public class identifier620 : IMessage {
+        public class SteamConnectArgs : IMessage {
             private object cachedSizeId;
             private int cachedSize;
             private string gameId;
@@ -440,60 +440,60 @@ namespace PlayerIOClient.Internal {
             private System.Collections.Generic.List<string> playerInsightSegments;
             private string clientAPI;
             private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> clientInfo;
-            public string identifier621 {
+            public string GameId {
                 get { return gameId; }
                 set { gameId = value; }
             }
-            public string identifier622 {
+            public string SteamAppId {
                 get { return steamAppId; }
                 set { steamAppId = value; }
             }
-            public string identifier623 {
+            public string SteamSessionTicket {
                 get { return steamSessionTicket; }
                 set { steamSessionTicket = value; }
             }
-            public System.Collections.Generic.List<string> identifier624 {
+            public System.Collections.Generic.List<string> PlayerInsightSegments {
                 get { return playerInsightSegments; }
                 set { playerInsightSegments = value; }
             }
-            public string identifier625 {
+            public string ClientAPI {
                 get { return clientAPI; }
                 set { clientAPI = value; }
             }
-            public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier626 {
+            public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> ClientInfo {
                 get { return clientInfo; }
                 set { clientInfo = value; }
             }
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (identifier621!=null) {
+                if (GameId!=null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier621);
+                    writer.WriteString(GameId);
                 }
-                if (identifier622!=null) {
+                if (SteamAppId!=null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier622);
+                    writer.WriteString(SteamAppId);
                 }
-                if (identifier623!=null) {
+                if (SteamSessionTicket!=null) {
                     writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier623);
+                    writer.WriteString(SteamSessionTicket);
                 }
                 // The repeated fields follow the same one-entry-per-element and null-skipping
                 // rules as the token request, and CalculateSize has to skip exactly the same
                 // elements.
-                if (identifier624!=null&&identifier624.Count>0) {
-                    foreach (string segment in identifier624) {
+                if (PlayerInsightSegments!=null&&PlayerInsightSegments.Count>0) {
+                    foreach (string segment in PlayerInsightSegments) {
                         if (segment!=null) {
                             writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
                             writer.WriteString(segment);
                         }
                     }
                 }
-                if (identifier625!=null) {
+                if (ClientAPI!=null) {
                     writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier625);
+                    writer.WriteString(ClientAPI);
                 }
-                if (identifier626!=null&&identifier626.Count>0) {
-                    foreach (PlayerIOChannel.KeyValuePair info in identifier626) {
+                if (ClientInfo!=null&&ClientInfo.Count>0) {
+                    foreach (PlayerIOChannel.KeyValuePair info in ClientInfo) {
                         if (info!=null) {
                             writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(info, sizeCacheId);
@@ -508,7 +508,7 @@ namespace PlayerIOClient.Internal {
                     switch (fieldId) {
                         case 1:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier621 = reader.ReadString();
+                                GameId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(1, "GameId");
@@ -516,7 +516,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 2:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier622 = reader.ReadString();
+                                SteamAppId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(2, "SteamAppId");
@@ -524,7 +524,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 3:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier623 = reader.ReadString();
+                                SteamSessionTicket = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(3, "SteamSessionTicket");
@@ -532,10 +532,10 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 4:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                if (identifier624==null) {
-                                    identifier624 = new System.Collections.Generic.List<string>();
+                                if (PlayerInsightSegments==null) {
+                                    PlayerInsightSegments = new System.Collections.Generic.List<string>();
                                 }
-                                identifier624.Add(reader.ReadString());
+                                PlayerInsightSegments.Add(reader.ReadString());
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(4, "PlayerInsightSegments");
@@ -543,7 +543,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 5:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier625 = reader.ReadString();
+                                ClientAPI = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(5, "ClientAPI");
@@ -551,13 +551,13 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                if (identifier626==null) {
-                                    identifier626 = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
+                                if (ClientInfo==null) {
+                                    ClientInfo = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
                                 }
                                 // Each ClientInfo entry is parsed into a new instance and
                                 // appended, so the entries keep the order in which they arrived on
                                 // the wire.
-                                identifier626.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
+                                ClientInfo.Add(reader.ReadMessage<PlayerIOChannel.KeyValuePair>(new PlayerIOChannel.KeyValuePair()));
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "ClientInfo");
@@ -578,27 +578,27 @@ namespace PlayerIOClient.Internal {
                     return cachedSize;
                 }
                 int size = 0;
-                if (identifier621!=null) {
-                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(identifier621);
+                if (GameId!=null) {
+                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(GameId);
                 }
-                if (identifier622!=null) {
-                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(identifier622);
+                if (SteamAppId!=null) {
+                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(SteamAppId);
                 }
-                if (identifier623!=null) {
-                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetStringSize(identifier623);
+                if (SteamSessionTicket!=null) {
+                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetStringSize(SteamSessionTicket);
                 }
-                if (identifier624!=null&&identifier624.Count>0) {
-                    foreach (string segment in identifier624) {
+                if (PlayerInsightSegments!=null&&PlayerInsightSegments.Count>0) {
+                    foreach (string segment in PlayerInsightSegments) {
                         if (segment!=null) {
                             size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(segment);
                         }
                     }
                 }
-                if (identifier625!=null) {
-                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier625);
+                if (ClientAPI!=null) {
+                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(ClientAPI);
                 }
-                if (identifier626!=null&&identifier626.Count>0) {
-                    foreach (PlayerIOChannel.KeyValuePair info in identifier626) {
+                if (ClientInfo!=null&&ClientInfo.Count>0) {
+                    foreach (PlayerIOChannel.KeyValuePair info in ClientInfo) {
                         if (info!=null) {
                             size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(info, sizeCacheId);
                         }
@@ -614,7 +614,7 @@ namespace PlayerIOClient.Internal {
         /// PlayerInsightState is field 6, not 6 and 7 as in the method-418 reply. The two replies
         /// are not interchangeable on the wire.
         /// </summary>
-        public class identifier627 : IMessage {
+        public class SteamConnectOutput : IMessage {
             private object cachedSizeId;
             private int cachedSize;
             private string token;
@@ -623,56 +623,56 @@ namespace PlayerIOClient.Internal {
             private string gameFSRedirectMap;
             private string partnerId;
             private PlayerIOChannel.PlayerInsightState playerInsightState;
-            public string identifier628 {
+            public string Token {
                 get { return token; }
                 set { token = value; }
             }
-            public string identifier629 {
+            public string UserId {
                 get { return userId; }
                 set { userId = value; }
             }
-            public bool identifier630 {
+            public bool ShowBranding {
                 get { return showBranding; }
                 set { showBranding = value; }
             }
-            public string identifier631 {
+            public string GameFSRedirectMap {
                 get { return gameFSRedirectMap; }
                 set { gameFSRedirectMap = value; }
             }
-            public string identifier632 {
+            public string PartnerId {
                 get { return partnerId; }
                 set { partnerId = value; }
             }
-            public PlayerIOChannel.PlayerInsightState identifier633 {
+            public PlayerIOChannel.PlayerInsightState PlayerInsightState {
                 get { return playerInsightState; }
                 set { playerInsightState = value; }
             }
             public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-                if (identifier628!=null) {
+                if (Token!=null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier628);
+                    writer.WriteString(Token);
                 }
-                if (identifier629!=null) {
+                if (UserId!=null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier629);
+                    writer.WriteString(UserId);
                 }
                 // The same true-only rule as the other reply applies: a false value is never
                 // written.
-                if (identifier630) {
+                if (ShowBranding) {
                     writer.WriteTag(3, WireFormat.WireType.Varint);
-                    writer.WriteBool(identifier630);
+                    writer.WriteBool(ShowBranding);
                 }
-                if (identifier631!=null) {
+                if (GameFSRedirectMap!=null) {
                     writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier631);
+                    writer.WriteString(GameFSRedirectMap);
                 }
-                if (identifier632!=null) {
+                if (PartnerId!=null) {
                     writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier632);
+                    writer.WriteString(PartnerId);
                 }
-                if (identifier633!=null) {
+                if (PlayerInsightState!=null) {
                     writer.WriteTag(6, WireFormat.WireType.LengthDelimited);
-                    writer.WriteMessage(identifier633, sizeCacheId);
+                    writer.WriteMessage(PlayerInsightState, sizeCacheId);
                 }
             }
             public void Deserialize(ProtocolReader reader) {
@@ -682,7 +682,7 @@ namespace PlayerIOClient.Internal {
                     switch (fieldId) {
                         case 1:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier628 = reader.ReadString();
+                                Token = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(1, "Token");
@@ -690,7 +690,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 2:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier629 = reader.ReadString();
+                                UserId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(2, "UserId");
@@ -700,7 +700,7 @@ namespace PlayerIOClient.Internal {
                             // ShowBranding needs a varint. Any other wire type on field 3 throws
                             // instead of being skipped.
                             if (wireFormat == WireFormat.WireType.Varint) {
-                                identifier630 = reader.ReadBool();
+                                ShowBranding = reader.ReadBool();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(3, "ShowBranding");
@@ -708,7 +708,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 4:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier631 = reader.ReadString();
+                                GameFSRedirectMap = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(4, "GameFSRedirectMap");
@@ -716,7 +716,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 5:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier632 = reader.ReadString();
+                                PartnerId = reader.ReadString();
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(5, "PartnerId");
@@ -724,7 +724,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 6:
                             if (wireFormat == WireFormat.WireType.LengthDelimited) {
-                                identifier633 = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
+                                PlayerInsightState = reader.ReadMessage<PlayerIOChannel.PlayerInsightState>(new PlayerIOChannel.PlayerInsightState());
                             }
                             else {
                                 throw new ProtocolErrors.ParseException(6, "PlayerInsightState");
@@ -741,23 +741,23 @@ namespace PlayerIOClient.Internal {
                     return cachedSize;
                 }
                 int size = 0;
-                if (identifier628!=null) {
-                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(identifier628);
+                if (Token!=null) {
+                    size += ProtocolSize.GetTagSize(1)+ProtocolSize.GetStringSize(Token);
                 }
-                if (identifier629!=null) {
-                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(identifier629);
+                if (UserId!=null) {
+                    size += ProtocolSize.GetTagSize(2)+ProtocolSize.GetStringSize(UserId);
                 }
-                if (identifier630) {
-                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetBoolSize(identifier630);
+                if (ShowBranding) {
+                    size += ProtocolSize.GetTagSize(3)+ProtocolSize.GetBoolSize(ShowBranding);
                 }
-                if (identifier631!=null) {
-                    size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(identifier631);
+                if (GameFSRedirectMap!=null) {
+                    size += ProtocolSize.GetTagSize(4)+ProtocolSize.GetStringSize(GameFSRedirectMap);
                 }
-                if (identifier632!=null) {
-                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(identifier632);
+                if (PartnerId!=null) {
+                    size += ProtocolSize.GetTagSize(5)+ProtocolSize.GetStringSize(PartnerId);
                 }
-                if (identifier633!=null) {
-                    size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(identifier633, sizeCacheId);
+                if (PlayerInsightState!=null) {
+                    size += ProtocolSize.GetTagSize(6)+ProtocolSize.GetMessageSize(PlayerInsightState, sizeCacheId);
                 }
                 cachedSizeId = sizeCacheId;
                 cachedSize = size;
@@ -768,7 +768,7 @@ namespace PlayerIOClient.Internal {
         /// Steam login caller for method 421. It uses the same single-use async pattern and the
         /// same Convert hook as the method-418 caller.
         /// </summary>
-        public abstract class identifier634<T> {
+        public abstract class SteamConnectCaller<T> {
             public PlayerIOChannel Channel;
             private bool inUse;
             private Callback<T> onSuccess;
@@ -782,9 +782,9 @@ namespace PlayerIOClient.Internal {
             /// A blocking variant that, like the other caller, ignores the inUse guard.
             /// </summary>
             public T Call() {
-                return Convert(Channel.Call<PlayerIOChannel.identifier620, PlayerIOChannel.identifier627, PlayerIOError>(421, new PlayerIOChannel.identifier620 {identifier621=GameId, identifier622=SteamAppId, identifier623=SteamSessionTicket, identifier624=PlayerInsightSegments, identifier625=ClientAPI, identifier626=PlayerIOConvert.Convert(ClientInfo)}));
+                return Convert(Channel.Call<PlayerIOChannel.SteamConnectArgs, PlayerIOChannel.SteamConnectOutput, PlayerIOError>(421, new PlayerIOChannel.SteamConnectArgs {GameId=GameId, SteamAppId=SteamAppId, SteamSessionTicket=SteamSessionTicket, PlayerInsightSegments=PlayerInsightSegments, ClientAPI=ClientAPI, ClientInfo=PlayerIOConvert.Convert(ClientInfo)}));
             }
-            public abstract T Convert(PlayerIOChannel.identifier627 output);
+            public abstract T Convert(PlayerIOChannel.SteamConnectOutput output);
             /// <summary>
             /// Throws "Caller already in use" on a second call, because inUse is never cleared on
             /// either the success path or the error path.
@@ -795,10 +795,10 @@ namespace PlayerIOClient.Internal {
                     this.onSuccess = onSuccess;
                     PlayerIOChannel channel = Channel;
                     int methodId = 421;
-                    PlayerIOChannel.identifier620 args = new PlayerIOChannel.identifier620 {identifier621=GameId, identifier622=SteamAppId, identifier623=SteamSessionTicket, identifier624=PlayerInsightSegments, identifier625=ClientAPI, identifier626=PlayerIOConvert.Convert(ClientInfo)};
+                    PlayerIOChannel.SteamConnectArgs args = new PlayerIOChannel.SteamConnectArgs {GameId=GameId, SteamAppId=SteamAppId, SteamSessionTicket=SteamSessionTicket, PlayerInsightSegments=PlayerInsightSegments, ClientAPI=ClientAPI, ClientInfo=PlayerIOConvert.Convert(ClientInfo)};
                     // The channel gets success as its callback, so Convert runs before the user's
                     // onSuccess. onError is passed through unchanged.
-                    channel.Call<PlayerIOChannel.identifier620, PlayerIOChannel.identifier627, PlayerIOError>(methodId, args, new Callback<PlayerIOChannel.identifier627>(success), onError);
+                    channel.Call<PlayerIOChannel.SteamConnectArgs, PlayerIOChannel.SteamConnectOutput, PlayerIOError>(methodId, args, new Callback<PlayerIOChannel.SteamConnectOutput>(success), onError);
                     return;
                 }
                 throw new System.Exception("Caller already in use");
@@ -807,63 +807,63 @@ namespace PlayerIOClient.Internal {
             /// When onSuccess is null, the converted result is thrown away, but Convert has still
             /// run.
             /// </summary>
-            private void success(PlayerIOChannel.identifier627 output) {
+            private void success(PlayerIOChannel.SteamConnectOutput output) {
                 T result = Convert(output);
                 if (onSuccess!=null) {
                     onSuccess.Invoke(result);
                 }
             }
         }
-        public partial class identifier635 : IMessage {
+        public partial class JoinClusterArgs : IMessage {
             private object cachedSizeId;
             private int cachedSize;
-            private string qj;
+            private string clusterAccessKey;
             /// <summary>
             /// This bool is stored as a plain field, so it defaults to false until it is set.
             /// </summary>
-            private bool qk;
+            private bool isDevelopmentServer;
             /// <summary>
             /// This list stays null until it is assigned. No empty list is created by default.
             /// </summary>
-            private System.Collections.Generic.List<int> ql;
-            private string qm;
-            private string qn;
-            private string qo;
-            private string qp;
-            private string qq;
-            private uint qr;
-            private uint qs;
-            private uint qt;
-            private uint qu;
-            private uint qv;
-            private uint qw;
-            public string identifier636 {
-                get { return qj; }
-                set { qj = value; }
+            private System.Collections.Generic.List<int> ports;
+            private string machineName;
+            private string version;
+            private string machineId;
+            private string os;
+            private string cpu;
+            private uint cpuCores;
+            private uint cpuLogicalCores;
+            private uint cpuAddressWidth;
+            private uint cpuMaxClockSpeed;
+            private uint ramMegabytes;
+            private uint ramSpeed;
+            public string ClusterAccessKey {
+                get { return clusterAccessKey; }
+                set { clusterAccessKey = value; }
             }
-            public bool identifier637 {
-                get { return qk; }
-                set { qk = value; }
+            public bool IsDevelopmentServer {
+                get { return isDevelopmentServer; }
+                set { isDevelopmentServer = value; }
             }
-            public System.Collections.Generic.List<int> identifier638 {
-                get { return ql; }
-                set { ql = value; }
+            public System.Collections.Generic.List<int> Ports {
+                get { return ports; }
+                set { ports = value; }
             }
-            public string identifier639 {
-                get { return qm; }
-                set { qm = value; }
+            public string MachineName {
+                get { return machineName; }
+                set { machineName = value; }
             }
-            public string identifier640 {
-                get { return qn; }
-                set { qn = value; }
+            public string Version {
+                get { return version; }
+                set { version = value; }
             }
-            public string identifier641 {
-                get { return qo; }
-                set { qo = value; }
+            public string MachineId {
+                get { return machineId; }
+                set { machineId = value; }
             }
-            public string identifier642 {
-                get { return qp; }
-                set { qp = value; }
+            public string Os {
+                get { return os; }
+                set { os = value; }
             }
         }
     }

@@ -10,43 +10,43 @@ namespace PlayerIOClient.Internal
 	/// </summary>
 	public abstract partial class PlayerIOChannel
 	{
-		public partial class identifier635 : IMessage
+		public partial class JoinClusterArgs : IMessage
 		{
 			#region Public getter/setter fields
-			public string identifier643
+			public string Cpu
 			{
-				get { return qq; }
-				set { qq = value; }
+				get { return cpu; }
+				set { cpu = value; }
 			}
-			public uint identifier644
+			public uint CpuCores
 			{
-				get { return qr; }
-				set { qr = value; }
+				get { return cpuCores; }
+				set { cpuCores = value; }
 			}
-			public uint identifier645
+			public uint CpuLogicalCores
 			{
-				get { return qs; }
-				set { qs = value; }
+				get { return cpuLogicalCores; }
+				set { cpuLogicalCores = value; }
 			}
-			public uint identifier646
+			public uint CpuAddressWidth
 			{
-				get { return qt; }
-				set { qt = value; }
+				get { return cpuAddressWidth; }
+				set { cpuAddressWidth = value; }
 			}
-			public uint identifier647
+			public uint CpuMaxClockSpeed
 			{
-				get { return qu; }
-				set { qu = value; }
+				get { return cpuMaxClockSpeed; }
+				set { cpuMaxClockSpeed = value; }
 			}
-			public uint identifier648
+			public uint RamMegabytes
 			{
-				get { return qv; }
-				set { qv = value; }
+				get { return ramMegabytes; }
+				set { ramMegabytes = value; }
 			}
-			public uint identifier649
+			public uint RamSpeed
 			{
-				get { return qw; }
-				set { qw = value; }
+				get { return ramSpeed; }
+				set { ramSpeed = value; }
 			}
 			#endregion
 			#region Serialization methods
@@ -59,80 +59,80 @@ namespace PlayerIOClient.Internal
 			/// </summary>
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier636 != null)
+				if (ClusterAccessKey != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier636);
+					writer.WriteString(ClusterAccessKey);
 				}
-				if (identifier637 != false)
+				if (IsDevelopmentServer != false)
 				{
 					writer.WriteTag(2, WireFormat.WireType.Varint);
-					writer.WriteBool(identifier637);
+					writer.WriteBool(IsDevelopmentServer);
 				}
 				// Each port is written as its own tag-3 varint, not as a packed block. Negative
 				// ints written as Int32 varints take ten bytes each under protobuf rules.
-				if (identifier638 != null && identifier638.Count > 0)
+				if (Ports != null && Ports.Count > 0)
 				{
-					foreach (int element in identifier638)
+					foreach (int element in Ports)
 					{
 						writer.WriteTag(3, WireFormat.WireType.Varint);
 						writer.WriteInt32(element);
 					}
 				}
-				if (identifier639 != null)
+				if (MachineName != null)
 				{
 					writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier639);
+					writer.WriteString(MachineName);
 				}
-				if (identifier640 != null)
+				if (Version != null)
 				{
 					writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier640);
+					writer.WriteString(Version);
 				}
-				if (identifier641 != null)
+				if (MachineId != null)
 				{
 					writer.WriteTag(10, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier641);
+					writer.WriteString(MachineId);
 				}
-				if (identifier642 != null)
+				if (Os != null)
 				{
 					writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier642);
+					writer.WriteString(Os);
 				}
-				if (identifier643 != null)
+				if (Cpu != null)
 				{
 					writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier643);
+					writer.WriteString(Cpu);
 				}
-				if (identifier644 != 0)
+				if (CpuCores != 0)
 				{
 					writer.WriteTag(13, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier644);
+					writer.WriteUInt32(CpuCores);
 				}
-				if (identifier645 != 0)
+				if (CpuLogicalCores != 0)
 				{
 					writer.WriteTag(14, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier645);
+					writer.WriteUInt32(CpuLogicalCores);
 				}
-				if (identifier646 != 0)
+				if (CpuAddressWidth != 0)
 				{
 					writer.WriteTag(15, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier646);
+					writer.WriteUInt32(CpuAddressWidth);
 				}
-				if (identifier647 != 0)
+				if (CpuMaxClockSpeed != 0)
 				{
 					writer.WriteTag(16, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier647);
+					writer.WriteUInt32(CpuMaxClockSpeed);
 				}
-				if (identifier648 != 0)
+				if (RamMegabytes != 0)
 				{
 					writer.WriteTag(17, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier648);
+					writer.WriteUInt32(RamMegabytes);
 				}
-				if (identifier649 != 0)
+				if (RamSpeed != 0)
 				{
 					writer.WriteTag(18, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier649);
+					writer.WriteUInt32(RamSpeed);
 				}
 			}
 			
@@ -153,7 +153,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier636 = reader.ReadString();
+								ClusterAccessKey = reader.ReadString();
 							}
 							else
 							{
@@ -165,7 +165,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier637 = reader.ReadBool();
+								IsDevelopmentServer = reader.ReadBool();
 							}
 							else
 							{
@@ -180,12 +180,12 @@ namespace PlayerIOClient.Internal
 								// Created on the first tag-3 element, so Ports stays null rather
 								// than empty when the message has no ports. Repeated reads into
 								// the same instance keep appending to the existing list.
-								if (identifier638 == null)
+								if (Ports == null)
 								{
-									identifier638 = new List<int>();
+									Ports = new List<int>();
 								}
 								
-								identifier638.Add(reader.ReadInt32());
+								Ports.Add(reader.ReadInt32());
 							}
 							else
 							{
@@ -197,7 +197,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier639 = reader.ReadString();
+								MachineName = reader.ReadString();
 							}
 							else
 							{
@@ -209,7 +209,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier640 = reader.ReadString();
+								Version = reader.ReadString();
 							}
 							else
 							{
@@ -221,7 +221,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier641 = reader.ReadString();
+								MachineId = reader.ReadString();
 							}
 							else
 							{
@@ -233,7 +233,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier642 = reader.ReadString();
+								Os = reader.ReadString();
 							}
 							else
 							{
@@ -245,7 +245,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier643 = reader.ReadString();
+								Cpu = reader.ReadString();
 							}
 							else
 							{
@@ -257,7 +257,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier644 = reader.ReadUInt32();
+								CpuCores = reader.ReadUInt32();
 							}
 							else
 							{
@@ -269,7 +269,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier645 = reader.ReadUInt32();
+								CpuLogicalCores = reader.ReadUInt32();
 							}
 							else
 							{
@@ -281,7 +281,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier646 = reader.ReadUInt32();
+								CpuAddressWidth = reader.ReadUInt32();
 							}
 							else
 							{
@@ -293,7 +293,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier647 = reader.ReadUInt32();
+								CpuMaxClockSpeed = reader.ReadUInt32();
 							}
 							else
 							{
@@ -305,7 +305,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier648 = reader.ReadUInt32();
+								RamMegabytes = reader.ReadUInt32();
 							}
 							else
 							{
@@ -317,7 +317,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier649 = reader.ReadUInt32();
+								RamSpeed = reader.ReadUInt32();
 							}
 							else
 							{
@@ -351,68 +351,68 @@ namespace PlayerIOClient.Internal
 				}
 				
 				int size = 0;
-				if (identifier636 != null)
+				if (ClusterAccessKey != null)
 				{
 					// Each term is tag size plus payload size. For example, field 1 uses a
 					// one-byte tag, and a 10-character ASCII string adds a one-byte length, giving
 					// 1+1+10 = 12. Fields 16 to 18 need a two-byte tag, because field numbers from
 					// 16 up no longer fit in one tag byte.
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier636);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(ClusterAccessKey);
 				}
-				if (identifier637 != false)
+				if (IsDevelopmentServer != false)
 				{
-					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(identifier637);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(IsDevelopmentServer);
 				}
-				if (identifier638 != null && identifier638.Count > 0)
+				if (Ports != null && Ports.Count > 0)
 				{
-					foreach (int element in identifier638)
+					foreach (int element in Ports)
 					{
 						size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetInt32Size(element);
 					}
 				}
-				if (identifier639 != null)
+				if (MachineName != null)
 				{
-					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier639);
+					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(MachineName);
 				}
-				if (identifier640 != null)
+				if (Version != null)
 				{
-					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(identifier640);
+					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(Version);
 				}
-				if (identifier641 != null)
+				if (MachineId != null)
 				{
-					size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(identifier641);
+					size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(MachineId);
 				}
-				if (identifier642 != null)
+				if (Os != null)
 				{
-					size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetStringSize(identifier642);
+					size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetStringSize(Os);
 				}
-				if (identifier643 != null)
+				if (Cpu != null)
 				{
-					size += ProtocolSize.GetTagSize(12) + ProtocolSize.GetStringSize(identifier643);
+					size += ProtocolSize.GetTagSize(12) + ProtocolSize.GetStringSize(Cpu);
 				}
-				if (identifier644 != 0)
+				if (CpuCores != 0)
 				{
-					size += ProtocolSize.GetTagSize(13) + ProtocolSize.GetUInt32Size(identifier644);
+					size += ProtocolSize.GetTagSize(13) + ProtocolSize.GetUInt32Size(CpuCores);
 				}
-				if (identifier645 != 0)
+				if (CpuLogicalCores != 0)
 				{
-					size += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(identifier645);
+					size += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(CpuLogicalCores);
 				}
-				if (identifier646 != 0)
+				if (CpuAddressWidth != 0)
 				{
-					size += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(identifier646);
+					size += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(CpuAddressWidth);
 				}
-				if (identifier647 != 0)
+				if (CpuMaxClockSpeed != 0)
 				{
-					size += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(identifier647);
+					size += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(CpuMaxClockSpeed);
 				}
-				if (identifier648 != 0)
+				if (RamMegabytes != 0)
 				{
-					size += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(identifier648);
+					size += ProtocolSize.GetTagSize(17) + ProtocolSize.GetUInt32Size(RamMegabytes);
 				}
-				if (identifier649 != 0)
+				if (RamSpeed != 0)
 				{
-					size += ProtocolSize.GetTagSize(18) + ProtocolSize.GetUInt32Size(identifier649);
+					size += ProtocolSize.GetTagSize(18) + ProtocolSize.GetUInt32Size(RamSpeed);
 				}
 				// The cache is written only after the full sum is computed. An exception partway
 				// through leaves the old cache in place.
@@ -437,7 +437,7 @@ namespace PlayerIOClient.Internal
 		/// Reply message. The backing fields are named, but the public properties are the ones
 		/// Serialize, Deserialize and CalculateSize use.
 		/// </summary>
-		public class identifier650 : IMessage
+		public class JoinClusterOutput : IMessage
 		{
 			#region Cached data
 			private object cachedSizeId;
@@ -462,87 +462,87 @@ namespace PlayerIOClient.Internal
 			private string apiServerVersion;
 			private string activityLog;
 			
-			public string identifier651
+			public string InstanceId
 			{
 				get { return instanceId; }
 				set { instanceId = value; }
 			}
-			public string identifier652
+			public string JoinedClusterName
 			{
 				get { return joinedClusterName; }
 				set { joinedClusterName = value; }
 			}
-			public uint identifier653
+			public uint MaxPlayersPerRoom
 			{
 				get { return maxPlayersPerRoom; }
 				set { maxPlayersPerRoom = value; }
 			}
-			public uint identifier654
+			public uint MaxCPUWatchTime
 			{
 				get { return maxCpuWatchTime; }
 				set { maxCpuWatchTime = value; }
 			}
-			public uint identifier655
+			public uint MaxRoomMB
 			{
 				get { return maxRoomMB; }
 				set { maxRoomMB = value; }
 			}
-			public bool identifier656
+			public bool CodescanGameCode
 			{
 				get { return codescanGameCode; }
 				set { codescanGameCode = value; }
 			}
-			public byte[] identifier657
+			public byte[] EncryptionKey
 			{
 				get { return encryptionKey; }
 				set { encryptionKey = value; }
 			}
-			public List<PlayerIOChannel.ServerEndpoint> identifier658
+			public List<PlayerIOChannel.ServerEndpoint> ValidEndpoints
 			{
 				get { return validEndpoints; }
 				set { validEndpoints = value; }
 			}
-			public string identifier659
+			public string DevelopmentServerRequiredVersion
 			{
 				get { return developmentServerRequiredVersion; }
 				set { developmentServerRequiredVersion = value; }
 			}
-			public string identifier660
+			public string DevelopmentServerLatestVersion
 			{
 				get { return developmentServerLatestVersion; }
 				set { developmentServerLatestVersion = value; }
 			}
-			public string identifier661
+			public string DevelopmentServerDownloadUrl
 			{
 				get { return developmentServerDownloadUrl; }
 				set { developmentServerDownloadUrl = value; }
 			}
-			public string identifier662
+			public string DevelopmentServerReleaseNotes
 			{
 				get { return developmentServerReleaseNotes; }
 				set { developmentServerReleaseNotes = value; }
 			}
-			public List<string> identifier663
+			public List<string> APIEndpoints
 			{
 				get { return apiEndpoints; }
 				set { apiEndpoints = value; }
 			}
-			public uint identifier664
+			public uint MaxRoomCloseAPIRequests
 			{
 				get { return maxRoomCloseApiRequests; }
 				set { maxRoomCloseApiRequests = value; }
 			}
-			public string identifier665
+			public string ApiServerName
 			{
 				get { return apiServerName; }
 				set { apiServerName = value; }
 			}
-			public string identifier666
+			public string ApiServerVersion
 			{
 				get { return apiServerVersion; }
 				set { apiServerVersion = value; }
 			}
-			public string identifier667
+			public string ActivityLog
 			{
 				get { return activityLog; }
 				set { activityLog = value; }
@@ -551,46 +551,46 @@ namespace PlayerIOClient.Internal
 			#region Serialization methods
 			public void Serialize(ProtocolWriter writer, object sizeCacheId)
 			{
-				if (identifier651 != null)
+				if (InstanceId != null)
 				{
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier651);
+					writer.WriteString(InstanceId);
 				}
-				if (identifier652 != null)
+				if (JoinedClusterName != null)
 				{
 					writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier652);
+					writer.WriteString(JoinedClusterName);
 				}
-				if (identifier653 != 0)
+				if (MaxPlayersPerRoom != 0)
 				{
 					writer.WriteTag(3, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier653);
+					writer.WriteUInt32(MaxPlayersPerRoom);
 				}
-				if (identifier654 != 0)
+				if (MaxCPUWatchTime != 0)
 				{
 					writer.WriteTag(4, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier654);
+					writer.WriteUInt32(MaxCPUWatchTime);
 				}
-				if (identifier655 != 0)
+				if (MaxRoomMB != 0)
 				{
 					writer.WriteTag(5, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier655);
+					writer.WriteUInt32(MaxRoomMB);
 				}
-				if (identifier656 != false)
+				if (CodescanGameCode != false)
 				{
 					writer.WriteTag(6, WireFormat.WireType.Varint);
-					writer.WriteBool(identifier656);
+					writer.WriteBool(CodescanGameCode);
 				}
-				if (identifier657 != null)
+				if (EncryptionKey != null)
 				{
 					writer.WriteTag(7, WireFormat.WireType.LengthDelimited);
-					writer.WriteBytes(identifier657);
+					writer.WriteBytes(EncryptionKey);
 				}
 				// Null entries are skipped here and also in CalculateSize. Both must skip the same
 				// entries, or the precomputed size will disagree with the bytes written.
-				if (identifier658 != null && identifier658.Count > 0)
+				if (ValidEndpoints != null && ValidEndpoints.Count > 0)
 				{
-					foreach (PlayerIOChannel.ServerEndpoint element in identifier658)
+					foreach (PlayerIOChannel.ServerEndpoint element in ValidEndpoints)
 					{
 						if (element == null)
 						{
@@ -603,31 +603,31 @@ namespace PlayerIOClient.Internal
 						writer.WriteMessage(element, sizeCacheId);
 					}
 				}
-				if (identifier659 != null)
+				if (DevelopmentServerRequiredVersion != null)
 				{
 					writer.WriteTag(9, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier659);
+					writer.WriteString(DevelopmentServerRequiredVersion);
 				}
-				if (identifier660 != null)
+				if (DevelopmentServerLatestVersion != null)
 				{
 					writer.WriteTag(10, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier660);
+					writer.WriteString(DevelopmentServerLatestVersion);
 				}
-				if (identifier661 != null)
+				if (DevelopmentServerDownloadUrl != null)
 				{
 					writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier661);
+					writer.WriteString(DevelopmentServerDownloadUrl);
 				}
-				if (identifier662 != null)
+				if (DevelopmentServerReleaseNotes != null)
 				{
 					writer.WriteTag(12, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier662);
+					writer.WriteString(DevelopmentServerReleaseNotes);
 				}
 				// Each string is its own tag-13 entry. Null strings are skipped the same way as in
 				// CalculateSize.
-				if (identifier663 != null && identifier663.Count > 0)
+				if (APIEndpoints != null && APIEndpoints.Count > 0)
 				{
-					foreach (string element in identifier663)
+					foreach (string element in APIEndpoints)
 					{
 						if (element == null)
 						{
@@ -638,25 +638,25 @@ namespace PlayerIOClient.Internal
 						writer.WriteString(element);
 					}
 				}
-				if (identifier664 != 0)
+				if (MaxRoomCloseAPIRequests != 0)
 				{
 					writer.WriteTag(14, WireFormat.WireType.Varint);
-					writer.WriteUInt32(identifier664);
+					writer.WriteUInt32(MaxRoomCloseAPIRequests);
 				}
-				if (identifier665 != null)
+				if (ApiServerName != null)
 				{
 					writer.WriteTag(15, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier665);
+					writer.WriteString(ApiServerName);
 				}
-				if (identifier666 != null)
+				if (ApiServerVersion != null)
 				{
 					writer.WriteTag(16, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier666);
+					writer.WriteString(ApiServerVersion);
 				}
-				if (identifier667 != null)
+				if (ActivityLog != null)
 				{
 					writer.WriteTag(17, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier667);
+					writer.WriteString(ActivityLog);
 				}
 			}
 			
@@ -677,7 +677,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier651 = reader.ReadString();
+								InstanceId = reader.ReadString();
 							}
 							else
 							{
@@ -689,7 +689,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier652 = reader.ReadString();
+								JoinedClusterName = reader.ReadString();
 							}
 							else
 							{
@@ -701,7 +701,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier653 = reader.ReadUInt32();
+								MaxPlayersPerRoom = reader.ReadUInt32();
 							}
 							else
 							{
@@ -713,7 +713,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier654 = reader.ReadUInt32();
+								MaxCPUWatchTime = reader.ReadUInt32();
 							}
 							else
 							{
@@ -725,7 +725,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier655 = reader.ReadUInt32();
+								MaxRoomMB = reader.ReadUInt32();
 							}
 							else
 							{
@@ -737,7 +737,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier656 = reader.ReadBool();
+								CodescanGameCode = reader.ReadBool();
 							}
 							else
 							{
@@ -752,7 +752,7 @@ namespace PlayerIOClient.Internal
 								// Holds whatever array ReadBytes returns. A null key means field 7
 								// was absent. A present field of zero length yields a non-null
 								// array.
-								identifier657 = reader.ReadBytes();
+								EncryptionKey = reader.ReadBytes();
 							}
 							else
 							{
@@ -764,12 +764,12 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								if (identifier658 == null)
+								if (ValidEndpoints == null)
 								{
-									identifier658 = new List<PlayerIOChannel.ServerEndpoint>();
+									ValidEndpoints = new List<PlayerIOChannel.ServerEndpoint>();
 								}
 								
-								identifier658.Add(reader.ReadMessage(new PlayerIOChannel.ServerEndpoint()));
+								ValidEndpoints.Add(reader.ReadMessage(new PlayerIOChannel.ServerEndpoint()));
 							}
 							else
 							{
@@ -781,7 +781,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier659 = reader.ReadString();
+								DevelopmentServerRequiredVersion = reader.ReadString();
 							}
 							else
 							{
@@ -793,7 +793,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier660 = reader.ReadString();
+								DevelopmentServerLatestVersion = reader.ReadString();
 							}
 							else
 							{
@@ -805,7 +805,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier661 = reader.ReadString();
+								DevelopmentServerDownloadUrl = reader.ReadString();
 							}
 							else
 							{
@@ -817,7 +817,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier662 = reader.ReadString();
+								DevelopmentServerReleaseNotes = reader.ReadString();
 							}
 							else
 							{
@@ -829,12 +829,12 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								if (identifier663 == null)
+								if (APIEndpoints == null)
 								{
-									identifier663 = new List<string>();
+									APIEndpoints = new List<string>();
 								}
 								
-								identifier663.Add(reader.ReadString());
+								APIEndpoints.Add(reader.ReadString());
 							}
 							else
 							{
@@ -846,7 +846,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.Varint)
 							{
-								identifier664 = reader.ReadUInt32();
+								MaxRoomCloseAPIRequests = reader.ReadUInt32();
 							}
 							else
 							{
@@ -858,7 +858,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier665 = reader.ReadString();
+								ApiServerName = reader.ReadString();
 							}
 							else
 							{
@@ -870,7 +870,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier666 = reader.ReadString();
+								ApiServerVersion = reader.ReadString();
 							}
 							else
 							{
@@ -882,7 +882,7 @@ namespace PlayerIOClient.Internal
 						{
 							if (tagType == WireFormat.WireType.LengthDelimited)
 							{
-								identifier667 = reader.ReadString();
+								ActivityLog = reader.ReadString();
 							}
 							else
 							{
@@ -913,37 +913,37 @@ namespace PlayerIOClient.Internal
 				}
 				
 				int size = 0;
-				if (identifier651 != null)
+				if (InstanceId != null)
 				{
-					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier651);
+					size += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(InstanceId);
 				}
-				if (identifier652 != null)
+				if (JoinedClusterName != null)
 				{
-					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier652);
+					size += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(JoinedClusterName);
 				}
-				if (identifier653 != 0)
+				if (MaxPlayersPerRoom != 0)
 				{
-					size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetUInt32Size(identifier653);
+					size += ProtocolSize.GetTagSize(3) + ProtocolSize.GetUInt32Size(MaxPlayersPerRoom);
 				}
-				if (identifier654 != 0)
+				if (MaxCPUWatchTime != 0)
 				{
-					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetUInt32Size(identifier654);
+					size += ProtocolSize.GetTagSize(4) + ProtocolSize.GetUInt32Size(MaxCPUWatchTime);
 				}
-				if (identifier655 != 0)
+				if (MaxRoomMB != 0)
 				{
-					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(identifier655);
+					size += ProtocolSize.GetTagSize(5) + ProtocolSize.GetUInt32Size(MaxRoomMB);
 				}
-				if (identifier656 != false)
+				if (CodescanGameCode != false)
 				{
-					size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetBoolSize(identifier656);
+					size += ProtocolSize.GetTagSize(6) + ProtocolSize.GetBoolSize(CodescanGameCode);
 				}
-				if (identifier657 != null)
+				if (EncryptionKey != null)
 				{
-					size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetBytesSize(identifier657);
+					size += ProtocolSize.GetTagSize(7) + ProtocolSize.GetBytesSize(EncryptionKey);
 				}
-				if (identifier658 != null && identifier658.Count > 0)
+				if (ValidEndpoints != null && ValidEndpoints.Count > 0)
 				{
-					foreach (PlayerIOChannel.ServerEndpoint element in identifier658)
+					foreach (PlayerIOChannel.ServerEndpoint element in ValidEndpoints)
 					{
 						if (element == null)
 						{
@@ -953,25 +953,25 @@ namespace PlayerIOClient.Internal
 						size += ProtocolSize.GetTagSize(8) + ProtocolSize.GetMessageSize(element, sizeCacheId);
 					}
 				}
-				if (identifier659 != null)
+				if (DevelopmentServerRequiredVersion != null)
 				{
-					size += ProtocolSize.GetTagSize(9) + ProtocolSize.GetStringSize(identifier659);
+					size += ProtocolSize.GetTagSize(9) + ProtocolSize.GetStringSize(DevelopmentServerRequiredVersion);
 				}
-				if (identifier660 != null)
+				if (DevelopmentServerLatestVersion != null)
 				{
-					size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(identifier660);
+					size += ProtocolSize.GetTagSize(10) + ProtocolSize.GetStringSize(DevelopmentServerLatestVersion);
 				}
-				if (identifier661 != null)
+				if (DevelopmentServerDownloadUrl != null)
 				{
-					size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetStringSize(identifier661);
+					size += ProtocolSize.GetTagSize(11) + ProtocolSize.GetStringSize(DevelopmentServerDownloadUrl);
 				}
-				if (identifier662 != null)
+				if (DevelopmentServerReleaseNotes != null)
 				{
-					size += ProtocolSize.GetTagSize(12) + ProtocolSize.GetStringSize(identifier662);
+					size += ProtocolSize.GetTagSize(12) + ProtocolSize.GetStringSize(DevelopmentServerReleaseNotes);
 				}
-				if (identifier663 != null && identifier663.Count > 0)
+				if (APIEndpoints != null && APIEndpoints.Count > 0)
 				{
-					foreach (string element in identifier663)
+					foreach (string element in APIEndpoints)
 					{
 						if (element == null)
 						{
@@ -981,21 +981,21 @@ namespace PlayerIOClient.Internal
 						size += ProtocolSize.GetTagSize(13) + ProtocolSize.GetStringSize(element);
 					}
 				}
-				if (identifier664 != 0)
+				if (MaxRoomCloseAPIRequests != 0)
 				{
-					size += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(identifier664);
+					size += ProtocolSize.GetTagSize(14) + ProtocolSize.GetUInt32Size(MaxRoomCloseAPIRequests);
 				}
-				if (identifier665 != null)
+				if (ApiServerName != null)
 				{
-					size += ProtocolSize.GetTagSize(15) + ProtocolSize.GetStringSize(identifier665);
+					size += ProtocolSize.GetTagSize(15) + ProtocolSize.GetStringSize(ApiServerName);
 				}
-				if (identifier666 != null)
+				if (ApiServerVersion != null)
 				{
-					size += ProtocolSize.GetTagSize(16) + ProtocolSize.GetStringSize(identifier666);
+					size += ProtocolSize.GetTagSize(16) + ProtocolSize.GetStringSize(ApiServerVersion);
 				}
-				if (identifier667 != null)
+				if (ActivityLog != null)
 				{
-					size += ProtocolSize.GetTagSize(17) + ProtocolSize.GetStringSize(identifier667);
+					size += ProtocolSize.GetTagSize(17) + ProtocolSize.GetStringSize(ActivityLog);
 				}
 				cachedSizeId = sizeCacheId;
 				cachedSize = size;
@@ -1018,7 +1018,7 @@ namespace PlayerIOClient.Internal
 		/// Base for the request caller. The public fields mirror the request fields one for one,
 		/// and subclasses supply Convert to turn the reply into T.
 		/// </summary>
-		public abstract class identifier668<T>
+		public abstract class JoinClusterCaller<T>
 		{
 			public PlayerIOChannel Channel;
 			private bool inUse;
@@ -1042,7 +1042,7 @@ namespace PlayerIOClient.Internal
 			/// Turns the raw reply into the caller's result type. Both the blocking and the
 			/// asynchronous paths use it.
 			/// </summary>
-			public abstract T Convert(identifier650 output);
+			public abstract T Convert(JoinClusterOutput output);
 			
 			/// <summary>
 			/// Blocking form of the request. Builds the request from the public fields, sends it
@@ -1051,7 +1051,7 @@ namespace PlayerIOClient.Internal
 			/// </summary>
 			public T Call()
 			{
-				return Convert(Channel.Call<identifier635, identifier650, PlayerIOError>(504, new identifier635 {identifier636 = ClusterAccessKey, identifier637 = IsDevelopmentServer, identifier638 = Ports, identifier639 = MachineName, identifier640 = Version, identifier641 = MachineId, identifier642 = os, identifier643 = cpu, identifier644 = cpuCores, identifier645 = cpuLogicalCores, identifier646 = cpuAddressWidth, identifier647 = cpuMaxClockSpeed, identifier648 = ramMegabytes, identifier649 = ramSpeed}));
+				return Convert(Channel.Call<JoinClusterArgs, JoinClusterOutput, PlayerIOError>(504, new JoinClusterArgs {ClusterAccessKey = ClusterAccessKey, IsDevelopmentServer = IsDevelopmentServer, Ports = Ports, MachineName = MachineName, Version = Version, MachineId = MachineId, Os = os, Cpu = cpu, CpuCores = cpuCores, CpuLogicalCores = cpuLogicalCores, CpuAddressWidth = cpuAddressWidth, CpuMaxClockSpeed = cpuMaxClockSpeed, RamMegabytes = ramMegabytes, RamSpeed = ramSpeed}));
 			}
 			
 			/// <summary>
@@ -1071,7 +1071,7 @@ namespace PlayerIOClient.Internal
 					this.onSuccess = onSuccess;
 					// Ports is passed by reference into the request, not copied. If the list
 					// changes before the request is serialized, the message changes with it.
-					Channel.Call<identifier635, identifier650, PlayerIOError>(504, new identifier635 {identifier636 = ClusterAccessKey, identifier637 = IsDevelopmentServer, identifier638 = Ports, identifier639 = MachineName, identifier640 = Version, identifier641 = MachineId, identifier642 = os, identifier643 = cpu, identifier644 = cpuCores, identifier645 = cpuLogicalCores, identifier646 = cpuAddressWidth, identifier647 = cpuMaxClockSpeed, identifier648 = ramMegabytes, identifier649 = ramSpeed}, success, onError);
+					Channel.Call<JoinClusterArgs, JoinClusterOutput, PlayerIOError>(504, new JoinClusterArgs {ClusterAccessKey = ClusterAccessKey, IsDevelopmentServer = IsDevelopmentServer, Ports = Ports, MachineName = MachineName, Version = Version, MachineId = MachineId, Os = os, Cpu = cpu, CpuCores = cpuCores, CpuLogicalCores = cpuLogicalCores, CpuAddressWidth = cpuAddressWidth, CpuMaxClockSpeed = cpuMaxClockSpeed, RamMegabytes = ramMegabytes, RamSpeed = ramSpeed}, success, onError);
 					return ;
 				}
 				
@@ -1083,7 +1083,7 @@ namespace PlayerIOClient.Internal
 			/// Completion handler handed to the channel. Convert runs even when onSuccess is null,
 			/// so any work it does still happens. If Convert throws, onSuccess is not called.
 			/// </summary>
-			private void success(identifier650 output)
+			private void success(JoinClusterOutput output)
 			{
 				T result = Convert(output);
 				if (onSuccess != null)
@@ -1103,7 +1103,7 @@ namespace PlayerIOClient.Internal
 	/// </summary>
 	public abstract partial class PlayerIOChannel
 	{
-		public partial class identifier669 : IMessage
+		public partial class AdminGetServerStatusInput : IMessage
 		{
 			#region Cached data
 			private object cachedSizeId;
@@ -1114,58 +1114,58 @@ namespace PlayerIOClient.Internal
 			/// Only the first seven fields here have properties in this class. The remaining fields
 			/// have no accessor in this part of the partial class.
 			/// </summary>
-			private string ro;
-			private int rp;
-			private int rq;
-			private int rr;
-			private int rs;
-			private int rt;
-			private int ru;
-			private int rv;
-			private List<PlayerIOChannel.identifier687> rw;
-			private List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> rx;
-			private uint ry;
-			private uint rz;
-			private uint sa;
-			private uint sc;
-			private uint sd;
-			private uint se;
-			private long sf;
+			private string serverId;
+			private int appDomains;
+			private int serverTypes;
+			private int machineCPU;
+			private int processCPU;
+			private int memoryUsage;
+			private int avaliableMemory;
+			private int freeMemory;
+			private List<PlayerIOChannel.identifier687> runningRooms;
+			private List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> usedResources;
+			private uint aPIRequests;
+			private uint aPIRequestsError;
+			private uint aPIRequestsFailed;
+			private uint aPIRequestsExecuting;
+			private uint aPIRequestsQueued;
+			private uint aPIRequestsTime;
+			private long serverUnixTimeUtc;
 			
-			public string identifier670
+			public string ServerId
 			{
-				get { return ro; }
-				set { ro = value; }
+				get { return serverId; }
+				set { serverId = value; }
 			}
-			public int identifier671
+			public int AppDomains
 			{
-				get { return rp; }
-				set { rp = value; }
+				get { return appDomains; }
+				set { appDomains = value; }
 			}
-			public int identifier672
+			public int ServerTypes
 			{
-				get { return rq; }
-				set { rq = value; }
+				get { return serverTypes; }
+				set { serverTypes = value; }
 			}
-			public int identifier673
+			public int MachineCPU
 			{
-				get { return rr; }
-				set { rr = value; }
+				get { return machineCPU; }
+				set { machineCPU = value; }
 			}
-			public int identifier674
+			public int ProcessCPU
 			{
-				get { return rs; }
-				set { rs = value; }
+				get { return processCPU; }
+				set { processCPU = value; }
 			}
-			public int identifier675
+			public int MemoryUsage
 			{
-				get { return rt; }
-				set { rt = value; }
+				get { return memoryUsage; }
+				set { memoryUsage = value; }
 			}
-			public int identifier676
+			public int AvaliableMemory
 			{
-				get { return ru; }
-				set { ru = value; }
+				get { return avaliableMemory; }
+				set { avaliableMemory = value; }
 			}
 			#endregion
 		}

@@ -91,10 +91,10 @@ namespace ApiServer
 
         public void SetRegistrationError(int methodId, ErrorCode code, string message, string usernameError, string passwordError, string emailError, string captchaError)
         {
-            SetRaw(methodId, 0, new PlayerIOChannel.identifier569
+            SetRaw(methodId, 0, new PlayerIOChannel.RegistrationErrorOutput
             {
-                identifier570 = (int)code, identifier571 = message, identifier572 = usernameError,
-                identifier573 = passwordError, identifier574 = emailError, identifier575 = captchaError,
+                ErrorCode = (int)code, Message = message, UsernameError = usernameError,
+                PasswordError = passwordError, EmailError = emailError, CaptchaError = captchaError,
             });
         }
 

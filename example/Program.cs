@@ -40,9 +40,9 @@ using (var server = new ApiServerStub())
             + (room.RoomData == null ? "none" : string.Join(", ", room.RoomData)));
     }
 
-    server.SetReply(181, new PlayerIOChannel.identifier372
+    server.SetReply(181, new PlayerIOChannel.PayVaultPaymentInfoOutput
     {
-        identifier373 = new List<PlayerIOChannel.KeyValuePair> { new PlayerIOChannel.KeyValuePair { Key = "checkoutUrl", Value = "checkout-1" } },
+        ProviderArguments = new List<PlayerIOChannel.KeyValuePair> { new PlayerIOChannel.KeyValuePair { Key = "checkoutUrl", Value = "checkout-1" } },
     });
     foreach (var entry in channel.PayVaultPaymentInfo("provider-1", new Dictionary<string, string> { { "coinamount", "100" } }, null))
     {
@@ -74,7 +74,7 @@ using (var server = new ApiServerStub())
             },
         },
     });
-    server.SetReply(88, new PlayerIOChannel.identifier273 { identifier274 = new List<string> { "2" } });
+    server.SetReply(88, new PlayerIOChannel.SaveOutput { Versions = new List<string> { "2" } });
     var player = new BigDB(channel).Load("PlayerObjects", "user-1");
     Console.WriteLine("BigDB.Load: " + player);
     player.Set("coins", player.GetInt("coins") + 5);

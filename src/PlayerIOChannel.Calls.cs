@@ -57,16 +57,16 @@ namespace PlayerIOClient.Internal {
 		/// list of strings from the response.
 		/// </summary>
 		public List<string> SaveObjectChanges(LockType lockType, List<SaveInputChangeset> changesets, bool createIfMissing) {
-			identifier273 response = Call<SaveInput,identifier273,PlayerIOError>(88, new SaveInput {
+			SaveOutput response = Call<SaveInput,SaveOutput,PlayerIOError>(88, new SaveInput {
 				lockType_=lockType, changesets_=changesets, createIfMissing_=createIfMissing
 			});
-			return response.identifier274;
+			return response.Versions;
 		}
 		public void SaveObjectChanges(LockType lockType, List<SaveInputChangeset> changesets, bool createIfMissing, Callback<List<string>> onSuccess, Callback<PlayerIOError> onError) {
-			Call<SaveInput,identifier273,PlayerIOError>(88, new SaveInput {
+			Call<SaveInput,SaveOutput,PlayerIOError>(88, new SaveInput {
 				lockType_=lockType, changesets_=changesets, createIfMissing_=createIfMissing
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier274);
+				onSuccess(response.Versions);
 			}, onError);
 		}
 		/// <summary>
@@ -74,13 +74,13 @@ namespace PlayerIOClient.Internal {
 		/// result the caller sees.
 		/// </summary>
 		public void DeleteObjects(List<TableKeys> objectIds) {
-			Call<identifier277,identifier279,PlayerIOError>(91, new identifier277 {
-				identifier278=objectIds
+			Call<DeleteObjectsArgs,DeleteObjectsOutput,PlayerIOError>(91, new DeleteObjectsArgs {
+				ObjectIds=objectIds
 			});
 		}
 		public void DeleteObjects(List<TableKeys> objectIds, Callback onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier277,identifier279,PlayerIOError>(91, new identifier277 {
-				identifier278=objectIds
+			Call<DeleteObjectsArgs,DeleteObjectsOutput,PlayerIOError>(91, new DeleteObjectsArgs {
+				ObjectIds=objectIds
 			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
@@ -90,16 +90,16 @@ namespace PlayerIOClient.Internal {
 		/// unchanged, with no range check here.
 		/// </summary>
 		public List<OutputObject> LoadMatchingObjects(string table, string index, List<RawOutputObject> indexValue, int limit) {
-			identifier286 response = Call<identifier281,identifier286,PlayerIOError>(94, new identifier281 {
-				identifier282=table, identifier283=index, identifier284=indexValue, identifier285=limit
+			LoadMatchingObjectsOutput response = Call<LoadMatchingObjectsArgs,LoadMatchingObjectsOutput,PlayerIOError>(94, new LoadMatchingObjectsArgs {
+				Table=table, Index=index, IndexValue=indexValue, Limit=limit
 			});
-			return response.identifier287;
+			return response.Objects;
 		}
 		public void LoadMatchingObjects(string table, string index, List<RawOutputObject> indexValue, int limit, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier281,identifier286,PlayerIOError>(94, new identifier281 {
-				identifier282=table, identifier283=index, identifier284=indexValue, identifier285=limit
+			Call<LoadMatchingObjectsArgs,LoadMatchingObjectsOutput,PlayerIOError>(94, new LoadMatchingObjectsArgs {
+				Table=table, Index=index, IndexValue=indexValue, Limit=limit
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier287);
+				onSuccess(response.Objects);
 			}, onError);
 		}
 		/// <summary>
@@ -107,16 +107,16 @@ namespace PlayerIOClient.Internal {
 		/// the object list from the response.
 		/// </summary>
 		public List<OutputObject> LoadIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue, int limit) {
-			identifier295 response = Call<identifier289,identifier295,PlayerIOError>(97, new identifier289 {
-				identifier290=table, identifier291=index, identifier292=startIndexValue, identifier293=stopIndexValue, identifier294=limit
+			LoadIndexRangeOutput response = Call<LoadIndexRangeArgs,LoadIndexRangeOutput,PlayerIOError>(97, new LoadIndexRangeArgs {
+				Table=table, Index=index, StartIndexValue=startIndexValue, StopIndexValue=stopIndexValue, Limit=limit
 			});
-			return response.identifier296;
+			return response.Objects;
 		}
 		public void LoadIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue, int limit, Callback<List<OutputObject>> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier289,identifier295,PlayerIOError>(97, new identifier289 {
-				identifier290=table, identifier291=index, identifier292=startIndexValue, identifier293=stopIndexValue, identifier294=limit
+			Call<LoadIndexRangeArgs,LoadIndexRangeOutput,PlayerIOError>(97, new LoadIndexRangeArgs {
+				Table=table, Index=index, StartIndexValue=startIndexValue, StopIndexValue=stopIndexValue, Limit=limit
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier296);
+				onSuccess(response.Objects);
 			}, onError);
 		}
 		/// <summary>
@@ -124,13 +124,13 @@ namespace PlayerIOClient.Internal {
 		/// dropped.
 		/// </summary>
 		public void DeleteIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue) {
-			Call<identifier298,identifier303,PlayerIOError>(100, new identifier298 {
-				identifier299=table, identifier300=index, identifier301=startIndexValue, identifier302=stopIndexValue
+			Call<DeleteIndexRangeArgs,DeleteIndexRangeOutput,PlayerIOError>(100, new DeleteIndexRangeArgs {
+				Table=table, Index=index, StartIndexValue=startIndexValue, StopIndexValue=stopIndexValue
 			});
 		}
 		public void DeleteIndexRange(string table, string index, List<RawOutputObject> startIndexValue, List<RawOutputObject> stopIndexValue, Callback onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier298,identifier303,PlayerIOError>(100, new identifier298 {
-				identifier299=table, identifier300=index, identifier301=startIndexValue, identifier302=stopIndexValue
+			Call<DeleteIndexRangeArgs,DeleteIndexRangeOutput,PlayerIOError>(100, new DeleteIndexRangeArgs {
+				Table=table, Index=index, StartIndexValue=startIndexValue, StopIndexValue=stopIndexValue
 			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
@@ -139,12 +139,12 @@ namespace PlayerIOClient.Internal {
 		/// Method 103 takes an empty request, so the request carries no player identity.
 		/// </summary>
 		public OutputObject LoadMyPlayerObject() {
-			identifier306 response = Call<identifier305,identifier306,PlayerIOError>(103, new identifier305());
-			return response.identifier307;
+			LoadMyPlayerObjectOutput response = Call<LoadMyPlayerObjectArgs,LoadMyPlayerObjectOutput,PlayerIOError>(103, new LoadMyPlayerObjectArgs());
+			return response.PlayerObject;
 		}
 		public void LoadMyPlayerObject(Callback<OutputObject> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier305,identifier306,PlayerIOError>(103, new identifier305(), onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier307);
+			Call<LoadMyPlayerObjectArgs,LoadMyPlayerObjectOutput,PlayerIOError>(103, new LoadMyPlayerObjectArgs(), onSuccess==null ? null : (response) => {
+				onSuccess(response.PlayerObject);
 			}, onError);
 		}
 		#endregion
@@ -212,13 +212,13 @@ namespace PlayerIOClient.Internal {
 		/// is sent as given, with no check that it is not negative.
 		/// </summary>
 		public void UserLeftRoom(string extendedRoomId, int newPlayerCount, bool closed) {
-			Call<identifier200,identifier204,PlayerIOError>(40, new identifier200 {
-				identifier201=extendedRoomId, identifier202=newPlayerCount, identifier203=closed
+			Call<UserLeftRoomArgs,UserLeftRoomOutput,PlayerIOError>(40, new UserLeftRoomArgs {
+				ExtendedRoomId=extendedRoomId, NewPlayerCount=newPlayerCount, Closed=closed
 			});
 		}
 		public void UserLeftRoom(string extendedRoomId, int newPlayerCount, bool closed, Callback onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier200,identifier204,PlayerIOError>(40, new identifier200 {
-				identifier201=extendedRoomId, identifier202=newPlayerCount, identifier203=closed
+			Call<UserLeftRoomArgs,UserLeftRoomOutput,PlayerIOError>(40, new UserLeftRoomArgs {
+				ExtendedRoomId=extendedRoomId, NewPlayerCount=newPlayerCount, Closed=closed
 			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
@@ -228,13 +228,13 @@ namespace PlayerIOClient.Internal {
 		/// ignored.
 		/// </summary>
 		public void WriteError(string source, string error, string details, string stacktrace, Dictionary<string, string> extraData) {
-			Call<identifier206,identifier212,PlayerIOError>(50, new identifier206 {
-				identifier207=source, identifier208=error, identifier209=details, identifier210=stacktrace, identifier211=Internal.PlayerIOConvert.Convert(extraData)
+			Call<WriteErrorArgs,WriteErrorOutput,PlayerIOError>(50, new WriteErrorArgs {
+				Source=source, Error=error, Details=details, Stacktrace=stacktrace, ExtraData=Internal.PlayerIOConvert.Convert(extraData)
 			});
 		}
 		public void WriteError(string source, string error, string details, string stacktrace, Dictionary<string, string> extraData, Callback onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier206,identifier212,PlayerIOError>(50, new identifier206 {
-				identifier207=source, identifier208=error, identifier209=details, identifier210=stacktrace, identifier211=Internal.PlayerIOConvert.Convert(extraData)
+			Call<WriteErrorArgs,WriteErrorOutput,PlayerIOError>(50, new WriteErrorArgs {
+				Source=source, Error=error, Details=details, Stacktrace=stacktrace, ExtraData=Internal.PlayerIOConvert.Convert(extraData)
 			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
@@ -244,13 +244,13 @@ namespace PlayerIOClient.Internal {
 		/// sent as given.
 		/// </summary>
 		public void UpdateRoom(string extendedRoomId, int visible, Dictionary<string, string> roomData) {
-			Call<identifier214,identifier218,PlayerIOError>(53, new identifier214 {
-				identifier215=extendedRoomId, identifier216=visible, identifier217=Internal.PlayerIOConvert.Convert(roomData)
+			Call<UpdateRoomArgs,UpdateRoomOutput,PlayerIOError>(53, new UpdateRoomArgs {
+				ExtendedRoomId=extendedRoomId, Visible=visible, RoomData=Internal.PlayerIOConvert.Convert(roomData)
 			});
 		}
 		public void UpdateRoom(string extendedRoomId, int visible, Dictionary<string, string> roomData, Callback onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier214,identifier218,PlayerIOError>(53, new identifier214 {
-				identifier215=extendedRoomId, identifier216=visible, identifier217=Internal.PlayerIOConvert.Convert(roomData)
+			Call<UpdateRoomArgs,UpdateRoomOutput,PlayerIOError>(53, new UpdateRoomArgs {
+				ExtendedRoomId=extendedRoomId, Visible=visible, RoomData=Internal.PlayerIOConvert.Convert(roomData)
 			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
@@ -313,13 +313,13 @@ namespace PlayerIOClient.Internal {
 		/// Method 200; count is a uint, so negative values cannot be expressed at the call site.
 		/// </summary>
 		public void PartnerPayTrigger(string key, uint count) {
-			Call<identifier382,identifier385,PlayerIOError>(200, new identifier382 {
-				identifier383=key, identifier384=count
+			Call<PartnerPayTriggerArgs,PartnerPayTriggerOutput,PlayerIOError>(200, new PartnerPayTriggerArgs {
+				Key=key, Count=count
 			});
 		}
 		public void PartnerPayTrigger(string key, uint count, Callback onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier382,identifier385,PlayerIOError>(200, new identifier382 {
-				identifier383=key, identifier384=count
+			Call<PartnerPayTriggerArgs,PartnerPayTriggerOutput,PlayerIOError>(200, new PartnerPayTriggerArgs {
+				Key=key, Count=count
 			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
@@ -328,13 +328,13 @@ namespace PlayerIOClient.Internal {
 		/// Method 203 sends only partnerId, and the response is dropped.
 		/// </summary>
 		public void PartnerPaySetTag(string partnerId) {
-			Call<identifier387,identifier389,PlayerIOError>(203, new identifier387 {
-				identifier388=partnerId
+			Call<PartnerPaySetTagArgs,PartnerPaySetTagOutput,PlayerIOError>(203, new PartnerPaySetTagArgs {
+				PartnerId=partnerId
 			});
 		}
 		public void PartnerPaySetTag(string partnerId, Callback onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier387,identifier389,PlayerIOError>(203, new identifier387 {
-				identifier388=partnerId
+			Call<PartnerPaySetTagArgs,PartnerPaySetTagOutput,PlayerIOError>(203, new PartnerPaySetTagArgs {
+				PartnerId=partnerId
 			}, onSuccess==null ? null : (response) => {
 				onSuccess();
 			}, onError);
@@ -344,146 +344,146 @@ namespace PlayerIOClient.Internal {
 		/// <summary>
 		/// Method 160; page and pageSize are uint and are sent with no bounds check.
 		/// </summary>
-		public List<identifier314> PayVaultReadHistory(uint page, uint pageSize) {
-			identifier312 response = Call<identifier309,identifier312,PlayerIOError>(160, new identifier309 {
-				identifier310=page, identifier311=pageSize
+		public List<PayVaultHistoryEntry> PayVaultReadHistory(uint page, uint pageSize) {
+			PayVaultReadHistoryOutput response = Call<PayVaultReadHistoryArgs,PayVaultReadHistoryOutput,PlayerIOError>(160, new PayVaultReadHistoryArgs {
+				Page=page, PageSize=pageSize
 			});
-			return response.identifier313;
+			return response.Entries;
 		}
-		public void PayVaultReadHistory(uint page, uint pageSize, Callback<List<identifier314>> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier309,identifier312,PlayerIOError>(160, new identifier309 {
-				identifier310=page, identifier311=pageSize
+		public void PayVaultReadHistory(uint page, uint pageSize, Callback<List<PayVaultHistoryEntry>> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultReadHistoryArgs,PayVaultReadHistoryOutput,PlayerIOError>(160, new PayVaultReadHistoryArgs {
+				Page=page, PageSize=pageSize
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier313);
+				onSuccess(response.Entries);
 			}, onError);
 		}
 		/// <summary>
-		/// Method 163 sends lastVersion and returns the identifier327 from the response, the same
+		/// Method 163 sends lastVersion and returns the PayVaultContents from the response, the same
 		/// return type as the other PayVault calls.
 		/// </summary>
-		public identifier327 PayVaultRefresh(string lastVersion) {
-			identifier325 response = Call<identifier323,identifier325,PlayerIOError>(163, new identifier323 {
-				identifier324=lastVersion
+		public PayVaultContents PayVaultRefresh(string lastVersion) {
+			PayVaultRefreshOutput response = Call<PayVaultRefreshArgs,PayVaultRefreshOutput,PlayerIOError>(163, new PayVaultRefreshArgs {
+				LastVersion=lastVersion
 			});
-			return response.identifier326;
+			return response.VaultContents;
 		}
-		public void PayVaultRefresh(string lastVersion, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier323,identifier325,PlayerIOError>(163, new identifier323 {
-				identifier324=lastVersion
+		public void PayVaultRefresh(string lastVersion, Callback<PayVaultContents> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultRefreshArgs,PayVaultRefreshOutput,PlayerIOError>(163, new PayVaultRefreshArgs {
+				LastVersion=lastVersion
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier326);
+				onSuccess(response.VaultContents);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 166; ids is sent as given, so duplicate or empty lists reach the backend
 		/// unchanged.
 		/// </summary>
-		public identifier327 PayVaultConsume(List<string> ids) {
-			identifier339 response = Call<identifier337,identifier339,PlayerIOError>(166, new identifier337 {
-				identifier338=ids
+		public PayVaultContents PayVaultConsume(List<string> ids) {
+			PayVaultConsumeOutput response = Call<PayVaultConsumeArgs,PayVaultConsumeOutput,PlayerIOError>(166, new PayVaultConsumeArgs {
+				Ids=ids
 			});
-			return response.identifier340;
+			return response.VaultContents;
 		}
-		public void PayVaultConsume(List<string> ids, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier337,identifier339,PlayerIOError>(166, new identifier337 {
-				identifier338=ids
+		public void PayVaultConsume(List<string> ids, Callback<PayVaultContents> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultConsumeArgs,PayVaultConsumeOutput,PlayerIOError>(166, new PayVaultConsumeArgs {
+				Ids=ids
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier340);
+				onSuccess(response.VaultContents);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 169; amount is a uint and reason is sent as given.
 		/// </summary>
-		public identifier327 PayVaultCredit(uint amount, string reason) {
-			identifier345 response = Call<identifier342,identifier345,PlayerIOError>(169, new identifier342 {
-				identifier343=amount, identifier344=reason
+		public PayVaultContents PayVaultCredit(uint amount, string reason) {
+			PayVaultCreditOutput response = Call<PayVaultCreditArgs,PayVaultCreditOutput,PlayerIOError>(169, new PayVaultCreditArgs {
+				Amount=amount, Reason=reason
 			});
-			return response.identifier346;
+			return response.VaultContents;
 		}
-		public void PayVaultCredit(uint amount, string reason, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier342,identifier345,PlayerIOError>(169, new identifier342 {
-				identifier343=amount, identifier344=reason
+		public void PayVaultCredit(uint amount, string reason, Callback<PayVaultContents> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultCreditArgs,PayVaultCreditOutput,PlayerIOError>(169, new PayVaultCreditArgs {
+				Amount=amount, Reason=reason
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier346);
+				onSuccess(response.VaultContents);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 172 mirrors PayVaultCredit in shape but has its own method id and message types,
 		/// so the two must not be swapped.
 		/// </summary>
-		public identifier327 PayVaultDebit(uint amount, string reason) {
-			identifier351 response = Call<identifier348,identifier351,PlayerIOError>(172, new identifier348 {
-				identifier349=amount, identifier350=reason
+		public PayVaultContents PayVaultDebit(uint amount, string reason) {
+			PayVaultDebitOutput response = Call<PayVaultDebitArgs,PayVaultDebitOutput,PlayerIOError>(172, new PayVaultDebitArgs {
+				Amount=amount, Reason=reason
 			});
-			return response.identifier352;
+			return response.VaultContents;
 		}
-		public void PayVaultDebit(uint amount, string reason, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier348,identifier351,PlayerIOError>(172, new identifier348 {
-				identifier349=amount, identifier350=reason
+		public void PayVaultDebit(uint amount, string reason, Callback<PayVaultContents> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultDebitArgs,PayVaultDebitOutput,PlayerIOError>(172, new PayVaultDebitArgs {
+				Amount=amount, Reason=reason
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier352);
+				onSuccess(response.VaultContents);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 175; storeItems is sent with the item list.
 		/// </summary>
-		public identifier327 PayVaultBuy(List<identifier357> items, bool storeItems) {
-			identifier360 response = Call<identifier354,identifier360,PlayerIOError>(175, new identifier354 {
-				identifier355=items, identifier356=storeItems
+		public PayVaultContents PayVaultBuy(List<PayVaultBuyItemInfo> items, bool storeItems) {
+			PayVaultBuyOutput response = Call<PayVaultBuyArgs,PayVaultBuyOutput,PlayerIOError>(175, new PayVaultBuyArgs {
+				Items=items, StoreItems=storeItems
 			});
-			return response.identifier361;
+			return response.VaultContents;
 		}
-		public void PayVaultBuy(List<identifier357> items, bool storeItems, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier354,identifier360,PlayerIOError>(175, new identifier354 {
-				identifier355=items, identifier356=storeItems
+		public void PayVaultBuy(List<PayVaultBuyItemInfo> items, bool storeItems, Callback<PayVaultContents> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultBuyArgs,PayVaultBuyOutput,PlayerIOError>(175, new PayVaultBuyArgs {
+				Items=items, StoreItems=storeItems
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier361);
+				onSuccess(response.VaultContents);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 178 sends only the items, with no storeItems flag, unlike PayVaultBuy.
 		/// </summary>
-		public identifier327 PayVaultGive(List<identifier357> items) {
-			identifier365 response = Call<identifier363,identifier365,PlayerIOError>(178, new identifier363 {
-				identifier364=items
+		public PayVaultContents PayVaultGive(List<PayVaultBuyItemInfo> items) {
+			PayVaultGiveOutput response = Call<PayVaultGiveArgs,PayVaultGiveOutput,PlayerIOError>(178, new PayVaultGiveArgs {
+				Items=items
 			});
-			return response.identifier366;
+			return response.VaultContents;
 		}
-		public void PayVaultGive(List<identifier357> items, Callback<identifier327> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier363,identifier365,PlayerIOError>(178, new identifier363 {
-				identifier364=items
+		public void PayVaultGive(List<PayVaultBuyItemInfo> items, Callback<PayVaultContents> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultGiveArgs,PayVaultGiveOutput,PlayerIOError>(178, new PayVaultGiveArgs {
+				Items=items
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(response.identifier366);
+				onSuccess(response.VaultContents);
 			}, onError);
 		}
 		/// <summary>
 		/// Method 181; purchaseArguments is converted on the way out and the response map is
 		/// converted back to a Dictionary on the way in.
 		/// </summary>
-		public Dictionary<string, string> PayVaultPaymentInfo(string provider, Dictionary<string, string> purchaseArguments, List<identifier357> items) {
-			identifier372 response = Call<identifier368,identifier372,PlayerIOError>(181, new identifier368 {
-				identifier369=provider, identifier370=Internal.PlayerIOConvert.Convert(purchaseArguments), identifier371=items
+		public Dictionary<string, string> PayVaultPaymentInfo(string provider, Dictionary<string, string> purchaseArguments, List<PayVaultBuyItemInfo> items) {
+			PayVaultPaymentInfoOutput response = Call<PayVaultPaymentInfoArgs,PayVaultPaymentInfoOutput,PlayerIOError>(181, new PayVaultPaymentInfoArgs {
+				Provider=provider, PurchaseArguments=Internal.PlayerIOConvert.Convert(purchaseArguments), Items=items
 			});
-			return Internal.PlayerIOConvert.Convert(response.identifier373);
+			return Internal.PlayerIOConvert.Convert(response.ProviderArguments);
 		}
-		public void PayVaultPaymentInfo(string provider, Dictionary<string, string> purchaseArguments, List<identifier357> items, Callback<Dictionary<string, string>> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier368,identifier372,PlayerIOError>(181, new identifier368 {
-				identifier369=provider, identifier370=Internal.PlayerIOConvert.Convert(purchaseArguments), identifier371=items
+		public void PayVaultPaymentInfo(string provider, Dictionary<string, string> purchaseArguments, List<PayVaultBuyItemInfo> items, Callback<Dictionary<string, string>> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultPaymentInfoArgs,PayVaultPaymentInfoOutput,PlayerIOError>(181, new PayVaultPaymentInfoArgs {
+				Provider=provider, PurchaseArguments=Internal.PlayerIOConvert.Convert(purchaseArguments), Items=items
 			}, onSuccess==null ? null : (response) => {
-				onSuccess(Internal.PlayerIOConvert.Convert(response.identifier373));
+				onSuccess(Internal.PlayerIOConvert.Convert(response.ProviderArguments));
 			}, onError);
 		}
 		/// <summary>
 		/// Method 184 returns the whole response, while most PayVault calls return a single field.
 		/// </summary>
-		public identifier378 PayVaultUsePaymentInfo(string provider, Dictionary<string, string> providerArguments) {
-			return Call<identifier375,identifier378,PlayerIOError>(184, new identifier375 {
-				identifier376=provider, identifier377=Internal.PlayerIOConvert.Convert(providerArguments)
+		public PayVaultUsePaymentInfoOutput PayVaultUsePaymentInfo(string provider, Dictionary<string, string> providerArguments) {
+			return Call<PayVaultUsePaymentInfoArgs,PayVaultUsePaymentInfoOutput,PlayerIOError>(184, new PayVaultUsePaymentInfoArgs {
+				Provider=provider, ProviderArguments=Internal.PlayerIOConvert.Convert(providerArguments)
 			});
 		}
-		public void PayVaultUsePaymentInfo(string provider, Dictionary<string, string> providerArguments, Callback<identifier378> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier375,identifier378,PlayerIOError>(184, new identifier375 {
-				identifier376=provider, identifier377=Internal.PlayerIOConvert.Convert(providerArguments)
+		public void PayVaultUsePaymentInfo(string provider, Dictionary<string, string> providerArguments, Callback<PayVaultUsePaymentInfoOutput> onSuccess, Callback<PlayerIOError> onError) {
+			Call<PayVaultUsePaymentInfoArgs,PayVaultUsePaymentInfoOutput,PlayerIOError>(184, new PayVaultUsePaymentInfoArgs {
+				Provider=provider, ProviderArguments=Internal.PlayerIOConvert.Convert(providerArguments)
 			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
@@ -493,14 +493,14 @@ namespace PlayerIOClient.Internal {
 		/// <summary>
 		/// Method 213 sends lastVersion and returns the whole response.
 		/// </summary>
-		public identifier393 NotificationsRefresh(string lastVersion) {
-			return Call<identifier391,identifier393,PlayerIOError>(213, new identifier391 {
-				identifier392=lastVersion
+		public NotificationsRefreshOutput NotificationsRefresh(string lastVersion) {
+			return Call<NotificationsRefreshArgs,NotificationsRefreshOutput,PlayerIOError>(213, new NotificationsRefreshArgs {
+				LastVersion=lastVersion
 			});
 		}
-		public void NotificationsRefresh(string lastVersion, Callback<identifier393> onSuccess, Callback<PlayerIOError> onError) {
-			Call<identifier391,identifier393,PlayerIOError>(213, new identifier391 {
-				identifier392=lastVersion
+		public void NotificationsRefresh(string lastVersion, Callback<NotificationsRefreshOutput> onSuccess, Callback<PlayerIOError> onError) {
+			Call<NotificationsRefreshArgs,NotificationsRefreshOutput,PlayerIOError>(213, new NotificationsRefreshArgs {
+				LastVersion=lastVersion
 			}, onSuccess==null ? null : (response) => {
 				onSuccess(response);
 			}, onError);
@@ -509,9 +509,9 @@ namespace PlayerIOClient.Internal {
 		/// Method 216 sends lastVersion and the endpoints and returns the whole response; the
 		/// callback form is in PlayerIOChannel.NotificationCalls.cs.
 		/// </summary>
-		public identifier405 NotificationsRegisterEndpoints(string lastVersion, List<identifier396> endpoints) {
-			return Call<identifier402,identifier405,PlayerIOError>(216, new identifier402 {
-				identifier403=lastVersion, identifier404=endpoints
+		public NotificationsRegisterEndpointsOutput NotificationsRegisterEndpoints(string lastVersion, List<NotificationsEndpoint> endpoints) {
+			return Call<NotificationsRegisterEndpointsArgs,NotificationsRegisterEndpointsOutput,PlayerIOError>(216, new NotificationsRegisterEndpointsArgs {
+				LastVersion=lastVersion, Endpoints=endpoints
 			});
 		}
 		#endregion

@@ -77,7 +77,7 @@ namespace PlayerIOClient.Internal
         /// counter to uint wraps it: for example, (uint)-1 is 4294967295.
         /// </summary>
         public PlayerIOChannel.AdminGetServerStatusOutput ServerHeartbeat(
-            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<PlayerIOChannel.identifier687> runningRooms, List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> usedResources,
+            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<PlayerIOChannel.AdminGetServerStatusInputRoom> runningRooms, List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> usedResources,
             uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime,
             long serverUnixTimeUtc)
         {
@@ -109,7 +109,7 @@ namespace PlayerIOClient.Internal
         }
 
         public void ServerHeartbeat(
-            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<PlayerIOChannel.identifier687> runningRooms, List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> usedResources,
+            string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<PlayerIOChannel.AdminGetServerStatusInputRoom> runningRooms, List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> usedResources,
             uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime,
             long serverUnixTimeUtc,
             Callback<PlayerIOChannel.AdminGetServerStatusOutput> onSuccess, Callback<PlayerIOError> onError)

@@ -27,11 +27,11 @@ namespace PlayerIOClient.Internal {
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
                 if ((this.Endpoints == null)) {
-                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
+                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint>();
                 }
                 // Each occurrence of field 2 carries one element; the list is created lazily, so
                 // it stays null (not empty) when the message has no endpoints.
-                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
+                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.NotificationsEndpoint>(new Internal.PlayerIOChannel.NotificationsEndpoint()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -61,7 +61,7 @@ namespace PlayerIOClient.Internal {
               && (0 < this.Endpoints.Count))) {
           // Null entries are left out of the size, matching Serialize, which also skips them; they
           // are therefore dropped on the wire rather than encoded as empty.
-          foreach (PlayerIOChannel.identifier396 item in this.Endpoints) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -89,16 +89,16 @@ namespace PlayerIOClient.Internal {
       
       public string LastVersion;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> Endpoints;
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpointId> Endpoints;
       
       public abstract T Convert(Internal.PlayerIOChannel.NotificationsDeleteEndpointsOutput output);
       
       public T Call() {
         // The blocking form passes no callbacks and converts the returned message directly; errors
         // surface as whatever the channel throws for PlayerIOError.
-        return this.Convert(this.Channel.Call<PlayerIOChannel.identifier428, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new PlayerIOChannel.identifier428 {
-              identifier429 = this.LastVersion,
-              identifier430 = this.Endpoints}));
+        return this.Convert(this.Channel.Call<PlayerIOChannel.NotificationsDeleteEndpointsArgs, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new PlayerIOChannel.NotificationsDeleteEndpointsArgs {
+              LastVersion = this.LastVersion,
+              Endpoints = this.Endpoints}));
       }
       
       public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
@@ -108,9 +108,9 @@ namespace PlayerIOClient.Internal {
         if ((this.inUse == false)) {
           this.inUse = true;
           this.onSuccess = onSuccess;
-          this.Channel.Call<PlayerIOChannel.identifier428, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new PlayerIOChannel.identifier428 {
-                identifier429 = this.LastVersion,
-                identifier430 = this.Endpoints}, new Callback<PlayerIOChannel.NotificationsDeleteEndpointsOutput>(this.success), onError);
+          this.Channel.Call<PlayerIOChannel.NotificationsDeleteEndpointsArgs, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new PlayerIOChannel.NotificationsDeleteEndpointsArgs {
+                LastVersion = this.LastVersion,
+                Endpoints = this.Endpoints}, new Callback<PlayerIOChannel.NotificationsDeleteEndpointsOutput>(this.success), onError);
         }
         else {
           // Reusing an instance for a second CallAsync lands here; create a new caller object for

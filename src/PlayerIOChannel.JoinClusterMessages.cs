@@ -1122,7 +1122,7 @@ namespace PlayerIOClient.Internal
 			private int memoryUsage;
 			private int avaliableMemory;
 			private int freeMemory;
-			private List<PlayerIOChannel.identifier687> runningRooms;
+			private List<PlayerIOChannel.AdminGetServerStatusInputRoom> runningRooms;
 			private List<PlayerIOChannel.AdminGetServerStatusInputUsedResource> usedResources;
 			private uint aPIRequests;
 			private uint aPIRequestsError;

@@ -9,15 +9,15 @@ namespace PlayerIOClient.Internal
         /// request unchanged, and the whole reply message is passed to onSuccess.
         /// </summary>
         public void NotificationsRegisterEndpoints(
-            string lastVersion, List<PlayerIOChannel.identifier396> endpoints,
-            Callback<PlayerIOChannel.identifier405> onSuccess, Callback<PlayerIOError> onError)
+            string lastVersion, List<PlayerIOChannel.NotificationsEndpoint> endpoints,
+            Callback<PlayerIOChannel.NotificationsRegisterEndpointsOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier402, PlayerIOChannel.identifier405, PlayerIOError>(
+            Call<PlayerIOChannel.NotificationsRegisterEndpointsArgs, PlayerIOChannel.NotificationsRegisterEndpointsOutput, PlayerIOError>(
                 216,
-                new PlayerIOChannel.identifier402()
+                new PlayerIOChannel.NotificationsRegisterEndpointsArgs()
                 {
-                    identifier403 = lastVersion,
-                    identifier404 = endpoints,
+                    LastVersion = lastVersion,
+                    Endpoints = endpoints,
                 },
                 onSuccess, onError
             );
@@ -28,34 +28,34 @@ namespace PlayerIOClient.Internal
         /// to use the callback overload below.
         /// </summary>
         public void NotificationsSend(
-            List<PlayerIOChannel.identifier411> notifications)
+            List<PlayerIOChannel.Notification> notifications)
         {
             // The first type argument is always the type of the message built as the second
             // argument, and the second type argument is the reply. Here the message sent is
-            // identifier409 and the reply is identifier415, so both overloads must keep this
+            // NotificationsSendArgs and the reply is NotificationsSendOutput, so both overloads must keep this
             // exact pair in this order.
-            Call<PlayerIOChannel.identifier409, PlayerIOChannel.identifier415, PlayerIOError>(
+            Call<PlayerIOChannel.NotificationsSendArgs, PlayerIOChannel.NotificationsSendOutput, PlayerIOError>(
                 219,
-                new PlayerIOChannel.identifier409()
+                new PlayerIOChannel.NotificationsSendArgs()
                 {
-                    identifier410 = notifications,
+                    Notifications = notifications,
                 }
             );
         }
         public void NotificationsSend(
-            List<PlayerIOChannel.identifier411> notifications,
+            List<PlayerIOChannel.Notification> notifications,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
             // A null onSuccess is passed on as null instead of being wrapped. A wrapper around a
             // null delegate would throw NullReferenceException when the reply arrived. When
             // onSuccess is set, the reply is dropped and the parameterless callback runs.
-            Call<PlayerIOChannel.identifier409, PlayerIOChannel.identifier415, PlayerIOError>(
+            Call<PlayerIOChannel.NotificationsSendArgs, PlayerIOChannel.NotificationsSendOutput, PlayerIOError>(
                 219,
-                new PlayerIOChannel.identifier409()
+                new PlayerIOChannel.NotificationsSendArgs()
                 {
-                    identifier410 = notifications,
+                    Notifications = notifications,
                 },
-                onSuccess == null ? null : new Callback<PlayerIOChannel.identifier415>((success) => onSuccess()), onError
+                onSuccess == null ? null : new Callback<PlayerIOChannel.NotificationsSendOutput>((success) => onSuccess()), onError
             );
         }
 
@@ -63,51 +63,51 @@ namespace PlayerIOClient.Internal
         /// Blocking toggle. One enabled flag is sent for the whole endpoint list, and the full
         /// reply message is returned.
         /// </summary>
-        public PlayerIOChannel.identifier424 NotificationsToggleEndpoints(
-            string lastVersion, List<PlayerIOChannel.identifier421> endpoints,
+        public PlayerIOChannel.NotificationsToggleEndpointsOutput NotificationsToggleEndpoints(
+            string lastVersion, List<PlayerIOChannel.NotificationsEndpointId> endpoints,
             bool enabled)
         {
-            return Call<PlayerIOChannel.identifier417, PlayerIOChannel.identifier424, PlayerIOError>(
+            return Call<PlayerIOChannel.NotificationsToggleEndpointsArgs, PlayerIOChannel.NotificationsToggleEndpointsOutput, PlayerIOError>(
                 222,
-                new PlayerIOChannel.identifier417()
+                new PlayerIOChannel.NotificationsToggleEndpointsArgs()
                 {
-                    identifier418 = lastVersion, 
-                    identifier419 = endpoints,
-                    identifier420 = enabled,
+                    LastVersion = lastVersion, 
+                    Endpoints = endpoints,
+                    Enabled = enabled,
                 }
             );
         }
 
         public void NotificationsToggleEndpoints(
-            string lastVersion, List<PlayerIOChannel.identifier421> endpoints,
+            string lastVersion, List<PlayerIOChannel.NotificationsEndpointId> endpoints,
             bool enabled,
-            Callback<PlayerIOChannel.identifier424> onSuccess, Callback<PlayerIOError> onError)
+            Callback<PlayerIOChannel.NotificationsToggleEndpointsOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier417, PlayerIOChannel.identifier424, PlayerIOError>(
+            Call<PlayerIOChannel.NotificationsToggleEndpointsArgs, PlayerIOChannel.NotificationsToggleEndpointsOutput, PlayerIOError>(
                 222,
-                new PlayerIOChannel.identifier417()
+                new PlayerIOChannel.NotificationsToggleEndpointsArgs()
                 {
-                    identifier418 = lastVersion, 
-                    identifier419 = endpoints,
-                    identifier420 = enabled,
+                    LastVersion = lastVersion, 
+                    Endpoints = endpoints,
+                    Enabled = enabled,
                 },
                 onSuccess, onError
             );
         }
 
         /// <summary>
-        /// Deletion uses the same identifier421 type for its list as the toggle call,
+        /// Deletion uses the same NotificationsEndpointId type for its list as the toggle call,
         /// so a list built for a toggle can be passed here as it is.
         /// </summary>
         public PlayerIOChannel.NotificationsDeleteEndpointsOutput NotificationsDeleteEndpoints(
-            string lastVersion, List<PlayerIOChannel.identifier421> endpoints)
+            string lastVersion, List<PlayerIOChannel.NotificationsEndpointId> endpoints)
         {
-            return Call<PlayerIOChannel.identifier428, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(
+            return Call<PlayerIOChannel.NotificationsDeleteEndpointsArgs, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(
                 225,
-                new PlayerIOChannel.identifier428()
+                new PlayerIOChannel.NotificationsDeleteEndpointsArgs()
                 {
-                    identifier429 = lastVersion, 
-                    identifier430 = endpoints
+                    LastVersion = lastVersion, 
+                    Endpoints = endpoints
                 }
             );
         }
@@ -117,15 +117,15 @@ namespace PlayerIOClient.Internal
         /// only in how the reply reaches the caller.
         /// </summary>
         public void NotificationsDeleteEndpoints(
-            string lastVersion, List<PlayerIOChannel.identifier421> endpoints,
+            string lastVersion, List<PlayerIOChannel.NotificationsEndpointId> endpoints,
             Callback<PlayerIOChannel.NotificationsDeleteEndpointsOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<PlayerIOChannel.identifier428, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(
+            Call<PlayerIOChannel.NotificationsDeleteEndpointsArgs, PlayerIOChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(
                 225,
-                new PlayerIOChannel.identifier428()
+                new PlayerIOChannel.NotificationsDeleteEndpointsArgs()
                 {
-                    identifier429 = lastVersion, 
-                    identifier430 = endpoints
+                    LastVersion = lastVersion, 
+                    Endpoints = endpoints
                 },
                 onSuccess, onError
             );

@@ -212,7 +212,7 @@ namespace PlayerIOClient.Internal {
             public int MemoryUsage;
             public int AvaliableMemory;
             public int FreeMemory;
-            public List<identifier687> RunningRooms;
+            public List<AdminGetServerStatusInputRoom> RunningRooms;
             public List<AdminGetServerStatusInputUsedResource> UsedResources;
             public uint APIRequests;
             public uint APIRequestsError;

@@ -9,7 +9,7 @@ namespace PlayerIOClient.Internal {
 					freeMemory = value;
 				}
 			}
-			public System.Collections.Generic.List<PlayerIOChannel.identifier687> RunningRooms {
+			public System.Collections.Generic.List<PlayerIOChannel.AdminGetServerStatusInputRoom> RunningRooms {
 				get {
 					return runningRooms;
 				}
@@ -122,7 +122,7 @@ namespace PlayerIOClient.Internal {
 				// Null entries are skipped here and in CalculateSize alike. Both loops must apply
 				// the same filter, or the computed size will not match the bytes written.
 				if (RunningRooms != null && RunningRooms.Count > 0) {
-					foreach (PlayerIOChannel.identifier687  i in RunningRooms) {
+					foreach (PlayerIOChannel.AdminGetServerStatusInputRoom  i in RunningRooms) {
 						if (i != null) {
 							writer.WriteTag(11, WireFormat.WireType.LengthDelimited);
 							// The same sizeCacheId is passed to nested messages so that the length
@@ -247,11 +247,11 @@ namespace PlayerIOClient.Internal {
 							// Deserializing into an instance that already holds data therefore
 							// accumulates entries instead of replacing them.
 							if (RunningRooms == null) {
-								RunningRooms = new System.Collections.Generic.List<PlayerIOChannel.identifier687>();
+								RunningRooms = new System.Collections.Generic.List<PlayerIOChannel.AdminGetServerStatusInputRoom>();
 							}
 							// Each occurrence of tag 11 carries one length-delimited room message.
 							// A report with three rooms holds three separate tag 11 entries.
-							RunningRooms.Add(reader.ReadMessage(new PlayerIOChannel.identifier687()));
+							RunningRooms.Add(reader.ReadMessage(new PlayerIOChannel.AdminGetServerStatusInputRoom()));
 						} else {
 							throw new ProtocolErrors.ParseException(11, "RunningRooms");
 						}
@@ -356,7 +356,7 @@ namespace PlayerIOClient.Internal {
 					num += ProtocolSize.GetTagSize(9) + ProtocolSize.GetInt32Size(FreeMemory);
 				}
 				if (RunningRooms != null && RunningRooms.Count > 0) {
-					foreach (PlayerIOChannel.identifier687  i in RunningRooms) {
+					foreach (PlayerIOChannel.AdminGetServerStatusInputRoom  i in RunningRooms) {
 						if (i != null) {
 							num += ProtocolSize.GetTagSize(11) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -402,11 +402,11 @@ namespace PlayerIOClient.Internal {
 		/// One running room inside a status report: its id, online count, room data entries, and
 		/// the user ids and player tokens of those online.
 		/// </summary>
-		public class identifier687 : IMessage {
+		public class AdminGetServerStatusInputRoom : IMessage {
 			private object cachedSizeId;
 			private int cachedSize;
 			private string extendedRoomId;
-			public string identifier688 {
+			public string ExtendedRoomId {
 				get {
 					return extendedRoomId;
 				}
@@ -415,7 +415,7 @@ namespace PlayerIOClient.Internal {
 				}
 			}
 			private int onlineCount;
-			public int identifier689 {
+			public int OnlineCount {
 				get {
 					return onlineCount;
 				}
@@ -424,7 +424,7 @@ namespace PlayerIOClient.Internal {
 				}
 			}
 			private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> roomData;
-			public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier690 {
+			public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> RoomData {
 				get {
 					return roomData;
 				}
@@ -433,7 +433,7 @@ namespace PlayerIOClient.Internal {
 				}
 			}
 			private System.Collections.Generic.List<uint> onlineUserIds;
-			public System.Collections.Generic.List<uint> identifier691 {
+			public System.Collections.Generic.List<uint> OnlineUserIds {
 				get {
 					return onlineUserIds;
 				}
@@ -442,7 +442,7 @@ namespace PlayerIOClient.Internal {
 				}
 			}
 			private System.Collections.Generic.List<string> onlinePlayerTokens;
-			public System.Collections.Generic.List<string> identifier692 {
+			public System.Collections.Generic.List<string> OnlinePlayerTokens {
 				get {
 					return onlinePlayerTokens;
 				}
@@ -455,16 +455,16 @@ namespace PlayerIOClient.Internal {
 			/// the list fields are left out.
 			/// </summary>
 			public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-				if (identifier688 != null) {
+				if (ExtendedRoomId != null) {
 					writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-					writer.WriteString(identifier688);
+					writer.WriteString(ExtendedRoomId);
 				}
-				if (identifier689 != 0) {
+				if (OnlineCount != 0) {
 					writer.WriteTag(2, WireFormat.WireType.Varint);
-					writer.WriteInt32(identifier689);
+					writer.WriteInt32(OnlineCount);
 				}
-				if (identifier690 != null && identifier690.Count > 0) {
-					foreach (PlayerIOChannel.KeyValuePair  i in identifier690) {
+				if (RoomData != null && RoomData.Count > 0) {
+					foreach (PlayerIOChannel.KeyValuePair  i in RoomData) {
 						if (i != null) {
 							writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
 							writer.WriteMessage(i, sizeCacheId);
@@ -474,16 +474,16 @@ namespace PlayerIOClient.Internal {
 				// The user ids are written unpacked, with one tag 4 varint per id. Five ids cost
 				// five tags, and the reader's case 4 appends one id per tag to match. Elements are
 				// uint values and cannot be null, so no null check is needed here.
-				if (identifier691 != null && identifier691.Count > 0) {
-					foreach (uint  l in identifier691) {
+				if (OnlineUserIds != null && OnlineUserIds.Count > 0) {
+					foreach (uint  l in OnlineUserIds) {
 						writer.WriteTag(4, WireFormat.WireType.Varint);
 						writer.WriteUInt32(l);
 					}
 				}
 				// Null tokens are dropped. A list of [a, null, b] reads back as [a, b], so
 				// positions are not preserved across a round trip.
-				if (identifier692 != null && identifier692.Count > 0) {
-					foreach (string  o in identifier692) {
+				if (OnlinePlayerTokens != null && OnlinePlayerTokens.Count > 0) {
+					foreach (string  o in OnlinePlayerTokens) {
 						if (o != null) {
 							writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
 							writer.WriteString(o);
@@ -499,24 +499,24 @@ namespace PlayerIOClient.Internal {
 					switch (num2) {
 					case 1:
 						if (type == WireFormat.WireType.LengthDelimited) {
-							identifier688 = reader.ReadString();
+							ExtendedRoomId = reader.ReadString();
 						} else {
 							throw new ProtocolErrors.ParseException(1, "ExtendedRoomId");
 						}
 						break;
 					case 2:
 						if (type == WireFormat.WireType.Varint) {
-							identifier689 = reader.ReadInt32();
+							OnlineCount = reader.ReadInt32();
 						} else {
 							throw new ProtocolErrors.ParseException(2, "OnlineCount");
 						}
 						break;
 					case 3:
 						if (type == WireFormat.WireType.LengthDelimited) {
-							if (identifier690 == null) {
-								identifier690 = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
+							if (RoomData == null) {
+								RoomData = new System.Collections.Generic.List<PlayerIOChannel.KeyValuePair>();
 							}
-							identifier690.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+							RoomData.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
 						} else {
 							throw new ProtocolErrors.ParseException(3, "RoomData");
 						}
@@ -525,20 +525,20 @@ namespace PlayerIOClient.Internal {
 						if (type == WireFormat.WireType.Varint) {
 							// The list is created lazily on the first tag 4. A room whose data
 							// contains no ids leaves this property null rather than empty.
-							if (identifier691 == null) {
-								identifier691 = new System.Collections.Generic.List<uint>();
+							if (OnlineUserIds == null) {
+								OnlineUserIds = new System.Collections.Generic.List<uint>();
 							}
-							identifier691.Add(reader.ReadUInt32());
+							OnlineUserIds.Add(reader.ReadUInt32());
 						} else {
 							throw new ProtocolErrors.ParseException(4, "OnlineUserIds");
 						}
 						break;
 					case 5:
 						if (type == WireFormat.WireType.LengthDelimited) {
-							if (identifier692 == null) {
-								identifier692 = new System.Collections.Generic.List<string>();
+							if (OnlinePlayerTokens == null) {
+								OnlinePlayerTokens = new System.Collections.Generic.List<string>();
 							}
-							identifier692.Add(reader.ReadString());
+							OnlinePlayerTokens.Add(reader.ReadString());
 						} else {
 							throw new ProtocolErrors.ParseException(5, "OnlinePlayerTokens");
 						}
@@ -558,14 +558,14 @@ namespace PlayerIOClient.Internal {
 					return cachedSize;
 				}
 				int num = 0;
-				if (identifier688 != null) {
-					num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier688);
+				if (ExtendedRoomId != null) {
+					num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(ExtendedRoomId);
 				}
-				if (identifier689 != 0) {
-					num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier689);
+				if (OnlineCount != 0) {
+					num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(OnlineCount);
 				}
-				if (identifier690 != null && identifier690.Count > 0) {
-					foreach (PlayerIOChannel.KeyValuePair  i in identifier690) {
+				if (RoomData != null && RoomData.Count > 0) {
+					foreach (PlayerIOChannel.KeyValuePair  i in RoomData) {
 						if (i != null) {
 							num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(i, sizeCacheId);
 						}
@@ -574,15 +574,15 @@ namespace PlayerIOClient.Internal {
 				// The size must count one tag per element, matching the unpacked form Serialize
 				// writes. For example, two ids below 128 cost 2 × (1 tag byte + 1 value byte) = 4
 				// bytes.
-				if (identifier691 != null && identifier691.Count > 0) {
-					foreach (uint  i2 in identifier691) {
+				if (OnlineUserIds != null && OnlineUserIds.Count > 0) {
+					foreach (uint  i2 in OnlineUserIds) {
 						num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetUInt32Size(i2);
 					}
 				}
 				// Null tokens are skipped here just as in Serialize, which keeps the size and the
 				// written bytes in agreement.
-				if (identifier692 != null && identifier692.Count > 0) {
-					foreach (string  j in identifier692) {
+				if (OnlinePlayerTokens != null && OnlinePlayerTokens.Count > 0) {
+					foreach (string  j in OnlinePlayerTokens) {
 						if (j != null) {
 							num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetStringSize(j);
 						}

@@ -8,10 +8,10 @@ namespace PlayerIOClient.Internal
         /// Request for call 40, sent when a user leaves a room: the extended room id, the new player
         /// count and whether the room is now closed, as fields 1 to 3.
         /// </summary>
-        public class identifier200 : IMessage
+        public class UserLeftRoomArgs : IMessage
         {
             private string extendedRoomId;
-            public string identifier201
+            public string ExtendedRoomId
             {
                 get
                 {
@@ -24,7 +24,7 @@ namespace PlayerIOClient.Internal
             }
 
             private int newPlayerCount;
-            public int identifier202
+            public int NewPlayerCount
             {
                 get
                 {
@@ -37,7 +37,7 @@ namespace PlayerIOClient.Internal
             }
 
             private bool closed;
-            public bool identifier203
+            public bool Closed
             {
                 get
                 {
@@ -51,21 +51,21 @@ namespace PlayerIOClient.Internal
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier201 != null) {
+                if (ExtendedRoomId != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier201);
+                    writer.WriteString(ExtendedRoomId);
                 }
 
                 // The count is an int32 varint, so a negative value would take 10 bytes. 0 is not
                 // written.
-                if (identifier202 != 0) {
+                if (NewPlayerCount != 0) {
                     writer.WriteTag(2, WireFormat.WireType.Varint);
-                    writer.WriteInt32(identifier202);
+                    writer.WriteInt32(NewPlayerCount);
                 }
 
-                if (identifier203 != false) {
+                if (Closed != false) {
                     writer.WriteTag(3, WireFormat.WireType.Varint);
-                    writer.WriteBool(identifier203);
+                    writer.WriteBool(Closed);
                 }
             }
 
@@ -77,21 +77,21 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier201 = reader.ReadString();
+                                ExtendedRoomId = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(1, "ExtendedRoomId");
                             }
                             break;
                         case 2:
                             if (wt == WireFormat.WireType.Varint) {
-                                identifier202 = reader.ReadInt32();
+                                NewPlayerCount = reader.ReadInt32();
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "NewPlayerCount");
                             }
                             break;
                         case 3:
                             if (wt == WireFormat.WireType.Varint) {
-                                identifier203 = reader.ReadBool();
+                                Closed = reader.ReadBool();
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "Closed");
                             }
@@ -111,16 +111,16 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier201 != null) {
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier201);
+                if (ExtendedRoomId != null) {
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(ExtendedRoomId);
                 }
 
-                if (identifier202 != 0) {
-                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier202);
+                if (NewPlayerCount != 0) {
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(NewPlayerCount);
                 }
 
-                if (identifier203 != false) {
-                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(identifier203);
+                if (Closed != false) {
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(Closed);
                 }
 
                 cachedSizeId = sizeCacheId;
@@ -133,7 +133,7 @@ namespace PlayerIOClient.Internal
         /// Reply to call 40. It has no fields, so Serialize writes nothing and Deserialize only skips
         /// what arrives; the wrappers drop it.
         /// </summary>
-        public class identifier204 : IMessage
+        public class UserLeftRoomOutput : IMessage
         {
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
@@ -166,10 +166,10 @@ namespace PlayerIOClient.Internal
         /// Request for call 50, an error report: source, error, details, stack trace and extra data
         /// entries, as fields 1 to 5.
         /// </summary>
-        public class identifier206 : IMessage
+        public class WriteErrorArgs : IMessage
         {
             private string source;
-            public string identifier207
+            public string Source
             {
                 get
                 {
@@ -182,7 +182,7 @@ namespace PlayerIOClient.Internal
             }
 
             private string error;
-            public string identifier208
+            public string Error
             {
                 get
                 {
@@ -195,7 +195,7 @@ namespace PlayerIOClient.Internal
             }
 
             private string details;
-            public string identifier209
+            public string Details
             {
                 get
                 {
@@ -208,7 +208,7 @@ namespace PlayerIOClient.Internal
             }
 
             private string stacktrace;
-            public string identifier210
+            public string Stacktrace
             {
                 get
                 {
@@ -221,7 +221,7 @@ namespace PlayerIOClient.Internal
             }
 
             private List<PlayerIOChannel.KeyValuePair> extraData;
-            public List<PlayerIOChannel.KeyValuePair> identifier211
+            public List<PlayerIOChannel.KeyValuePair> ExtraData
             {
                 get
                 {
@@ -235,28 +235,28 @@ namespace PlayerIOClient.Internal
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier207 != null) {
+                if (Source != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier207);
+                    writer.WriteString(Source);
                 }
 
-                if (identifier208 != null) {
+                if (Error != null) {
                     writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier208);
+                    writer.WriteString(Error);
                 }
 
-                if (identifier209 != null) {
+                if (Details != null) {
                     writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier209);
+                    writer.WriteString(Details);
                 }
 
-                if (identifier210 != null) {
+                if (Stacktrace != null) {
                     writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier210);
+                    writer.WriteString(Stacktrace);
                 }
 
-                if (identifier211 != null && identifier211.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier211) {
+                if (ExtraData != null && ExtraData.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in ExtraData) {
                         if (item != null) {
                             writer.WriteTag(5, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -273,38 +273,38 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier207 = reader.ReadString();
+                                Source = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(1, "Source");
                             }
                             break;
                         case 2:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier208 = reader.ReadString();
+                                Error = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "Error");
                             }
                             break;
                         case 3:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier209 = reader.ReadString();
+                                Details = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "Details");
                             }
                             break;
                         case 4:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier210 = reader.ReadString();
+                                Stacktrace = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(4, "Stacktrace");
                             }
                             break;
                         case 5:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                if (identifier211 == null) {
-                                    identifier211 = new List<PlayerIOChannel.KeyValuePair>();
+                                if (ExtraData == null) {
+                                    ExtraData = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier211.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+                                ExtraData.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(5, "ExtraData");
                             }
@@ -324,24 +324,24 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier207 != null) {
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier207);
+                if (Source != null) {
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(Source);
                 }
 
-                if (identifier208 != null) {
-                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(identifier208);
+                if (Error != null) {
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(Error);
                 }
 
-                if (identifier209 != null) {
-                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(identifier209);
+                if (Details != null) {
+                    num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetStringSize(Details);
                 }
 
-                if (identifier210 != null) {
-                    num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(identifier210);
+                if (Stacktrace != null) {
+                    num += ProtocolSize.GetTagSize(4) + ProtocolSize.GetStringSize(Stacktrace);
                 }
 
-                if (identifier211 != null && identifier211.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier211) {
+                if (ExtraData != null && ExtraData.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in ExtraData) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(5) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -357,7 +357,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Reply to call 50, with no fields.
         /// </summary>
-        public class identifier212 : IMessage
+        public class WriteErrorOutput : IMessage
         {
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
@@ -390,10 +390,10 @@ namespace PlayerIOClient.Internal
         /// Request for call 53: the extended room id, the visible value and the room data entries, as
         /// fields 1 to 3. Visible is an int here, written as a varint only when it is not 0.
         /// </summary>
-        public class identifier214 : IMessage
+        public class UpdateRoomArgs : IMessage
         {
             private string extendedRoomId;
-            public string identifier215
+            public string ExtendedRoomId
             {
                 get
                 {
@@ -406,7 +406,7 @@ namespace PlayerIOClient.Internal
             }
 
             private int visible;
-            public int identifier216
+            public int Visible
             {
                 get
                 {
@@ -419,7 +419,7 @@ namespace PlayerIOClient.Internal
             }
 
             private List<PlayerIOChannel.KeyValuePair> roomData;
-            public List<PlayerIOChannel.KeyValuePair> identifier217
+            public List<PlayerIOChannel.KeyValuePair> RoomData
             {
                 get
                 {
@@ -433,18 +433,18 @@ namespace PlayerIOClient.Internal
 
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {
-                if (identifier215 != null) {
+                if (ExtendedRoomId != null) {
                     writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-                    writer.WriteString(identifier215);
+                    writer.WriteString(ExtendedRoomId);
                 }
 
-                if (identifier216 != 0) {
+                if (Visible != 0) {
                     writer.WriteTag(2, WireFormat.WireType.Varint);
-                    writer.WriteInt32(identifier216);
+                    writer.WriteInt32(Visible);
                 }
 
-                if (identifier217 != null && identifier217.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier217) {
+                if (RoomData != null && RoomData.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in RoomData) {
                         if (item != null) {
                             writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -461,24 +461,24 @@ namespace PlayerIOClient.Internal
                     switch (num) {
                         case 1:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                identifier215 = reader.ReadString();
+                                ExtendedRoomId = reader.ReadString();
                             } else {
                                 throw new ProtocolErrors.ParseException(1, "ExtendedRoomId");
                             }
                             break;
                         case 2:
                             if (wt == WireFormat.WireType.Varint) {
-                                identifier216 = reader.ReadInt32();
+                                Visible = reader.ReadInt32();
                             } else {
                                 throw new ProtocolErrors.ParseException(2, "Visible");
                             }
                             break;
                         case 3:
                             if (wt == WireFormat.WireType.LengthDelimited) {
-                                if (identifier217 == null) {
-                                    identifier217 = new List<PlayerIOChannel.KeyValuePair>();
+                                if (RoomData == null) {
+                                    RoomData = new List<PlayerIOChannel.KeyValuePair>();
                                 }
-                                identifier217.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
+                                RoomData.Add(reader.ReadMessage(new PlayerIOChannel.KeyValuePair()));
                             } else {
                                 throw new ProtocolErrors.ParseException(3, "RoomData");
                             }
@@ -498,16 +498,16 @@ namespace PlayerIOClient.Internal
                     return cachedSize;
                 }
                 var num = 0;
-                if (identifier215 != null) {
-                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(identifier215);
+                if (ExtendedRoomId != null) {
+                    num += ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(ExtendedRoomId);
                 }
 
-                if (identifier216 != 0) {
-                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(identifier216);
+                if (Visible != 0) {
+                    num += ProtocolSize.GetTagSize(2) + ProtocolSize.GetInt32Size(Visible);
                 }
 
-                if (identifier217 != null && identifier217.Count > 0) {
-                    foreach (PlayerIOChannel.KeyValuePair item in identifier217) {
+                if (RoomData != null && RoomData.Count > 0) {
+                    foreach (PlayerIOChannel.KeyValuePair item in RoomData) {
                         if (item != null) {
                             num += ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId);
                         }
@@ -523,7 +523,7 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// Reply to call 53, with no fields.
         /// </summary>
-        public class identifier218 : IMessage
+        public class UpdateRoomOutput : IMessage
         {
             public void Serialize(ProtocolWriter writer, object sizeCacheId)
             {

@@ -6,7 +6,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 88: the versions of the saved objects, one field 1 entry each.
     /// </summary>
-    public class identifier273 : IMessage {
+    public class SaveOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -14,7 +14,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<string> versions;
       
-      public System.Collections.Generic.List<string> identifier274 {
+      public System.Collections.Generic.List<string> Versions {
         get {
           return this.versions;
         }
@@ -24,9 +24,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier274 != null) 
-              && (0 < this.identifier274.Count))) {
-          foreach (string text in this.identifier274) {
+        if (((this.Versions != null) 
+              && (0 < this.Versions.Count))) {
+          foreach (string text in this.Versions) {
             if ((text != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
@@ -37,16 +37,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier274 == null)) {
-                this.identifier274 = new System.Collections.Generic.List<string>();
+              if ((this.Versions == null)) {
+                this.Versions = new System.Collections.Generic.List<string>();
               }
-              this.identifier274.Add(reader.ReadString());
+              this.Versions.Add(reader.ReadString());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Versions");
@@ -63,9 +61,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier274 != null) 
-              && (0 < this.identifier274.Count))) {
-          foreach (string text in this.identifier274) {
+        if (((this.Versions != null) 
+              && (0 < this.Versions.Count))) {
+          foreach (string text in this.Versions) {
             if ((text != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(text)));
             }
@@ -80,7 +78,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 91: the keys of the objects to delete.
     /// </summary>
-    public class identifier277 : IMessage {
+    public class DeleteObjectsArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -88,7 +86,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<Internal.PlayerIOChannel.TableKeys> objectIds;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.TableKeys> identifier278 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.TableKeys> ObjectIds {
         get {
           return this.objectIds;
         }
@@ -98,9 +96,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier278 != null) 
-              && (0 < this.identifier278.Count))) {
-          foreach (PlayerIOChannel.TableKeys item in this.identifier278) {
+        if (((this.ObjectIds != null) 
+              && (0 < this.ObjectIds.Count))) {
+          foreach (PlayerIOChannel.TableKeys item in this.ObjectIds) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -111,16 +109,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier278 == null)) {
-                this.identifier278 = new System.Collections.Generic.List<Internal.PlayerIOChannel.TableKeys>();
+              if ((this.ObjectIds == null)) {
+                this.ObjectIds = new System.Collections.Generic.List<Internal.PlayerIOChannel.TableKeys>();
               }
-              this.identifier278.Add(reader.ReadMessage<Internal.PlayerIOChannel.TableKeys>(new Internal.PlayerIOChannel.TableKeys()));
+              this.ObjectIds.Add(reader.ReadMessage<Internal.PlayerIOChannel.TableKeys>(new Internal.PlayerIOChannel.TableKeys()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "ObjectIds");
@@ -137,9 +133,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier278 != null) 
-              && (0 < this.identifier278.Count))) {
-          foreach (PlayerIOChannel.TableKeys item in this.identifier278) {
+        if (((this.ObjectIds != null) 
+              && (0 < this.ObjectIds.Count))) {
+          foreach (PlayerIOChannel.TableKeys item in this.ObjectIds) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -154,7 +150,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 91. It has no fields; the wrappers drop it.
     /// </summary>
-    public class identifier279 : IMessage {
+    public class DeleteObjectsOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -185,7 +181,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 94: table, index, the index values to match and a limit, as fields 1 to 4.
     /// </summary>
-    public class identifier281 : IMessage {
+    public class LoadMatchingObjectsArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -199,7 +195,7 @@ namespace PlayerIOClient.Internal {
       
       private int limit;
       
-      public string identifier282 {
+      public string Table {
         get {
           return this.table;
         }
@@ -208,7 +204,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public string identifier283 {
+      public string Index {
         get {
           return this.index;
         }
@@ -217,7 +213,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier284 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> IndexValue {
         get {
           return this.indexValue;
         }
@@ -226,7 +222,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public int identifier285 {
+      public int Limit {
         get {
           return this.limit;
         }
@@ -236,39 +232,37 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier282 != null)) {
+        if ((this.Table != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier282);
+          writer.WriteString(this.Table);
         }
-        if ((this.identifier283 != null)) {
+        if ((this.Index != null)) {
           writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier283);
+          writer.WriteString(this.Index);
         }
-        if (((this.identifier284 != null) 
-              && (0 < this.identifier284.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier284) {
+        if (((this.IndexValue != null) 
+              && (0 < this.IndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.IndexValue) {
             if ((item != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if ((this.identifier285 != 0)) {
+        if ((this.Limit != 0)) {
           writer.WriteTag(4, WireFormat.WireType.Varint);
-          writer.WriteInt32(this.identifier285);
+          writer.WriteInt32(this.Limit);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier282 = reader.ReadString();
+                this.Table = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Table");
@@ -276,7 +270,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier283 = reader.ReadString();
+                this.Index = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Index");
@@ -284,10 +278,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier284 == null)) {
-                  this.identifier284 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
+                if ((this.IndexValue == null)) {
+                  this.IndexValue = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier284.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
+                this.IndexValue.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "IndexValue");
@@ -295,7 +289,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 4:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier285 = reader.ReadInt32();
+                this.Limit = reader.ReadInt32();
               }
               else {
                 throw new ProtocolErrors.ParseException(4, "Limit");
@@ -313,22 +307,22 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier282 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier282)));
+        if ((this.Table != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Table)));
         }
-        if ((this.identifier283 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier283)));
+        if ((this.Index != null)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.Index)));
         }
-        if (((this.identifier284 != null) 
-              && (0 < this.identifier284.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier284) {
+        if (((this.IndexValue != null) 
+              && (0 < this.IndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.IndexValue) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if ((this.identifier285 != 0)) {
-          size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(this.identifier285)));
+        if ((this.Limit != 0)) {
+          size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetInt32Size(this.Limit)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -339,7 +333,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 94: the matching objects.
     /// </summary>
-    public class identifier286 : IMessage {
+    public class LoadMatchingObjectsOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -347,7 +341,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> objects;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> identifier287 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> Objects {
         get {
           return this.objects;
         }
@@ -357,9 +351,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier287 != null) 
-              && (0 < this.identifier287.Count))) {
-          foreach (PlayerIOChannel.OutputObject item in this.identifier287) {
+        if (((this.Objects != null) 
+              && (0 < this.Objects.Count))) {
+          foreach (PlayerIOChannel.OutputObject item in this.Objects) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -370,16 +364,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier287 == null)) {
-                this.identifier287 = new System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject>();
+              if ((this.Objects == null)) {
+                this.Objects = new System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject>();
               }
-              this.identifier287.Add(reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject()));
+              this.Objects.Add(reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Objects");
@@ -396,9 +388,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier287 != null) 
-              && (0 < this.identifier287.Count))) {
-          foreach (PlayerIOChannel.OutputObject item in this.identifier287) {
+        if (((this.Objects != null) 
+              && (0 < this.Objects.Count))) {
+          foreach (PlayerIOChannel.OutputObject item in this.Objects) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -414,7 +406,7 @@ namespace PlayerIOClient.Internal {
     /// Request for call 97: table, index, the start and stop index values and a limit, as fields 1
     /// to 5.
     /// </summary>
-    public class identifier289 : IMessage {
+    public class LoadIndexRangeArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -430,7 +422,7 @@ namespace PlayerIOClient.Internal {
       
       private int limit;
       
-      public string identifier290 {
+      public string Table {
         get {
           return this.table;
         }
@@ -439,7 +431,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public string identifier291 {
+      public string Index {
         get {
           return this.index;
         }
@@ -448,7 +440,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier292 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> StartIndexValue {
         get {
           return this.startIndexValue;
         }
@@ -457,7 +449,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier293 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> StopIndexValue {
         get {
           return this.stopIndexValue;
         }
@@ -466,7 +458,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public int identifier294 {
+      public int Limit {
         get {
           return this.limit;
         }
@@ -476,48 +468,46 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier290 != null)) {
+        if ((this.Table != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier290);
+          writer.WriteString(this.Table);
         }
-        if ((this.identifier291 != null)) {
+        if ((this.Index != null)) {
           writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier291);
+          writer.WriteString(this.Index);
         }
-        if (((this.identifier292 != null) 
-              && (0 < this.identifier292.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier292) {
+        if (((this.StartIndexValue != null) 
+              && (0 < this.StartIndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.StartIndexValue) {
             if ((item != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if (((this.identifier293 != null) 
-              && (0 < this.identifier293.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier293) {
+        if (((this.StopIndexValue != null) 
+              && (0 < this.StopIndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.StopIndexValue) {
             if ((item != null)) {
               writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if ((this.identifier294 != 0)) {
+        if ((this.Limit != 0)) {
           writer.WriteTag(5, WireFormat.WireType.Varint);
-          writer.WriteInt32(this.identifier294);
+          writer.WriteInt32(this.Limit);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier290 = reader.ReadString();
+                this.Table = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Table");
@@ -525,7 +515,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier291 = reader.ReadString();
+                this.Index = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Index");
@@ -533,10 +523,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier292 == null)) {
-                  this.identifier292 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
+                if ((this.StartIndexValue == null)) {
+                  this.StartIndexValue = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier292.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
+                this.StartIndexValue.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "StartIndexValue");
@@ -544,10 +534,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 4:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier293 == null)) {
-                  this.identifier293 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
+                if ((this.StopIndexValue == null)) {
+                  this.StopIndexValue = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier293.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
+                this.StopIndexValue.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(4, "StopIndexValue");
@@ -555,7 +545,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 5:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier294 = reader.ReadInt32();
+                this.Limit = reader.ReadInt32();
               }
               else {
                 throw new ProtocolErrors.ParseException(5, "Limit");
@@ -573,30 +563,30 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier290 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier290)));
+        if ((this.Table != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Table)));
         }
-        if ((this.identifier291 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier291)));
+        if ((this.Index != null)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.Index)));
         }
-        if (((this.identifier292 != null) 
-              && (0 < this.identifier292.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier292) {
+        if (((this.StartIndexValue != null) 
+              && (0 < this.StartIndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.StartIndexValue) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if (((this.identifier293 != null) 
-              && (0 < this.identifier293.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier293) {
+        if (((this.StopIndexValue != null) 
+              && (0 < this.StopIndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.StopIndexValue) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if ((this.identifier294 != 0)) {
-          size = (size + (ProtocolSize.GetTagSize(5) + ProtocolSize.GetInt32Size(this.identifier294)));
+        if ((this.Limit != 0)) {
+          size = (size + (ProtocolSize.GetTagSize(5) + ProtocolSize.GetInt32Size(this.Limit)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -607,7 +597,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 97: the objects found in the index range.
     /// </summary>
-    public class identifier295 : IMessage {
+    public class LoadIndexRangeOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -615,7 +605,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> objects;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> identifier296 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject> Objects {
         get {
           return this.objects;
         }
@@ -625,9 +615,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier296 != null) 
-              && (0 < this.identifier296.Count))) {
-          foreach (PlayerIOChannel.OutputObject item in this.identifier296) {
+        if (((this.Objects != null) 
+              && (0 < this.Objects.Count))) {
+          foreach (PlayerIOChannel.OutputObject item in this.Objects) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -638,16 +628,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier296 == null)) {
-                this.identifier296 = new System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject>();
+              if ((this.Objects == null)) {
+                this.Objects = new System.Collections.Generic.List<Internal.PlayerIOChannel.OutputObject>();
               }
-              this.identifier296.Add(reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject()));
+              this.Objects.Add(reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Objects");
@@ -664,9 +652,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier296 != null) 
-              && (0 < this.identifier296.Count))) {
-          foreach (PlayerIOChannel.OutputObject item in this.identifier296) {
+        if (((this.Objects != null) 
+              && (0 < this.Objects.Count))) {
+          foreach (PlayerIOChannel.OutputObject item in this.Objects) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -681,7 +669,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 100: the same fields as the call 97 request, without the limit.
     /// </summary>
-    public class identifier298 : IMessage {
+    public class DeleteIndexRangeArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -695,7 +683,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> stopIndexValue;
       
-      public string identifier299 {
+      public string Table {
         get {
           return this.table;
         }
@@ -704,7 +692,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public string identifier300 {
+      public string Index {
         get {
           return this.index;
         }
@@ -713,7 +701,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier301 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> StartIndexValue {
         get {
           return this.startIndexValue;
         }
@@ -722,7 +710,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> identifier302 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject> StopIndexValue {
         get {
           return this.stopIndexValue;
         }
@@ -732,26 +720,26 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier299 != null)) {
+        if ((this.Table != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier299);
+          writer.WriteString(this.Table);
         }
-        if ((this.identifier300 != null)) {
+        if ((this.Index != null)) {
           writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier300);
+          writer.WriteString(this.Index);
         }
-        if (((this.identifier301 != null) 
-              && (0 < this.identifier301.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier301) {
+        if (((this.StartIndexValue != null) 
+              && (0 < this.StartIndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.StartIndexValue) {
             if ((item != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if (((this.identifier302 != null) 
-              && (0 < this.identifier302.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier302) {
+        if (((this.StopIndexValue != null) 
+              && (0 < this.StopIndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.StopIndexValue) {
             if ((item != null)) {
               writer.WriteTag(4, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -762,14 +750,12 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier299 = reader.ReadString();
+                this.Table = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Table");
@@ -777,7 +763,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier300 = reader.ReadString();
+                this.Index = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Index");
@@ -785,10 +771,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier301 == null)) {
-                  this.identifier301 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
+                if ((this.StartIndexValue == null)) {
+                  this.StartIndexValue = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier301.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
+                this.StartIndexValue.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "StartIndexValue");
@@ -796,10 +782,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 4:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier302 == null)) {
-                  this.identifier302 = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
+                if ((this.StopIndexValue == null)) {
+                  this.StopIndexValue = new System.Collections.Generic.List<Internal.PlayerIOChannel.RawOutputObject>();
                 }
-                this.identifier302.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
+                this.StopIndexValue.Add(reader.ReadMessage<Internal.PlayerIOChannel.RawOutputObject>(new Internal.PlayerIOChannel.RawOutputObject()));
               }
               else {
                 throw new ProtocolErrors.ParseException(4, "StopIndexValue");
@@ -817,23 +803,23 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier299 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier299)));
+        if ((this.Table != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Table)));
         }
-        if ((this.identifier300 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier300)));
+        if ((this.Index != null)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.Index)));
         }
-        if (((this.identifier301 != null) 
-              && (0 < this.identifier301.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier301) {
+        if (((this.StartIndexValue != null) 
+              && (0 < this.StartIndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.StartIndexValue) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if (((this.identifier302 != null) 
-              && (0 < this.identifier302.Count))) {
-          foreach (PlayerIOChannel.RawOutputObject item in this.identifier302) {
+        if (((this.StopIndexValue != null) 
+              && (0 < this.StopIndexValue.Count))) {
+          foreach (PlayerIOChannel.RawOutputObject item in this.StopIndexValue) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(4) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -848,7 +834,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 100, with no fields.
     /// </summary>
-    public class identifier303 : IMessage {
+    public class DeleteIndexRangeOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -879,7 +865,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 103, with no fields.
     /// </summary>
-    public class identifier305 : IMessage {
+    public class LoadMyPlayerObjectArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -910,7 +896,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 103: the player's own object, which stays null when field 1 is absent.
     /// </summary>
-    public class identifier306 : IMessage {
+    public class LoadMyPlayerObjectOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -918,7 +904,7 @@ namespace PlayerIOClient.Internal {
       
       private Internal.PlayerIOChannel.OutputObject playerObject;
       
-      public Internal.PlayerIOChannel.OutputObject identifier307 {
+      public Internal.PlayerIOChannel.OutputObject PlayerObject {
         get {
           return this.playerObject;
         }
@@ -928,21 +914,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier307 != null)) {
+        if ((this.PlayerObject != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteMessage(this.identifier307, sizeCacheId);
+          writer.WriteMessage(this.PlayerObject, sizeCacheId);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier307 = reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject());
+              this.PlayerObject = reader.ReadMessage<Internal.PlayerIOChannel.OutputObject>(new Internal.PlayerIOChannel.OutputObject());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "PlayerObject");
@@ -959,8 +943,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier307 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier307, sizeCacheId)));
+        if ((this.PlayerObject != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.PlayerObject, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -971,7 +955,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 160: the page number and the page size, both unsigned varints.
     /// </summary>
-    public class identifier309 : IMessage {
+    public class PayVaultReadHistoryArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -981,7 +965,7 @@ namespace PlayerIOClient.Internal {
       
       private uint pageSize;
       
-      public uint identifier310 {
+      public uint Page {
         get {
           return this.page;
         }
@@ -990,7 +974,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public uint identifier311 {
+      public uint PageSize {
         get {
           return this.pageSize;
         }
@@ -1000,26 +984,24 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier310 != 0)) {
+        if ((this.Page != 0)) {
           writer.WriteTag(1, WireFormat.WireType.Varint);
-          writer.WriteUInt32(this.identifier310);
+          writer.WriteUInt32(this.Page);
         }
-        if ((this.identifier311 != 0)) {
+        if ((this.PageSize != 0)) {
           writer.WriteTag(2, WireFormat.WireType.Varint);
-          writer.WriteUInt32(this.identifier311);
+          writer.WriteUInt32(this.PageSize);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier310 = reader.ReadUInt32();
+                this.Page = reader.ReadUInt32();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Page");
@@ -1027,7 +1009,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier311 = reader.ReadUInt32();
+                this.PageSize = reader.ReadUInt32();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "PageSize");
@@ -1045,11 +1027,11 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier310 != 0)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.identifier310)));
+        if ((this.Page != 0)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.Page)));
         }
-        if ((this.identifier311 != 0)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetUInt32Size(this.identifier311)));
+        if ((this.PageSize != 0)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetUInt32Size(this.PageSize)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1060,15 +1042,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 160: the history entries.
     /// </summary>
-    public class identifier312 : IMessage {
+    public class PayVaultReadHistoryOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier314> entries;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultHistoryEntry> entries;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier314> identifier313 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultHistoryEntry> Entries {
         get {
           return this.entries;
         }
@@ -1078,9 +1060,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier313 != null) 
-              && (0 < this.identifier313.Count))) {
-          foreach (PlayerIOChannel.identifier314 item in this.identifier313) {
+        if (((this.Entries != null) 
+              && (0 < this.Entries.Count))) {
+          foreach (PlayerIOChannel.PayVaultHistoryEntry item in this.Entries) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -1091,16 +1073,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier313 == null)) {
-                this.identifier313 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier314>();
+              if ((this.Entries == null)) {
+                this.Entries = new System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultHistoryEntry>();
               }
-              this.identifier313.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier314>(new Internal.PlayerIOChannel.identifier314()));
+              this.Entries.Add(reader.ReadMessage<Internal.PlayerIOChannel.PayVaultHistoryEntry>(new Internal.PlayerIOChannel.PayVaultHistoryEntry()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Entries");
@@ -1117,9 +1097,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier313 != null) 
-              && (0 < this.identifier313.Count))) {
-          foreach (PlayerIOChannel.identifier314 item in this.identifier313) {
+        if (((this.Entries != null) 
+              && (0 < this.Entries.Count))) {
+          foreach (PlayerIOChannel.PayVaultHistoryEntry item in this.Entries) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -1135,7 +1115,7 @@ namespace PlayerIOClient.Internal {
     /// A PayVault history entry. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier314 : IMessage {
+    public class PayVaultHistoryEntry : IMessage {
       
       private object cachedSizeId;
       
@@ -1166,7 +1146,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 163: the last vault version the client has.
     /// </summary>
-    public class identifier323 : IMessage {
+    public class PayVaultRefreshArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -1174,7 +1154,7 @@ namespace PlayerIOClient.Internal {
       
       private string lastVersion;
       
-      public string identifier324 {
+      public string LastVersion {
         get {
           return this.lastVersion;
         }
@@ -1184,21 +1164,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier324 != null)) {
+        if ((this.LastVersion != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier324);
+          writer.WriteString(this.LastVersion);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier324 = reader.ReadString();
+              this.LastVersion = reader.ReadString();
             }
             else {
               throw new ProtocolErrors.ParseException(1, "LastVersion");
@@ -1215,8 +1193,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier324 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier324)));
+        if ((this.LastVersion != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.LastVersion)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1227,15 +1205,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 163: the vault contents.
     /// </summary>
-    public class identifier325 : IMessage {
+    public class PayVaultRefreshOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private Internal.PlayerIOChannel.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.PayVaultContents vaultContents;
       
-      public Internal.PlayerIOChannel.identifier327 identifier326 {
+      public Internal.PlayerIOChannel.PayVaultContents VaultContents {
         get {
           return this.vaultContents;
         }
@@ -1245,21 +1223,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier326 != null)) {
+        if ((this.VaultContents != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteMessage(this.identifier326, sizeCacheId);
+          writer.WriteMessage(this.VaultContents, sizeCacheId);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier326 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
+              this.VaultContents = reader.ReadMessage<Internal.PlayerIOChannel.PayVaultContents>(new Internal.PlayerIOChannel.PayVaultContents());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1276,8 +1252,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier326 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier326, sizeCacheId)));
+        if ((this.VaultContents != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.VaultContents, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1289,7 +1265,7 @@ namespace PlayerIOClient.Internal {
     /// PayVault contents. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier327 : IMessage {
+    public class PayVaultContents : IMessage {
       
       private object cachedSizeId;
       
@@ -1320,7 +1296,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 166: the ids of the items to consume.
     /// </summary>
-    public class identifier337 : IMessage {
+    public class PayVaultConsumeArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -1328,7 +1304,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<string> ids;
       
-      public System.Collections.Generic.List<string> identifier338 {
+      public System.Collections.Generic.List<string> Ids {
         get {
           return this.ids;
         }
@@ -1338,9 +1314,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier338 != null) 
-              && (0 < this.identifier338.Count))) {
-          foreach (string text in this.identifier338) {
+        if (((this.Ids != null) 
+              && (0 < this.Ids.Count))) {
+          foreach (string text in this.Ids) {
             if ((text != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteString(text);
@@ -1351,16 +1327,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier338 == null)) {
-                this.identifier338 = new System.Collections.Generic.List<string>();
+              if ((this.Ids == null)) {
+                this.Ids = new System.Collections.Generic.List<string>();
               }
-              this.identifier338.Add(reader.ReadString());
+              this.Ids.Add(reader.ReadString());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Ids");
@@ -1377,9 +1351,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier338 != null) 
-              && (0 < this.identifier338.Count))) {
-          foreach (string text in this.identifier338) {
+        if (((this.Ids != null) 
+              && (0 < this.Ids.Count))) {
+          foreach (string text in this.Ids) {
             if ((text != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(text)));
             }
@@ -1394,15 +1368,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 166: the vault contents after the consume.
     /// </summary>
-    public class identifier339 : IMessage {
+    public class PayVaultConsumeOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private Internal.PlayerIOChannel.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.PayVaultContents vaultContents;
       
-      public Internal.PlayerIOChannel.identifier327 identifier340 {
+      public Internal.PlayerIOChannel.PayVaultContents VaultContents {
         get {
           return this.vaultContents;
         }
@@ -1412,21 +1386,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier340 != null)) {
+        if ((this.VaultContents != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteMessage(this.identifier340, sizeCacheId);
+          writer.WriteMessage(this.VaultContents, sizeCacheId);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier340 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
+              this.VaultContents = reader.ReadMessage<Internal.PlayerIOChannel.PayVaultContents>(new Internal.PlayerIOChannel.PayVaultContents());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1443,8 +1415,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier340 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier340, sizeCacheId)));
+        if ((this.VaultContents != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.VaultContents, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1455,7 +1427,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 169: the amount to credit and the reason.
     /// </summary>
-    public class identifier342 : IMessage {
+    public class PayVaultCreditArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -1465,7 +1437,7 @@ namespace PlayerIOClient.Internal {
       
       private string reason;
       
-      public uint identifier343 {
+      public uint Amount {
         get {
           return this.amount;
         }
@@ -1474,7 +1446,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public string identifier344 {
+      public string Reason {
         get {
           return this.reason;
         }
@@ -1484,26 +1456,24 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier343 != 0)) {
+        if ((this.Amount != 0)) {
           writer.WriteTag(1, WireFormat.WireType.Varint);
-          writer.WriteUInt32(this.identifier343);
+          writer.WriteUInt32(this.Amount);
         }
-        if ((this.identifier344 != null)) {
+        if ((this.Reason != null)) {
           writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier344);
+          writer.WriteString(this.Reason);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier343 = reader.ReadUInt32();
+                this.Amount = reader.ReadUInt32();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Amount");
@@ -1511,7 +1481,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier344 = reader.ReadString();
+                this.Reason = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Reason");
@@ -1529,11 +1499,11 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier343 != 0)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.identifier343)));
+        if ((this.Amount != 0)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.Amount)));
         }
-        if ((this.identifier344 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier344)));
+        if ((this.Reason != null)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.Reason)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1544,15 +1514,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 169: the vault contents after the credit.
     /// </summary>
-    public class identifier345 : IMessage {
+    public class PayVaultCreditOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private Internal.PlayerIOChannel.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.PayVaultContents vaultContents;
       
-      public Internal.PlayerIOChannel.identifier327 identifier346 {
+      public Internal.PlayerIOChannel.PayVaultContents VaultContents {
         get {
           return this.vaultContents;
         }
@@ -1562,21 +1532,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier346 != null)) {
+        if ((this.VaultContents != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteMessage(this.identifier346, sizeCacheId);
+          writer.WriteMessage(this.VaultContents, sizeCacheId);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier346 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
+              this.VaultContents = reader.ReadMessage<Internal.PlayerIOChannel.PayVaultContents>(new Internal.PlayerIOChannel.PayVaultContents());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1593,8 +1561,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier346 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier346, sizeCacheId)));
+        if ((this.VaultContents != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.VaultContents, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1605,7 +1573,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 172: the amount to debit and the reason.
     /// </summary>
-    public class identifier348 : IMessage {
+    public class PayVaultDebitArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -1615,7 +1583,7 @@ namespace PlayerIOClient.Internal {
       
       private string reason;
       
-      public uint identifier349 {
+      public uint Amount {
         get {
           return this.amount;
         }
@@ -1624,7 +1592,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public string identifier350 {
+      public string Reason {
         get {
           return this.reason;
         }
@@ -1634,26 +1602,24 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier349 != 0)) {
+        if ((this.Amount != 0)) {
           writer.WriteTag(1, WireFormat.WireType.Varint);
-          writer.WriteUInt32(this.identifier349);
+          writer.WriteUInt32(this.Amount);
         }
-        if ((this.identifier350 != null)) {
+        if ((this.Reason != null)) {
           writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier350);
+          writer.WriteString(this.Reason);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier349 = reader.ReadUInt32();
+                this.Amount = reader.ReadUInt32();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Amount");
@@ -1661,7 +1627,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier350 = reader.ReadString();
+                this.Reason = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Reason");
@@ -1679,11 +1645,11 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier349 != 0)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.identifier349)));
+        if ((this.Amount != 0)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetUInt32Size(this.Amount)));
         }
-        if ((this.identifier350 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.identifier350)));
+        if ((this.Reason != null)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetStringSize(this.Reason)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1694,15 +1660,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 172: the vault contents after the debit.
     /// </summary>
-    public class identifier351 : IMessage {
+    public class PayVaultDebitOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private Internal.PlayerIOChannel.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.PayVaultContents vaultContents;
       
-      public Internal.PlayerIOChannel.identifier327 identifier352 {
+      public Internal.PlayerIOChannel.PayVaultContents VaultContents {
         get {
           return this.vaultContents;
         }
@@ -1712,21 +1678,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier352 != null)) {
+        if ((this.VaultContents != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteMessage(this.identifier352, sizeCacheId);
+          writer.WriteMessage(this.VaultContents, sizeCacheId);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier352 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
+              this.VaultContents = reader.ReadMessage<Internal.PlayerIOChannel.PayVaultContents>(new Internal.PlayerIOChannel.PayVaultContents());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1743,8 +1707,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier352 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier352, sizeCacheId)));
+        if ((this.VaultContents != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.VaultContents, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1755,17 +1719,17 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 175: the items to buy and whether to store them in the vault.
     /// </summary>
-    public class identifier354 : IMessage {
+    public class PayVaultBuyArgs : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> items;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo> items;
       
       private bool storeItems;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> identifier355 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo> Items {
         get {
           return this.items;
         }
@@ -1774,7 +1738,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public bool identifier356 {
+      public bool StoreItems {
         get {
           return this.storeItems;
         }
@@ -1784,34 +1748,32 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier355 != null) 
-              && (0 < this.identifier355.Count))) {
-          foreach (PlayerIOChannel.identifier357 item in this.identifier355) {
+        if (((this.Items != null) 
+              && (0 < this.Items.Count))) {
+          foreach (PlayerIOChannel.PayVaultBuyItemInfo item in this.Items) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if ((this.identifier356 == true)) {
+        if ((this.StoreItems == true)) {
           writer.WriteTag(2, WireFormat.WireType.Varint);
-          writer.WriteBool(this.identifier356);
+          writer.WriteBool(this.StoreItems);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier355 == null)) {
-                  this.identifier355 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357>();
+                if ((this.Items == null)) {
+                  this.Items = new System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo>();
                 }
-                this.identifier355.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier357>(new Internal.PlayerIOChannel.identifier357()));
+                this.Items.Add(reader.ReadMessage<Internal.PlayerIOChannel.PayVaultBuyItemInfo>(new Internal.PlayerIOChannel.PayVaultBuyItemInfo()));
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Items");
@@ -1819,7 +1781,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier356 = reader.ReadBool();
+                this.StoreItems = reader.ReadBool();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "StoreItems");
@@ -1837,16 +1799,16 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier355 != null) 
-              && (0 < this.identifier355.Count))) {
-          foreach (PlayerIOChannel.identifier357 item in this.identifier355) {
+        if (((this.Items != null) 
+              && (0 < this.Items.Count))) {
+          foreach (PlayerIOChannel.PayVaultBuyItemInfo item in this.Items) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if ((this.identifier356 == true)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.identifier356)));
+        if ((this.StoreItems == true)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetBoolSize(this.StoreItems)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1858,7 +1820,7 @@ namespace PlayerIOClient.Internal {
     /// PayVault item info. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier357 : IMessage {
+    public class PayVaultBuyItemInfo : IMessage {
       
       private object cachedSizeId;
       
@@ -1889,15 +1851,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 175: the vault contents after the purchase.
     /// </summary>
-    public class identifier360 : IMessage {
+    public class PayVaultBuyOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private Internal.PlayerIOChannel.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.PayVaultContents vaultContents;
       
-      public Internal.PlayerIOChannel.identifier327 identifier361 {
+      public Internal.PlayerIOChannel.PayVaultContents VaultContents {
         get {
           return this.vaultContents;
         }
@@ -1907,21 +1869,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier361 != null)) {
+        if ((this.VaultContents != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteMessage(this.identifier361, sizeCacheId);
+          writer.WriteMessage(this.VaultContents, sizeCacheId);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier361 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
+              this.VaultContents = reader.ReadMessage<Internal.PlayerIOChannel.PayVaultContents>(new Internal.PlayerIOChannel.PayVaultContents());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -1938,8 +1898,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier361 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier361, sizeCacheId)));
+        if ((this.VaultContents != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.VaultContents, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -1950,15 +1910,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 178: the items to give.
     /// </summary>
-    public class identifier363 : IMessage {
+    public class PayVaultGiveArgs : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> items;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo> items;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> identifier364 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo> Items {
         get {
           return this.items;
         }
@@ -1968,9 +1928,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier364 != null) 
-              && (0 < this.identifier364.Count))) {
-          foreach (PlayerIOChannel.identifier357 item in this.identifier364) {
+        if (((this.Items != null) 
+              && (0 < this.Items.Count))) {
+          foreach (PlayerIOChannel.PayVaultBuyItemInfo item in this.Items) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -1981,16 +1941,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier364 == null)) {
-                this.identifier364 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357>();
+              if ((this.Items == null)) {
+                this.Items = new System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo>();
               }
-              this.identifier364.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier357>(new Internal.PlayerIOChannel.identifier357()));
+              this.Items.Add(reader.ReadMessage<Internal.PlayerIOChannel.PayVaultBuyItemInfo>(new Internal.PlayerIOChannel.PayVaultBuyItemInfo()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Items");
@@ -2007,9 +1965,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier364 != null) 
-              && (0 < this.identifier364.Count))) {
-          foreach (PlayerIOChannel.identifier357 item in this.identifier364) {
+        if (((this.Items != null) 
+              && (0 < this.Items.Count))) {
+          foreach (PlayerIOChannel.PayVaultBuyItemInfo item in this.Items) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2024,15 +1982,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 178: the vault contents after the gift.
     /// </summary>
-    public class identifier365 : IMessage {
+    public class PayVaultGiveOutput : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private Internal.PlayerIOChannel.identifier327 vaultContents;
+      private Internal.PlayerIOChannel.PayVaultContents vaultContents;
       
-      public Internal.PlayerIOChannel.identifier327 identifier366 {
+      public Internal.PlayerIOChannel.PayVaultContents VaultContents {
         get {
           return this.vaultContents;
         }
@@ -2042,21 +2000,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier366 != null)) {
+        if ((this.VaultContents != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteMessage(this.identifier366, sizeCacheId);
+          writer.WriteMessage(this.VaultContents, sizeCacheId);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier366 = reader.ReadMessage<Internal.PlayerIOChannel.identifier327>(new Internal.PlayerIOChannel.identifier327());
+              this.VaultContents = reader.ReadMessage<Internal.PlayerIOChannel.PayVaultContents>(new Internal.PlayerIOChannel.PayVaultContents());
             }
             else {
               throw new ProtocolErrors.ParseException(1, "VaultContents");
@@ -2073,8 +2029,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier366 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.identifier366, sizeCacheId)));
+        if ((this.VaultContents != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(this.VaultContents, sizeCacheId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -2086,7 +2042,7 @@ namespace PlayerIOClient.Internal {
     /// Request for call 181: the provider, the purchase argument entries and the items, as fields 1
     /// to 3.
     /// </summary>
-    public class identifier368 : IMessage {
+    public class PayVaultPaymentInfoArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -2096,9 +2052,9 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> purchaseArguments;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> items;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo> items;
       
-      public string identifier369 {
+      public string Provider {
         get {
           return this.provider;
         }
@@ -2107,7 +2063,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier370 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> PurchaseArguments {
         get {
           return this.purchaseArguments;
         }
@@ -2116,7 +2072,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357> identifier371 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo> Items {
         get {
           return this.items;
         }
@@ -2126,22 +2082,22 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier369 != null)) {
+        if ((this.Provider != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier369);
+          writer.WriteString(this.Provider);
         }
-        if (((this.identifier370 != null) 
-              && (0 < this.identifier370.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier370) {
+        if (((this.PurchaseArguments != null) 
+              && (0 < this.PurchaseArguments.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.PurchaseArguments) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if (((this.identifier371 != null) 
-              && (0 < this.identifier371.Count))) {
-          foreach (PlayerIOChannel.identifier357 item in this.identifier371) {
+        if (((this.Items != null) 
+              && (0 < this.Items.Count))) {
+          foreach (PlayerIOChannel.PayVaultBuyItemInfo item in this.Items) {
             if ((item != null)) {
               writer.WriteTag(3, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2152,14 +2108,12 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier369 = reader.ReadString();
+                this.Provider = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Provider");
@@ -2167,10 +2121,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier370 == null)) {
-                  this.identifier370 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
+                if ((this.PurchaseArguments == null)) {
+                  this.PurchaseArguments = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
                 }
-                this.identifier370.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
+                this.PurchaseArguments.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "PurchaseArguments");
@@ -2178,10 +2132,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 3:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier371 == null)) {
-                  this.identifier371 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier357>();
+                if ((this.Items == null)) {
+                  this.Items = new System.Collections.Generic.List<Internal.PlayerIOChannel.PayVaultBuyItemInfo>();
                 }
-                this.identifier371.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier357>(new Internal.PlayerIOChannel.identifier357()));
+                this.Items.Add(reader.ReadMessage<Internal.PlayerIOChannel.PayVaultBuyItemInfo>(new Internal.PlayerIOChannel.PayVaultBuyItemInfo()));
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "Items");
@@ -2199,20 +2153,20 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier369 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier369)));
+        if ((this.Provider != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Provider)));
         }
-        if (((this.identifier370 != null) 
-              && (0 < this.identifier370.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier370) {
+        if (((this.PurchaseArguments != null) 
+              && (0 < this.PurchaseArguments.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.PurchaseArguments) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if (((this.identifier371 != null) 
-              && (0 < this.identifier371.Count))) {
-          foreach (PlayerIOChannel.identifier357 item in this.identifier371) {
+        if (((this.Items != null) 
+              && (0 < this.Items.Count))) {
+          foreach (PlayerIOChannel.PayVaultBuyItemInfo item in this.Items) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2227,7 +2181,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 181: the provider argument entries.
     /// </summary>
-    public class identifier372 : IMessage {
+    public class PayVaultPaymentInfoOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -2235,7 +2189,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> providerArguments;
       
-      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier373 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> ProviderArguments {
         get {
           return this.providerArguments;
         }
@@ -2245,9 +2199,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier373 != null) 
-              && (0 < this.identifier373.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier373) {
+        if (((this.ProviderArguments != null) 
+              && (0 < this.ProviderArguments.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.ProviderArguments) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2258,16 +2212,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier373 == null)) {
-                this.identifier373 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
+              if ((this.ProviderArguments == null)) {
+                this.ProviderArguments = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
               }
-              this.identifier373.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
+              this.ProviderArguments.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "ProviderArguments");
@@ -2284,9 +2236,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier373 != null) 
-              && (0 < this.identifier373.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier373) {
+        if (((this.ProviderArguments != null) 
+              && (0 < this.ProviderArguments.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.ProviderArguments) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2301,7 +2253,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 184: the provider and the provider argument entries.
     /// </summary>
-    public class identifier375 : IMessage {
+    public class PayVaultUsePaymentInfoArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -2311,7 +2263,7 @@ namespace PlayerIOClient.Internal {
       
       private System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> providerArguments;
       
-      public string identifier376 {
+      public string Provider {
         get {
           return this.provider;
         }
@@ -2320,7 +2272,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> identifier377 {
+      public System.Collections.Generic.List<PlayerIOChannel.KeyValuePair> ProviderArguments {
         get {
           return this.providerArguments;
         }
@@ -2330,13 +2282,13 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier376 != null)) {
+        if ((this.Provider != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier376);
+          writer.WriteString(this.Provider);
         }
-        if (((this.identifier377 != null) 
-              && (0 < this.identifier377.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier377) {
+        if (((this.ProviderArguments != null) 
+              && (0 < this.ProviderArguments.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.ProviderArguments) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2347,14 +2299,12 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier376 = reader.ReadString();
+                this.Provider = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Provider");
@@ -2362,10 +2312,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier377 == null)) {
-                  this.identifier377 = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
+                if ((this.ProviderArguments == null)) {
+                  this.ProviderArguments = new System.Collections.Generic.List<Internal.PlayerIOChannel.KeyValuePair>();
                 }
-                this.identifier377.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
+                this.ProviderArguments.Add(reader.ReadMessage<Internal.PlayerIOChannel.KeyValuePair>(new Internal.PlayerIOChannel.KeyValuePair()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "ProviderArguments");
@@ -2383,12 +2333,12 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier376 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier376)));
+        if ((this.Provider != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Provider)));
         }
-        if (((this.identifier377 != null) 
-              && (0 < this.identifier377.Count))) {
-          foreach (PlayerIOChannel.KeyValuePair item in this.identifier377) {
+        if (((this.ProviderArguments != null) 
+              && (0 < this.ProviderArguments.Count))) {
+          foreach (PlayerIOChannel.KeyValuePair item in this.ProviderArguments) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2404,7 +2354,7 @@ namespace PlayerIOClient.Internal {
     /// Reply to call 184, the payment result. No file of the project tells its fields, so none are
     /// declared and Deserialize skips everything it reads.
     /// </summary>
-    public class identifier378 : IMessage {
+    public class PayVaultUsePaymentInfoOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -2435,7 +2385,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 200: a key and a count.
     /// </summary>
-    public class identifier382 : IMessage {
+    public class PartnerPayTriggerArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -2445,7 +2395,7 @@ namespace PlayerIOClient.Internal {
       
       private uint count;
       
-      public string identifier383 {
+      public string Key {
         get {
           return this.key;
         }
@@ -2454,7 +2404,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public uint identifier384 {
+      public uint Count {
         get {
           return this.count;
         }
@@ -2464,26 +2414,24 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier383 != null)) {
+        if ((this.Key != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier383);
+          writer.WriteString(this.Key);
         }
-        if ((this.identifier384 != 0)) {
+        if ((this.Count != 0)) {
           writer.WriteTag(2, WireFormat.WireType.Varint);
-          writer.WriteUInt32(this.identifier384);
+          writer.WriteUInt32(this.Count);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier383 = reader.ReadString();
+                this.Key = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Key");
@@ -2491,7 +2439,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier384 = reader.ReadUInt32();
+                this.Count = reader.ReadUInt32();
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Count");
@@ -2509,11 +2457,11 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier383 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier383)));
+        if ((this.Key != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Key)));
         }
-        if ((this.identifier384 != 0)) {
-          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetUInt32Size(this.identifier384)));
+        if ((this.Count != 0)) {
+          size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetUInt32Size(this.Count)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -2524,7 +2472,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 200, with no fields.
     /// </summary>
-    public class identifier385 : IMessage {
+    public class PartnerPayTriggerOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -2555,7 +2503,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 203: the partner id.
     /// </summary>
-    public class identifier387 : IMessage {
+    public class PartnerPaySetTagArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -2563,7 +2511,7 @@ namespace PlayerIOClient.Internal {
       
       private string partnerId;
       
-      public string identifier388 {
+      public string PartnerId {
         get {
           return this.partnerId;
         }
@@ -2573,21 +2521,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier388 != null)) {
+        if ((this.PartnerId != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier388);
+          writer.WriteString(this.PartnerId);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier388 = reader.ReadString();
+              this.PartnerId = reader.ReadString();
             }
             else {
               throw new ProtocolErrors.ParseException(1, "PartnerId");
@@ -2604,8 +2550,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier388 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier388)));
+        if ((this.PartnerId != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.PartnerId)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -2616,7 +2562,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 203, with no fields.
     /// </summary>
-    public class identifier389 : IMessage {
+    public class PartnerPaySetTagOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -2647,7 +2593,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 213: the last notifications version the client has.
     /// </summary>
-    public class identifier391 : IMessage {
+    public class NotificationsRefreshArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -2655,7 +2601,7 @@ namespace PlayerIOClient.Internal {
       
       private string lastVersion;
       
-      public string identifier392 {
+      public string LastVersion {
         get {
           return this.lastVersion;
         }
@@ -2665,21 +2611,19 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier392 != null)) {
+        if ((this.LastVersion != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier392);
+          writer.WriteString(this.LastVersion);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              this.identifier392 = reader.ReadString();
+              this.LastVersion = reader.ReadString();
             }
             else {
               throw new ProtocolErrors.ParseException(1, "LastVersion");
@@ -2696,8 +2640,8 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier392 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier392)));
+        if ((this.LastVersion != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.LastVersion)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -2708,7 +2652,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 213: the current version and the endpoint list.
     /// </summary>
-    public class identifier393 : IMessage {
+    public class NotificationsRefreshOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -2716,9 +2660,9 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> endpoints;
       
-      public string identifier394 {
+      public string Version {
         get {
           return this.version;
         }
@@ -2727,7 +2671,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier395 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> Endpoints {
         get {
           return this.endpoints;
         }
@@ -2737,13 +2681,13 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier394 != null)) {
+        if ((this.Version != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier394);
+          writer.WriteString(this.Version);
         }
-        if (((this.identifier395 != null) 
-              && (0 < this.identifier395.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier395) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2754,14 +2698,12 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier394 = reader.ReadString();
+                this.Version = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Version");
@@ -2769,10 +2711,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier395 == null)) {
-                  this.identifier395 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
+                if ((this.Endpoints == null)) {
+                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint>();
                 }
-                this.identifier395.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
+                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.NotificationsEndpoint>(new Internal.PlayerIOChannel.NotificationsEndpoint()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -2790,12 +2732,12 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier394 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier394)));
+        if ((this.Version != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Version)));
         }
-        if (((this.identifier395 != null) 
-              && (0 < this.identifier395.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier395) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2811,7 +2753,7 @@ namespace PlayerIOClient.Internal {
     /// A notification endpoint. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier396 : IMessage {
+    public class NotificationsEndpoint : IMessage {
       
       private object cachedSizeId;
       
@@ -2842,7 +2784,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 216: the last version and the endpoints to register.
     /// </summary>
-    public class identifier402 : IMessage {
+    public class NotificationsRegisterEndpointsArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -2850,9 +2792,9 @@ namespace PlayerIOClient.Internal {
       
       private string lastVersion;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> endpoints;
       
-      public string identifier403 {
+      public string LastVersion {
         get {
           return this.lastVersion;
         }
@@ -2861,7 +2803,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier404 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> Endpoints {
         get {
           return this.endpoints;
         }
@@ -2871,13 +2813,13 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier403 != null)) {
+        if ((this.LastVersion != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier403);
+          writer.WriteString(this.LastVersion);
         }
-        if (((this.identifier404 != null) 
-              && (0 < this.identifier404.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier404) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2888,14 +2830,12 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier403 = reader.ReadString();
+                this.LastVersion = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "LastVersion");
@@ -2903,10 +2843,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier404 == null)) {
-                  this.identifier404 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
+                if ((this.Endpoints == null)) {
+                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint>();
                 }
-                this.identifier404.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
+                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.NotificationsEndpoint>(new Internal.PlayerIOChannel.NotificationsEndpoint()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -2924,12 +2864,12 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier403 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier403)));
+        if ((this.LastVersion != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.LastVersion)));
         }
-        if (((this.identifier404 != null) 
-              && (0 < this.identifier404.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier404) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -2944,7 +2884,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 216: the current version and the endpoint list.
     /// </summary>
-    public class identifier405 : IMessage {
+    public class NotificationsRegisterEndpointsOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -2952,9 +2892,9 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> endpoints;
       
-      public string identifier406 {
+      public string Version {
         get {
           return this.version;
         }
@@ -2963,7 +2903,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier407 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> Endpoints {
         get {
           return this.endpoints;
         }
@@ -2973,13 +2913,13 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier406 != null)) {
+        if ((this.Version != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier406);
+          writer.WriteString(this.Version);
         }
-        if (((this.identifier407 != null) 
-              && (0 < this.identifier407.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier407) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -2990,14 +2930,12 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier406 = reader.ReadString();
+                this.Version = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "Version");
@@ -3005,10 +2943,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier407 == null)) {
-                  this.identifier407 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
+                if ((this.Endpoints == null)) {
+                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint>();
                 }
-                this.identifier407.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
+                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.NotificationsEndpoint>(new Internal.PlayerIOChannel.NotificationsEndpoint()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -3026,12 +2964,12 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier406 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier406)));
+        if ((this.Version != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Version)));
         }
-        if (((this.identifier407 != null) 
-              && (0 < this.identifier407.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier407) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -3046,15 +2984,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Request for call 219: the notifications to send.
     /// </summary>
-    public class identifier409 : IMessage {
+    public class NotificationsSendArgs : IMessage {
       
       private object cachedSizeId;
       
       private int cachedSize;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier411> notifications;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.Notification> notifications;
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier411> identifier410 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.Notification> Notifications {
         get {
           return this.notifications;
         }
@@ -3064,9 +3002,9 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if (((this.identifier410 != null) 
-              && (0 < this.identifier410.Count))) {
-          foreach (PlayerIOChannel.identifier411 item in this.identifier410) {
+        if (((this.Notifications != null) 
+              && (0 < this.Notifications.Count))) {
+          foreach (PlayerIOChannel.Notification item in this.Notifications) {
             if ((item != null)) {
               writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
@@ -3077,16 +3015,14 @@ namespace PlayerIOClient.Internal {
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          if ((field == 1)) {
+          if ((fieldNumber == 1)) {
             if ((wireType == WireFormat.WireType.LengthDelimited)) {
-              if ((this.identifier410 == null)) {
-                this.identifier410 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier411>();
+              if ((this.Notifications == null)) {
+                this.Notifications = new System.Collections.Generic.List<Internal.PlayerIOChannel.Notification>();
               }
-              this.identifier410.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier411>(new Internal.PlayerIOChannel.identifier411()));
+              this.Notifications.Add(reader.ReadMessage<Internal.PlayerIOChannel.Notification>(new Internal.PlayerIOChannel.Notification()));
             }
             else {
               throw new ProtocolErrors.ParseException(1, "Notifications");
@@ -3103,9 +3039,9 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if (((this.identifier410 != null) 
-              && (0 < this.identifier410.Count))) {
-          foreach (PlayerIOChannel.identifier411 item in this.identifier410) {
+        if (((this.Notifications != null) 
+              && (0 < this.Notifications.Count))) {
+          foreach (PlayerIOChannel.Notification item in this.Notifications) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
@@ -3121,7 +3057,7 @@ namespace PlayerIOClient.Internal {
     /// A notification to send. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier411 : IMessage {
+    public class Notification : IMessage {
       
       private object cachedSizeId;
       
@@ -3152,7 +3088,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 219, with no fields.
     /// </summary>
-    public class identifier415 : IMessage {
+    public class NotificationsSendOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -3184,7 +3120,7 @@ namespace PlayerIOClient.Internal {
     /// Request for call 222: the last version, the endpoint ids and one enabled flag for all of
     /// them, as fields 1 to 3.
     /// </summary>
-    public class identifier417 : IMessage {
+    public class NotificationsToggleEndpointsArgs : IMessage {
       
       private object cachedSizeId;
       
@@ -3192,11 +3128,11 @@ namespace PlayerIOClient.Internal {
       
       private string lastVersion;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpointId> endpoints;
       
       private bool enabled;
       
-      public string identifier418 {
+      public string LastVersion {
         get {
           return this.lastVersion;
         }
@@ -3205,7 +3141,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> identifier419 {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpointId> Endpoints {
         get {
           return this.endpoints;
         }
@@ -3214,7 +3150,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public bool identifier420 {
+      public bool Enabled {
         get {
           return this.enabled;
         }
@@ -3224,35 +3160,33 @@ namespace PlayerIOClient.Internal {
       }
       
       public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier418 != null)) {
+        if ((this.LastVersion != null)) {
           writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier418);
+          writer.WriteString(this.LastVersion);
         }
-        if (((this.identifier419 != null) 
-              && (0 < this.identifier419.Count))) {
-          foreach (PlayerIOChannel.identifier421 item in this.identifier419) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpointId item in this.Endpoints) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);
             }
           }
         }
-        if ((this.identifier420 == true)) {
+        if ((this.Enabled == true)) {
           writer.WriteTag(3, WireFormat.WireType.Varint);
-          writer.WriteBool(this.identifier420);
+          writer.WriteBool(this.Enabled);
         }
       }
       
       public void Deserialize(ProtocolReader reader) {
         int fieldNumber;
-        int field;
         WireFormat.WireType wireType;
         while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
+          switch (fieldNumber) {
             case 1:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier418 = reader.ReadString();
+                this.LastVersion = reader.ReadString();
               }
               else {
                 throw new ProtocolErrors.ParseException(1, "LastVersion");
@@ -3260,10 +3194,10 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier419 == null)) {
-                  this.identifier419 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421>();
+                if ((this.Endpoints == null)) {
+                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpointId>();
                 }
-                this.identifier419.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier421>(new Internal.PlayerIOChannel.identifier421()));
+                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.NotificationsEndpointId>(new Internal.PlayerIOChannel.NotificationsEndpointId()));
               }
               else {
                 throw new ProtocolErrors.ParseException(2, "Endpoints");
@@ -3271,7 +3205,7 @@ namespace PlayerIOClient.Internal {
               break;
             case 3:
               if ((wireType == WireFormat.WireType.Varint)) {
-                this.identifier420 = reader.ReadBool();
+                this.Enabled = reader.ReadBool();
               }
               else {
                 throw new ProtocolErrors.ParseException(3, "Enabled");
@@ -3289,19 +3223,19 @@ namespace PlayerIOClient.Internal {
           return this.cachedSize;
         }
         int size = 0;
-        if ((this.identifier418 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier418)));
+        if ((this.LastVersion != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.LastVersion)));
         }
-        if (((this.identifier419 != null) 
-              && (0 < this.identifier419.Count))) {
-          foreach (PlayerIOChannel.identifier421 item in this.identifier419) {
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpointId item in this.Endpoints) {
             if ((item != null)) {
               size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
             }
           }
         }
-        if ((this.identifier420 == true)) {
-          size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(this.identifier420)));
+        if ((this.Enabled == true)) {
+          size = (size + (ProtocolSize.GetTagSize(3) + ProtocolSize.GetBoolSize(this.Enabled)));
         }
         this.cachedSizeId = sizeCacheId;
         this.cachedSize = size;
@@ -3313,7 +3247,7 @@ namespace PlayerIOClient.Internal {
     /// A notification endpoint id. No file of the project tells its fields, so none are declared and
     /// Deserialize skips everything it reads.
     /// </summary>
-    public class identifier421 : IMessage {
+    public class NotificationsEndpointId : IMessage {
       
       private object cachedSizeId;
       
@@ -3344,7 +3278,7 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Reply to call 222: the current version and the endpoint list.
     /// </summary>
-    public class identifier424 : IMessage {
+    public class NotificationsToggleEndpointsOutput : IMessage {
       
       private object cachedSizeId;
       
@@ -3352,213 +3286,7 @@ namespace PlayerIOClient.Internal {
       
       private string version;
       
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
-      
-      public string identifier425 {
-        get {
-          return this.version;
-        }
-        set {
-          this.version = value;
-        }
-      }
-      
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> identifier426 {
-        get {
-          return this.endpoints;
-        }
-        set {
-          this.endpoints = value;
-        }
-      }
-      
-      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier425 != null)) {
-          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier425);
-        }
-        if (((this.identifier426 != null) 
-              && (0 < this.identifier426.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier426) {
-            if ((item != null)) {
-              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-              writer.WriteMessage(item, sizeCacheId);
-            }
-          }
-        }
-      }
-      
-      public void Deserialize(ProtocolReader reader) {
-        int fieldNumber;
-        int field;
-        WireFormat.WireType wireType;
-        while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
-            case 1:
-              if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier425 = reader.ReadString();
-              }
-              else {
-                throw new ProtocolErrors.ParseException(1, "Version");
-              }
-              break;
-            case 2:
-              if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier426 == null)) {
-                  this.identifier426 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396>();
-                }
-                this.identifier426.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier396>(new Internal.PlayerIOChannel.identifier396()));
-              }
-              else {
-                throw new ProtocolErrors.ParseException(2, "Endpoints");
-              }
-              break;
-            default:
-              reader.Skip(fieldNumber, wireType);
-              break;
-          }
-        }
-      }
-      
-      public int CalculateSize(object sizeCacheId) {
-        if ((this.cachedSizeId == sizeCacheId)) {
-          return this.cachedSize;
-        }
-        int size = 0;
-        if ((this.identifier425 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier425)));
-        }
-        if (((this.identifier426 != null) 
-              && (0 < this.identifier426.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.identifier426) {
-            if ((item != null)) {
-              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
-            }
-          }
-        }
-        this.cachedSizeId = sizeCacheId;
-        this.cachedSize = size;
-        return size;
-      }
-    }
-    
-    /// <summary>
-    /// Request for call 225: the last version and the endpoint ids to delete. NotificationsDeleteEndpointsCaller builds
-    /// it.
-    /// </summary>
-    public class identifier428 : IMessage {
-      
-      private object cachedSizeId;
-      
-      private int cachedSize;
-      
-      private string lastVersion;
-      
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> endpoints;
-      
-      public string identifier429 {
-        get {
-          return this.lastVersion;
-        }
-        set {
-          this.lastVersion = value;
-        }
-      }
-      
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421> identifier430 {
-        get {
-          return this.endpoints;
-        }
-        set {
-          this.endpoints = value;
-        }
-      }
-      
-      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
-        if ((this.identifier429 != null)) {
-          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
-          writer.WriteString(this.identifier429);
-        }
-        if (((this.identifier430 != null) 
-              && (0 < this.identifier430.Count))) {
-          foreach (PlayerIOChannel.identifier421 item in this.identifier430) {
-            if ((item != null)) {
-              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
-              writer.WriteMessage(item, sizeCacheId);
-            }
-          }
-        }
-      }
-      
-      public void Deserialize(ProtocolReader reader) {
-        int fieldNumber;
-        int field;
-        WireFormat.WireType wireType;
-        while (reader.ReadHeader(out fieldNumber, out wireType)) {
-          field = fieldNumber;
-          switch (field) {
-            case 1:
-              if (wireType == WireFormat.WireType.LengthDelimited) {
-                this.identifier429 = reader.ReadString();
-              }
-              else {
-                throw new ProtocolErrors.ParseException(1, "LastVersion");
-              }
-              break;
-            case 2:
-              if (wireType == WireFormat.WireType.LengthDelimited) {
-                if ((this.identifier430 == null)) {
-                  this.identifier430 = new System.Collections.Generic.List<Internal.PlayerIOChannel.identifier421>();
-                }
-                this.identifier430.Add(reader.ReadMessage<Internal.PlayerIOChannel.identifier421>(new Internal.PlayerIOChannel.identifier421()));
-              }
-              else {
-                throw new ProtocolErrors.ParseException(2, "Endpoints");
-              }
-              break;
-            default:
-              reader.Skip(fieldNumber, wireType);
-              break;
-          }
-        }
-      }
-      
-      public int CalculateSize(object sizeCacheId) {
-        if ((this.cachedSizeId == sizeCacheId)) {
-          return this.cachedSize;
-        }
-        int size = 0;
-        if ((this.identifier429 != null)) {
-          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.identifier429)));
-        }
-        if (((this.identifier430 != null) 
-              && (0 < this.identifier430.Count))) {
-          foreach (PlayerIOChannel.identifier421 item in this.identifier430) {
-            if ((item != null)) {
-              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
-            }
-          }
-        }
-        this.cachedSizeId = sizeCacheId;
-        this.cachedSize = size;
-        return size;
-      }
-    }
-    
-    /// <summary>
-    /// Reply to call 225: the current version and the endpoint list. Deserialize and CalculateSize
-    /// are in identifier105.4.cs.
-    /// </summary>
-    public partial class NotificationsDeleteEndpointsOutput : IMessage {
-      
-      private object cachedSizeId;
-      
-      private int cachedSize;
-      
-      private string version;
-      
-      private System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> endpoints;
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> endpoints;
       
       public string Version {
         get {
@@ -3569,7 +3297,7 @@ namespace PlayerIOClient.Internal {
         }
       }
       
-      public System.Collections.Generic.List<Internal.PlayerIOChannel.identifier396> Endpoints {
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> Endpoints {
         get {
           return this.endpoints;
         }
@@ -3585,7 +3313,209 @@ namespace PlayerIOClient.Internal {
         }
         if (((this.Endpoints != null) 
               && (0 < this.Endpoints.Count))) {
-          foreach (PlayerIOChannel.identifier396 item in this.Endpoints) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
+            if ((item != null)) {
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
+              writer.WriteMessage(item, sizeCacheId);
+            }
+          }
+        }
+      }
+      
+      public void Deserialize(ProtocolReader reader) {
+        int fieldNumber;
+        WireFormat.WireType wireType;
+        while (reader.ReadHeader(out fieldNumber, out wireType)) {
+          switch (fieldNumber) {
+            case 1:
+              if (wireType == WireFormat.WireType.LengthDelimited) {
+                this.Version = reader.ReadString();
+              }
+              else {
+                throw new ProtocolErrors.ParseException(1, "Version");
+              }
+              break;
+            case 2:
+              if (wireType == WireFormat.WireType.LengthDelimited) {
+                if ((this.Endpoints == null)) {
+                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint>();
+                }
+                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.NotificationsEndpoint>(new Internal.PlayerIOChannel.NotificationsEndpoint()));
+              }
+              else {
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
+              }
+              break;
+            default:
+              reader.Skip(fieldNumber, wireType);
+              break;
+          }
+        }
+      }
+      
+      public int CalculateSize(object sizeCacheId) {
+        if ((this.cachedSizeId == sizeCacheId)) {
+          return this.cachedSize;
+        }
+        int size = 0;
+        if ((this.Version != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.Version)));
+        }
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
+            if ((item != null)) {
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
+            }
+          }
+        }
+        this.cachedSizeId = sizeCacheId;
+        this.cachedSize = size;
+        return size;
+      }
+    }
+    
+    /// <summary>
+    /// Request for call 225: the last version and the endpoint ids to delete. NotificationsDeleteEndpointsCaller builds
+    /// it.
+    /// </summary>
+    public class NotificationsDeleteEndpointsArgs : IMessage {
+      
+      private object cachedSizeId;
+      
+      private int cachedSize;
+      
+      private string lastVersion;
+      
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpointId> endpoints;
+      
+      public string LastVersion {
+        get {
+          return this.lastVersion;
+        }
+        set {
+          this.lastVersion = value;
+        }
+      }
+      
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpointId> Endpoints {
+        get {
+          return this.endpoints;
+        }
+        set {
+          this.endpoints = value;
+        }
+      }
+      
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
+        if ((this.LastVersion != null)) {
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
+          writer.WriteString(this.LastVersion);
+        }
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpointId item in this.Endpoints) {
+            if ((item != null)) {
+              writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
+              writer.WriteMessage(item, sizeCacheId);
+            }
+          }
+        }
+      }
+      
+      public void Deserialize(ProtocolReader reader) {
+        int fieldNumber;
+        WireFormat.WireType wireType;
+        while (reader.ReadHeader(out fieldNumber, out wireType)) {
+          switch (fieldNumber) {
+            case 1:
+              if (wireType == WireFormat.WireType.LengthDelimited) {
+                this.LastVersion = reader.ReadString();
+              }
+              else {
+                throw new ProtocolErrors.ParseException(1, "LastVersion");
+              }
+              break;
+            case 2:
+              if (wireType == WireFormat.WireType.LengthDelimited) {
+                if ((this.Endpoints == null)) {
+                  this.Endpoints = new System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpointId>();
+                }
+                this.Endpoints.Add(reader.ReadMessage<Internal.PlayerIOChannel.NotificationsEndpointId>(new Internal.PlayerIOChannel.NotificationsEndpointId()));
+              }
+              else {
+                throw new ProtocolErrors.ParseException(2, "Endpoints");
+              }
+              break;
+            default:
+              reader.Skip(fieldNumber, wireType);
+              break;
+          }
+        }
+      }
+      
+      public int CalculateSize(object sizeCacheId) {
+        if ((this.cachedSizeId == sizeCacheId)) {
+          return this.cachedSize;
+        }
+        int size = 0;
+        if ((this.LastVersion != null)) {
+          size = (size + (ProtocolSize.GetTagSize(1) + ProtocolSize.GetStringSize(this.LastVersion)));
+        }
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpointId item in this.Endpoints) {
+            if ((item != null)) {
+              size = (size + (ProtocolSize.GetTagSize(2) + ProtocolSize.GetMessageSize(item, sizeCacheId)));
+            }
+          }
+        }
+        this.cachedSizeId = sizeCacheId;
+        this.cachedSize = size;
+        return size;
+      }
+    }
+    
+    /// <summary>
+    /// Reply to call 225: the current version and the endpoint list. Deserialize and CalculateSize
+    /// are in PlayerIOChannel.GameRequestMessages.cs.
+    /// </summary>
+    public partial class NotificationsDeleteEndpointsOutput : IMessage {
+      
+      private object cachedSizeId;
+      
+      private int cachedSize;
+      
+      private string version;
+      
+      private System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> endpoints;
+      
+      public string Version {
+        get {
+          return this.version;
+        }
+        set {
+          this.version = value;
+        }
+      }
+      
+      public System.Collections.Generic.List<Internal.PlayerIOChannel.NotificationsEndpoint> Endpoints {
+        get {
+          return this.endpoints;
+        }
+        set {
+          this.endpoints = value;
+        }
+      }
+      
+      public void Serialize(ProtocolWriter writer, object sizeCacheId) {
+        if ((this.Version != null)) {
+          writer.WriteTag(1, WireFormat.WireType.LengthDelimited);
+          writer.WriteString(this.Version);
+        }
+        if (((this.Endpoints != null) 
+              && (0 < this.Endpoints.Count))) {
+          foreach (PlayerIOChannel.NotificationsEndpoint item in this.Endpoints) {
             if ((item != null)) {
               writer.WriteTag(2, WireFormat.WireType.LengthDelimited);
               writer.WriteMessage(item, sizeCacheId);

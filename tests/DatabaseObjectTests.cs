@@ -140,7 +140,7 @@ namespace Tests
                         },
                     },
                 });
-                server.SetReply(88, new PlayerIOChannel.identifier273 { identifier274 = new List<string> { "v2" } });
+                server.SetReply(88, new PlayerIOChannel.SaveOutput { Versions = new List<string> { "v2" } });
                 var bigDB = new BigDB(new HttpChannel(server.Url));
 
                 var obj = bigDB.Load("PlayerObjects", "player1");

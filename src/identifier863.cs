@@ -7,7 +7,7 @@ namespace PlayerIOClient.Internal
     /// <summary>
     /// A stored value. Each nested class holds one type; a getter for another type throws.
     /// </summary>
-    public abstract class identifier863
+    public abstract class DatabaseValue
     {
         public abstract object GetAsObject();
 
@@ -38,7 +38,7 @@ namespace PlayerIOClient.Internal
             return Convert.ToString(GetAsObject(), CultureInfo.InvariantCulture);
         }
 
-        public abstract class Typed<V> : identifier863
+        public abstract class Typed<V> : DatabaseValue
         {
             public readonly V Value;
 
@@ -53,51 +53,51 @@ namespace PlayerIOClient.Internal
             }
         }
 
-        public class identifier867 : Typed<string>
+        public class StringValue : Typed<string>
         {
-            public identifier867(string value) : base(value) { }
+            public StringValue(string value) : base(value) { }
             public override string GetString() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.String, string_ = Value }; }
         }
 
-        public class identifier868 : Typed<int>
+        public class IntValue : Typed<int>
         {
-            public identifier868(int value) : base(value) { }
+            public IntValue(int value) : base(value) { }
             public override int GetInt() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Int, int_ = Value }; }
         }
 
-        public class identifier869 : Typed<uint>
+        public class UIntValue : Typed<uint>
         {
-            public identifier869(uint value) : base(value) { }
+            public UIntValue(uint value) : base(value) { }
             public override uint GetUInt() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.UInt, uint_ = Value }; }
         }
 
-        public class identifier870 : Typed<long>
+        public class LongValue : Typed<long>
         {
-            public identifier870(long value) : base(value) { }
+            public LongValue(long value) : base(value) { }
             public override long GetLong() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Long, long_ = Value }; }
         }
 
-        public class identifier871 : Typed<bool>
+        public class BoolValue : Typed<bool>
         {
-            public identifier871(bool value) : base(value) { }
+            public BoolValue(bool value) : base(value) { }
             public override bool GetBool() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Bool, bool_ = Value }; }
         }
 
-        public class identifier872 : Typed<float>
+        public class FloatValue : Typed<float>
         {
-            public identifier872(float value) : base(value) { }
+            public FloatValue(float value) : base(value) { }
             public override float GetFloat() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Float, float_ = Value }; }
         }
 
-        public class identifier873 : Typed<double>
+        public class DoubleValue : Typed<double>
         {
-            public identifier873(double value) : base(value) { }
+            public DoubleValue(double value) : base(value) { }
             public override double GetDouble() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Double, double_ = Value }; }
         }
@@ -105,9 +105,9 @@ namespace PlayerIOClient.Internal
         /// <summary>
         /// A DateTime; the API carries it as milliseconds since 1970-01-01 UTC.
         /// </summary>
-        public class identifier874 : Typed<DateTime>
+        public class DateTimeValue : Typed<DateTime>
         {
-            public identifier874(DateTime value) : base(value) { }
+            public DateTimeValue(DateTime value) : base(value) { }
             public override DateTime GetDateTime() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.DateTime, dateTime_ = new DateTimeOffset(Value.ToUniversalTime()).ToUnixTimeMilliseconds() }; }
 
@@ -117,30 +117,30 @@ namespace PlayerIOClient.Internal
             }
         }
 
-        public class identifier875 : Typed<byte[]>
+        public class BytesValue : Typed<byte[]>
         {
-            public identifier875(byte[] value) : base(value) { }
+            public BytesValue(byte[] value) : base(value) { }
             public override byte[] GetBytes() { return Value; }
             public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.ByteArray, data = Value }; }
             public override string ToString() { return Convert.ToBase64String(Value); }
         }
 
-        public class identifier876 : Typed<DatabaseObject>
+        public class ObjectValue : Typed<DatabaseObject>
         {
-            public identifier876(DatabaseObject value) : base(value) { }
+            public ObjectValue(DatabaseObject value) : base(value) { }
             public override DatabaseObject GetObject() { return Value; }
-            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Object, objects_ = identifier861.ToProperties(Value.Core) }; }
+            public override PlayerIOChannel.RawOutputObject ToRaw() { return new PlayerIOChannel.RawOutputObject { valueType_ = PlayerIOChannel.ValueKind.Object, objects_ = LoadedDatabaseCore.ToProperties(Value.Core) }; }
         }
 
-        public class identifier877 : Typed<DatabaseArray>
+        public class ArrayValue : Typed<DatabaseArray>
         {
-            public identifier877(DatabaseArray value) : base(value) { }
+            public ArrayValue(DatabaseArray value) : base(value) { }
             public override DatabaseArray GetArray() { return Value; }
 
             public override PlayerIOChannel.RawOutputObject ToRaw()
             {
                 var elements = new List<PlayerIOChannel.RawOutputObjectArrayProperty>();
-                foreach (var entry in Value.Core.identifier860)
+                foreach (var entry in Value.Core.Properties)
                 {
                     elements.Add(new PlayerIOChannel.RawOutputObjectArrayProperty { index_ = entry.Key, value_ = entry.Value.ToRaw() });
                 }

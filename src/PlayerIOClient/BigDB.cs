@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using msIProtobuf;
 using PlayerIOClient.Internal;
 
 namespace PlayerIOClient
@@ -45,7 +44,7 @@ namespace PlayerIOClient
             var saved = new List<List<PlayerIOChannel.ObjectProperty>>();
             foreach (var databaseObject in objects)
             {
-                var current = identifier861.ToProperties(databaseObject.Core);
+                var current = LoadedDatabaseCore.ToProperties(databaseObject.Core);
                 saved.Add(current);
                 changesets.Add(new PlayerIOChannel.SaveInputChangeset
                 {
@@ -92,7 +91,7 @@ namespace PlayerIOClient
             var before = new Dictionary<string, byte[]>();
             foreach (var property in serverState)
             {
-                before[property.name_] = Bytes(identifier861.FromRaw(property.value_).ToRaw());
+                before[property.name_] = Bytes(LoadedDatabaseCore.FromRaw(property.value_).ToRaw());
             }
             var changes = new List<PlayerIOChannel.ObjectProperty>();
             foreach (var property in current)

@@ -8,7 +8,7 @@ namespace PlayerIOClient
     /// </summary>
     public class DatabaseArray
     {
-        internal identifier859<int> Core = new identifier859<int>();
+        internal DatabaseCore<int> Core = new DatabaseCore<int>();
 
         public override string ToString()
         {

@@ -11,7 +11,7 @@ namespace PlayerIOClient
     /// </summary>
     public class DatabaseObject : IEnumerable<KeyValuePair<string, object>>
     {
-        internal identifier859<string> Core;
+        internal DatabaseCore<string> Core;
 
         private readonly BigDB owner;
         private readonly bool createIfMissingSave;
@@ -100,14 +100,14 @@ namespace PlayerIOClient
         /// </summary>
         public DatabaseObject()
         {
-            Core = new identifier907();
+            Core = new NewDatabaseCore();
         }
 
         /// <summary>
         /// The owner, table, key and createIfMissingSave values are fixed here for the object's
         /// lifetime. Version stays internal and writable.
         /// </summary>
-        protected DatabaseObject(BigDB owner, string table, string key, string version, identifier859<string> core, bool createIfMissingSave)
+        protected DatabaseObject(BigDB owner, string table, string key, string version, DatabaseCore<string> core, bool createIfMissingSave)
         {
             this.owner = owner;
             this.Table = table;
@@ -124,7 +124,7 @@ namespace PlayerIOClient
 
         public int Count
         {
-            get { return Core.identifier860.Count; }
+            get { return Core.Properties.Count; }
         }
 
         public object this[string propertyExpression]
@@ -134,7 +134,7 @@ namespace PlayerIOClient
 
         public ICollection<string> Properties
         {
-            get { return Core.identifier860.Keys; }
+            get { return Core.Properties.Keys; }
         }
 
         /// <summary>
@@ -143,17 +143,17 @@ namespace PlayerIOClient
         /// </summary>
         public IEnumerator<KeyValuePair<string, object>> GetEnumerator()
         {
-            foreach (var kv in Core.identifier860)
+            foreach (var kv in Core.Properties)
                 yield return new KeyValuePair<string, object>(kv.Key, kv.Value.GetAsObject());
         }
 
         /// <summary>
-        /// The non-generic enumerator yields the raw entries of Core.identifier860, not the
+        /// The non-generic enumerator yields the raw entries of Core.Properties, not the
         /// unwrapped pairs that the generic enumerator produces.
         /// </summary>
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return Core.identifier860.GetEnumerator();
+            return Core.Properties.GetEnumerator();
         }
 
         public void Clear()
@@ -161,8 +161,8 @@ namespace PlayerIOClient
             // The keys are copied to an array before removing anything, because removing entries
             // while enumerating the live key collection would invalidate the enumerator. Each key
             // goes through Remove, so removals take the same path as single deletes.
-            string[] keys = new string[Core.identifier860.Keys.Count];
-            Core.identifier860.Keys.CopyTo(keys, 0);
+            string[] keys = new string[Core.Properties.Keys.Count];
+            Core.Properties.Keys.CopyTo(keys, 0);
             Array.ForEach(keys, delegate(string k)
             {
                 Remove(k);
@@ -171,7 +171,7 @@ namespace PlayerIOClient
 
         public DatabaseObject Remove(string propertyExpression)
         {
-            Core.PerformDeepAction(propertyExpression, identifier909.Remove, null);
+            Core.PerformDeepAction(propertyExpression, DeepAction.Remove, null);
             return this;
         }
 
@@ -180,12 +180,12 @@ namespace PlayerIOClient
         public bool Contains(string propertyExpression)
         {
             // A property counts as present exactly when the deep lookup returns a non-null entry.
-            return Core.PerformDeepAction(propertyExpression, identifier909.Get, null) != null;
+            return Core.PerformDeepAction(propertyExpression, DeepAction.Get, null) != null;
         }
 
         public bool TryGetValue(string propertyExpression, out object value)
         {
-            var result = Core.PerformDeepAction(propertyExpression, identifier909.Get, null);
+            var result = Core.PerformDeepAction(propertyExpression, DeepAction.Get, null);
             if (result != null)
             {
                 value = result.GetAsObject();
@@ -201,7 +201,7 @@ namespace PlayerIOClient
         /// </summary>
         public object GetValue(string propertyExpression)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value != null) return value.GetAsObject();
             return null;
         }
@@ -218,7 +218,7 @@ namespace PlayerIOClient
 
         public string GetString(string propertyExpression, string defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetString();
         }
@@ -230,7 +230,7 @@ namespace PlayerIOClient
 
         public int GetInt(string propertyExpression, int defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetInt();
         }
@@ -242,7 +242,7 @@ namespace PlayerIOClient
 
         public uint GetUInt(string propertyExpression, uint defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetUInt();
         }
@@ -254,7 +254,7 @@ namespace PlayerIOClient
 
         public long GetLong(string propertyExpression, long defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetLong();
         }
@@ -266,7 +266,7 @@ namespace PlayerIOClient
 
         public bool GetBool(string propertyExpression, bool defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetBool();
         }
@@ -278,7 +278,7 @@ namespace PlayerIOClient
 
         public float GetFloat(string propertyExpression, float defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetFloat();
         }
@@ -290,7 +290,7 @@ namespace PlayerIOClient
 
         public double GetDouble(string propertyExpression, double defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetDouble();
         }
@@ -301,14 +301,14 @@ namespace PlayerIOClient
         /// </summary>
         public byte[] GetBytes(string propertyExpression)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value != null) return value.GetBytes();
             return null;
         }
 
         public byte[] GetBytes(string propertyExpression, byte[] defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetBytes();
         }
@@ -320,21 +320,21 @@ namespace PlayerIOClient
 
         public DateTime GetDateTime(string propertyExpression, DateTime defaultValue)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value == null) return defaultValue;
             return value.GetDateTime();
         }
 
         public DatabaseObject GetObject(string propertyExpression)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value != null) return value.GetObject();
             return null;
         }
 
         public DatabaseArray GetArray(string propertyExpression)
         {
-            identifier863 value = Core.DeepGet(propertyExpression);
+            DatabaseValue value = Core.DeepGet(propertyExpression);
             if (value != null) return value.GetArray();
             return null;
         }
@@ -343,67 +343,67 @@ namespace PlayerIOClient
 
         public DatabaseObject Set(string propertyExpression, string value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier867(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.StringValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, int value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier868(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.IntValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, uint value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier869(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.UIntValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, long value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier870(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.LongValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, bool value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier871(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.BoolValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, float value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier872(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.FloatValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, double value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier873(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.DoubleValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, byte[] value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier875(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.BytesValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, DateTime value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier874(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.DateTimeValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, DatabaseObject value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier876(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.ObjectValue(value));
             return this;
         }
 
         public DatabaseObject Set(string propertyExpression, DatabaseArray value)
         {
-            Core.DeepSet(propertyExpression, new identifier863.identifier877(value));
+            Core.DeepSet(propertyExpression, new DatabaseValue.ArrayValue(value));
             return this;
         }
     }

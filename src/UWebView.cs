@@ -185,8 +185,7 @@ namespace PlayerIOClient.Internal
                     domain = "https://" + domain;
                     if(!domain.EndsWith("/")) { domain += "/"; }
                 }
-                var result = __PlayerIO_UWebView_IOS_GetCookies(domain);
-                return Misc.DecodeStringDictionary(result);
+                return Misc.DecodeStringDictionary(__PlayerIO_UWebView_IOS_GetCookies(domain));
             }
 
             public override void RemoveAllCookies()
@@ -239,8 +238,7 @@ namespace PlayerIOClient.Internal
             public override Dictionary<string, string> GetCookies(string domain)
             {
                 // Unlike iOS, the domain is passed through without adding a scheme or slash.
-                var result = UAndroidJavaObject.CallStatic<string>("com.playerio.UWebView", "GetCookies", domain);
-                return Misc.DecodeStringDictionary(result);
+                return Misc.DecodeStringDictionary(UAndroidJavaObject.CallStatic<string>("com.playerio.UWebView", "GetCookies", domain));
             }
 
             public override void RemoveAllCookies()

@@ -25,8 +25,8 @@ namespace PlayerIOClient.Internal {
       
       /// <summary>
       /// Reads headers until the stream reports none left. A known tag arriving with the wrong wire
-      /// type throws ProtocolErrors.ParseException instead of being skipped; unknown tags are skipped so newer
-      /// server fields do not break this client.
+      /// type throws ProtocolErrors.ParseException instead of being skipped; unknown tags are
+      /// skipped so newer server fields do not break this client.
       /// </summary>
       public void Deserialize(ProtocolReader reader) {
         int tag;

@@ -3376,8 +3376,8 @@ namespace PlayerIOClient.Internal {
     }
     
     /// <summary>
-    /// Request for call 225: the last version and the endpoint ids to delete. NotificationsDeleteEndpointsCaller builds
-    /// it.
+    /// Request for call 225: the last version and the endpoint ids to delete.
+    /// NotificationsDeleteEndpointsCaller builds it.
     /// </summary>
     public class NotificationsDeleteEndpointsArgs : IMessage {
       

@@ -386,7 +386,8 @@ namespace PlayerIOClient.Internal
 
 			/// <summary>
 			/// Reads fields in any order until the stream ends. A known field number that arrives
-			/// with the wrong wire type throws ProtocolErrors.ParseException instead of being guessed at.
+			/// with the wrong wire type throws ProtocolErrors.ParseException instead of being
+			/// guessed at.
 			/// </summary>
 			public void Deserialize(ProtocolReader reader)
             {

@@ -32,8 +32,8 @@ namespace PlayerIOClient.Internal
         {
             // The first type argument is always the type of the message built as the second
             // argument, and the second type argument is the reply. Here the message sent is
-            // NotificationsSendArgs and the reply is NotificationsSendOutput, so both overloads must keep this
-            // exact pair in this order.
+            // NotificationsSendArgs and the reply is NotificationsSendOutput, so both overloads
+            // must keep this exact pair in this order.
             Call<PlayerIOChannel.NotificationsSendArgs, PlayerIOChannel.NotificationsSendOutput, PlayerIOError>(
                 219,
                 new PlayerIOChannel.NotificationsSendArgs()

@@ -54,9 +54,10 @@ namespace PlayerIOClient.Internal {
                     numBytes += ProtocolSize.GetTagSize(15) + ProtocolSize.GetUInt32Size(ServerToWebserviceRequestsError);
                 }
                 if (ServerToWebserviceRequestsFailed != 0u) {
-                    // Under the usual protobuf tag layout, tags 1 to 15 take one byte and 16
-                    // upward take two. So ServerToWebserviceRequestsFailed and ServerToWebserviceRequestsTime cost one byte more per
-                    // field than ServerToWebserviceRequests or ServerToWebserviceRequestsError.
+                    // Under the usual protobuf tag layout, tags 1 to 15 take one byte and 16 upward
+                    // take two. So ServerToWebserviceRequestsFailed and
+                    // ServerToWebserviceRequestsTime cost one byte more per field than
+                    // ServerToWebserviceRequests or ServerToWebserviceRequestsError.
                     numBytes += ProtocolSize.GetTagSize(16) + ProtocolSize.GetUInt32Size(ServerToWebserviceRequestsFailed);
                 }
                 if (ServerToWebserviceRequestsTime != 0u) {

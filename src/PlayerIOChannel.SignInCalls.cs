@@ -141,8 +141,8 @@ namespace PlayerIOClient.Internal
             string gameId, string usernameOrEmail,
             Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            // The SimpleRecoverPasswordOutput reply is dropped, and success is reported with the parameterless
-            // callback. A null onSuccess stays null.
+            // The SimpleRecoverPasswordOutput reply is dropped, and success is reported with the
+            // parameterless callback. A null onSuccess stays null.
             Call<PlayerIOChannel.SimpleRecoverPasswordArgs, PlayerIOChannel.SimpleRecoverPasswordOutput, PlayerIOError>(
                 406,
                 new PlayerIOChannel.SimpleRecoverPasswordArgs()

@@ -103,8 +103,9 @@ namespace PlayerIOClient.Internal {
 	                    case 4: {
 		                    if (_wiretype == WireFormat.WireType.LengthDelimited) {
 		                        // The list is created only on the first field 4 record. A message
-		                        // with no such record leaves PlayerInsightSegments null, or keeps whatever
-		                        // list was there before. It is never replaced by an empty list.
+		                        // with no such record leaves PlayerInsightSegments null, or keeps
+		                        // whatever list was there before. It is never replaced by an empty
+		                        // list.
 		                        if (PlayerInsightSegments == null) {
 			                        PlayerInsightSegments = new List<string>();
 		                        }
@@ -191,8 +192,9 @@ namespace PlayerIOClient.Internal {
 			}
 		}
 		/// <summary>
-		/// Same six-field layout and field numbers as SimpleRegisterOutput. Both are read and written by
-		/// identical code, so any change to one format has to be made in both to keep them alike.
+		/// Same six-field layout and field numbers as SimpleRegisterOutput. Both are read and
+		/// written by identical code, so any change to one format has to be made in both to keep
+		/// them alike.
 		/// </summary>
 		public class SimpleConnectOutput : IMessage {
 			private object cachedSizeId;
@@ -736,8 +738,8 @@ namespace PlayerIOClient.Internal {
 			}
 		}
 		/// <summary>
-		/// Same layout, field numbers and rules as SimpleConnectOutput, including omitting a false field
-		/// 3 and reading field 6 as one replaceable message.
+		/// Same layout, field numbers and rules as SimpleConnectOutput, including omitting a false
+		/// field 3 and reading field 6 as one replaceable message.
 		/// </summary>
 		public class SimpleRegisterOutput : IMessage {
 			private object cachedSizeId;

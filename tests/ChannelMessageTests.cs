@@ -37,7 +37,7 @@ namespace Tests
         }
 
         [Fact]
-        public void JoinedSeamsReadBackBothHalves()
+        public void MessagesSplitAcrossFilesReadBackEveryField()
         {
             var auth = (PlayerIOChannel.AuthenticateArgs)Samples.Read(typeof(PlayerIOChannel.AuthenticateArgs), Samples.Write(new PlayerIOChannel.AuthenticateArgs
             {
